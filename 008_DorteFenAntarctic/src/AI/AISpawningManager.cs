@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Mirror;
+using UnityEngine;
+using DorteFen.Core;
+
+namespace DorteFen.Antarctic.AI;
+
+public class AISpawningManager : NetworkBehaviour
+{
+    [Il2CppSerializeField]
+    private Transform[] spawnpoints = null!;
+
+    [Il2CppSerializeField]
+    private MonsterConfigWithWeight[] monsters = null!;
+
+    public static string SPAWN_PREF_KEY = "AISpawningManager-HasSpawnedMonstersBefore";
+
+    public const int SPAWN_PREF_SAVE_DELAY_S = 3;
+
+    [ServerCallback]
+    public override void OnStartServer()
+    {
+        base.OnStartServer();
+        List<MonsterConfigWithWeight> list = new List<MonsterConfigWithWeight>(monsters);
+        List<MonsterConfigWithWeight> list2 = list.Where((MonsterConfigWithWeight x) => x.value.monsterPrefab.spawningPropertyType == AntarcticLevelMonsterSpawningPropertyType.GivenInitially).ToList();
+        // PlayerPrefs.GetInt returns 0 for a missing key, so this branch runs until the key has
+        // been saved on this machine.
+        if (PlayerPrefs.GetInt(SPAWN_PREF_KEY) == 0)
+        {
+            if (list2.Count > 0)
+            {
+                foreach (MonsterConfigWithWeight item in list2)
+                {
+                    // The first-game pool leaves out GivenInitially monsters, so they are only
+                    // picked in later games.
+                    list.Remove(item);
+                }
+            }
+            WeightedRandom weightedRandom = new WeightedRandom(list.Cast<ValueWithWeight<MonsterConfig>>().ToList());
+
+            // Five picks are made from the same pool, each with its own staggered spawn delay.
+            for (int i = 0; i < 5; i++)
+            {
+                MonsterConfig monsterConfig = HandleInitialUniqueMonstersSpawning(weightedRandom);
+                // With i = 0 the delay is always 7 s. With i = 4 it falls between 7 + 4*5.5 = 29 s
+                // and 7 + 4*10 = 47 s.
+                monsterConfig.spawnDelay = 7f + (float)i * UnityEngine.Random.Range(5.5f, 10f);
+                StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig));
+            }
+            // The flag is written only after the scene is ready plus SPAWN_PREF_SAVE_DELAY_S, so a
+            // session that ends sooner repeats the first-game sequence.
+            StartCoroutine(SaveFirstGamesPrefValueCoroutine(1));
+            return;
+        }
+        // In later games only one GivenInitially monster is spawned. If none is configured,
+        // nothing is spawned.
+        if (list2.Count() > 0)
+        {
+            MonsterConfig monsterConfig2 = HandleInitialUniqueMonstersSpawning(new WeightedRandom(list2.Cast<ValueWithWeight<MonsterConfig>>().ToList()));
+            monsterConfig2.spawnDelay = 7f;
+            StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig2));
+        }
+    }
+
+    [ServerCallback]
+    private MonsterConfig HandleInitialUniqueMonstersSpawning(WeightedRandom weightedRandom)
+    {
+        MonsterConfigWithWeight monsterConfigWithWeight = (MonsterConfigWithWeight)weightedRandom.PickWithoutWeightChange();
+        return monsterConfigWithWeight.value;
+    }
+
+    [ServerCallback]
+    private IEnumerator ServerSpawnMonsterCoroutine(MonsterConfig monsterConfig)
+    {
+        while (!AntarcticNetworkManagerGame.isGameSceneReady)
+        {
+            yield return null;
+        }
+        // The delay counts from when the game scene becomes ready, not from server start.
+        yield return new WaitForSeconds(monsterConfig.spawnDelay);
+        Transform spawnpoint = GetSpawnpoint();
+        GameObject monsterObj = UnityEngine.Object.Instantiate(monsterConfig.monsterPrefab.gameObject, spawnpoint.position, spawnpoint.rotation);
+        NetworkServer.Spawn(monsterObj);
+    }
+
+    [ServerCallback]
+    private Transform GetSpawnpoint()
+    {
+        List<Transform> list = new List<Transform>(spawnpoints);
+        List<Transform> list2 = new List<Transform>();
+        foreach (Transform val in list)
+        {
+            bool flag = false;
+            ICollection<PlayerControlManager> values = CharacterManager.instance.gamePlayers.Values;
+            if (values is not null)
+            {
+                foreach (PlayerControlManager item in values)
+                {
+                    // A spawnpoint within 15 units of any player is excluded.
+                    if (item is not null && Vector3.Distance(val.position, item.transform.position) < 15f)
+                    {
+                        flag = true;
+                    }
+                }
+            }
+            if (flag)
+            {
+                list2.Add(val);
+            }
+        }
+        foreach (Transform item2 in list2)
+        {
+            list.Remove(item2);
+        }
+        // The int overload of Random.Range excludes the maximum, so any remaining index can be
+        // picked. At least one spawnpoint must be 15 units or more from every player, or the list
+        // is empty here.
+        int index = UnityEngine.Random.Range(0, list.Count);
+        return list[index];
+    }
+
+    [ServerCallback]
+    private IEnumerator SaveFirstGamesPrefValueCoroutine(int value)
+    {
+        while (!AntarcticNetworkManagerGame.isGameSceneReady)
+        {
+            yield return null;
+        }
+        yield return new WaitForSeconds(SPAWN_PREF_SAVE_DELAY_S);
+
+        PlayerPrefs.SetInt(SPAWN_PREF_KEY, value);
+    }
+
+    [Serializable]
+    public class MonsterConfigWithWeight : ValueWithWeight<MonsterConfig>
+    {
+    }
+
+    [Serializable]
+    public class MonsterConfig : Il2CppSystem.Object
+    {
+        public MonsterAntarctic monsterPrefab = null!;
+
+        public float spawnDelay;
+    }
+}

@@ -1,0 +1,119 @@
+using FMODUnity;
+using Mirror;
+using System;
+using UnityEngine;
+using UnityEngine.Serialization;
+using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.Map;
+using Random = UnityEngine.Random;
+using DorteFen.Antarctic.Player;
+using DorteFen.Extensions;
+using DorteFen.Core;
+using DorteFen.Core.Misc;
+
+namespace DorteFen.Antarctic.AI
+{
+    public partial class MonsterAmbientSoundsController : NetworkBehaviour
+    {
+        [Serializable]
+        public class WeightedEmitter : ValueWithWeight<StudioEventEmitter>
+        {
+        }
+
+        [SerializeField] private float minDistanceToPlayer = 15f;
+        [SerializeField] private float maxDistanceToPlayer;
+
+        [SerializeField] private float playSoundIntervalMin = 10;
+        [SerializeField] private float playSoundIntervalMax = 30;
+        [SerializeField] private WeightedEmitter[] ambientSounds;
+
+        [FormerlySerializedAs("allowedMapZones")]
+        [SerializeField] private EMapZoneTypeFlag allowedMapZonesFlag = EMapZoneTypeFlag.FlashLightDisabled;
+
+        private Timer serverPlaySoundTimer;
+
+        [ClientCallback]
+        public override void OnStartClient() {
+            base.OnStartClient();
+            // Disables Update on a client that is not connected; the server path checks isServer
+            // itself.
+            if (!NetworkClient.isConnected) {
+                enabled = false;
+            }
+        }
+
+        [ServerCallback]
+        public override void OnStartServer() {
+            base.OnStartServer();
+            // The first call only arms the timer and may play immediately; Update relies on the
+            // timer existing once the server has started.
+            ServerTryToPlayAmbientSound();
+        }
+
+        private void Update() {
+            if (!isServer) {
+                return;
+            }
+
+            if (serverPlaySoundTimer.TryUpdateAndComplete(Time.deltaTime)) {
+                ServerTryToPlayAmbientSound();
+            }
+        }
+
+        private void ServerTryToPlayAmbientSound() {
+            // The timer is rescheduled before any check, so a failed check still waits a fresh
+            // random interval instead of retrying every frame. Example: range 10 to 30 gives a
+            // delay such as 17.4 seconds.
+            serverPlaySoundTimer = Timer.FromSeconds(Random.Range(playSoundIntervalMin, playSoundIntervalMax));
+
+            if (!IsDistanceToPlayersValid()) {
+                return;
+            }
+
+            // play sounds on all clients
+            ValueWithWeight<StudioEventEmitter> playback =  ambientSounds.RandomByWeight();
+            // The index goes over the network as a byte, so checked throws on more than 256
+            // emitters rather than wrapping to a wrong sound.
+            byte index = checked((byte)ambientSounds.IndexOf(playback));
+
+            RpcPlaySound(index);
+        }
+
+        [ClientRpc]
+        private void RpcPlaySound(byte ambientSoundIndex) {
+            ambientSounds[ambientSoundIndex].value.Play();
+        }
+
+        private bool IsDistanceToPlayersValid()
+        {
+            // make sure this monster is in correct zone
+            if (!TryGetMapZoneAtPosition(transform.position, out MapZone mapZone)
+                || ((int)mapZone.rooms & (int)allowedMapZonesFlag) == 0)
+            {
+                return false;
+            }
+              
+            // One qualifying player is enough; players in other zones are skipped regardless of
+            // distance.
+            foreach (AntarcticPlayerState player in AntarcticPlayerState.All)
+            {
+                // make sure this player is in corrent zone
+                if (!TryGetMapZoneAtPosition(player.transform.position, out MapZone playerMapZone)
+                    || playerMapZone != mapZone)
+                {
+                    continue;
+                }
+              
+                float distance = Vector3.Distance(transform.position, player.transform.position);
+                // Both bounds are strict; with maxDistanceToPlayer left at 0 no distance passes,
+                // so nothing ever plays.
+                if (distance > minDistanceToPlayer && distance < maxDistanceToPlayer)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+    }
+}

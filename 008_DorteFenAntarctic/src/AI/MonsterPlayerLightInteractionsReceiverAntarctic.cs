@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.CompilerServices;
+using AntarcticCore.Manager;
+using Core;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+using Mirror;
+using UnityEngine;
+using UnityEngine.AI;
+using DorteFen.Antarctic;
+using DorteFen.Antarctic.AI;
+using DorteFen.Core.AI;
+using DorteFen.Core.Interactions;
+using DorteFen.Core.Interactions.Light;
+using DorteFen.Core.Logic;
+using DorteFen.Core.Manager;
+using DorteFen.Core.Misc;
+using DorteFen.Core.Player;
+using DorteFen.Core.Settings;
+using DorteFen.Core.Utility;
+using Object = UnityEngine.Object;
+
+namespace DorteFen.Antarctic.AI;
+
+/// <summary>
+/// Il2Cpp-bridged receiver; the IntPtr constructor wraps an existing native object, so instances
+/// come from the native side rather than plain C# construction.
+/// </summary>
+public class MonsterPlayerLightInteractionsReceiverAntarctic(IntPtr pointer) : MonsterPlayerLightInteractionsReceiver(pointer)
+{
+    /// <summary>
+    /// Declared with new, this hides the base field rather than overriding it; code holding the
+    /// base type reads the base value.
+    /// </summary>
+    public new float interactionCooldown;
+
+    public new float stunAngle;
+
+    public LightStunConfig[] lightStunConfigs;
+
+    public MonsterAntarctic monsterAntarctic;
+
+    public EPlayerLightType lightsThatStunMonster;
+
+    public Timer interactionCooldownTimer;
+
+    public Timer stunCooldownTimer;
+
+    public float stunCooldown;
+
+    [Serializable]
+    public class LightStunConfig : Il2CppSystem.Object
+    {
+        public LightStunConfig()
+        {
+        }
+
+        /// <summary>
+        /// Needed so the interop layer can wrap native instances of this config.
+        /// </summary>
+        public LightStunConfig(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public EPlayerLightType lightType;
+
+        public MonsterStunConfig stunConfig;
+    }
+
+    /// <summary>
+    /// Empty override, so the base Start never runs for this receiver.
+    /// </summary>
+    public override void Start()
+    {
+    }
+}

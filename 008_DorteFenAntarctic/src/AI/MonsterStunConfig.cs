@@ -1,0 +1,25 @@
+using System;
+
+namespace DorteFen.Antarctic.AI;
+
+/// <summary>
+/// MonsterStunConfig.
+/// </summary>
+[Serializable]
+public class MonsterStunConfig
+{
+    /// <summary>
+    /// Gets animator trigger.
+    /// </summary>
+    public string AnimatorTrigger { get; private set; }
+
+    /// <summary>
+    /// Gets duration.
+    /// </summary>
+    public float Duration { get; private set; }
+
+    /// <summary>
+    /// Gets whether the monster's behaviour is paused.
+    /// </summary>
+    public bool PauseBehaviour { get; private set; }
+}

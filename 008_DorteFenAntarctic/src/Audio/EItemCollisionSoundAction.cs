@@ -1,0 +1,10 @@
+namespace DorteFen.Antarctic.Audio;
+
+public enum EItemCollisionSoundAction
+{
+	/// <summary>
+	/// Implicit values 0 and 1.
+	/// </summary>
+	Collision,
+	Pickup
+}

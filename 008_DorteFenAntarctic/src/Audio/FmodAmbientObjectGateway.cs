@@ -1,0 +1,92 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using FMODUnity;
+using System;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using UnityEngine;
+using UnityEngine.Rendering.HighDefinition;
+using DorteFen.Core.AI;
+using DorteFen.Core.Interactions;
+using DorteFen.Core.Interactions.Gateways;
+using Object = Il2CppSystem.Object;
+
+
+namespace DorteFen.Antarctic.Audio
+{
+   /// <summary>
+   /// Ambient source tied to an InteractableGateway. Its weight is zero while the gateway is shut
+   /// or FadeFactor is exactly zero.
+   /// </summary>
+   public class FmodAmbientObjectGateway : FmodAmbientObjectCustomFade
+    {
+        public InteractableGateway gateway;
+        public bool activateWhenOpened;
+        public AnimationCurve fadeInCurve;
+        public AnimationCurve fadeOutCurve;
+
+        public virtual float FadeFactor { get; protected set; }
+        public Coroutine fadeCoroutine;
+
+        public FmodAmbientObjectGateway(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public override void Awake()
+        {
+            base.Awake();
+            gateway.onOpenedByMonster.AddListener(new Action<Monster>(OpenedByMonsterListener));
+        }
+        
+        [HideFromIl2Cpp]
+        public override float GetValueWeightAtPosition(Vector3 position)
+        {
+            // Linear falloff clamped to 0..1, and the divisor is at least 1, so a radius below 1
+            // never divides by zero. Example: radius 10 at distance 4 gives 0.6.
+            float distancePercent = Mathf.Clamp01(1 - (Vector3.Distance(transform.position, position) / Mathf.Max(1, radius)));
+            if (!gateway.IsOpen) distancePercent = 0;
+            // Exact comparison, so any nonzero fade value, however small, keeps the distance
+            // weight unchanged.
+            if (FadeFactor == 0)
+                distancePercent = 0;
+            return distancePercent;
+        }
+
+        public void OpenedByMonsterListener(Monster monster)
+        {
+            Play();
+        }
+
+        private void ToggledListener(bool obj)
+        {
+            if (!activateWhenOpened)
+                return;
+            // The second condition on its own can start a fade whether or not one is already
+            // running, so both branches may start in one call.
+            if ((gateway.IsOpen && fadeCoroutine == null) || FadeFactor != 1)
+                fadeCoroutine = StartCoroutine(FadeCoroutine(true).WrapToIl2Cpp());
+            if ((!gateway.IsOpen && fadeCoroutine == null) || FadeFactor != 0)
+                fadeCoroutine = StartCoroutine(FadeCoroutine(false).WrapToIl2Cpp());
+        }
+        [HideFromIl2Cpp]
+        IEnumerator FadeCoroutine(bool fadeIn)
+        {
+            float timer = 0;
+            AnimationCurve curve = fadeIn ? fadeInCurve : fadeOutCurve;
+            // Duration is the time of the last key, so the curve needs at least one key.
+            float fadeDuration = curve.keys[curve.keys.Length - 1].time;
+            while (timer <= fadeDuration)
+            {
+                float factor = curve.Evaluate(timer);
+                FadeFactor = factor;
+
+                timer += Time.deltaTime;
+                // Waiting one frame's deltaTime in real seconds means timer can advance more
+                // slowly than actual elapsed time.
+                yield return new WaitForSeconds(Time.deltaTime);
+            }
+        }
+    }
+}

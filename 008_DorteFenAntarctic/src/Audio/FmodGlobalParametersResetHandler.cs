@@ -1,0 +1,47 @@
+using System;
+using FMODUnity;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using DorteFen.Core.Systems.Singletons;
+
+namespace DorteFen.Antarctic.Audio
+{
+    /// <summary>
+    /// Resets a fixed set of global FMOD parameters to zero each time the active scene changes.
+    /// </summary>
+    public class FmodGlobalParametersResetHandler : MonoBehaviour
+    {
+        static public ValueTuple<string, float>[] parametersToReset;
+
+        void Start()
+        {
+            // The array is static, so only the first instance to start subscribes; later instances
+            // return here and add no duplicate listener.
+            if (parametersToReset != null) return;
+
+            parametersToReset = new ValueTuple<string, float>[]
+            {
+                ( "BodyReactionHealth", 0.0f ),
+                ( "BodyReactionInjured", 0.0f ),
+                ( "BodyReactionStart", 0.0f )
+            };
+
+            UnityEngine.SceneManagement.SceneManager.activeSceneChanged += ActiveSceneChangedListener;
+        }
+
+        void OnDestroy()
+        {
+            UnityEngine.SceneManagement.SceneManager.activeSceneChanged -= ActiveSceneChangedListener;
+        }
+
+        void ActiveSceneChangedListener(Scene previousScene, Scene newScene)
+        {
+            // Skips the reset while no GameInitManager instance exists.
+            if (StaticMonoSingleton<GameInitManager>.Instance == null) return;
+            foreach (var param in parametersToReset)
+            {
+                RuntimeManager.StudioSystem.setParameterByName(param.Item1, param.Item2);
+            }
+        }
+    }
+}

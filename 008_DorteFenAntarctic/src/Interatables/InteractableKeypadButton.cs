@@ -1,0 +1,54 @@
+using UnityEngine;
+using UnityEngine.UI;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Interatables;
+
+namespace DorteFen.Antarctic.Interatables
+{
+    public class InteractableKeypadButton : MonoBehaviour
+    {
+        public byte Number => number;
+    
+        public byte number;
+        public Animation clickAnimation;
+        public InteractableKeypad interactableKeypad;
+
+        private Button button;
+        private Animator uiAnimator;
+
+        private void Start()
+        {
+            uiAnimator = gameObject.GetComponent<Animator>();
+
+            button = GetComponent<Button>();
+            button.onClick.AddListener(ButtonClickedListener);
+            // Starts non-interactable, so clicks do nothing until other code enables the button.
+            button.interactable = false;
+        }
+        private void ButtonClickedListener()
+        {
+            PlayClickAnimation();
+            // The raw digit goes to the keypad; this button keeps no entered state itself.
+            interactableKeypad.KeypadNumberListener(number);
+        }
+        public void PlayClickAnimation()
+        {
+            // A legacy Animation, when assigned, replaces the Animator state and both sounds; the
+            // else branch is the only path that plays audio.
+            if (clickAnimation != null)
+            {
+                // Stop before Play so a press during a running click restarts it from the
+                // beginning.
+                clickAnimation.Stop();
+                clickAnimation.Play();
+            }
+            else
+            {
+                if(uiAnimator != null)
+                    uiAnimator.Play("Pressed");
+                AudioManager.instance.Play(AudioManager.instance._sfx.UI_KeypadButton, transform.position);
+                AudioManager.instance.Play(AudioManager.instance._sfx.UI_Interact_Complete, transform.position);
+            }
+        }
+    }
+}

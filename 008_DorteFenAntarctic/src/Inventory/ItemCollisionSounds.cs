@@ -1,0 +1,25 @@
+using FMODUnity;
+using UnityEngine;
+
+#nullable disable
+
+namespace DorteFen.Antarctic.Inventory;
+
+public partial class ItemCollisionSounds : MonoBehaviour
+{
+    private StudioEventEmitter studioEventEmitter;
+    private Rigidbody m_Rigidbody;
+
+    public virtual void Awake()
+    {
+        // GetComponent returns null when the component is absent, leaving the field null.
+        this.studioEventEmitter = this.GetComponent<StudioEventEmitter>();
+        this.m_Rigidbody = this.GetComponent<Rigidbody>();
+    }
+
+    /// <summary>
+    /// Every collision enter goes through OnCollision with a fixed 1f factor; other callers may
+    /// pass different values.
+    /// </summary>
+    private void OnCollisionEnter(Collision collision) => OnCollision(collision, 1f);
+}

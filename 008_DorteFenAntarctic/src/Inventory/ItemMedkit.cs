@@ -1,0 +1,69 @@
+using FMODUnity;
+using System;
+using UnityEngine;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Core.Inventory;
+using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
+using DorteFen.Core.UI.InGame;
+
+namespace DorteFen.Antarctic.Inventory
+{
+	/// <summary>
+	/// Medkit item that revives a downed teammate or its own holder, keeping a separate timing,
+	/// prop and sound setup for each case.
+	/// </summary>
+	public class ItemMedkit : MonoBehaviour
+	{
+		/// <summary>
+		/// Serializable so each revive case can be set up in the inspector.
+		/// </summary>
+		[Serializable]
+		public class AnimationConfig
+		{
+			public float reviveDuration;
+			public float animationDuration;
+			public GameObject animationObjectPrefab;
+			public Vector3 animationObjectOffset;
+			public Quaternion animationObjectOffsetRotation;
+			public EPlayerAudioBehaviourState playerSound;
+			public StudioEventEmitter interactionSound;
+		}
+
+		public static float START_REVIVE_MESSAGE_TIMEOUT;
+		public int vials;
+		public AnimationConfig animationConfig;
+		/// <summary>
+		/// Used in place of animationConfig when the holder revives themselves.
+		/// </summary>
+		public AnimationConfig animationConfigSelfRevive;
+		public string revivePlayerInputHintKey;
+		public GameObject itemVisuals;
+		public ItemUISlotNumberOfUses numberOfUsesUI;
+		public virtual bool LockItemInputs
+		{
+			get;
+			private set;
+		}
+		public virtual bool LockItemSwitching
+		{
+			get;
+			private set;
+		}
+		public virtual InputHintData InputHintData
+		{
+			get;
+			private set;
+		}
+		public InventoryItem item;
+		public bool isDestroyingItem;
+		public GameObject spawnedAnimationObject;
+		public Player activeReviveTarget;
+		public bool canCancelInteraction;
+		/// <summary>
+		/// Counts against START_REVIVE_MESSAGE_TIMEOUT, which is static and so shared by every
+		/// medkit.
+		/// </summary>
+		public Timer startReviveTimeoutTimer;
+	}
+}

@@ -1,0 +1,12 @@
+namespace DorteFen.Antarctic.Map.DistanceActivation;
+
+/// <summary>
+/// Extension bindings for EDistanceActivationObjectType values.
+/// </summary>
+public static class DistanceActivationObjectTypeExtensions
+{
+    /// <summary>
+    /// Handle to the native check of whether a type updates only for the local player.
+    /// </summary>
+    private static readonly nint NativeMethodInfoPtr_UpdateForLocalPlayerOnly_Public_Static_Boolean_EDistanceActivationObjectType_0;
+}

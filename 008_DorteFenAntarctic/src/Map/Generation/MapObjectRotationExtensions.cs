@@ -1,0 +1,17 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+
+namespace DorteFen.Antarctic.Map.Generation;
+
+/// <summary>
+/// Declares handles for angle and rotation conversions; they are never assigned here, so both stay
+/// zero.
+/// </summary>
+public static class MapObjectRotationExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_GetAngle_Public_Static_Single_EMapObjectRotation_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRotationFromAngle_Public_Static_EMapObjectRotation_Single_0;
+}

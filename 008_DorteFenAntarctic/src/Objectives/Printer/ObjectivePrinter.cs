@@ -1,0 +1,338 @@
+using System;
+using System.Collections;
+using Claw.Gamepad;
+using DigitalRuby.Tween;
+using FMOD.Studio;
+using FMODUnity;
+using Mirror;
+using UnityEngine;
+using DorteFen.Antarctic.Map;
+using DorteFen.Antarctic.NPCs.Dorae;
+using DorteFen.Antarctic.Objectives.Printer;
+using DorteFen.Antarctic.OrigamiPVE;
+using DorteFen.Antarctic.ScriptableObjects;
+using DorteFen.Core;
+using DorteFen.Core.Interactions;
+using DorteFen.Core.Misc;
+using Random = UnityEngine.Random;
+
+namespace DorteFen.Antarctic.Objectives.Printer
+{
+    public class ObjectivePrinter : NetworkBehaviour
+    {
+        public enum EPrintState
+        {
+            None,
+            InkError,
+            Printing,
+            Jammed,
+            Completed,
+        }
+
+        public float PrintDuration { get; private set; } = 15f;
+
+        // PUBLIC
+
+        public int numberOfJams;
+        public float jamTimingRandomRange = 0.1f;
+
+        [Header("Delays")]
+        public float inkErrorDelay;
+
+        public float printStartDelayAfterInkInteraction;
+
+        public bool initalizeOnStart;
+
+        [Header("References")]
+        public InteractableLaptopPrinter interactableLaptop;
+
+        public ObjectivePrinterFixInteractable interactableInk;
+
+        public ObjectivePrinterFixInteractable interactableJam;
+
+        public InteractableObject interactableCollect;
+        public ItemSpawner[] inkItemSpawners;
+
+        [Header("Print Animation")]
+        public Animation printAnimation;
+
+        public GameObject printPageToCopy;
+        public float delayBetweenPrintingPages = 0.25f;
+        public float printedPagesMaxOffsetY = 0.18f;
+        public int pagesToReachMaxOffset = 55;
+        public Transform printPagesParent;
+
+        [Header("VFX")]
+        public StudioEventEmitter sfxPrintStarted;
+
+        public StudioEventEmitter sfxPrinterInkError;
+        public StudioEventEmitter sfxPrinterJammed;
+        public StudioEventEmitter sfxPrintingCompleted;
+
+        public StudioEventEmitter sfxPrintPage;
+
+        [Header("Heatmap")]
+        public Transform heatmapEntryPosition;
+
+        public float heatmapIntensity_Start = 1f;
+        public float heatmapRadius_Start = 0.1f;
+
+        public float heatmapIntensity_Jam = 1f;
+        public float heatmapRadius_Jam = 0.1f;
+
+        // PRIVATE
+
+        [SyncVar(hook = nameof(ProgressNormalizedChangedListener))]
+        private float progressNormalized;
+
+        [SyncVar(hook = nameof(PrintStateChangedListener))]
+        private EPrintState printState;
+
+        public delegate void StateChangeHandler(EPrintState oldValue, EPrintState newValue);
+        public event StateChangeHandler StateChanged;
+
+        public delegate void ProgressChangeHandler(float oldValue, float newValue);
+        public event ProgressChangeHandler ProgressChanged;
+
+        private float[] serverJamProgressValues;
+
+        private bool initialized;
+
+        public EPrintState State => printState;
+
+        public float ProgressNormalized => progressNormalized;
+
+        // FUNCTIONS
+        public override void OnStartClient()
+        {
+            base.OnStartClient();
+
+            if (initalizeOnStart)
+            {
+                Initialize();
+            }
+        }
+
+        [Client]
+        public void Initialize()
+        {
+            // Guards against running Initialize twice, whether it comes from OnStartClient or an
+            // external call, so the interactables are only set up once.
+            if (initialized) return;
+            initialized = true;
+
+            interactableLaptop.Initialize(this);
+            interactableInk.Initialize(this, EPrintState.InkError);
+            interactableJam.Initialize(this, EPrintState.Jammed);
+        }
+
+        [Client]
+        public void OnPrintStarted()
+        {
+            // Play heatmap VFX
+            AddHeatmapEntry(heatmapIntensity_Start, heatmapRadius_Start);
+        }
+
+        [Client]
+        public void OnPrinterFixInteraction(EPrintState newState)
+        {
+            // The cast assumes the active NetworkManager is a ValneliaNetworkManager. Any other
+            // manager type throws here.
+            ValneliaNetworkManager networkManager = (ValneliaNetworkManager)NetworkManager.singleton;
+            // Clients never set the state themselves. The request goes through the network manager
+            // to the server, which owns printState.
+            networkManager.Objectives_SendEventToServer(netIdentity, newState);
+        }
+
+        private IEnumerator ServerPrintingCoroutine()
+        {
+            yield return new WaitForSeconds(printStartDelayAfterInkInteraction);
+
+            ServerSetState(EPrintState.Printing);
+
+            // Wait for the printing animation / delay to finish, jamming the printer a few times on the way
+
+            {
+                int nextJamIndex = 0;
+
+                var printAnimationTimer = new Timer(PrintDuration);
+                printAnimationTimer.Start();
+
+                int pageNumber = 0;
+
+                // Loops until the timer reaches full progress. The timer only advances while the
+                // state is Printing, so time spent jammed never counts toward the print.
+                while (printAnimationTimer.Progress < 1f)
+                {
+                    // Writing the SyncVar here pushes progress to every client, and the
+                    // ProgressChanged hook fires on each one.
+                    progressNormalized = printAnimationTimer.Progress;
+
+                    // Jam thresholds are checked in array order, and only the next unused one is
+                    // tested. Each threshold can therefore trigger at most one jam, in ascending
+                    // order. When the array is null or used up, printing runs without jams.
+                    if (serverJamProgressValues != null
+                        && nextJamIndex < serverJamProgressValues.Length
+                        && progressNormalized >= serverJamProgressValues[nextJamIndex])
+                    {
+                        nextJamIndex++;
+
+                        ServerSetState(EPrintState.Jammed);
+
+                        // The coroutine holds here until something outside it changes the state
+                        // away from Jammed. No page is emitted and no time is added while it
+                        // waits.
+                        yield return new WaitUntil(() => printState != EPrintState.Jammed);
+                    }
+
+                    // This also skips the first step after a jam ends if the state is not yet
+                    // Printing. A page is still sent each step, so the page count can exceed the
+                    // number of timed steps.
+                    if (printState == EPrintState.Printing)
+                    {
+                        printAnimationTimer.AddToTime(Time.deltaTime);
+                    }
+
+                    RpcPlayPrintAnimation(pageNumber);
+                    yield return new WaitForSeconds(delayBetweenPrintingPages);
+
+                    pageNumber++;
+                }
+
+                // Forces progress to exactly 1, because the loop leaves once progress reaches 1
+                // without writing that final value.
+                progressNormalized = 1f;
+            }
+
+            ServerSetState(EPrintState.Completed);
+        }
+
+        private void AddHeatmapEntry(float intensity, float radius)
+        {
+            DessertChaosPositionHeatmap.AddEntry(heatmapEntryPosition.position, intensity, radius);
+        }
+
+        [ClientRpc(includeOwner = true)]
+        private void RpcPlayPrintAnimation(int pageNumber)
+        {
+            var printPage = Instantiate(printPageToCopy, printPagesParent);
+            printPage.gameObject.SetActive(true);
+            // Each page starts at the lowest point, minus half of printedPagesMaxOffsetY, and then
+            // rises.
+            printPage.transform.localPosition = new Vector3(0f, -printedPagesMaxOffsetY / 2f, 0f);
+
+            // The target height grows linearly with pageNumber and is capped at
+            // pagesToReachMaxOffset. With the defaults, page 0 ends at -0.09, page 55 and later at
+            // +0.09, and each page adds about 0.0033.
+            printPage.Tween(
+                new Vector3(0f, -printedPagesMaxOffsetY / 2f, 0f),
+                new Vector3(0f,
+                    Math.Min(pageNumber, pagesToReachMaxOffset) *
+                        (printedPagesMaxOffsetY / pagesToReachMaxOffset) - printedPagesMaxOffsetY / 2f,
+                    0f),
+                PrintDuration
+                    - delayBetweenPrintingPages,
+                TweenScaleFunctions.QuadraticEaseOut,
+                (tween) => printPage.transform.localPosition = tween.CurrentValue);
+
+            sfxPrintPage.Play();
+        }
+
+        [Server]
+        private void ServerSetState(EPrintState newState)
+        {
+            printState = newState;
+        }
+
+        private void ProgressNormalizedChangedListener(float oldValue, float newValue)
+        {
+            ProgressChanged?.Invoke(oldValue, newValue);
+        }
+
+        /// <summary>
+        /// Runs on clients whenever the server changes printState. It drives all local feedback, so
+        /// every client shows the same interactables, sounds and heat-map entries.
+        /// </summary>
+        private void PrintStateChangedListener(EPrintState oldValue, EPrintState newValue)
+        {
+            StateChanged?.Invoke(oldValue, newValue);
+            Debug.Log(
+                $"ObjectivePrinter({gameObject.name}): Printer set state to {newValue}.\n{new System.Diagnostics.StackTrace()}",
+                gameObject);
+
+            // Local visual feedback
+            switch (newValue)
+            {
+                case EPrintState.InkError:
+                    // Enable laptop interaction when ink error occurs
+                    interactableLaptop.IsInteractable = true;
+
+                    interactableInk.Show();
+                    interactableJam.Hide();
+
+                    sfxPrinterInkError.Play();
+
+                    break;
+                case EPrintState.Printing:
+                    // Disable laptop interaction when printing
+                    interactableLaptop.IsInteractable = false;
+
+                    interactableInk.Hide();
+                    interactableJam.Hide();
+
+                    sfxPrintStarted.Play();
+
+                    break;
+                case EPrintState.Jammed:
+                    // Disable laptop interaction when jammed
+                    interactableLaptop.IsInteractable = false;
+
+                    interactableInk.Hide();
+                    interactableJam.Show();
+
+                    sfxPrinterJammed.Play();
+
+                    AddHeatmapEntry(heatmapIntensity_Jam, heatmapRadius_Jam);
+
+                    break;
+                case EPrintState.Completed:
+                    // Disable laptop interaction on completed printing
+                    interactableLaptop.IsInteractable = false;
+
+                    interactableInk.Hide();
+                    interactableJam.Hide();
+
+                    // OnCompleted adds a listener on every call. A second transition to Completed
+                    // would add a duplicate collect handler.
+                    OnCompleted();
+
+                    sfxPrintingCompleted.Play();
+
+                    break;
+            }
+        }
+
+        [Client]
+        private void OnCompleted()
+        {
+            interactableCollect.gameObject.SetActive(true);
+            interactableCollect.OnInteractTrigger.AddListener((controllerObject) =>
+            {
+                if (!controllerObject.TryGetComponent<ControllerInteraction>(out var controllerInteraction))
+                    return;
+
+                // Collecting only works for a controller whose entity has an OrigamiPVEContext.
+                // Other interactions are ignored.
+                if (controllerInteraction.separatedEntity.GetComponentInChildren<OrigamiPVEContext>()
+                    is not OrigamiPVEContext context)
+                    return;
+
+                // Each collect increments CandyCollected once, and then the printer object is
+                // deactivated.
+                context.InitiativeData.CandyCollected++;
+
+                gameObject.SetActive(false);
+            });
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using UnityEngine;
+using UnityEngine.Assertions;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.FSM;
+using Mirror;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
+using Object = UnityEngine.Object;
+using UnityEngine.VFX;
+using DorteFen.Antarctic.GameLanguage;
+using DorteFen.Antarctic.Extensions;
+using DorteFen.Antarctic.Saves;
+using DorteFen.Antarctic.Players;
+using DorteFen.Antarctic.KillRequests;
+using DorteFen.Antarctic.Views;
+using DorteFen.Antarctic.Tasks;
+using FMODUnity;
+using FMOD;
+using DorteFen.Antarctic.Settings;
+using int8 = System.SByte;
+using Random = UnityEngine.Random;
+using InstanceTracker = DorteFen.Antarctic.Core.InstanceTracker;
+
+namespace DorteFen.Antarctic.Players.Misc
+{
+    /// <summary>
+    /// Eases a body-worn light back to the local rotation it had at Start, and checks its
+    /// per-difficulty intensities once.
+    /// </summary>
+    public class PlayerBodyLightController : MonoBehaviour
+    {
+        [SerializeField] private Light lightSource;
+        [SerializeField] private float[] intensityForDifficulty;
+        [SerializeField] private MeshRenderer meshRenderer;
+        [SerializeField] private Material materialTurnedOn;
+        [SerializeField] private Material materialTurnedOff;
+        [SerializeField] private StudioEventEmitter switchEventEmitter;
+
+        private Vector3 defaultLightLocalEuler;
+        private Vector3 dampingVelocity;
+        [SerializeField] private PlayerAntarctic playerAntarctic;
+
+        private void Start()
+        {
+            // Captured once, so the resting angle is whatever the light's local rotation is at
+            // Start; later edits to it are never picked up.
+            this.defaultLightLocalEuler = this.lightSource.transform.localEulerAngles;
+
+            foreach (var entry in intensityForDifficulty)
+            {
+                // Unity assertions are stripped from non-development builds, so a negative entry
+                // only fails in the editor or development builds.
+                Assert.IsTrue(entry >= 0, $"intensityForDifficulty should be >= 0");
+            }
+        }
+
+        private void Update()
+        {
+            // SmoothDamp on Euler components can take the long way around when an angle wraps, for
+            // example 350 to 10 goes back through 180 instead of stepping 20.
+            this.lightSource.transform.localEulerAngles = Vector3.SmoothDamp(
+                this.lightSource.transform.localEulerAngles,
+                this.defaultLightLocalEuler,
+                ref dampingVelocity,
+                0.15f);
+        }
+
+        private void OnDestroy()
+        {
+            
+        }
+
+        private void BodyLightStateChangedListener(bool lightState)
+        {
+        }
+    }
+}

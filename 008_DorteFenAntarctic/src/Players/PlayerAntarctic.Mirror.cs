@@ -1,0 +1,82 @@
+using System;
+using Il2CppInterop.Runtime.Attributes;
+using Mirror;
+using Mirror.RemoteCalls;
+using DorteFen.Core.Misc;
+
+namespace DorteFen.Antarctic.Players;
+
+public partial class PlayerAntarctic
+{
+    public new float freezeValue;
+
+    /// <summary>
+    /// The hook runs on clients when the server changes the value. Clients ask for changes through
+    /// the command.
+    /// </summary>
+    [SyncVar(hook = nameof(OnBodyLightStateChanged))]
+    public new bool isBodyLightActive;
+
+    public event Action<bool> BodyLightStateChanged;
+
+    public new Timer freezeSyncTimer;
+
+    public new float lastFreezeValue;
+
+    public new bool bodyLightActiveInput;
+
+    public float freezeValueSyncInterval;
+
+    /// <summary>
+    /// Read-only accessor; these getters never assign the fields.
+    /// </summary>
+    [HideFromIl2Cpp]
+    public new float NetworkfreezeValue
+    {
+        get
+        {
+            return this.freezeValue;
+        }
+    }
+
+    [HideFromIl2Cpp]
+    public new bool NetworkisBodyLightActive
+    {
+        get
+        {
+            return this.isBodyLightActive;
+        }
+    }
+
+    /// <summary>
+    /// Commands must run on the server. A client that reaches here throws instead of changing
+    /// freeze state locally.
+    /// </summary>
+    [HideFromIl2Cpp]
+    protected static void InvokeUserCode_CmdSetFreezeValue__Single(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
+    {
+        if (!NetworkServer.active)
+        {
+            throw new MethodInvocationException("Command PlayerAntarctic.CmdSetFreezeValue called on client.");
+        }
+        ((PlayerAntarctic)obj).UserCode_CmdSetFreezeValue__Single(GeneratedNetworkCode._Read_System_Single(reader));
+    }
+
+    /// <summary>
+    /// The requested state is read from the reader as one bool and passed to the server-side
+    /// handler.
+    /// </summary>
+    [HideFromIl2Cpp]
+    protected static void InvokeUserCode_CmdSetBodyLightActive__Boolean(NetworkBehaviour obj, NetworkReader reader, NetworkConnectionToClient senderConnection)
+    {
+        if (!NetworkServer.active)
+        {
+            throw new MethodInvocationException("Command PlayerAntarctic.CmdSetBodyLightActive called on client.");
+        }
+        ((PlayerAntarctic)obj).UserCode_CmdSetBodyLightActive__Boolean(GeneratedNetworkCode._Read_System_Boolean(reader));
+    }
+
+    private void MirrorProcessed()
+    {
+    }
+}

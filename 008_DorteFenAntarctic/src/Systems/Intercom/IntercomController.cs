@@ -1,0 +1,138 @@
+using System.Collections;
+using System.Collections.Generic;
+
+using UnityEngine;
+using UnityEngine.Events;
+using Mirror;
+using DorteFen.Antarctic.Utilities;
+using DorteFen.Antarctic.Dissonance;
+using DorteFen.Antarctic.Players;
+using DorteFen.Core.Players;
+
+using FMODUnity;
+
+namespace DorteFen.Antarctic.Systems.Intercom
+{
+    public class IntercomController : NetworkBehaviour, IInventoryItemSwitchingBlocker
+    {
+        public static IntercomController Instance { get; private set; }
+        public IntercomVoiceHandler VoiceHandler { get; private set; }
+
+        public StudioEventEmitter sfxStartInteraction;
+        public StudioEventEmitter sfxEndInteraction;
+        public float animationDuration;
+        public string playerBoolParameterName;
+        public Transform playerAnimationPosition;
+
+        bool waitingForServerResponse = false;
+        public bool isPlayingAnimation = false;
+
+        private void Update()
+        {
+            if (!waitingForServerResponse)
+            {
+                if (GetStopInteractionInput())
+                {
+                    CmdResetActiveSpeaker(PlayerAntarctic.LocalPlayer);
+                    waitingForServerResponse = true;
+                }
+            }
+        }
+
+        [Command(requiresAuthority = false)]
+        void CmdResetActiveSpeaker(PlayerAntarctic player)
+        {
+            SoundController.RpcPlayOneShotAt(player.transform.position, sfxEndInteraction.EventReference);
+            RpcSetActiveSpeaker(null);
+        }
+
+        [ClientRpc(includeOwner = false)]
+        void RpcSetActiveSpeaker(PlayerAntarctic player)
+        {
+            if (PlayerAntarctic.LocalPlayer)
+            {
+                if (player != null)
+                    VoiceHandler.SetActiveSpeaker(player);
+                else
+                    VoiceHandler.ResetActiveSpeaker();
+            }
+
+            VoiceHandler.UpdateSpeakerVisuals();
+        }
+
+        [TargetRpc]
+        void TargetInteractMessageFailed(NetworkConnection connection)
+        {
+            waitingForServerResponse = false;
+        }
+
+        bool GetStopInteractionInput()
+        {
+            if ((UnityEngine.InputSystem.Keyboard.current.enterKey.wasPressedThisFrame && VoiceHandler.ActiveSpeaker == PlayerAntarctic.LocalPlayer)
+                || VoiceHandler.ActiveSpeaker != PlayerAntarctic.LocalPlayer)
+                return true;
+
+            return false;
+        }
+
+        public void OnPlayerInteracted(PlayerAntarctic player)
+        {
+            if (isPlayingAnimation)
+                return;
+            VoiceHandler.UpdateSpeakerVisuals();
+            if (player == PlayerAntarctic.LocalPlayer)
+                StartCoroutine(PlayerAnimationCoroutine(player, true));
+            StartCoroutine(PlayerAnimationCoroutine(player, false));
+        }
+
+        IEnumerator PlayerAnimationCoroutine(PlayerAntarctic player, bool entering)
+        {
+            isPlayingAnimation = true;
+            PlayerInteractionAnimations interactionsHandler = player.GetComponent<PlayerInteractionAnimations>();
+            if (player == PlayerAntarctic.LocalPlayer)
+            {
+                if (entering)
+                {
+                    CharacterController characterController = player.GetComponent<CharacterController>();
+                    ThirdPersonController controller = player.GetComponent<ThirdPersonController>();
+                    
+                    controller.enabled = false;
+                    characterController.enabled = false;
+                    player.animator.SetBool(playerBoolParameterName, true);
+                    player.transform.position = playerAnimationPosition.position;
+                    player.transform.rotation = playerAnimationPosition.rotation;
+                    if (isServer)
+                        TargetInteractMessageFailed(player.connectionToClient);
+
+                    yield return new WaitForSeconds(interactionsHandler.animationDuration / 2);
+
+                    characterController.enabled = true;
+                    controller.enabled = true;
+                }
+                else
+                {
+                    player.animator.SetBool(playerBoolParameterName, false);
+                }
+            }
+            else
+            {
+                yield return new WaitForSeconds(interactionsHandler.animationDuration / 2);
+            }
+            isPlayingAnimation = false;
+        }
+
+        public static bool IsLocalPlayerSpeaking()
+        {
+            if (Instance == null)
+                return false;
+            if (Instance.VoiceHandler == null)
+                return false;
+            return Instance.VoiceHandler.ActiveSpeaker == PlayerAntarctic.LocalPlayer;
+        }
+
+        bool IInventoryItemSwitchingBlocker.ShouldBlockItemSwitching()
+        {
+            return VoiceHandler != null && VoiceHandler.ActiveSpeaker != null;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Buffers;
+using System.Text;
+using System.IO.Compression;
+
+namespace DorteFen.Antarctic.Systems.PlaytestRecording;
+
+public abstract partial class StringCompressor
+{
+    public static string CompressString(string text)
+    {
+#if DEBUG
+        if (text.Length > Math.Pow(0x10, IDENTIFIER_MAX_LENGTH) - 1)
+        {
+            throw new Exception("String text length is exceeding the length of integer identifier length! Oh no!");
+        }
+#endif
+        int textByteCount = Encoding.UTF8.GetByteCount(text);
+
+        var uncompressedByteBuffer = ArrayPool<byte>.Shared.Rent(textByteCount + IDENTIFIER_MAX_LENGTH);
+
+        Encoding.UTF8.GetBytes(text, 0, text.Length, uncompressedByteBuffer, IDENTIFIER_MAX_LENGTH);
+
+        WriteIdentifier(uncompressedByteBuffer, textByteCount);
+
+        var compressedByteBuffer = ArrayPool<byte>.Shared.Rent(textByteCount);
+
+        int compressedByteCount = CompressBufferTo(uncompressedByteBuffer, compressedByteBuffer, textByteCount + IDENTIFIER_MAX_LENGTH);
+
+        ArrayPool<byte>.Shared.Return(uncompressedByteBuffer);
+        string result = Convert.ToBase64String(compressedByteBuffer, 0, compressedByteCount, Base64FormattingOptions.None);
+        ArrayPool<byte>.Shared.Return(compressedByteBuffer);
+
+        return result;
+    }
+
+    public static string DecompressString(string compressedText)
+    {
+        int compressedBufferLength = compressedText.Length / 4 * 3;
+        var compressedByteBuffer = ArrayPool<byte>.Shared.Rent(compressedBufferLength);
+
+        Convert.TryFromBase64String(compressedText, compressedByteBuffer, out int compressedByteCount);
+
+        GetLengthFromIdentifier(compressedByteBuffer, out var uncompressedByteCount);
+
+        var uncompressedByteBuffer = ArrayPool<byte>.Shared.Rent(uncompressedByteCount);
+
+        DecompressBufferTo(compressedByteBuffer, uncompressedByteBuffer, compressedByteCount);
+
+        string result = Encoding.UTF8.GetString(uncompressedByteBuffer, IDENTIFIER_MAX_LENGTH, uncompressedByteCount - IDENTIFIER_MAX_LENGTH);
+
+        ArrayPool<byte>.Shared.Return(compressedByteBuffer);
+        ArrayPool<byte>.Shared.Return(uncompressedByteBuffer);
+
+        return result;
+    }
+}

@@ -1,0 +1,160 @@
+namespace DorteFen.Core.AI.Tasks
+{
+    using System;
+    using System.Linq;
+    using DorteFen.Core.AI.Distractors;
+    using DorteFen.Core.AI.Variables;
+    using DorteFen.Core.Misc;
+    using BehaviorDesigner.Runtime;
+    using BehaviorDesigner.Runtime.Tasks;
+    using UnityEngine;
+    using UnityEngine.AI;
+
+    [TaskCategory( TaskStrings.taskCategory )]
+    [TaskDescription(
+        "A task. This AI agent hears a distractor and returns true if it can reach it. Will ignore distractors this agent has already investigated. This distractor prioritises noisier distractors and is more likely to investigate those than quieter ones. Only distractors initiated by another AI agent are registered, distractors by a player are not." )]
+    [TaskIcon( "{SkinColor}DistractorSpiderIcon.png" )]
+    public class CanHearAnyDistractor : Conditional
+    {
+        public SharedFloat updateInterval = 3.0f;
+        public SharedFloat hearingRadius = 10.0f;
+        public SharedCanReachTargetSettings canReachTargetSettings;
+        
+        [SerializeField]
+        [HideInInspector]
+        private SharedGameObject outDistractorObject;
+        
+        [SerializeField]
+        [HideInInspector]
+        private SharedVector3 outDistractorPosition;
+        
+        [SerializeField]
+        [HideInInspector]
+        private Monster monster;
+        
+        [SerializeField]
+        [HideInInspector]
+        private Timer updateTimer;
+        
+        [SerializeField]
+        [HideInInspector]
+        private IAIDistractor lastResult;
+
+        public override void OnAwake()
+        {
+#if UNITY_RELEASE
+            var labelAttribute = GetType()
+                .GetCustomAttributes( typeof( TaskDescriptionAttribute ), false )
+                .Cast<TaskDescriptionAttribute>()
+                .FirstOrDefault();
+
+			if ( labelAttribute != null )
+			{
+				name = labelAttribute.FriendlyName;
+				return;
+			}
+#endif
+            
+            name = GetType().Name;
+        }
+
+        public override TaskStatus OnUpdate()
+        {
+            if ( outDistractorObject.Value != null )
+            {
+                if ( !outDistractorObject.Value.activeInHierarchy || !outDistractorObject.Value.GetComponent<IAIDistractor>().IsValid() )
+                {
+                    outDistractorObject.Value = null;
+                }
+                else
+                {
+                    return TaskStatus.Success;
+                }
+            }
+
+            updateTimer ??= new();
+
+            if ( updateTimer.isTickReady )
+            {
+                if ( lastResult != null && IsDistractorValid( lastResult ) &&
+                     Physics.Raycast( transform.position, ( lastResult.position - transform.position ).normalized ) )
+                {
+                    if ( canReachTargetSettings == null || CanReachDistractor( lastResult ) )
+                    {
+                        outDistractorObject.Value = lastResult.aiDistractorGameObject;
+                        outDistractorPosition.Value = lastResult.position;
+                        return TaskStatus.Success;
+                    }
+                }
+
+                var results = DistractorRegistry.GetRegistryList();
+
+                if ( results.Length > 0 )
+                {
+                    results = results
+                        .OrderBy(
+                            x =>
+                                Mathf.FloorToInt( Vector3.Distance( transform.position, x.position ) - x.intensity ) )
+                        .ToArray();
+
+                    foreach ( var result in results )
+                    {
+                        if ( !IsDistractorValid( result ) ||
+                             !Physics.Raycast( transform.position, ( result.position - transform.position ).normalized ) )
+                        {
+                            continue;
+                        }
+
+                        if ( canReachTargetSettings != null && !CanReachDistractor( result ) )
+                        {
+                            continue;
+                        }
+
+                        if ( UnityEngine.Random.value > result.intensity / monster.monsterController.hearing.maxVolume )
+                        {
+                            continue;
+                        }
+
+                        lastResult = result;
+                        outDistractorObject.Value = result.aiDistractorGameObject;
+                        outDistractorPosition.Value = result.position;
+                        return TaskStatus.Success;
+                    }
+                }
+            }
+
+            return TaskStatus.Failure;
+        }
+        public bool IsDistractorValid( IAIDistractor distractor )
+        {
+            if ( !monster.monsterController.hearing.aiDistractorHeard )
+            {
+                return false;
+            }
+            if ( distractor.IsOwnerOrPropertyOf( transform ) )
+            {
+                return false;
+            }
+
+            if ( !distractor.IsValid() )
+            {
+                return false;
+            }
+
+            if ( Vector3.Distance( transform.position, distractor.position ) > distractor.intensity )
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        public bool CanReachDistractor( IAIDistractor distractor )
+        {
+            return this.ValidatePlayerNoiseCanReachNavMeshTarget(
+                distractor.position,
+                canReachTargetSettings.Value.manualNavMeshRegisterDistance,
+                canReachTargetSettings.Value.ignoreNearTargetsBehindManualRegister );
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Linq;
+using DorteFen.Core;
+using DorteFen.Core.Map;
+using UnityEngine;
+using UnityEngine.Splines;
+
+namespace DorteFen.Core.AI.Vents
+{
+    public class AIVent : MonoBehaviour
+    {
+        public SplineContainer splineContainer;
+        
+        public AIVentEntrance EntranceA { get; private set; }
+        public AIVentEntrance EntranceB { get; private set; }
+
+        /// <summary>
+        /// Getter-only with no initializer, so this stays at its default value.
+        /// </summary>
+        public Vector3 EntranceANavMeshPosition { get; }
+        public Vector3 EntranceBNavMeshPosition { get; }
+
+        public RoomController ConnectedRoomA { get; private set; }
+        public RoomController ConnectedRoomB { get; private set; }
+
+        public float ConnectionLength { get; private set; }
+
+        public virtual bool RefreshSceneReferences()
+        {
+            // Returns false without touching the room links when the transform is gone.
+            if (transform == null)
+                return false;
+
+            if (ConnectedRoomA != null)
+            {
+                ConnectedRoomA = null;
+                ConnectedRoomB = null;
+            }
+            
+            // First throws if no room contains the entrance point, so each entrance must lie
+            // inside some room of the current map; the first matching room wins if rooms overlap.
+            ConnectedRoomA = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceA.EntrancePoint.position));
+            ConnectedRoomB = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceB.EntrancePoint.position));
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Dirichlet.Numerics;
+using Mirror;
+
+namespace DorteFen.Core.Data;
+
+public static class UInt128MirrorSupport
+{
+    /// <summary>
+    /// Reads the raw struct bytes, so the writer must send the same blittable layout.
+    /// </summary>
+    public static UInt128 ReadUInt128(this NetworkReader reader)
+    {
+        return reader.ReadBlittable<UInt128>();
+    }
+}

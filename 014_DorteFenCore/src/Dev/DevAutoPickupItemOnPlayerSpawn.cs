@@ -1,0 +1,22 @@
+using System;
+using System.Collections;
+using Mirror;
+using UnityEngine;
+
+#nullable enable
+namespace DorteFen.Core.Dev
+{
+    public class DevAutoPickupItemOnPlayerSpawn : MonoBehaviour
+    {
+        public IEnumerator Start()
+        {
+            // Waits until Mirror has spawned the local player; before that localPlayer is null and
+            // the lines below would throw.
+            yield return new WaitUntil((Func<bool>) (() => (UnityEngine.Object) NetworkClient.localPlayer != (UnityEngine.Object) null));
+            // The Inventory may sit on a child added after spawn, so wait for it too.
+            yield return new WaitUntil((Func<bool>) (() => NetworkClient.localPlayer.gameObject.GetComponentInChildren<Inventory>() != null));
+            // Sends a command to the server; it runs once only, since Start does not repeat.
+            NetworkClient.localPlayer.gameObject.GetComponentInChildren<Inventory>().CmdPickupAllItemsInRange();
+        }
+    }
+}

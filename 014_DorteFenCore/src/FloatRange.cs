@@ -1,0 +1,24 @@
+using System;
+
+namespace DorteFen.Core
+{
+    /// <summary>
+    /// Serializable for Unity; min is not forced to be at or below max.
+    /// </summary>
+    [Serializable]
+    public class FloatRange
+    {
+        public float min;
+        public float max;
+    }
+
+    /// <summary>
+    /// Same fields as FloatRange; nothing here limits the values to zero through one.
+    /// </summary>
+    [Serializable]
+    public class FloatRange01
+    {
+        public float min;
+        public float max;
+    }
+}

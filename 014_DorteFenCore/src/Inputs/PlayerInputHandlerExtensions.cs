@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using UnityEngine.InputSystem.Switch;
+using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.XInput;
+using UnityEngine.InputSystem.DualShock;
+
+namespace DorteFen.Core.Inputs;
+
+public static class PlayerInputHandlerExtensions
+{
+    public static bool IsMouseOrKeyboard(this InputDevice inputDevice)
+    {
+        return inputDevice is Keyboard or Mouse;
+    }
+
+    public static bool IsGamepad(this InputDevice inputDevice)
+    {
+        return inputDevice is Gamepad or DualShockGamepad or DualSenseGamepadHID or XInputController 
+            or SwitchProControllerHID;
+    }
+    
+    public static string GetKeyboardBinding(this InputAction inputAction)
+    {
+        // Matching is case-insensitive on the path text, so any binding whose path mentions
+        // keyboard counts, including composite parts.
+        var list = inputAction.bindings.Where(b => b.path.ToUpper().Contains("KEYBOARD")).ToList();
+        // Zero or several keyboard bindings both yield null; callers get a path only when exactly
+        // one exists.
+        return list.Count == 1
+            ? list[0].effectivePath
+            : // We assume a singular Keyboard binding
+            null;
+    }
+}

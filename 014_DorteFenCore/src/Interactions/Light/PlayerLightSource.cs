@@ -1,0 +1,59 @@
+using System;
+using UnityEngine;
+using DorteFen.Core.AI;
+using DorteFen.Core.AI.Targets;
+using DorteFen.Core.Mirror;
+
+namespace DorteFen.Core.Interactions.Light
+{
+    public class PlayerLightSource : MonoBehaviour
+    {
+        #region Light Level Stat
+
+        public PlayerLightInteractionsController lightInteractionsController;
+
+        #endregion
+
+        public EPlayerLightType LightType { get; private set; }
+
+        public VisionCheckSettings VisionSettings { get; private set; }
+
+        #region Mono
+
+        private void OnEnable()
+        {
+            // Runs every time the component is enabled, including the first activation.
+            // lightInteractionsController must already be assigned by then, or this throws.
+            lightInteractionsController.InvokeOnEnable();
+        }
+
+        private void OnDisable()
+        {
+            // Mirrors OnEnable so the controller sees each switch-off. It also runs when the
+            // object is destroyed or deactivated.
+            lightInteractionsController.InvokeOnDisable();
+        }
+
+        #endregion
+
+        [Serializable]
+        public class VisionCheckSettings : AIUtils.IVisionAICheckTarget
+        {
+            public AIUtils.EVisionCheckQuality VisionCheckQuality { get; private set; }
+
+            public Transform transform;
+
+            /// <summary>
+            /// Read live from the assigned transform on each access, so the vision origin follows
+            /// it as it moves.
+            /// </summary>
+            public Vector3 OriginPosition => transform.position;
+            public Vector3 OriginForward => transform.forward;
+            public LayerMask LayerMask { get; set; }
+            public float FieldOfView { get; private set; }
+            public bool IgnoreFieldOfView { get; private set; }
+            public float IgnoreFieldOfViewDistance { get; private set; }
+            public float MaxDistance { get; private set; }
+        }
+    }
+}

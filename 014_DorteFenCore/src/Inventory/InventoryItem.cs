@@ -1,0 +1,261 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Mirror;
+using System;
+using UnityEngine;
+using DorteFen.Core.Data;
+using DorteFen.Core.Networking.Objects;
+using DorteFen.Core.Networking.Utilities;
+using DorteFen.Core.Players;
+using DorteFen.Core.Players.Animation;
+using DorteFen.Core.Stats;
+using DorteFen.Core.UI.InGame;
+using DorteFen.Core.VR.Interactions;
+
+namespace DorteFen.Core.Inventory
+{
+    /// <summary>
+    /// An inventory item that resides on the Local Player's Client.
+    /// An inventory item position in the game world is not replicated on the network,
+    /// it can only be replicated if it is within the LocalPlayer's inventory.
+    /// </summary>
+    public partial class InventoryItem : MonoBehaviour
+    {
+        public InventoryItem(IntPtr pointer) : base(pointer) { }
+
+        public virtual UInt128 InGameID
+        {
+            get;
+            set;
+        }
+
+        public InventoryItemSO Item
+        {
+            get;
+            private set;
+        }
+
+        public ItemAnimConfig ItemAnimConfig
+        {
+            get;
+            private set;
+        }
+
+        public bool AllowInputWhenDowned
+        {
+            get;
+            private set;
+        }
+
+        public Il2CppReferenceArray<Collider> colliders;
+
+        public Rigidbody Rigidbody
+        {
+            get;
+            private set;
+        }
+
+        public ItemInHandPositionConfig inHandPositionConfig;
+
+        public string dropItemInputHintKey;
+
+        public Vector3 defaultScale;
+
+        public Il2CppReferenceArray<IInventoryItemInputModule> inputModules;
+
+        public ushort ItemTypeID
+        {
+            get
+            {
+                return (ushort)this.Item.ItemTypeId;
+            }
+        }
+
+        public Player Owner
+        {
+            get;
+            private set;
+        }
+
+        public virtual NetworkBehaviour OwnerNetworkBehaviour
+        {
+            get
+            {
+                return this.Owner;
+            }
+        }
+
+        public EInventoryItemState ItemState
+        {
+            get;
+            private set;
+        }
+
+        public VRInteractable VRInteractable
+        {
+            get;
+            private set;
+        }
+
+        public virtual InputHintData InputHintData
+        {
+            get;
+            protected set;
+        }
+
+        /// <summary>
+        /// Called when an Inventory Item is created.
+        /// Unity function that is called when a script instance is being loaded.
+        /// This function will be called only once during the lifetime of the script instance.
+        /// </summary>
+        private void Awake()
+        {
+            this.ItemAnimConfig = base.GetComponent<ItemAnimConfig>();
+            // Cached once at load, so colliders added under this object later are not in this
+            // array.
+            this.colliders = new Il2CppReferenceArray<Collider>(base.gameObject.GetComponentsInChildren<Collider>().Pointer);
+            this.Rigidbody = base.GetComponent<Rigidbody>();
+        }
+
+        public bool IsActive
+        {
+            get
+            {
+                return this.ItemState == EInventoryItemState.OnHand;
+            }
+        }
+
+        public bool CanPickup
+        {
+            get
+            {
+                // Only items on the ground whose GameObject is inactive can be picked up.
+                return this.ItemState == EInventoryItemState.OnGround && !base.gameObject.activeSelf;
+            }
+        }
+
+        /// <summary>
+        /// Sets the parent transform of the gameobject.
+        /// </summary>
+        public void SetParent(Transform parent)
+        {
+            this.transform.SetParent(parent);
+        }
+
+        /// <summary>
+        /// Drop the item from the player. (Ground Pountding is done based on the DropPosition from the Client).
+        /// </summary>
+        public void Drop(Nullable<Vector3> dropPositionOverride = null)
+        {
+            // Removal comes before the message so the item has already left the inventory when the
+            // server hears of the drop.
+            this.RemoveFromInventory(false);
+
+            if (this.GetComponent<NetworkIdentity>().isClient)
+            {
+                VRSendDropItemMessage messagePacket = default(VRSendDropItemMessage);
+                // The message carries the owner's in-game ID, not the item's, so Owner must still
+                // be set here.
+                messagePacket.userHandID = this.Owner.InGameID;
+                // Without an override, the drop is reported at the item's current world position,
+                // which the server uses for ground placement.
+                messagePacket.dropPosition = dropPositionOverride ?? base.transform.position;
+                NetworkClient.Send<VRSendDropItemMessage>(messagePacket, 0);
+            }
+        }
+
+        /// <summary>
+        /// Called when an Inventory Item is picked up by a player.
+        /// </summary>
+        protected virtual void OnPickup()
+        {
+            // Items without an ItemAnimConfig leave the holder's IK pose unchanged on pickup.
+            if (this.ItemAnimConfig)
+            {
+                this.Owner.PlayerIK.SetItemAnimConfig(this.ItemAnimConfig);
+                this.Owner.PlayerIK.SetItemAnimationState(this.Item.animationState);
+            }
+        }
+
+        /// <summary>
+        /// Called when an Inventory Item is dropped.
+        /// </summary>
+        protected virtual void OnDrop(Transform prevParent)
+        {
+            if (this.ItemAnimConfig)
+            {
+                Player owner = this.Owner;
+                if (owner != null)
+                {
+                    // The config is reset first, then the pose is set to BIND; both are skipped
+                    // when there is no owner.
+                    owner.PlayerIK.ResetAnimConfig();
+                }
+                Player currentOwner = this.Owner;
+                if (currentOwner == null)
+                {
+                    return;
+                }
+                currentOwner.PlayerIK.SetItemAnimationState(EItemAnimationState.BIND);
+            }
+        }
+
+        /// <summary>
+        /// Called when the client needs to send data to the server.
+        /// </summary>
+        public NetworkWriterPooled GetNetworkWriter(IInventoryItemInputModule inputModule)
+        {
+            byte num;
+            // The return value is ignored, so when the module is not found the index written below
+            // is whatever the out call left in num.
+            this.TryToFindInputModuleIndex(inputModule, out num);
+            // The module must serialize before its data segment and size are read below.
+            inputModule.OnSerializeDataOnClient();
+            NetworkWriterPooled networkWriterPooled = NetworkWriterPool.Get();
+            // Wire layout: item type as UInt16, module index as Int32, NetworkSyncDataSize raw
+            // bytes, then one marker byte 177.
+            networkWriterPooled.WriteUInt16(this.ItemTypeID);
+            networkWriterPooled.WriteInt32(num);
+            // The checked cast throws OverflowException if NetworkSyncDataSize does not fit in an
+            // int.
+            networkWriterPooled.WriteBytes(inputModule.GetNetworkSerializedData().Array, inputModule.GetNetworkSerializedData().Offset, checked((int)inputModule.NetworkSyncDataSize));
+            networkWriterPooled.WriteByte(177);
+            return networkWriterPooled;
+        }
+
+        /// <summary>
+        /// Called on the client to send a sync data
+        /// </summary>
+        public void SendSyncData(IInventoryItemInputModule inputModule, NetworkWriterPooled networkWriter)
+        {
+            // The packet is written with a length prefix, so the reader can take the whole item
+            // block as one segment.
+            networkWriter.WriteArraySegmentAndSize(this.GetNetworkWriter(inputModule).ToArraySegment());
+        }
+
+        /// <summary>
+        /// Called on the server to recieve and send item sync data.
+        /// </summary>
+        public virtual bool ServerPorcessSyncData(ArraySegment<byte> data)
+        {
+            // The base item handles no sync data and reports false; subclasses that accept input
+            // override this.
+            return false;
+        }
+
+        /// <summary>
+        /// Whether or not to lock player updates while this item is in their hand
+        /// </summary>
+        public bool ShouldLockPlayerItemUpdates()
+        {
+            // The world connection setting overrides the item's own lock flag.
+            return !DataHandler.WorldConnExt.IgnoreLockPlayerUpdates && this.Item.needPlayerUpdateLock;
+        }
+
+        public bool ShouldLockLocalPlayerItemSwitching()
+        {
+            // Only installed items that are marked uninstallable block switching.
+            return this.ItemState == EInventoryItemState.Installed && this.Item.itemUninstallable;
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using Mirror;
+using System;
+using UnityEngine;
+using DorteFen;
+
+namespace DorteFen.Core.Network
+{
+    /// <summary>
+    /// Mirror network manager that raises its own start events and exposes transport, scene and
+    /// shutdown controls to the game.
+    /// </summary>
+    public class ValneliaNetworkManager : NetworkManager
+    {
+        public static ValneliaNetworkManager Instance
+        {
+            // Null when the active singleton is a plain NetworkManager or another subclass.
+            get => singleton as ValneliaNetworkManager;
+        }
+
+        /// <summary>
+        /// These hide base members with "new", so code holding a NetworkManager reference sees the
+        /// base events instead.
+        /// </summary>
+        public new event Action<NetworkConnection> OnClientConnectedEvent;
+        public new event Action<NetworkConnection> OnClientDisconnectedEvent;
+        public new event Action<TransportError, string> OnClientErrorEvent;
+
+        public event Action ServerStarted;
+        public event Action ClientStarted;
+
+        public override void Start()
+        {
+            // Checked before base.Start so a missing transport is reported before Mirror tries to
+            // use it.
+            ValneliaAssert.AssertTrue("Transport is not set", transport != null);
+
+            base.Start();
+        }
+
+        public override void OnStartServer()
+        {
+            base.OnStartServer();
+
+            ServerStarted?.Invoke();
+        }
+
+        public override void OnStartClient()
+        {
+            base.OnStartClient();
+
+            ClientStarted?.Invoke();
+        }
+
+        public override void OnServerConnect(NetworkConnectionToClient conn)
+        {
+            base.OnServerConnect(conn);
+        }
+
+        public override void OnServerDisconnect(NetworkConnectionToClient conn)
+        {
+            base.OnServerDisconnect(conn);
+        }
+
+        public string GetGameVersion()
+        {
+            return Application.version;
+        }
+
+        /// <summary>
+        /// Static and hiding the base member, so it runs without an instance; order is client, then
+        /// server, then the manager.
+        /// </summary>
+        public static new void Disconnect()
+        {
+            NetworkClient.Disconnect();
+            NetworkServer.Shutdown();
+            NetworkManager.Shutdown();
+        }
+
+        public void SetTransport(Transport transport)
+        {
+            Debug.Log($"Setting Transport to: {transport.GetType()}");
+
+            this.transport = transport;
+            // Transport.active is updated too, since Mirror reads that static rather than this
+            // field.
+            Transport.active = transport;
+        }
+
+        public void ServerSetCurrentOnlineScene(string sceneName)
+        {
+            onlineScene = sceneName;
+        }
+
+        public override void OnClientDisconnect()
+        {
+            // Every client disconnect, including a requested one, is raised as an unexpected
+            // transport error before base handling runs.
+            OnClientErrorEvent?.Invoke(TransportError.Unexpected, "Disconnected");
+
+            base.OnClientDisconnect();
+        }
+    }
+}

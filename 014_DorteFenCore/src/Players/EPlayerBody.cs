@@ -1,0 +1,11 @@
+namespace DorteFen.Core.Players
+{
+  /// <summary>
+  /// Single choice, Male is 0; compare EPlayerBodyFlag for combinable masks.
+  /// </summary>
+  public enum EPlayerBody : byte
+  {
+    Male,
+    Female
+  }
+}

@@ -1,0 +1,97 @@
+using System;
+using ALMenuSystem;
+using DG.Tweening;
+using TMPro;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
+
+namespace DorteFen.Core.UI;
+
+public class InputHintUIObject : MonoBehaviour
+{
+    private void Start()
+    {
+        // Rebinding elsewhere reruns Refresh, so the hint follows remapped controls.
+        PlayerCtrl.Instance.input.OnBindingChanged += InputBindingChangedListener;
+    }
+
+    private void OnDestroy()
+    {
+        PlayerCtrl.Instance.input.OnBindingChanged -= InputBindingChangedListener;
+    }
+
+    private void InputBindingChangedListener()
+    {
+        Refresh();
+    }
+
+    public void SetInputAction(InputAction inputAction)
+    {
+        // Resets to the text state with a hidden, transparent glyph until Refresh finds a sprite
+        // for the binding.
+        this.inputText.color = new Color(0.4843137f, 0.4392157f, 0.1411765f);
+        this.inputText.UpdateEnableOutline(true);
+        inputText.enabled = true;
+        this.inputGlyphImage.enabled = false;
+        this.inputGlyphImage.color = new Color(0, 0, 0, 0);
+        // A zero-duration cross-fade also resets the Graphic's tween colour, which would otherwise
+        // keep tinting the glyph over the new colour.
+        this.inputGlyphImage.CrossFadeColor(new Color(0, 0, 0, 0), 0, false, false);
+        this.inputAction = inputAction;
+        Refresh();
+    }
+
+    // Switches between the glyph for the current binding and a text fallback.
+    public void Refresh()
+    {
+        if (inputActionRef is null)
+        {
+            inputText.SetText("NO ACTION".Localized());
+            return;
+        }
+
+        int bindingIndex = PlayerCtrl.Instance.input.GetInputBindingIndex(inputActionRef);
+
+        Sprite glyphFromInputBinding = PlayerCtrl.Instance.input.GetGlyphFromInputBinding(inputAction, bindingIndex);
+
+        if (glyphFromInputBinding is null)
+        {
+            if (!string.IsNullOrEmpty(inputActionRef.action.name))
+            {
+                // Falls back to the binding path as readable text without the device name,
+                // upper-cased. The index comes from inputActionRef while the bindings come from
+                // the inputAction field, so both must refer to the same action.
+                inputText.SetText(InputControlPath.ToHumanReadableString(inputAction.bindings[bindingIndex].path, InputControlPath.HumanReadableStringOptions.OmitDevice).ToUpper());
+            }
+            else
+            {
+                inputText.SetText($"MISSING: {inputActionRef.name}".Localized());
+            }
+            
+            inputGlyphImage.sprite = null;
+            inputGlyphImage.color = new Color(0, 0, 0, 0);
+            return;
+        }
+        
+        inputText.SetText("");
+        this.inputGlyphImage.sprite = glyphFromInputBinding;
+        this.inputGlyphImage.color = new Color(1f, 1f, 1f, 1);
+        this.inputGlyphImage.CrossFadeColor(new Color(1f, 1f, 1f, 1), 0f, false, false);
+        inputText.enabled = false;
+        this.inputGlyphImage.enabled = true;
+    }
+
+    public InputActionReference inputActionRef;
+    public TMP_Text inputText;
+    public Image inputGlyphImage;
+
+    private InputAction inputAction;
+
+    public void PlayPunchScaleAnimation(float punchScale = 0.2f, float duration = 0.5f)
+    {
+        // Restores scale first so repeated punches start from one and do not accumulate drift.
+        transform.localScale = Vector3.one;
+        transform.DOPunchScale(Vector3.one * punchScale, duration);
+    }
+}

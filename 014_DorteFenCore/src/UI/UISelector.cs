@@ -1,0 +1,70 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using DorteFen.Core.Inputs;
+
+namespace DorteFen.Core.UI
+{
+    public class UISelector : MonoBehaviour
+    {
+        public Selectable selectable;
+        public Selectable selectedBefore;
+        public bool controllerConnected;
+
+        public void Select()
+        {
+            if (controllerConnected)
+            {
+                if (selectable != null && this.gameObject.activeInHierarchy)
+                {
+                    selectable.Select();
+                }
+            }
+        }
+
+        private void OnEnable()
+        {
+            if (controllerConnected)
+                StartCoroutine(DeselectAndSelect());
+        }
+
+        /// <summary>
+        /// Other device types leave controllerConnected unchanged.
+        /// </summary>
+        private void DeviceChangedListener(DeviceChangeData data)
+        {
+            if (data.deviceType == InputDeviceType.Controller)
+            {
+                controllerConnected = true;
+            }
+
+            if (data.deviceType == InputDeviceType.MouseAndKeyboard)
+            {
+                controllerConnected = false;
+            }
+        }
+
+        private IEnumerator DeselectAndSelect()
+        {
+            if (selectedBefore != null)
+                UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(null);
+
+            // Waits one frame after clearing focus so the event system processes the empty
+            // selection before the new one, which makes the highlight redraw; selectable is not
+            // null-checked here, unlike Select().
+            yield return null;
+            selectable.Select();
+            yield return null;
+            selectedBefore = selectable;
+        }
+
+        private void OnDisable()
+        {
+            // Reset on disable, so OnEnable starts the coroutine only if controllerConnected was
+            // set true again while the object was inactive.
+            controllerConnected = false;
+        }
+    }
+}

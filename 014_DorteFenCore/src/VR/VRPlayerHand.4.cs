@@ -1,0 +1,489 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using UnityEngine;
+using DorteFen.Core.VR.Interactions;
+using DorteFen.Core.VR.Players;
+using Valve.VR;
+using Valve.VR.InteractionSystem;
+
+namespace DorteFen.Core.VR
+{
+    public partial class VRPlayerHand : MonoBehaviour
+    {
+        public static unsafe VRPlayerHand.AttachmentFlags defaultAttachmentFlags
+        {
+            get
+            {
+                VRPlayerHand.AttachmentFlags result;
+                // The static value is copied into a local, so later changes to the native static
+                // are not reflected in the returned value.
+                IL2CPP.il2cpp_field_static_get_value(VRPlayerHand.NativeFieldInfoPtr_defaultAttachmentFlags, (void*)(&result));
+                return result;
+            }
+        }
+
+        public unsafe bool _IsRightHand_k__BackingField
+        {
+            get
+            {
+                // Every instance field is reached by adding the field's native offset to the
+                // object's native address. Il2CppObjectBaseToPtrNotNull throws if this wrapper has
+                // no live native object, so a destroyed hand fails here before any memory is
+                // touched.
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__IsRightHand_k__BackingField));
+                // A bool field is read and written as a single byte at its offset. No barrier is
+                // needed because it holds no reference.
+                return *(bool*)intPtr;
+            }
+            set
+            {
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__IsRightHand_k__BackingField)) = value;
+            }
+        }
+
+        public unsafe VRPlayerHand _OtherHand_k__BackingField
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__OtherHand_k__BackingField));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                VRPlayerHand result;
+                // A zero pointer means the native field holds no hand and maps to null. Otherwise
+                // the object pool hands back a wrapper for the native object, so repeated reads of
+                // the same native hand can yield the same managed instance.
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<VRPlayerHand>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // A reference stored into a native object must go through the GC write barrier so
+                // the native collector sees the new reference. A plain pointer store could leave
+                // the target unreachable and collected while this hand still points at it.
+                // Assigning null stores a zero pointer, and the getter then returns null.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__OtherHand_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe SteamVR_Input_Sources _HandType_k__BackingField
+        {
+            get
+            {
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__HandType_k__BackingField));
+                // The enum is read with its own underlying size. The managed and native
+                // definitions must keep the same underlying type, or neighbouring fields would be
+                // read or overwritten.
+                return *(SteamVR_Input_Sources*)value;
+            }
+            set
+            {
+                *(SteamVR_Input_Sources*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__HandType_k__BackingField)) = value;
+            }
+        }
+
+        public unsafe VRControllerButtonHints _ControllerButtonHints_k__BackingField
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__ControllerButtonHints_k__BackingField));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                VRControllerButtonHints result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<VRControllerButtonHints>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr__ControllerButtonHints_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe float maxDistanceToAttachedObject
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_maxDistanceToAttachedObject));
+                // Floats are copied bit for bit, so NaN or negative values set here reach the
+                // native side unchanged, with no range check.
+                return *(float*)intPtr;
+            }
+            set
+            {
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_maxDistanceToAttachedObject)) = value;
+            }
+        }
+
+        public unsafe SteamVR_Behaviour_Pose trackedObject
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_trackedObject));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                SteamVR_Behaviour_Pose result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<SteamVR_Behaviour_Pose>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_trackedObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe SteamVR_Action_Boolean grabPinchAction
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_grabPinchAction));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                SteamVR_Action_Boolean result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<SteamVR_Action_Boolean>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_grabPinchAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe SteamVR_Action_Boolean grabGripAction
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_grabGripAction));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                SteamVR_Action_Boolean result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<SteamVR_Action_Boolean>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_grabGripAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe SteamVR_Action_Vibration hapticAction
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hapticAction));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                SteamVR_Action_Vibration result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<SteamVR_Action_Vibration>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hapticAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe bool useHoverSphere
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_useHoverSphere));
+                return *(bool*)intPtr;
+            }
+            set
+            {
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_useHoverSphere)) = value;
+            }
+        }
+
+        public unsafe Transform hoverSphereTransform
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereTransform));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                Transform result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<Transform>(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe float hoverSphereRadius
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereRadius));
+                return *(float*)intPtr;
+            }
+            set
+            {
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereRadius)) = value;
+            }
+        }
+
+        public unsafe float hoverSphereDistance
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereDistance));
+                return *(float*)intPtr;
+            }
+            set
+            {
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereDistance)) = value;
+            }
+        }
+
+        public unsafe int hoverSphereOverlaps
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereOverlaps));
+                // The int is stored as given, with no range check on this side, so zero or
+                // negative values pass through to the native code.
+                return *(int*)intPtr;
+            }
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverSphereOverlaps)) = value;
+            }
+        }
+
+        public unsafe LayerMask hoverLayerMask
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverLayerMask));
+                // LayerMask is a value type, so its bytes are copied straight out of the native
+                // field. No write barrier is needed for value types, and the setter stores them
+                // directly.
+                return *(LayerMask*)intPtr;
+            }
+            set
+            {
+                *(LayerMask*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverLayerMask)) = value;
+            }
+        }
+
+        public unsafe float hoverUpdateInterval
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverUpdateInterval));
+                // As with the other floats, no validation happens here, so a zero or negative
+                // interval is written as is.
+                return *(float*)intPtr;
+            }
+            set
+            {
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_hoverUpdateInterval)) = value;
+            }
+        }
+
+        public unsafe bool useControllerHoverComponent
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_useControllerHoverComponent));
+                return *(bool*)intPtr;
+            }
+            set
+            {
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_useControllerHoverComponent)) = value;
+            }
+        }
+
+        public unsafe string controllerHoverComponent
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_controllerHoverComponent));
+                // Each read converts the native string into a new managed string. Comparing
+                // results by reference therefore tells nothing.
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            }
+            set
+            {
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The managed string is copied into a newly allocated native string, which is then
+                // stored through the write barrier like any other reference.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_controllerHoverComponent)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+
+        public unsafe float controllerHoverRadius
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_controllerHoverRadius));
+                return *(float*)intPtr;
+            }
+            set
+            {
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VRPlayerHand.NativeFieldInfoPtr_controllerHoverRadius)) = value;
+            }
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566757, XrefRangeEnd = 566763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe GrabTypes GetBestGrabbingType()
+        {
+            // This call runs only so that a wrapper without a native object throws before the
+            // runtime invoke is attempted. Its result is not used.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The native runtime returns value types boxed, so the result is unboxed and read as
+            // GrabTypes. Any exception is raised first, because on failure the returned pointer is
+            // not a valid box and must not be unboxed.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_GetBestGrabbingType_Public_GrabTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(GrabTypes*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566780, XrefRangeEnd = 566876, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void InitController()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // Any native exception is rethrown as a managed exception right after the call, so a
+            // failed initialisation does not pass silently.
+            IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_InitController_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566882, XrefRangeEnd = 566889, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void SetHoverRenderModel(VRHandRenderModel hoverRenderModel)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The runtime invoke takes an array of argument pointers. One stack slot holds the
+            // native address of the model, and a null model is passed as a zero pointer with no
+            // check on this side.
+            IntPtr* arg = stackalloc IntPtr[1];
+            *arg = IL2CPP.Il2CppObjectBaseToPtr(hoverRenderModel);
+            IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_SetHoverRenderModel_Public_Void_VRHandRenderModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566889, XrefRangeEnd = 566891, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe int GetDeviceIndex()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // As with the grab type, the int comes back boxed. RaiseExceptionIfNecessary has to
+            // run before the unbox, because a failed call leaves nothing valid to read.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_GetDeviceIndex_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566904, XrefRangeEnd = 566907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe Il2CppSystem.Collections.Generic.List<IVRHandFocusListener> GetVRHandFocusListeners(GameObject parent)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The single argument is passed as a native pointer. A null parent becomes a zero
+            // pointer, and how that is handled is left to the native method.
+            IntPtr* arg = stackalloc IntPtr[1];
+            *arg = IL2CPP.Il2CppObjectBaseToPtr(parent);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_GetVRHandFocusListeners_Private_List_1_IVRHandFocusListener_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = intPtr2;
+            // A zero result maps to null rather than an empty list, so callers have to check for
+            // null before iterating.
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IVRHandFocusListener>>(intPtr3);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void SetBelt(VRPlayerBelt belt)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // A null belt passes a zero pointer to the native method, unchecked here.
+            IntPtr* arg = stackalloc IntPtr[1];
+            *arg = IL2CPP.Il2CppObjectBaseToPtr(belt);
+            IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr_SetBelt_Public_Void_VRPlayerBelt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566907, XrefRangeEnd = 566940, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe VRPlayerHand() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VRPlayerHand>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            // A native constructor failure surfaces here as a managed exception after the native
+            // object has already been allocated.
+            IL2CPP.il2cpp_runtime_invoke(VRPlayerHand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running any native constructor. The object pool
+        /// uses this path when handing out wrappers for pointers read from fields.
+        /// </summary>
+        public VRPlayerHand(IntPtr pointer) : base(pointer)
+        {
+        }
+	}
+}
