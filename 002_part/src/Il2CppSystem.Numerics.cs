@@ -30,7 +30,7 @@ public abstract class SR : Il2CppSystem.Object
     IntPtr exc = IntPtr.Zero;
     // A null instance pointer is passed because the native method is static; exc receives any
     // native exception instead of it unwinding through managed frames.
-    IntPtr il2CppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**) intPtrPtr, ref exc);
+    IntPtr il2CppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**) intPtrPtr, out exc);
     // Must run before reading the result, since after a native failure the returned pointer is not
     // a valid string.
     Il2CppException.RaiseExceptionIfNecessary(exc);

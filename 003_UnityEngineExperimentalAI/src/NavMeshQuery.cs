@@ -117,10 +117,9 @@ namespace UnityEngine.Experimental.AI
         }
 
         /// <summary>
-        /// When areaMask is left out it defaults to 0, and that zero is passed on to the native
-        /// routine unchanged.
+        /// When areaMask is left out it defaults to -1 (all areas), as in the engine.
         /// </summary>
-        public NavMeshLocation MoveLocation(NavMeshLocation location, Vector3 target, [Optional] int areaMask)
+        public NavMeshLocation MoveLocation(NavMeshLocation location, Vector3 target, [Optional, DefaultParameterValue(-1)] int areaMask)
         {
             return MoveLocation(m_NavMeshQuery, location, target, areaMask);
         }
@@ -198,9 +197,8 @@ namespace UnityEngine.Experimental.AI
             // through raw pointers with no marshalling checks.
             MoveLocationsDelegateField = Il2CppInterop.Runtime.IL2CPP.ResolveICall<MoveLocationsDelegate>("UnityEngine.Experimental.AI.NavMeshQuery::MoveLocations");
             MoveLocationsInSameAreasDelegateField = Il2CppInterop.Runtime.IL2CPP.ResolveICall<MoveLocationsInSameAreasDelegate>("UnityEngine.Experimental.AI.NavMeshQuery::MoveLocationsInSameAreas");
-            // The _Injected entry points take struct arguments by reference. The managed wrappers
-            // pass them with ref so the native side gets an address, which matches the [In] IntPtr
-            // parameters declared below.
+            // The _Injected entry points take struct arguments by reference. The bridges below
+            // take them with ref and pass their addresses, matching the [In] IntPtr parameters.
             GetAgentTypeIdForPolygon_InjectedDelegateField = Il2CppInterop.Runtime.IL2CPP.ResolveICall<GetAgentTypeIdForPolygon_InjectedDelegate>("UnityEngine.Experimental.AI.NavMeshQuery::GetAgentTypeIdForPolygon_Injected");
             IsPositionInPolygon_InjectedDelegateField = Il2CppInterop.Runtime.IL2CPP.ResolveICall<IsPositionInPolygon_InjectedDelegate>("UnityEngine.Experimental.AI.NavMeshQuery::IsPositionInPolygon_Injected");
             MoveLocation_InjectedDelegateField = Il2CppInterop.Runtime.IL2CPP.ResolveICall<MoveLocation_InjectedDelegate>("UnityEngine.Experimental.AI.NavMeshQuery::MoveLocation_Injected");
@@ -225,6 +223,49 @@ namespace UnityEngine.Experimental.AI
         /// Wrappers called before the type is initialized cause the static constructor to run
         /// first.
         /// </summary>
+        private static unsafe int GetAgentTypeIdForPolygon_Injected(IntPtr navMeshQuery, ref PolygonId polygon)
+        {
+            fixed (PolygonId* p = &polygon)
+                return GetAgentTypeIdForPolygon_InjectedDelegateField(navMeshQuery, (IntPtr)p);
+        }
+
+        private static unsafe bool IsPositionInPolygon_Injected(IntPtr navMeshQuery, ref Vector3 position, ref PolygonId polygon)
+        {
+            fixed (Vector3* v = &position)
+            fixed (PolygonId* p = &polygon)
+                return IsPositionInPolygon_InjectedDelegateField(navMeshQuery, (IntPtr)v, (IntPtr)p);
+        }
+
+        private static unsafe void MoveLocation_Injected(IntPtr navMeshQuery, ref NavMeshLocation location, ref Vector3 target, int areaMask, out NavMeshLocation ret)
+        {
+            ret = default;
+            fixed (NavMeshLocation* l = &location)
+            fixed (Vector3* t = &target)
+            fixed (NavMeshLocation* r = &ret)
+                MoveLocation_InjectedDelegateField(navMeshQuery, (IntPtr)l, (IntPtr)t, areaMask, (IntPtr)r);
+        }
+
+        private static unsafe PathQueryStatus Raycast_Injected(IntPtr navMeshQuery, ref NavMeshLocation start, ref Vector3 targetPosition, int areaMask, void* costs, out UnityEngine.AI.NavMeshHit hit, void* path, out int pathCount, int maxPath)
+        {
+            hit = default;
+            pathCount = 0;
+            fixed (NavMeshLocation* s = &start)
+            fixed (Vector3* t = &targetPosition)
+            fixed (UnityEngine.AI.NavMeshHit* h = &hit)
+            fixed (int* c = &pathCount)
+                return Raycast_InjectedDelegateField(navMeshQuery, (IntPtr)s, (IntPtr)t, areaMask, (IntPtr)costs, (IntPtr)h, (IntPtr)path, (IntPtr)c, maxPath);
+        }
+
+        private static unsafe PathQueryStatus GetEdgesAndNeighbors_Injected(IntPtr navMeshQuery, ref PolygonId node, int maxVerts, int maxNei, void* verts, void* neighbors, void* edgeIndices, out int vertCount, out int neighborsCount)
+        {
+            vertCount = 0;
+            neighborsCount = 0;
+            fixed (PolygonId* n = &node)
+            fixed (int* v = &vertCount)
+            fixed (int* c = &neighborsCount)
+                return GetEdgesAndNeighbors_InjectedDelegateField(navMeshQuery, (IntPtr)n, maxVerts, maxNei, (IntPtr)verts, (IntPtr)neighbors, (IntPtr)edgeIndices, (IntPtr)v, (IntPtr)c);
+        }
+
         private static readonly MoveLocationsDelegate MoveLocationsDelegateField;
         private static readonly MoveLocationsInSameAreasDelegate MoveLocationsInSameAreasDelegateField;
         private static readonly GetAgentTypeIdForPolygon_InjectedDelegate GetAgentTypeIdForPolygon_InjectedDelegateField;

@@ -25,7 +25,7 @@ public unsafe partial class Animator : Behaviour
             var ptr = (void**)null;
             // With no arguments the parameter block is null, and the boxed result comes back as a
             // native object pointer that must be unboxed before it can be read.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isHuman_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isHuman_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             // Any managed exception raised inside the native call lands in ret and is rethrown
             // here, so the unbox below never runs on a failed call.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -47,7 +47,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasRootMotion_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasRootMotion_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -65,7 +65,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isInitialized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isInitialized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -89,7 +89,7 @@ public unsafe partial class Animator : Behaviour
         // The argument slot holds the native string pointer itself, not a pointer to it, because
         // reference-type arguments are passed by pointer value.
         __params[0] = (System.IntPtr*)__params_1;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloat_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloat_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The result is read as a 4-byte float from the unboxed data, so the native return type
         // must stay Single for this cast to be valid.
@@ -108,7 +108,7 @@ public unsafe partial class Animator : Behaviour
         var __params = stackalloc void*[1];
         var __params_1 = IL2CPP.ManagedStringToIl2Cpp(name);
         __params[0] = (System.IntPtr*)__params_1;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The boxed result is unboxed and read as a bool, so the native method must keep returning
         // Boolean.
@@ -127,7 +127,7 @@ public unsafe partial class Animator : Behaviour
         var __params = stackalloc void*[1];
         var __params_1 = IL2CPP.ManagedStringToIl2Cpp(name);
         __params[0] = (System.IntPtr*)__params_1;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInteger_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInteger_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The result is read as a 4-byte signed int, so the native method must keep returning
         // Int32.
@@ -148,7 +148,7 @@ public unsafe partial class Animator : Behaviour
         __params[0] = (System.IntPtr*)__params_1;
         // The return value is unused because the method is void; only ret is checked for a thrown
         // exception.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrigger_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrigger_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -164,7 +164,7 @@ public unsafe partial class Animator : Behaviour
         var __params = stackalloc void*[1];
         var __params_1 = IL2CPP.ManagedStringToIl2Cpp(name);
         __params[0] = (System.IntPtr*)__params_1;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -180,7 +180,7 @@ public unsafe partial class Animator : Behaviour
         var __params = stackalloc void*[1];
         var __params_1 = IL2CPP.ManagedStringToIl2Cpp(name);
         __params[0] = (System.IntPtr*)__params_1;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParameterControlledByCurve_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParameterControlledByCurve_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -197,7 +197,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deltaPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deltaPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The Vector3 is copied out of the unboxed data by value, so later frames do not
             // change the returned struct.
@@ -217,7 +217,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deltaRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deltaRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The Quaternion is copied out of the unboxed data by value, so it reflects only the
             // frame that was last evaluated when it was read.
@@ -237,7 +237,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applyRootMotion_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applyRootMotion_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -255,7 +255,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_updateMode_Public_get_AnimatorUpdateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_updateMode_Public_get_AnimatorUpdateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The enum is read through its pointer as the managed enum type, so its underlying
             // size must match the native one.
@@ -286,7 +286,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gravityWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gravityWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -304,7 +304,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -322,7 +322,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_parameters_Public_get_Il2CppReferenceArray_1_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_parameters_Public_get_Il2CppReferenceArray_1_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             var __result = returnValue;
             Il2CppReferenceArray<AnimatorControllerParameter> __result_1;
@@ -348,7 +348,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_parameterCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_parameterCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -366,7 +366,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_speed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_speed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -384,7 +384,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_avatarRoot_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_avatarRoot_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             var __result = returnValue;
             Transform __result_1;
@@ -408,7 +408,7 @@ public unsafe partial class Animator : Behaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ret = default;
         var ptr = (void**)null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPlayback_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPlayback_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -422,7 +422,7 @@ public unsafe partial class Animator : Behaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ret = default;
         var ptr = (void**)null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopPlayback_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopPlayback_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -436,7 +436,7 @@ public unsafe partial class Animator : Behaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ret = default;
         var ptr = (void**)null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -452,7 +452,7 @@ public unsafe partial class Animator : Behaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ret = default;
             var ptr = (void**)null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ret);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             var __result = returnValue;
             RuntimeAnimatorController __result_1;
@@ -477,5 +477,68 @@ public unsafe partial class Animator : Behaviour
             // than rejecting the call.
             set_runtimeAnimatorController_Injected(__this, MarshalledUnityObject.Marshal(value));
         }
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_isHuman_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_hasRootMotion_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isInitialized_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetFloat_Public_Single_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBool_Public_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInteger_Public_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetTrigger_Public_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetTrigger_Public_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsParameterControlledByCurve_Public_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_deltaPosition_Public_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_deltaRotation_Public_get_Quaternion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_applyRootMotion_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_updateMode_Public_get_AnimatorUpdateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_gravityWeight_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_layerCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_parameters_Public_get_Il2CppReferenceArray_1_AnimatorControllerParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_parameterCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_speed_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_avatarRoot_Public_get_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartPlayback_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopPlayback_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopRecording_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0;
+
+    private static readonly System.Action<IntPtr, AnimatorUpdateMode> set_updateMode_Injected;
+
+    private static readonly System.Action<IntPtr, IntPtr> set_runtimeAnimatorController_Injected;
+
+    static Animator()
+    {
+        Il2CppClassPointerStore<Animator>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine", "Animator");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Animator>.NativeClassPtr);
+        NativeMethodInfoPtr_get_isHuman_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_isHuman", "System.Boolean");
+        NativeMethodInfoPtr_get_hasRootMotion_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_hasRootMotion", "System.Boolean");
+        NativeMethodInfoPtr_get_isInitialized_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_isInitialized", "System.Boolean");
+        NativeMethodInfoPtr_GetFloat_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetFloat", "System.Single", "System.String");
+        NativeMethodInfoPtr_GetBool_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetBool", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_GetInteger_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetInteger", "System.Int32", "System.String");
+        NativeMethodInfoPtr_SetTrigger_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetTrigger", "System.Void", "System.String");
+        NativeMethodInfoPtr_ResetTrigger_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "ResetTrigger", "System.Void", "System.String");
+        NativeMethodInfoPtr_IsParameterControlledByCurve_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "IsParameterControlledByCurve", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_get_deltaPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_deltaPosition", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_deltaRotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_deltaRotation", "UnityEngine.Quaternion");
+        NativeMethodInfoPtr_get_applyRootMotion_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_applyRootMotion", "System.Boolean");
+        NativeMethodInfoPtr_get_updateMode_Public_get_AnimatorUpdateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_updateMode", "UnityEngine.AnimatorUpdateMode");
+        NativeMethodInfoPtr_get_gravityWeight_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_gravityWeight", "System.Single");
+        NativeMethodInfoPtr_get_layerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_layerCount", "System.Int32");
+        NativeMethodInfoPtr_get_parameters_Public_get_Il2CppReferenceArray_1_AnimatorControllerParameter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_parameters", "Il2CppReferenceArray`1[UnityEngine.AnimatorControllerParameter]");
+        NativeMethodInfoPtr_get_parameterCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_parameterCount", "System.Int32");
+        NativeMethodInfoPtr_get_speed_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_speed", "System.Single");
+        NativeMethodInfoPtr_get_avatarRoot_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_avatarRoot", "UnityEngine.Transform");
+        NativeMethodInfoPtr_StartPlayback_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StartPlayback", "System.Void");
+        NativeMethodInfoPtr_StopPlayback_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StopPlayback", "System.Void");
+        NativeMethodInfoPtr_StopRecording_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StopRecording", "System.Void");
+        NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_runtimeAnimatorController", "UnityEngine.RuntimeAnimatorController");
+        set_updateMode_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, AnimatorUpdateMode>>("UnityEngine.Animator::set_updateMode_Injected");
+        set_runtimeAnimatorController_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, IntPtr>>("UnityEngine.Animator::set_runtimeAnimatorController_Injected");
+    }
+
+    public Animator(IntPtr pointer) : base(pointer)
+    {
     }
 }

@@ -18,7 +18,7 @@ namespace Unity.Properties;
 /// Managed wrapper over the native Unity.Properties.IDictionaryElementProperty, exposing the
 /// element's key as an untyped object.
 /// </summary>
-public class IDictionaryElementProperty : Il2CppObjectBase
+public unsafe class IDictionaryElementProperty : Il2CppObjectBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_ObjectKey_Public_Abstract_Virtual_New_get_Object_0;
 

@@ -21,7 +21,7 @@ namespace Unity.Properties;
 /// Wrapper over the native non-generic Unity.Properties.IProperty: name, declared value type and
 /// attribute queries, all dispatched virtually on the native instance.
 /// </summary>
-public class IProperty : Il2CppObjectBase
+public unsafe class IProperty : Il2CppObjectBase
 {
     /// <summary>
     /// Holds one closed native method per TAttribute; the generic class's static field makes the

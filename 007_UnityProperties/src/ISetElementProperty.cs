@@ -18,7 +18,7 @@ namespace Unity.Properties;
 /// Managed wrapper over the native Unity.Properties.ISetElementProperty; its key getter dispatches
 /// virtually on the native instance.
 /// </summary>
-public class ISetElementProperty : Il2CppObjectBase
+public unsafe class ISetElementProperty : Il2CppObjectBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_ObjectKey_Public_Abstract_Virtual_New_get_Object_0;
 

@@ -51,6 +51,54 @@ public static class DifficultyExtensions
     private static readonly nint NativeFieldInfoPtr_MainObjectivesCount;
     private static readonly nint NativeMethodInfoPtr_GetDifficultyValue_Public_Static_T_EDifficulty_Il2CppArrayBase_1_T_0;
 
+    static DifficultyExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Shared.dll", "DorteFen.Shared", "DifficultyExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_BleedoutDuration = IL2CPP.GetIl2CppField(classPtr, "BleedoutDuration");
+        NativeFieldInfoPtr_FreezeSpeedMultiplier = IL2CPP.GetIl2CppField(classPtr, "FreezeSpeedMultiplier");
+        NativeFieldInfoPtr_FootstepHeatmapMultiplier = IL2CPP.GetIl2CppField(classPtr, "FootstepHeatmapMultiplier");
+        NativeFieldInfoPtr_MaxStamina = IL2CPP.GetIl2CppField(classPtr, "MaxStamina");
+        NativeFieldInfoPtr_StaminaRegenDelay = IL2CPP.GetIl2CppField(classPtr, "StaminaRegenDelay");
+        NativeFieldInfoPtr_StaminaRegenSpeed = IL2CPP.GetIl2CppField(classPtr, "StaminaRegenSpeed");
+        NativeFieldInfoPtr_StaminaJumpCost = IL2CPP.GetIl2CppField(classPtr, "StaminaJumpCost");
+        NativeFieldInfoPtr_InventorySize = IL2CPP.GetIl2CppField(classPtr, "InventorySize");
+        NativeFieldInfoPtr_CanPlayerCancelRevive = IL2CPP.GetIl2CppField(classPtr, "CanPlayerCancelRevive");
+        NativeFieldInfoPtr_MedkitStartVialCountRange = IL2CPP.GetIl2CppField(classPtr, "MedkitStartVialCountRange");
+        NativeFieldInfoPtr_MedkitSelfRevive = IL2CPP.GetIl2CppField(classPtr, "MedkitSelfRevive");
+        NativeFieldInfoPtr_DefibrilatorUseCount = IL2CPP.GetIl2CppField(classPtr, "DefibrilatorUseCount");
+        NativeFieldInfoPtr_FlashlightBatteryDrainSpeed = IL2CPP.GetIl2CppField(classPtr, "FlashlightBatteryDrainSpeed");
+        NativeFieldInfoPtr_CameraBatteryDrainPerUse = IL2CPP.GetIl2CppField(classPtr, "CameraBatteryDrainPerUse");
+        NativeFieldInfoPtr_QuickTimeEventInputPerClick = IL2CPP.GetIl2CppField(classPtr, "QuickTimeEventInputPerClick");
+        NativeFieldInfoPtr_PlayerHitsToBreakTheDoorLatch = IL2CPP.GetIl2CppField(classPtr, "PlayerHitsToBreakTheDoorLatch");
+        NativeFieldInfoPtr_PlayerHitsToBreakTheChainLock = IL2CPP.GetIl2CppField(classPtr, "PlayerHitsToBreakTheChainLock");
+        NativeFieldInfoPtr_CanAIDetectBodyFlashlight = IL2CPP.GetIl2CppField(classPtr, "CanAIDetectBodyFlashlight");
+        NativeFieldInfoPtr_CanAIHearPlayersInLockers = IL2CPP.GetIl2CppField(classPtr, "CanAIHearPlayersInLockers");
+        NativeFieldInfoPtr_CanAIKillPlayersInLockers = IL2CPP.GetIl2CppField(classPtr, "CanAIKillPlayersInLockers");
+        NativeFieldInfoPtr_AIReactionTime = IL2CPP.GetIl2CppField(classPtr, "AIReactionTime");
+        NativeFieldInfoPtr_DestinationsToRemember = IL2CPP.GetIl2CppField(classPtr, "DestinationsToRemember");
+        NativeFieldInfoPtr_AIAdvancedLightDetection = IL2CPP.GetIl2CppField(classPtr, "AIAdvancedLightDetection");
+        NativeFieldInfoPtr_FeralPipeHitScreamAnimationDuration = IL2CPP.GetIl2CppField(classPtr, "FeralPipeHitScreamAnimationDuration");
+        NativeFieldInfoPtr_AIRecentHotspotsWeight = IL2CPP.GetIl2CppField(classPtr, "AIRecentHotspotsWeight");
+        NativeFieldInfoPtr_AIDirectorHotspotsWeight = IL2CPP.GetIl2CppField(classPtr, "AIDirectorHotspotsWeight");
+        NativeFieldInfoPtr_AIHearingMultiplier = IL2CPP.GetIl2CppField(classPtr, "AIHearingMultiplier");
+        NativeFieldInfoPtr_AIRunTowardsNoiseDetectedNearbyDistance = IL2CPP.GetIl2CppField(classPtr, "AIRunTowardsNoiseDetectedNearbyDistance");
+        NativeFieldInfoPtr_DoorWindowsVisionDistance = IL2CPP.GetIl2CppField(classPtr, "DoorWindowsVisionDistance");
+        NativeFieldInfoPtr_AIHitsToBreakTheDoorLatch = IL2CPP.GetIl2CppField(classPtr, "AIHitsToBreakTheDoorLatch");
+        NativeFieldInfoPtr_AIHitsToBreakTheChainLock = IL2CPP.GetIl2CppField(classPtr, "AIHitsToBreakTheChainLock");
+        NativeFieldInfoPtr_AICameraStunCooldown = IL2CPP.GetIl2CppField(classPtr, "AICameraStunCooldown");
+        NativeFieldInfoPtr_DaveTimeToKill = IL2CPP.GetIl2CppField(classPtr, "DaveTimeToKill");
+        NativeFieldInfoPtr_HidingSpotAnimationDetectionTime01 = IL2CPP.GetIl2CppField(classPtr, "HidingSpotAnimationDetectionTime01");
+        NativeFieldInfoPtr_ToiletNoisePositionHidingCooldown = IL2CPP.GetIl2CppField(classPtr, "ToiletNoisePositionHidingCooldown");
+        NativeFieldInfoPtr_BobbySneakMinDistance = IL2CPP.GetIl2CppField(classPtr, "BobbySneakMinDistance");
+        NativeFieldInfoPtr_InventoryItemHighlightDistances = IL2CPP.GetIl2CppField(classPtr, "InventoryItemHighlightDistances");
+        NativeFieldInfoPtr_InteractableHighlightDistances = IL2CPP.GetIl2CppField(classPtr, "InteractableHighlightDistances");
+        NativeFieldInfoPtr_HidingSpotsHighlightDistances = IL2CPP.GetIl2CppField(classPtr, "HidingSpotsHighlightDistances");
+        NativeFieldInfoPtr_DownedPlayersHighlightDistances = IL2CPP.GetIl2CppField(classPtr, "DownedPlayersHighlightDistances");
+        NativeFieldInfoPtr_MainObjectivesCount = IL2CPP.GetIl2CppField(classPtr, "MainObjectivesCount");
+        NativeMethodInfoPtr_GetDifficultyValue_Public_Static_T_EDifficulty_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetDifficultyValue", "T", "DorteFen.Shared.EDifficulty", "Il2CppArrayBase`1[T]");
+    }
+
     public static unsafe Il2CppStructArray<float> BleedoutDuration
     {
         get

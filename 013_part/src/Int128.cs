@@ -29,7 +29,7 @@ public struct Int128
             nint num = default;
             // A null instance pointer is passed because the target is static. A null argument
             // array is passed because the getter takes no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MinValue_Public_Static_get_Int128_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MinValue_Public_Static_get_Int128_0, IntPtr.Zero, null, out num);
             // This check must come before the unbox. If the native call threw, result is not a
             // valid boxed Int128, and dereferencing it would read garbage or fault. Here the
             // exception is rethrown as a managed exception instead.
@@ -50,7 +50,7 @@ public struct Int128
         get
         {
             nint num = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MaxValue_Public_Static_get_Int128_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MaxValue_Public_Static_get_Int128_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Int128*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -66,7 +66,7 @@ public struct Int128
         get
         {
             nint num = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_Zero_Public_Static_get_Int128_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_Zero_Public_Static_get_Int128_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Int128*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -83,7 +83,7 @@ public struct Int128
         get
         {
             nint num = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_One_Public_Static_get_Int128_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_One_Public_Static_get_Int128_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Int128*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -99,7 +99,7 @@ public struct Int128
         get
         {
             nint num = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MinusOne_Public_Static_get_Int128_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_get_MinusOne_Public_Static_get_Int128_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Int128*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -121,7 +121,7 @@ public struct Int128
         // The string must first be converted to a native string object, because the native method
         // cannot read a managed string. What a null value becomes is decided by
         // ManagedStringToIl2Cpp and the native Parse, not here.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_Parse_Public_Static_Int128_String_0, IntPtr.Zero, (void**)ptr, ref num);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_Parse_Public_Static_Int128_String_0, IntPtr.Zero, (void**)ptr, out num);
         // As in the getters, this check must run before result is unboxed.
         Il2CppException.RaiseExceptionIfNecessary(num);
         return *(Int128*)IL2CPP.il2cpp_object_unbox(result);
@@ -140,7 +140,7 @@ public struct Int128
         // One argument slot for the single BigInteger parameter.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_op_Explicit_Public_Static_Int128_BigInteger_0, IntPtr.Zero, (void**)ptr, ref num);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int128.NativeMethodInfoPtr_op_Explicit_Public_Static_Int128_BigInteger_0, IntPtr.Zero, (void**)ptr, out num);
         // This check must come before the unbox for the same reason as in the getters.
         Il2CppException.RaiseExceptionIfNecessary(num);
         return *(Int128*)IL2CPP.il2cpp_object_unbox(result);

@@ -1261,7 +1261,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 							IntPtr exception = IntPtr.Zero;
 							// This is a static member, so the instance pointer is IntPtr.Zero, and
 							// it takes no arguments, so the argument array is null.
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinValue_Public_Static_get_UInt128_0, IntPtr.Zero, null, ref exception);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinValue_Public_Static_get_UInt128_0, IntPtr.Zero, null, out exception);
 							// This check has to come before the unbox below. If the native getter
 							// threw, result does not point to a boxed UInt128, and unboxing it
 							// would read invalid memory. The native exception is rethrown here as
@@ -1288,7 +1288,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						get
 						{
 							IntPtr exception = IntPtr.Zero;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxValue_Public_Static_get_UInt128_0, IntPtr.Zero, null, ref exception);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxValue_Public_Static_get_UInt128_0, IntPtr.Zero, null, out exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
 							return *(UInt128*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -1302,7 +1302,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						get
 						{
 							IntPtr exception = IntPtr.Zero;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zero_Public_Static_get_UInt128_0, IntPtr.Zero, null, ref exception);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zero_Public_Static_get_UInt128_0, IntPtr.Zero, null, out exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
 							return *(UInt128*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -1316,7 +1316,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						get
 						{
 							IntPtr exception = IntPtr.Zero;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_One_Public_Static_get_UInt128_0, IntPtr.Zero, null, ref exception);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_One_Public_Static_get_UInt128_0, IntPtr.Zero, null, out exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
 							return *(UInt128*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -1341,7 +1341,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						IntPtr exception = IntPtr.Zero;
 						// Static method, so the instance pointer is IntPtr.Zero. The stack array
 						// is handed over as the void** argument list.
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_UInt128_String_0, IntPtr.Zero, (void**)arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_UInt128_String_0, IntPtr.Zero, (void**)arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The value-type result also comes back boxed and is copied out the same
 						// way as in MinValue.
@@ -1366,7 +1366,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						// the call, since a null has nothing to unbox.
 						arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 						IntPtr exception = IntPtr.Zero;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_UInt128_BigInteger_0, IntPtr.Zero, (void**)arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_UInt128_BigInteger_0, IntPtr.Zero, (void**)arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(UInt128*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -1640,7 +1640,7 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						// This is an instance call: the object pointer goes in as the instance
 						// argument, and since the constructor has no parameters, the argument
 						// array is null.
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 

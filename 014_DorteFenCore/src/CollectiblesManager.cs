@@ -161,7 +161,7 @@ public class CollectiblesManager : MonoBehaviour
     {
         IntPtr intPtr = default(IntPtr);
         void** parameters = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -19,7 +19,7 @@ public class ISteamVR_Action : Il2CppObjectBase
 		// Looks the method up on the object's runtime class so the implementing override runs
 		// instead of the abstract slot. The argument array is null because there are no
 		// parameters.
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ISteamVR_Action.NativeMethodInfoPtr_GetShortName_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ISteamVR_Action.NativeMethodInfoPtr_GetShortName_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception is written to exc and rethrown here as a managed exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);

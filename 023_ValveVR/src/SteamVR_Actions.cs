@@ -186,7 +186,7 @@ namespace Valve.VR
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_GrabGrip_Public_Static_get_SteamVR_Action_Boolean_0;
                 // Instance pointer zero because the native getter is static.
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 // Must run before the return value is used. When the native call threw, the result
                 // pointer is not meaningful and the exception is rethrown on the managed side.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,7 +218,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Pose_Public_Static_get_SteamVR_Action_Pose_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -243,7 +243,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SkeletonLeftHand_Public_Static_get_SteamVR_Action_Skeleton_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -264,7 +264,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SkeletonRightHand_Public_Static_get_SteamVR_Action_Skeleton_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -288,7 +288,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Squeeze_Public_Static_get_SteamVR_Action_Single_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -312,7 +312,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_HeadsetOnHead_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -336,7 +336,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SnapTurnLeft_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -360,7 +360,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SnapTurnRight_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -384,7 +384,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Move_Public_Static_get_SteamVR_Action_Vector2_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -408,7 +408,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Sprint_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -432,7 +432,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Jump_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -456,7 +456,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_GiveUp_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -480,7 +480,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SelfRevive_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -504,7 +504,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_CycleSpectateLeft_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -528,7 +528,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_CycleSpectateRight_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -552,7 +552,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Options_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -576,7 +576,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_SwitchItems_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -600,7 +600,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_PickupItem_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -624,7 +624,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_ScrollUI_Public_Static_get_SteamVR_Action_Vector2_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -648,7 +648,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Tab_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -672,7 +672,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_ChangeGlowstickColor_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -696,7 +696,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_InteractUI_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -720,7 +720,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_GrabPinch_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -744,7 +744,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_PushToTalk_Public_Static_get_SteamVR_Action_Boolean_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -768,7 +768,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Rotate_Public_Static_get_SteamVR_Action_Vector2_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -792,7 +792,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get_default_Haptic_Public_Static_get_SteamVR_Action_Vibration_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -812,7 +812,7 @@ namespace Valve.VR
             System.IntPtr* intPtr2 = null;
             // The return value is ignored because the native method returns void. Only the
             // exception slot is checked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeActionArrays_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeActionArrays_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -822,7 +822,7 @@ namespace Valve.VR
         {
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreInitActions_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreInitActions_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -839,7 +839,7 @@ namespace Valve.VR
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
                 System.IntPtr intPtr3 = NativeMethodInfoPtr_get__default_Public_Static_get_SteamVR_Input_ActionSet_default_0;
-                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, (System.IntPtr)0, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr5 = intPtr4;
                 if (intPtr4 != (System.IntPtr)0)
@@ -857,7 +857,7 @@ namespace Valve.VR
         {
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPreInitActionSets_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPreInitActionSets_Private_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -867,7 +867,7 @@ namespace Valve.VR
         {
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreInitialize_Public_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreInitialize_Public_Static_Void_0, (System.IntPtr)0, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -885,7 +885,7 @@ namespace Valve.VR
             System.IntPtr* intPtr2 = null;
             // The NotNull conversion makes sure a real instance pointer reaches the native
             // constructor, instead of zero, which would mean a static call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

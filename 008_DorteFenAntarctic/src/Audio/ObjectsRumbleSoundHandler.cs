@@ -51,7 +51,7 @@ namespace DorteFen.Antarctic.Audio {
             global::System.IntPtr exception = global::System.IntPtr.Zero;
             // The returned pointer is ignored, since the native method returns void. A destroyed
             // or null wrapper throws before the call is made.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
@@ -60,7 +60,7 @@ namespace DorteFen.Antarctic.Audio {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void Update() {
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateActiveState_Private_Void_0;
@@ -69,7 +69,7 @@ namespace DorteFen.Antarctic.Audio {
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
         public unsafe void UpdateActiveState() {
             global::System.IntPtr exception = global::System.IntPtr.Zero;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_UpdateActiveState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr_UpdateActiveState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -80,7 +80,7 @@ namespace DorteFen.Antarctic.Audio {
             global::System.IntPtr exception = global::System.IntPtr.Zero;
             // Any native exception from the constructor is rethrown here, after the native object
             // has already been allocated.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DorteFen.Antarctic.Audio.ObjectsRumbleSoundHandler.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

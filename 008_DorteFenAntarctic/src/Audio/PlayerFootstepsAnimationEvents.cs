@@ -40,7 +40,7 @@ public class PlayerFootstepsAnimationEvents : FootstepsAnimationEvents
 			// Throws if this wrapper has no native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerFootstepsController_Private_get_PlayerFootstepsController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerFootstepsController_Private_get_PlayerFootstepsController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// A native exception comes back through intPtr and is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,7 +70,7 @@ public class PlayerFootstepsAnimationEvents : FootstepsAnimationEvents
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerFootstepsAnimationEvents>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

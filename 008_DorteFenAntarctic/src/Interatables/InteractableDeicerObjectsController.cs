@@ -30,7 +30,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 			IntPtr* ptr = (IntPtr*)(void*)null;
 			// The getter takes no arguments, so a null argument array is passed; exc receives any
 			// managed exception thrown on the native side.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_get_SyncRequired_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_get_SyncRequired_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Raised right after the call so a native exception surfaces before the unboxed result
 			// is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +48,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = (IntPtr*)(void*)null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -67,7 +67,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		// One native argument; a null manager is passed through as a zero pointer rather than
 		// rejected, unlike this instance.
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(deicerObjectsManager) };
-		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_Init_Public_Void_InteractableDeicerObjectsManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_Init_Public_Void_InteractableDeicerObjectsManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -82,7 +82,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		// The deicer may be null; Il2CppObjectBaseToPtr yields a zero pointer for it and the
 		// native method decides the result.
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(deicer) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_IsWithinInteractionRange_Public_Boolean_ItemDeicer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_IsWithinInteractionRange_Public_Boolean_ItemDeicer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -115,7 +115,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(writer) };
-		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_WriteSyncData_Public_Void_NetworkWriterPooled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_WriteSyncData_Public_Void_NetworkWriterPooled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(reader) };
-		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_ReceiveSyncData_Public_Void_NetworkReaderPooled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_ReceiveSyncData_Public_Void_NetworkReaderPooled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -145,7 +145,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = (IntPtr*)(void*)null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -161,7 +161,7 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteractableDeicerObjectsController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -62,7 +62,7 @@ public class LobbyWhiteboardUIObject : MonoBehaviour
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, self, null, out exception);
             // A native exception is rethrown as a managed one before the result is read, so a
             // failed call never yields a value.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -81,7 +81,7 @@ public class LobbyWhiteboardUIObject : MonoBehaviour
         // instead of the base slot.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ButtonClickedListener_Protected_Abstract_Virtual_New_Void_0);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -90,7 +90,7 @@ public class LobbyWhiteboardUIObject : MonoBehaviour
     public unsafe LobbyWhiteboardUIObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LobbyWhiteboardUIObject>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

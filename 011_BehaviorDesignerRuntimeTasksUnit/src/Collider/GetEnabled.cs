@@ -41,7 +41,7 @@ public class GetEnabled : Action
         // this base body.
         var NativeMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
         // The method takes no arguments, so the argument array is null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception_ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception_ptr);
         // Turns a native exception into a managed throw; without this a failed update would go
         // unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -56,7 +56,7 @@ public class GetEnabled : Action
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception_ptr = default(IntPtr);
         var NativeMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception_ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
     }
     
@@ -65,7 +65,7 @@ public class GetEnabled : Action
     public unsafe GetEnabled() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetEnabled>.NativeClassPtr))
     {
         var __exception_ptr = default(IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception_ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
     }
     

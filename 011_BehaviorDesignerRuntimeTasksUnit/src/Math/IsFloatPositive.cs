@@ -49,7 +49,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 			global::System.IntPtr* param = null;
 			// The virtual slot is resolved on the object's actual native class, so an override in
 			// a native subclass runs instead of this class's body.
-			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (global::System.IntPtr)global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (global::System.IntPtr)global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			// A native exception becomes a managed throw here, before the boxed result is unboxed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native method returns a boxed TaskStatus, which is unboxed and copied out.
@@ -64,7 +64,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			global::System.IntPtr* param = null;
 			// OnReset returns nothing, so ptr is never read.
-			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (global::System.IntPtr)global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (global::System.IntPtr)global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -78,7 +78,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 		{
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			global::System.IntPtr* param = null;
-			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.Math.IsFloatPositive.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -39,7 +39,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
             var exception = default(IntPtr);
             // Dispatches through the object's own vtable, so a native override of OnUpdate in a
             // subclass runs instead of this class's body.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             // A native exception comes back only through the out pointer; this rethrows it as a
             // managed exception before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
         /// </summary>
         [CallerCount(11)]
         [CachedScanResults(RefRangeStart = 601874, RefRangeEnd = 601885, XrefRangeStart = 601874, XrefRangeEnd = 601885, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe SetSharedInt() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetSharedInt>.NativeClassPtr)) { var exception = default(IntPtr); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+        public unsafe SetSharedInt() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetSharedInt>.NativeClassPtr)) { var exception = default(IntPtr); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         /// <summary>
         /// Wraps an existing native object as it is; no native constructor runs.

@@ -97,7 +97,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
             IntPtr obj = nint.Zero;
             // The virtual slot is resolved on the live object, so a native override of OnUpdate
             // runs instead of this class's own method.
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             // Any native exception is raised before the result is unboxed, because the returned
             // pointer is not a valid boxed status when the call threw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -113,7 +113,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
             IntPtr zero = nint.Zero;
             // OnReset takes no arguments, so a null argument array is passed.
             void** obj = null;
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref zero);
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -125,7 +125,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.SharedVariables
             nint obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = nint.Zero;
             void** obj2 = null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, obj2, ref zero);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, obj2, out zero);
             // A failure in the native constructor surfaces here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }

@@ -126,7 +126,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityAudioSource
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0);
             IntPtr exc = default(IntPtr);
             // No arguments are passed, and a native exception is reported through exc.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -137,7 +137,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityAudioSource
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             // The exception is rethrown as a managed one before the result is touched, so obj is
             // unboxed only after a successful call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -153,7 +153,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityAudioSource
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
             IntPtr exc = default(IntPtr);
             // The returned pointer is ignored because OnReset returns void.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -165,7 +165,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityAudioSource
             // exactly once.
             IntPtr method = NativeMethodInfoPtr__ctor_Public_Void_0;
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

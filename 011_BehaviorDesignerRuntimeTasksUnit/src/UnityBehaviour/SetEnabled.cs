@@ -90,7 +90,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityBehaviour
             IntPtr exc = default(IntPtr);
             // No arguments are passed. A native exception comes back in exc and is rethrown as a
             // managed one on the next line.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The status comes back boxed and is read only after the exception check has passed.
             return *(TaskStatus*) (void*) IL2CPP.il2cpp_object_unbox(obj);
@@ -103,7 +103,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -115,7 +115,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityBehaviour
             // on the newly allocated object.
             IntPtr method = NativeMethodInfoPtr__ctor_Public_Void_0;
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

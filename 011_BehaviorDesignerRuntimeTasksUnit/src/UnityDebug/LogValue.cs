@@ -69,7 +69,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityDebug
             {
                 IntPtr exception = default;
                 // The chained constructor only allocates, so the native constructor runs here.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // A native exception is rethrown as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
@@ -86,7 +86,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityDebug
                 IntPtr exception = default;
                 // Resolving through the object's virtual table calls the most derived native
                 // override, not only this class's body.
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke returns a boxed TaskStatus, and unboxing yields a pointer to the enum
                 // value.
@@ -102,7 +102,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityDebug
             unsafe
             {
                 IntPtr exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

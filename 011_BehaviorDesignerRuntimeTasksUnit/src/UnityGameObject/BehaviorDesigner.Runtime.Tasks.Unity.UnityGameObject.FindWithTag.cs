@@ -132,7 +132,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             // The method is resolved against this object's runtime class, so an override in a
             // native subclass is the one that runs. It takes no arguments, hence the null argument
             // list.
-            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), base.Pointer, ptr, ref intPtr);
+            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), base.Pointer, ptr, out intPtr);
             // Must come before the unbox, so a native failure surfaces as a managed exception
             // instead of a result being read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -148,7 +148,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
             // Same dispatch and exception check as OnUpdate, with no return value to read.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), base.Pointer, ptr, ref intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), base.Pointer, ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -164,7 +164,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             void** ptr = null;
             // Invoked directly, with no virtual lookup, since the constructor belongs to this
             // exact class.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, ref intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.FindWithTag.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

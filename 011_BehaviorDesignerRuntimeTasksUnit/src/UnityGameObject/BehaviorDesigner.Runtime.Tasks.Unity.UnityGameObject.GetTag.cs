@@ -98,7 +98,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             void** ptr = null;
             // Virtual lookup on the runtime class, so a native override runs. The null argument
             // list matches the parameterless method.
-            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), base.Pointer, ptr, ref intPtr);
+            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), base.Pointer, ptr, out intPtr);
             // Checked before unboxing, so a native exception is rethrown here instead of a result
             // being read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -113,7 +113,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
             // Same dispatch and exception check as OnUpdate, with no result.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), base.Pointer, ptr, ref intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), base.Pointer, ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -126,7 +126,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, ref intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.GetTag.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

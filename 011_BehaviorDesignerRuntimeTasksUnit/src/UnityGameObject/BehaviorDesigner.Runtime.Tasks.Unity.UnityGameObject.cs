@@ -71,7 +71,7 @@ public class SetActive : Action
         // The method is resolved against the object's runtime class, so a native override runs
         // instead of this entry. No arguments are passed. A native exception comes back in ptr and
         // is rethrown as a managed one.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), intPtr, (void**)ptr2, ref ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), intPtr, (void**)ptr2, out ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
 
         // The native result comes back boxed, so it is unboxed and read as a TaskStatus.
         return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -85,7 +85,7 @@ public class SetActive : Action
         var ptr = IntPtr.Zero;
         var ptr2 = (IntPtr*)null;
         // OnReset returns nothing, so the invoke result is discarded.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), intPtr, (void**)ptr2, ref ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), intPtr, (void**)ptr2, out ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
 
 
     }
@@ -100,7 +100,7 @@ public class SetActive : Action
     {
         var intPtr = IntPtr.Zero;
         var ptr = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr); Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr); Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
 
     }
@@ -170,7 +170,7 @@ public class SetTag : Action
         var ptr = IntPtr.Zero;
         var ptr2 = (IntPtr*)null;
         // Resolved virtually and checked for a native exception, as in SetActive.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), intPtr, (void**)ptr2, ref ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), intPtr, (void**)ptr2, out ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
 
         // The boxed result is unboxed and read as a TaskStatus.
         return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -183,7 +183,7 @@ public class SetTag : Action
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = IntPtr.Zero;
         var ptr2 = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), intPtr, (void**)ptr2, ref ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), intPtr, (void**)ptr2, out ptr); Il2CppException.RaiseExceptionIfNecessary(ptr);
 
 
     }
@@ -197,7 +197,7 @@ public class SetTag : Action
     {
         var intPtr = IntPtr.Zero;
         var ptr = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr); Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr); Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
 
     }

@@ -86,7 +86,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
             var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime
                     .IL2CPP.Il2CppObjectBaseToPtr(this),
-                    global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.DestroyImmediate.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+                    global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.DestroyImmediate.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, out ptr);
             // This must precede the unbox, because after a native throw the returned pointer is
             // not a boxed value.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -107,7 +107,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
             var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime
                     .IL2CPP.Il2CppObjectBaseToPtr(this),
-                    global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.DestroyImmediate.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+                    global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.DestroyImmediate.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, out ptr);
             // OnReset returns nothing, so only the exception slot is checked and the returned
             // pointer is discarded.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -132,7 +132,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.DestroyImmediate
                     .NativeMethodInfoPtr__ctor_Public_Void_0,
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

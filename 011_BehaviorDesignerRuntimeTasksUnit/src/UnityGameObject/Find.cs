@@ -88,7 +88,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime
                     .IL2CPP.Il2CppObjectBaseToPtr(this),
                     global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.Find
-                          .NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+                          .NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, out ptr);
             // Must run before the unbox: after a native throw the returned pointer does not refer
             // to a boxed TaskStatus.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -111,7 +111,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime
                     .IL2CPP.Il2CppObjectBaseToPtr(this),
                     global::BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject.Find
-                          .NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+                          .NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -139,7 +139,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
                                                                                 .NativeMethodInfoPtr__ctor_Public_Void_0,
                                                                        global::Il2CppInterop.Runtime.IL2CPP
                                                                              .Il2CppObjectBaseToPtrNotNull(this),
-                                                                       (void**) ptr2, ref ptr);
+                                                                       (void**) ptr2, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

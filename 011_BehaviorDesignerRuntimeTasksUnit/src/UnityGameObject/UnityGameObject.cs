@@ -50,7 +50,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             void** arguments = null;
             // The virtual lookup picks the override of the object's actual native class.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native failure surfaces here as a managed exception. Without this call, the unbox
             // below would run on a missing result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,7 +66,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -80,7 +80,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         {
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -159,7 +159,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(TaskStatus*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -172,7 +172,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -182,7 +182,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject
         {
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -89,7 +89,7 @@ public class GetAxis : BehaviorDesigner.Runtime.Tasks.Action
         System.IntPtr zero = System.IntPtr.Zero;
         // A native exception is handed back through zero rather than thrown; the next line
         // rethrows it as a managed one.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, ref zero);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, out zero);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -102,7 +102,7 @@ public class GetAxis : BehaviorDesigner.Runtime.Tasks.Action
         System.IntPtr zero = System.IntPtr.Zero;
         // The method is resolved on the object's own class, so a native override runs instead of
         // this base entry.
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, ref zero);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, out zero);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         // The status arrives boxed; it is read only after the exception check has passed.
         return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -114,7 +114,7 @@ public class GetAxis : BehaviorDesigner.Runtime.Tasks.Action
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr zero = System.IntPtr.Zero;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, ref zero);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, out zero);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

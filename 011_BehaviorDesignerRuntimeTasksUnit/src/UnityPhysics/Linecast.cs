@@ -87,7 +87,7 @@ public class Linecast : Action
 		IntPtr exceptionPointer = IntPtr.Zero;
 		// The method is resolved virtually, so a native override runs. Any native exception lands
 		// in exceptionPointer and is rethrown as a managed exception on the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Linecast.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPointer);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Linecast.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		// The native call returns TaskStatus boxed, so it is unboxed before being read.
 		return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -99,7 +99,7 @@ public class Linecast : Action
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPointer = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Linecast.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Linecast.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
@@ -108,7 +108,7 @@ public class Linecast : Action
 	public unsafe Linecast() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Linecast>.NativeClassPtr))
 	{
 		IntPtr exceptionPointer = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Linecast.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(Linecast.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 

@@ -45,7 +45,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityQuaternion
             // Resolves the override for the object's runtime class, so a native subclass's
             // OnUpdate runs rather than this class's own slot.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Native exceptions come back through the out pointer. This rethrows them as managed
             // exceptions instead of returning an unset result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +61,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityQuaternion
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -70,7 +70,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityQuaternion
         public unsafe Dot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dot>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

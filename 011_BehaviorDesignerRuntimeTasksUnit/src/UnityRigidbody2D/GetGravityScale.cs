@@ -102,7 +102,7 @@ public class GetGravityScale : Action
 		nint nativeClassPtr = default(nint);
 		// Resolves the override on the object's actual native class before invoking. A native
 		// exception is written into nativeClassPtr instead of being thrown.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref nativeClassPtr);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nativeClassPtr);
 		// Rethrows a native failure as a managed exception. Without this check, errors in the
 		// native OnStart would pass unnoticed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeClassPtr);
@@ -114,7 +114,7 @@ public class GetGravityScale : Action
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint nativeClassPtr = default(nint);
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref nativeClassPtr);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nativeClassPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeClassPtr);
 		// The native call returns a boxed TaskStatus. It is unboxed only after the exception
 		// check, because a failed call leaves no valid result to read.
@@ -127,7 +127,7 @@ public class GetGravityScale : Action
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint nativeClassPtr = default(nint);
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref nativeClassPtr);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nativeClassPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeClassPtr);
 	}
 
@@ -140,7 +140,7 @@ public class GetGravityScale : Action
 		// il2cpp_object_new only allocates memory. The native constructor is invoked here
 		// directly, with no virtual lookup, so native field initialisers have run before the proxy
 		// is used.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref nativeClassPtr);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nativeClassPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(nativeClassPtr);
 	}
 

@@ -82,7 +82,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
 
             IntPtr exc = IntPtr.Zero;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             // A native exception is captured in exc and rethrown here as a managed exception, so
             // the unbox below only runs on success.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -101,7 +101,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
             IntPtr* param = null;
             // OnReset is also resolved virtually, so a native subclass's reset logic runs rather
             // than only the base method.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -115,7 +115,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
             IntPtr* param = null;
             // The native constructor is invoked directly rather than virtually, because it must be
             // this class's own constructor.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -107,7 +107,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
             IntPtr* param = null;
             // The invoke uses a null argument list because OnUpdate takes none. Any exception is
             // reported through exc rather than thrown.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(TaskStatus*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -124,7 +124,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
 
             IntPtr exc = IntPtr.Zero;
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +136,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityString
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             // If the native constructor throws, the exception surfaces here, after the native
             // object has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -65,7 +65,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTime
             IntPtr* param = null;
             // The call resolves the override on the object's actual native class, so a native
             // subclass's OnUpdate runs. param is null because the method takes no arguments.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed and is unboxed as TaskStatus.
             return *(TaskStatus*) IL2CPP.il2cpp_object_unbox(ret);
@@ -81,7 +81,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTime
 
             IntPtr exc = IntPtr.Zero;
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -93,7 +93,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTime
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -165,7 +165,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform
 			// The method is resolved against the object's runtime class, so an override in a
 			// native subclass runs instead of this class's own body.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// Any exception raised on the native side is rethrown here as a managed exception,
 			// after the call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -179,7 +179,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* arguments = null;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke returns the status boxed, so it must be unboxed and read as
 			// TaskStatus; the pointer is only valid if no exception was raised above.
@@ -194,7 +194,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* arguments = null;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -206,7 +206,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform
 			IntPtr* arguments = null;
 			// The constructor is invoked directly, not through virtual lookup, so only this
 			// class's initializer runs on the freshly allocated object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -42,7 +42,7 @@ public class Distance : Action
       // The method is resolved against the object's runtime class, so an override in a native
       // subclass runs rather than this class's body. Invoking the stored method pointer directly
       // would skip that override.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Distance.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Distance.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
       // A native exception lands in obj and is rethrown here as a managed exception, before the
       // result is unboxed.
       Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -57,7 +57,7 @@ public class Distance : Action
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr obj = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Distance.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Distance.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -67,7 +67,7 @@ public class Distance : Action
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Distance>.NativeClassPtr))
     {
       IntPtr obj = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(Distance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+      IL2CPP.il2cpp_runtime_invoke(Distance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -50,7 +50,7 @@ public class Multiply : Action
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0);
             var __exception = default(IntPtr);
             var ___result = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-                ref __exception);
+                out __exception);
             // Rethrows a native exception as a managed one before the result is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call returns a boxed TaskStatus, and unboxing yields a pointer to the
@@ -69,7 +69,7 @@ public class Multiply : Action
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
             var __exception = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-                ref __exception);
+                out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -87,7 +87,7 @@ public class Multiply : Action
             var ___methodPtr = NativeMethodInfoPtr__ctor_Public_Void_0;
             var __exception = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-                ref __exception);
+                out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -138,7 +138,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3
             System.IntPtr exc = default(System.IntPtr);
             // The override is looked up on the object's actual native class, so a native
             // subclass's OnUpdate runs instead of only this slot.
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             // A native exception comes back through exc rather than being thrown, and it is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -154,7 +154,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3
             System.IntPtr exc = default(System.IntPtr);
             // This uses the same virtual lookup as OnUpdate, so a native override of OnReset is
             // the one invoked.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -170,7 +170,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Operator>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

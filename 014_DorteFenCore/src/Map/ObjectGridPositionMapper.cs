@@ -83,7 +83,7 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 			IntPtr intPtr = default(IntPtr);
 			// Allocation happens in the chained constructor; this call only runs the native
 			// constructor body on that new object.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Turns a native exception into a managed throw so a failed constructor does not leave
 			// a half-built object unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -193,7 +193,7 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// A non-virtual call, so subclass overrides of the native method are not used here.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapPositions_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapPositions_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -205,7 +205,7 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 		IntPtr intPtr = default(IntPtr);
 		// Resolves the override on the object's runtime class first, so a subclass's comparer is
 		// the one returned.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSortCellsComparer_Protected_Virtual_New_IComparer_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSortCellsComparer_Protected_Virtual_New_IComparer_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = obj;
 		// A null native result maps to null, not to a default comparer.
@@ -219,7 +219,7 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Dispatched virtually like the comparer, so a subclass's refresh runs.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshSceneReferences_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshSceneReferences_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boolean comes back boxed and is read by unboxing; a null result from the native side
 		// is not checked here.
@@ -232,7 +232,7 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectGridPositionMapper<T>>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

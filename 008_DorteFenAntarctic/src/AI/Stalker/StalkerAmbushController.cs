@@ -160,7 +160,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             // Every native call takes an exception out-parameter instead of throwing across the
             // boundary; the next line turns a non-zero value into a managed exception, so it must
             // stay directly after the invoke.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EnteredAmbushPoint_Public_add_Void_EnterAmbushPointHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EnteredAmbushPoint_Public_add_Void_EnterAmbushPointHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -173,7 +173,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EnteredAmbushPoint_Public_rem_Void_EnterAmbushPointHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EnteredAmbushPoint_Public_rem_Void_EnterAmbushPointHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
                 // Parameterless calls pass a null argument array.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAmbushPoint_Public_get_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAmbushPoint_Public_get_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __result = ptr;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<StalkerAmbushPoint>(__result);
@@ -204,7 +204,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = stackalloc IntPtr[1];
                 *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentAmbushPoint_Private_set_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentAmbushPoint_Private_set_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -220,7 +220,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInAmbush_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInAmbush_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A boolean comes back from the runtime invoke boxed, so it is unboxed and
                 // dereferenced; a null result here would fault instead of giving false.
@@ -239,7 +239,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,7 +255,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -267,7 +267,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -278,7 +278,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetActiveAmbushPoint_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetActiveAmbushPoint_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -290,7 +290,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(ambushPoint);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerOnAmbushStarted_Public_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerOnAmbushStarted_Public_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -301,7 +301,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerAmbushScreamCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerAmbushScreamCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result = ptr;
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
@@ -315,7 +315,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.ManagedStringToIl2Cpp(animatorBool);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpcOnAmbushStarted_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpcOnAmbushStarted_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -329,7 +329,7 @@ namespace DorteFen.Antarctic.AI.Stalker
         {
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -340,7 +340,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MirrorProcessed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MirrorProcessed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -352,7 +352,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.ManagedStringToIl2Cpp(animatorBool);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_RpcOnAmbushStarted__String_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_RpcOnAmbushStarted__String_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -367,7 +367,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
             *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(reader);
             *(param + 2) = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcOnAmbushStarted__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcOnAmbushStarted__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -380,7 +380,7 @@ namespace DorteFen.Antarctic.AI.Stalker
             *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
             *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(reader);
             *(param + 2) = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcOnAmbushEnded__String__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcOnAmbushEnded__String__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -397,7 +397,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = stackalloc IntPtr[1];
                 *param = IL2CPP.Il2CppObjectBaseToPtr(ambushPoint);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_StalkerAmbushPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -411,7 +411,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 *param = IL2CPP.Il2CppObjectBaseToPtr(ambushPoint);
                 *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(callback);
                 *(param + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_StalkerAmbushPoint_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_StalkerAmbushPoint_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __result = ptr;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(__result);
@@ -425,7 +425,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = stackalloc IntPtr[1];
                 *param = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -482,7 +482,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -493,7 +493,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -507,7 +507,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = ptr;
                     return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -521,7 +521,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -534,7 +534,7 @@ namespace DorteFen.Antarctic.AI.Stalker
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = ptr;
                     return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);

@@ -227,7 +227,7 @@ public partial class ObjectiveHDDReaderUIController : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(objectiveHDDReader);
 		// The call goes through the runtime so the native Init body runs, not a managed copy.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_ObjectiveHDDReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_ObjectiveHDDReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception comes back as a pointer rather than unwinding; this turns a non-zero
 		// pointer into a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -243,7 +243,7 @@ public partial class ObjectiveHDDReaderUIController : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// The native constructor takes no arguments, so a null argument array is passed.
 		void* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -24,7 +24,7 @@ public partial class ObjectiveRecoverItemSpawnpoint : MonoBehaviour
 			nint num = default(nint);
 			// Called directly rather than by virtual lookup, so it always runs this class's
 			// getter.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemType_Public_get_ERecoverItemType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemType_Public_get_ERecoverItemType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The enum comes back boxed and is unboxed before it is read.
 			return *(ERecoverItemType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -58,7 +58,7 @@ public partial class ObjectiveRecoverItemSpawnpoint : MonoBehaviour
 			nint num = default(nint);
 			// The result shows whether this spawn point is free to hold an item, as the native
 			// getter reports it.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The bool is boxed by the runtime and must be unboxed.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -73,7 +73,7 @@ public partial class ObjectiveRecoverItemSpawnpoint : MonoBehaviour
 		nint num = default(nint);
 		// Runs the native constructor on the object just allocated. Without it the field defaults
 		// set there never apply.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// A native failure during construction surfaces here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

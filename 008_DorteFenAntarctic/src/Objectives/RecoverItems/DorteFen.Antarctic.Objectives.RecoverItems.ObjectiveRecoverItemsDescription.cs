@@ -22,7 +22,7 @@ public partial class ObjectiveRecoverItemsDescription : ObjectiveDescription
 		nint num = default(nint);
 		// The method is resolved against the object's runtime class, so a native override of
 		// Activate runs instead of this class's own body.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Activate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Activate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// The native call reports an exception through num; it has to be checked here, or the
 		// failure is silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -38,7 +38,7 @@ public partial class ObjectiveRecoverItemsDescription : ObjectiveDescription
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(step);
 		// Dispatched virtually, like Activate, so a subclass override decides completion.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsStepCompleted_Protected_Virtual_Boolean_Step_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsStepCompleted_Protected_Virtual_Boolean_Step_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The runtime returns the bool boxed, so it must be unboxed before it is read.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -52,7 +52,7 @@ public partial class ObjectiveRecoverItemsDescription : ObjectiveDescription
 		// The base call only allocates the object; the native constructor must still run on it so
 		// its fields get their initial values.
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -86,7 +86,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IntPtr exc = default(IntPtr);
                 // A null argument array is passed because the getter takes no parameters.
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_InputHintKey_Public_Virtual_Final_New_get_ToggleString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_InputHintKey_Public_Virtual_Final_New_get_ToggleString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 // Rethrows a native exception as a managed one. Without this call a native failure
                 // would be silently ignored and the return pointer read as if the call had
                 // succeeded.
@@ -117,7 +117,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 // native object pointers.
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_set_InputHintKey_Private_set_Void_ToggleString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_set_InputHintKey_Private_set_Void_ToggleString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -135,7 +135,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_CustomInteractCursor_Public_Virtual_Final_New_get_ECursorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_CustomInteractCursor_Public_Virtual_Final_New_get_ECursorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed, so the box is unwrapped and the enum is read
                 // straight from its payload.
@@ -155,7 +155,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_CustomCantInteractCursor_Public_Virtual_Final_New_get_ECursorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_CustomCantInteractCursor_Public_Virtual_Final_New_get_ECursorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(ECursorType*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
             }
@@ -174,7 +174,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The full 16-byte value is copied out of the unboxed payload.
                 return *(UInt128*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
@@ -193,7 +193,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_IsDisabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_IsDisabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
             }
@@ -212,7 +212,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_IsOnCooldown_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_get_IsOnCooldown_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
             }
@@ -230,7 +230,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(objectiveManager);
-            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_Init_Public_Void_ObjectiveRecoverSamples_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_Init_Public_Void_ObjectiveRecoverSamples_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -246,7 +246,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_ValidateInteraction_Public_Virtual_Final_New_Boolean_IInteractionSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_ValidateInteraction_Public_Virtual_Final_New_Boolean_IInteractionSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
         }
@@ -263,7 +263,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(player);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_GetCantInteractMessage_Public_Virtual_Final_New_String_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_GetCantInteractMessage_Public_Virtual_Final_New_String_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -282,7 +282,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_GetCustomSyncData_Public_Virtual_Final_New_Void_IInteractionSender_NetworkWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_GetCustomSyncData_Public_Virtual_Final_New_Void_IInteractionSender_NetworkWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -300,7 +300,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_OnInvalidInteraction_Public_Virtual_Final_New_Void_IInteractionSender_NetworkReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_OnInvalidInteraction_Public_Virtual_Final_New_Void_IInteractionSender_NetworkReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -314,7 +314,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -329,7 +329,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_DorteFen_Core_Interactions_IInteractable_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_DorteFen_Core_Interactions_IInteractable_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = ptr;
             GameObject result;

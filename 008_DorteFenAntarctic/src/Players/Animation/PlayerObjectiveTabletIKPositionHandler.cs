@@ -179,7 +179,7 @@ namespace DorteFen.Antarctic.Players.Animation
         private static unsafe IntPtr InvokeNative(IntPtr method, IntPtr self, void** args)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
             // A native exception comes back through the out pointer rather than unwinding;
             // rethrowing it here turns it into a managed exception so callers never continue with
             // a garbage result.

@@ -40,7 +40,7 @@ public class SharedObject : SharedVariable<UnityEngine.Object>
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         // The operator is static, so no instance pointer is passed; the one argument slot holds
         // the value's native pointer.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SharedObject_Object_0, IntPtr.Zero, (void**)intPtr, ref ex);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SharedObject_Object_0, IntPtr.Zero, (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         var item = intPtr2;
         SharedObject result;
@@ -66,7 +66,7 @@ public class SharedObject : SharedVariable<UnityEngine.Object>
         void** intPtr = null;
         // The native object was already allocated by the this(...) call; this runs its
         // parameterless constructor on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -39,7 +39,7 @@ public class SharedObjectList : SharedVariable<Il2CppSystem.Collections.Generic.
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         // Passes the list's native pointer as the only argument, with no instance since the
         // operator is static.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SharedObjectList_List_1_Object_0, IntPtr.Zero, (void**)intPtr, ref ex);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SharedObjectList_List_1_Object_0, IntPtr.Zero, (void**)intPtr, out ex);
         // Any native exception is rethrown here, before the returned pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(ex);
         var item = intPtr2;
@@ -65,7 +65,7 @@ public class SharedObjectList : SharedVariable<Il2CppSystem.Collections.Generic.
         var ex = IntPtr.Zero;
         void** intPtr = null;
         // Runs the native parameterless constructor on the object allocated in the this(...) call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

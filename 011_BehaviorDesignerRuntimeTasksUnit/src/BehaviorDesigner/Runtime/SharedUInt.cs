@@ -36,7 +36,7 @@ public class SharedUInt : SharedVariable<uint>
         void** intPtr = null;
         // Runs the native constructor on the newly allocated object; it takes no arguments, so the
         // argument pointer is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, out ex);
         // Rethrows any native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

@@ -32,7 +32,7 @@ public class SharedVector2Int : SharedVariable<Vector2Int>
     public unsafe SharedVector2Int() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedVector2Int>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

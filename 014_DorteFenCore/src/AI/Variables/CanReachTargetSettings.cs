@@ -36,7 +36,7 @@ public class CanReachTargetSettings : Il2CppSystem.Object
             IntPtr ptr = default(IntPtr);
             // Runs the native getter with no arguments; a thrown native exception lands in ptr
             // rather than escaping.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPathLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPathLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
             // Must come before the unbox, since on failure intPtr holds no boxed value to read.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native getter returns a boxed float; this copies the value out of the box, so
@@ -53,7 +53,7 @@ public class CanReachTargetSettings : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxNavmeshPointDistance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxNavmeshPointDistance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -67,7 +67,7 @@ public class CanReachTargetSettings : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanOpenGateways_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanOpenGateways_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Same as MaxPathLength but reads the box as a one-byte bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -168,7 +168,7 @@ public class CanReachTargetSettings : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanReachTargetSettings>.NativeClassPtr))
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
         // A constructor failure surfaces here as a managed exception after the native object was
         // already allocated.
         Il2CppException.RaiseExceptionIfNecessary(ptr);

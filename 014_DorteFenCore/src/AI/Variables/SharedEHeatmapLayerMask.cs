@@ -38,7 +38,7 @@ public class SharedEHeatmapLayerMask : BehaviorDesigner.Runtime.SharedVariable<E
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedEHeatmapLayerMask>.NativeClassPtr))
     {
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

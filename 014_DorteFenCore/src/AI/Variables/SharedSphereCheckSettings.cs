@@ -33,7 +33,7 @@ public class SharedSphereCheckSettings : SharedVariable<SphereCheckSettings>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedSphereCheckSettings>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Surfaces a failure of the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -34,7 +34,7 @@ public class SharedTimer : SharedVariable<Timer>
 	{
 		IntPtr exception = default(IntPtr);
 		// Runs the native constructor on the freshly allocated object with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Any exception raised natively is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

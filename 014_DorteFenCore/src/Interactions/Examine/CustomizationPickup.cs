@@ -23,7 +23,7 @@ namespace DorteFen.Core.Interactions.Examine
         public unsafe CustomizationPickup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomizationPickup>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

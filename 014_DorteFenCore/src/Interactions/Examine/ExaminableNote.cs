@@ -33,7 +33,7 @@ namespace DorteFen.Core.Interactions.Examine
                 // Throws for a wrapper with no native object before the invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoteText_Public_get_LocalisedString_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoteText_Public_get_LocalisedString_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
                 // Rethrows a native exception raised by the getter as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native result comes back as null, not as an empty LocalisedString.
@@ -46,7 +46,7 @@ namespace DorteFen.Core.Interactions.Examine
         public unsafe ExaminableNote() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExaminableNote>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

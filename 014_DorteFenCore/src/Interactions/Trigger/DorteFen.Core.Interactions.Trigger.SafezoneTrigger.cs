@@ -70,7 +70,7 @@ namespace DorteFen.Core.Interactions.Trigger
             // Resolved through the native vtable so a further native override of OnPlayerEnter
             // runs, not just this class's body.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerEnter_Protected_Virtual_Void_Player_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is only captured by invoke; this rethrows it as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ namespace DorteFen.Core.Interactions.Trigger
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
             // Same virtual dispatch as entry, using the exit method handle.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerExit_Protected_Virtual_Void_Player_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -93,7 +93,7 @@ namespace DorteFen.Core.Interactions.Trigger
         public SafezoneTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SafezoneTrigger>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -50,7 +50,7 @@ namespace DorteFen.Core.Interactions.Trigger
                 IntPtr exception = IntPtr.Zero;
                 // Virtual lookup lets a native subclass override the flag.
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DisableAfterUse_Protected_Virtual_get_Boolean_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value types boxed, so the result is unboxed and read as a
                 // bool.
@@ -67,7 +67,7 @@ namespace DorteFen.Core.Interactions.Trigger
                 IntPtr exception = IntPtr.Zero;
                 // Same boxed-bool pattern as DisableAfterUse, using the ServerOnly handle.
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ServerOnly_Protected_Virtual_get_Boolean_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -102,7 +102,7 @@ namespace DorteFen.Core.Interactions.Trigger
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
             // Dispatches through the native vtable; the scene move happens in native code.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlayerEnter_Protected_Virtual_Void_Player_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Surfaces any native exception from the scene-change handler as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -111,7 +111,7 @@ namespace DorteFen.Core.Interactions.Trigger
         public SceneTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneTrigger>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -24,7 +24,7 @@ public class InputHintData : Il2CppSystem.Object
 			IntPtr ex = default(IntPtr);
 			// Passes no arguments, so args is null; a native exception is returned through ex
 			// rather than thrown, and is raised on the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HintContentKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HintContentKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -36,7 +36,7 @@ public class InputHintData : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HintContentKey_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HintContentKey_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -49,7 +49,7 @@ public class InputHintData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputAction_Public_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputAction_Public_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero pointer means the native property holds null, and it is returned as null
 			// instead of being wrapped.
@@ -69,7 +69,7 @@ public class InputHintData : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InputAction_Protected_set_Void_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InputAction_Protected_set_Void_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -82,7 +82,7 @@ public class InputHintData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActionActiveFunc_Public_get_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActionActiveFunc_Public_get_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			if (intPtr == IntPtr.Zero)
 			{
@@ -98,7 +98,7 @@ public class InputHintData : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsActionActiveFunc_Protected_set_Void_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsActionActiveFunc_Protected_set_Void_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -113,7 +113,7 @@ public class InputHintData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RefreshInNextUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RefreshInNextUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native getter returns the bool boxed, so the result is unboxed and read in
 			// place; a null return here would be dereferenced, since unlike the reference getters
@@ -132,7 +132,7 @@ public class InputHintData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipPlayerStateCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipPlayerStateCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -148,7 +148,7 @@ public class InputHintData : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(newKey);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHintContentKey_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHintContentKey_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

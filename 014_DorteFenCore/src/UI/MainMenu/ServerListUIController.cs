@@ -220,7 +220,7 @@ public unsafe class ServerListUIController : UIObject
         nint exception = 0;
         // Native exceptions are not thrown across this call; the runtime writes one into the out
         // slot, which stays zero when the call succeeds.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, arguments, out exception);
         // Turns a reported native exception into a managed one, so callers never see a result from
         // a failed call.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -68,7 +68,7 @@ namespace DorteFen.Core.VR.Interactions
 		public unsafe VRHandItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VRHandItem>.NativeClassPtr))
 		{
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -86,7 +86,7 @@ namespace DorteFen.Core.VR.Interactions
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveState_Public_get_State_0, self, null, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveState_Public_get_State_0, self, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native getter returns the enum boxed, so the value is read from the unboxed
 				// payload.
@@ -101,7 +101,7 @@ namespace DorteFen.Core.VR.Interactions
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
-				nint itemPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSO_Public_get_InventoryItemSO_0, self, null, ref exception);
+				nint itemPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSO_Public_get_InventoryItemSO_0, self, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer maps to null; otherwise the pool returns the managed wrapper for
 				// that native object.
@@ -117,7 +117,7 @@ namespace DorteFen.Core.VR.Interactions
 				// side.
 				args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint exception = 0;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemSO_Private_set_Void_InventoryItemSO_0, self, args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemSO_Private_set_Void_InventoryItemSO_0, self, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -129,7 +129,7 @@ namespace DorteFen.Core.VR.Interactions
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInBelt_Public_get_Boolean_0, self, null, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInBelt_Public_get_Boolean_0, self, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boolean comes back boxed like the enum and is read from its unboxed payload.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(boxed);
@@ -194,7 +194,7 @@ namespace DorteFen.Core.VR.Interactions
 			// subclass's override runs instead of the base VRHandItem method.
 			nint target = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -67,7 +67,7 @@ public partial class ObjectiveTabUIObjectContent : MonoBehaviour
         };
         // The native call reports failure through the out pointer instead of throwing, so the next
         // line is needed to surface it as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletObjectivesTab_ObjectiveTabUIObject_ObjectiveDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletObjectivesTab_ObjectiveTabUIObject_ObjectiveDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -79,7 +79,7 @@ public partial class ObjectiveTabUIObjectContent : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         // Runs the native parameterless constructor on the object just allocated; allocation alone
         // leaves its fields at their zero defaults.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

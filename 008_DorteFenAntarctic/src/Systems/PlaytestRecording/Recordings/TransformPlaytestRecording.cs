@@ -18,7 +18,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 			// The native constructor runs after the object is allocated, so the wrapper never
 			// exposes an uninitialized native object; a native exception is rethrown as a managed
 			// one.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -32,7 +32,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			// The method is resolved as a virtual on the actual native object, so an override in a
 			// native subclass is the one called.
-			System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native result is a boxed bool and must be unboxed before reading.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -49,7 +49,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 			*(nint*)((nuint)args + (nuint)2 * (nuint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<System.IntPtr>()) = IL2CPP.Il2CppObjectBaseToPtr(existingValue);
 			*(nint*)((nuint)args + (nuint)3 * (nuint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<System.IntPtr>()) = IL2CPP.Il2CppObjectBaseToPtr(serializer);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			System.IntPtr intPtr2 = intPtr;
 			// A zero pointer from native means the converter produced null; otherwise the pooled
@@ -71,7 +71,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 			*(nint*)((nuint)args + (nuint)1 * (nuint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<System.IntPtr>()) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			*(nint*)((nuint)args + (nuint)2 * (nuint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<System.IntPtr>()) = IL2CPP.Il2CppObjectBaseToPtr(serializer);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -278,7 +278,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 	public unsafe TransformPlaytestRecording() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformPlaytestRecording>.NativeClassPtr))
 	{
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -360,7 +360,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 		*(nint*)((nuint)ptr + (nuint)1 * (nuint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<System.IntPtr>()) = IL2CPP.ManagedStringToIl2Cpp(json);
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDeserialized_Public_Virtual_Final_New_Void_Component_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDeserialized_Public_Virtual_Final_New_Void_Component_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -372,7 +372,7 @@ public class TransformPlaytestRecording : Il2CppSystem.Object
 		System.IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(serializerSettings);
 		System.IntPtr exc = default(System.IntPtr);
-		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeJSON_Public_Virtual_Final_New_String_JsonSerializerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeJSON_Public_Virtual_Final_New_String_JsonSerializerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}

@@ -62,7 +62,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 				// unbound wrapper fails here rather than inside native code.
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_get_SelectedObject_Private_get_MapEditorObject_0, instance, (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_get_SelectedObject_Private_get_MapEditorObject_0, instance, (void**)null, out exception);
 				// A native exception is raised as a managed one before the result is read, so a
 				// failed call never returns a half-made value.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -80,7 +80,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_get_SelectedObjectTransform_Private_get_Transform_0, instance, (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_get_SelectedObjectTransform_Private_get_Transform_0, instance, (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(result);
 			}
@@ -94,7 +94,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 			IntPtr exception = IntPtr.Zero;
 			// Calls the native Update directly. Calling it outside the usual frame loop runs the
 			// controller's per-frame logic one more time.
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -104,7 +104,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_HandleSelection_Private_Void_0, instance, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_HandleSelection_Private_Void_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -114,7 +114,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_HandleInput_Private_Void_0, instance, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_HandleInput_Private_Void_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -126,7 +126,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native method no matter what state the controller is in. Whatever checks it
 			// makes happen on the native side.
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_StartUsingActiveHandle_Private_Void_0, instance, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_StartUsingActiveHandle_Private_Void_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,7 +138,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 			IntPtr exception = IntPtr.Zero;
 			// Same call pattern as the other void methods: no arguments, and a native exception is
 			// raised here as a managed one.
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_ResetActiveHandle_Private_Void_0, instance, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_ResetActiveHandle_Private_Void_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -148,7 +148,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_GetActiveHandleInputOffset_Private_Vector3_0, instance, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr_GetActiveHandleInputOffset_Private_Vector3_0, instance, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime invoke returns value types boxed. Unboxing and dereferencing copies the
 			// Vector3 out, so changing the returned vector does not touch native state.
@@ -160,7 +160,7 @@ namespace DorteFen.Core.Systems.MapEditor.Handles
 		public unsafe MapEditorHandleController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapEditorHandleController>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MapEditorHandleController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

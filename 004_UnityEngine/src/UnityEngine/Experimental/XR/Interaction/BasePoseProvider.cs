@@ -29,7 +29,7 @@ public class BasePoseProvider : MonoBehaviour
         nint num = default(nint);
         // Runs the native constructor on the freshly allocated native object; any native exception
         // lands in num instead of being thrown here.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Converts a captured native exception into a managed throw, so construction fails rather
         // than returning a half-built proxy.
         Il2CppException.RaiseExceptionIfNecessary(num);

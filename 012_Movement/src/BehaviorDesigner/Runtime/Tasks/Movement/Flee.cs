@@ -46,7 +46,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 			IntPtr intPtr2 = default(IntPtr);
 			// The method is looked up on the object's runtime class, so an override in a native
 			// subclass runs instead of Flee's own body.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			// A non-zero exception pointer left by the call is turned into a managed exception
 			// here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -58,7 +58,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The native call returns the TaskStatus boxed. It is unboxed only after the exception
 			// check, because a failed call leaves no result to read.
@@ -72,7 +72,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// Target is invoked through its stored method pointer, with no virtual lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr_Target_Private_Vector3_0, obj, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr_Target_Private_Vector3_0, obj, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Vector3 also comes back boxed and is copied out by value.
 			return *(Vector3*)(IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -84,7 +84,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flee.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -97,7 +97,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 		public unsafe Flee() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Flee>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Flee.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -42,7 +42,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 			IntPtr intPtr2 = default(IntPtr);
 			// Dispatch goes through the object's runtime class, so a native override of OnUpdate
 			// is the one that runs.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flock.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flock.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			// Any exception raised inside the native update is rethrown as a managed exception
 			// before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -58,7 +58,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 			IntPtr intPtr2 = default(IntPtr);
 			// OnReset uses the same virtual lookup, so a subclass reset replaces this one rather
 			// than running alongside it.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flock.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Flock.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -71,7 +71,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
 		public unsafe Flock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Flock>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(Flock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Flock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -139,7 +139,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             // The method is looked up on the object's runtime class rather than called through the
             // stored pointer, so a native subclass override of OnUpdate runs instead of the base
             // body.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MoveTowards.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MoveTowards.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception comes back through intPtr and is rethrown here as a managed one,
             // before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -157,7 +157,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             void* ptr = null;
             // Target is called through the stored method pointer with no virtual lookup, so only
             // this class's own body ever runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MoveTowards.NativeMethodInfoPtr_Target_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MoveTowards.NativeMethodInfoPtr_Target_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -170,7 +170,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
             // The boxed result is ignored because the native method returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MoveTowards.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MoveTowards.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -185,7 +185,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         {
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MoveTowards.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MoveTowards.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

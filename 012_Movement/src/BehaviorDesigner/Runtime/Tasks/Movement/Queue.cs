@@ -216,7 +216,7 @@ public class Queue : NavMeshGroupMovement
 		void** obj = null;
 		// Resolves the virtual slot on the actual native object, so an override in a native
 		// subclass runs instead of this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, out value);
 		// The pending exception is checked before unboxing, because the returned pointer cannot be
 		// relied on when the native call threw.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -232,7 +232,7 @@ public class Queue : NavMeshGroupMovement
 		IntPtr value = default(IntPtr);
 		void** obj = null;
 		// Same virtual dispatch as OnUpdate, but with no return value to unbox.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -245,7 +245,7 @@ public class Queue : NavMeshGroupMovement
 		void** obj = null;
 		// The constructor is invoked directly rather than through virtual lookup, since
 		// constructors are not dispatched.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -162,7 +162,7 @@ public sealed class KeyedConfig : Il2CppSystem.ValueType
 		// The native Equals belongs to a value type, so it receives a pointer to the unboxed
 		// struct data rather than the boxed object; the boxed bool result is unboxed and its first
 		// byte read.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -178,7 +178,7 @@ public sealed class KeyedConfig : Il2CppSystem.ValueType
 		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		IntPtr intPtr2 = default(IntPtr);
 		void* ptr = (void*)(&intPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_KeyedConfig_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_KeyedConfig_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
 	}
@@ -189,7 +189,7 @@ public sealed class KeyedConfig : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -203,7 +203,7 @@ public sealed class KeyedConfig : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 		IntPtr intPtr3 = default(IntPtr);
 		// Static operator, so no instance pointer is passed.
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_KeyedConfig_KeyedConfig_0, (IntPtr)0, (void**)ptr, ref intPtr3);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_KeyedConfig_KeyedConfig_0, (IntPtr)0, (void**)ptr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4) != 0;
 	}
@@ -216,7 +216,7 @@ public sealed class KeyedConfig : Il2CppSystem.ValueType
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(left));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 		IntPtr intPtr3 = default(IntPtr);
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_KeyedConfig_KeyedConfig_0, (IntPtr)0, (void**)ptr, ref intPtr3);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_KeyedConfig_KeyedConfig_0, (IntPtr)0, (void**)ptr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4) != 0;
 	}

@@ -39,7 +39,7 @@ public class QuaternionConverter : PartialConverter<Quaternion>
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = null;
 		// No arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		// The native call hands back a thrown exception through ptr rather than unwinding; this
 		// rethrows it, so a failed native constructor never returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

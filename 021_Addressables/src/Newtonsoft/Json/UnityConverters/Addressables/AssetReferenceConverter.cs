@@ -34,7 +34,7 @@ namespace Newtonsoft.Json.UnityConverters.Addressables
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(objectType);
 			// Resolves the virtual override on the actual native object, so a native subclass's
 			// override runs instead of this base method.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native result comes back boxed and must be unboxed before reading the bool.
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
@@ -53,7 +53,7 @@ namespace Newtonsoft.Json.UnityConverters.Addressables
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objectType);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(existingValue);
 			ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr2 = value;
 			Il2CppSystem.Object result;
@@ -81,7 +81,7 @@ namespace Newtonsoft.Json.UnityConverters.Addressables
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetReferenceConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -91,7 +91,7 @@ namespace Newtonsoft.Json.UnityConverters.Addressables
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetReferenceConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetReferenceConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

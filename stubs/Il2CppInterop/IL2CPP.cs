@@ -1,0 +1,269 @@
+// Stand-in for Il2CppInterop's IL2CPP class, the bridge to the game's native IL2CPP runtime.
+// The native runtime and the game's compiled code are not here, so this file plays the runtime:
+// classes, fields and methods resolve to distinct non-zero handles (the same name or token gives
+// the same handle every time); an object is zeroed memory in which every field handle has a
+// slot of its own; static fields keep their value per handle; strings and boxed values
+// round-trip; il2cpp_runtime_invoke runs no game code and answers a zeroed boxed result.
+using System.Collections.Concurrent;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppInterop.Runtime;
+
+public static unsafe class IL2CPP
+{
+    // Object memory: one lazily committed reservation, carved into equal spans. A span holds a
+    // 16-byte header and one slot per field handle, each slot big enough for any struct.
+    private const int HeaderSize = 16;
+    private const int SlotSize = 512;
+    private const long SpanSize = 8L << 20;
+    private const int MaxSlots = (int)((SpanSize - HeaderSize) / SlotSize);
+    private const long ArenaSize = 1L << 46;
+
+    private static readonly object Gate = new();
+    private static IntPtr arena;
+    private static long nextSpan;
+    private static long nextHandle = 0x1000;
+    private static int nextSlot;
+
+    private static readonly Dictionary<string, IntPtr> Handles = new();
+    private static readonly Dictionary<IntPtr, string> HandleNames = new();
+    private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
+    private static readonly ConcurrentDictionary<IntPtr, IntPtr> StaticValues = new();
+    private static readonly ConcurrentDictionary<IntPtr, IntPtr> ObjectClasses = new();
+    private static readonly ConcurrentDictionary<IntPtr, string> Strings = new();
+    private static readonly ConcurrentDictionary<IntPtr, string> Exceptions = new();
+
+    [DllImport("libc", SetLastError = true)]
+    private static extern IntPtr mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
+
+    private static IntPtr Handle(string key)
+    {
+        lock (Gate)
+        {
+            if (!Handles.TryGetValue(key, out var handle))
+            {
+                handle = (IntPtr)(nextHandle += 16);
+                Handles[key] = handle;
+                HandleNames[handle] = key;
+            }
+            return handle;
+        }
+    }
+
+    /// <summary>The name a handle was resolved from (for messages and tests), or null.</summary>
+    public static string HandleName(IntPtr handle)
+    {
+        lock (Gate) return HandleNames.TryGetValue(handle, out var name) ? name : null;
+    }
+
+    /// <summary>Allocates a zeroed object of the given class; its pages are committed on first write.</summary>
+    public static IntPtr NewObject(IntPtr klass)
+    {
+        IntPtr obj;
+        lock (Gate)
+        {
+            if (arena == IntPtr.Zero)
+            {
+                // PROT_READ|PROT_WRITE, MAP_PRIVATE|MAP_ANONYMOUS|MAP_NORESERVE
+                arena = mmap(IntPtr.Zero, unchecked((UIntPtr)(ulong)ArenaSize), 3, 0x02 | 0x20 | 0x4000, -1, IntPtr.Zero);
+                if (arena == new IntPtr(-1))
+                    throw new OutOfMemoryException("the runtime stand-in could not reserve its object memory");
+            }
+            if ((nextSpan + 1) * SpanSize > ArenaSize)
+                throw new OutOfMemoryException("the runtime stand-in ran out of object memory");
+            obj = arena + (nint)(nextSpan++ * SpanSize);
+        }
+        if (klass != IntPtr.Zero)
+            ObjectClasses[obj] = klass;
+        return obj;
+    }
+
+    /// <summary>The class an object was created with, or zero.</summary>
+    public static IntPtr ClassOf(IntPtr obj) => ObjectClasses.TryGetValue(obj, out var klass) ? klass : IntPtr.Zero;
+
+    internal static void SetClass(IntPtr obj, IntPtr klass) => ObjectClasses[obj] = klass;
+
+    public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) =>
+        Handle("class " + assemblyName + "|" + namespaze + "." + className);
+
+    public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName) =>
+        Handle("class " + (HandleName(enclosingType) ?? enclosingType.ToString()) + "+" + nestedTypeName);
+
+    public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
+    {
+        var field = Handle("field " + clazz + "|" + fieldName);
+        lock (Gate)
+        {
+            if (!FieldOffsets.ContainsKey(field))
+            {
+                if (nextSlot >= MaxSlots)
+                    throw new InvalidOperationException("the runtime stand-in has no object slot left for " + fieldName);
+                FieldOffsets[field] = (uint)(HeaderSize + nextSlot++ * SlotSize);
+            }
+        }
+        return field;
+    }
+
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Handle("method " + clazz + "|" + token);
+
+    public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
+        Handle("method " + clazz + "|" + methodName + "(" + string.Join(",", argTypes) + ")");
+
+    public static uint il2cpp_field_get_offset(IntPtr field)
+    {
+        lock (Gate)
+        {
+            if (FieldOffsets.TryGetValue(field, out var offset))
+                return offset;
+        }
+        throw new InvalidOperationException("field handle " + field + " was never resolved (missing static constructor?)");
+    }
+
+    public static void il2cpp_field_static_get_value(IntPtr field, void* value)
+    {
+        RequireHandle(field, "static field");
+        // Only what was set is written back; a field never set reads as the zeroed local it lands in.
+        if (StaticValues.TryGetValue(field, out var stored))
+            *(IntPtr*)value = stored;
+    }
+
+    public static void il2cpp_field_static_set_value(IntPtr field, void* value)
+    {
+        RequireHandle(field, "static field");
+        StaticValues[field] = (IntPtr)value;
+    }
+
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>
+        *(IntPtr*)targetAddress = value;
+
+    public static void il2cpp_runtime_class_init(IntPtr klass)
+    {
+    }
+
+    public static IntPtr il2cpp_object_new(IntPtr klass) => NewObject(klass);
+
+    public static IntPtr il2cpp_object_unbox(IntPtr obj)
+    {
+        if (obj == IntPtr.Zero)
+            throw new NullReferenceException("unboxing a null object");
+        return obj + HeaderSize;
+    }
+
+    public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
+    {
+        var obj = NewObject(klass);
+        Buffer.MemoryCopy((void*)data, (void*)(obj + HeaderSize), SlotSize, SlotSize);
+        return obj;
+    }
+
+    public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+
+    /// <summary>Runs no game code (none is here): answers a zeroed boxed result and no exception.
+    /// A method handle that was never resolved raises an exception instead.</summary>
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
+    {
+        if (method == IntPtr.Zero)
+        {
+            exc = NewException("method handle was never resolved (missing static constructor?)");
+            return IntPtr.Zero;
+        }
+        exc = IntPtr.Zero;
+        return NewObject(IntPtr.Zero);
+    }
+
+    public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
+
+    public static IntPtr il2cpp_class_from_type(IntPtr type) => type;
+
+    public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => method;
+
+    public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => method;
+
+    /// <summary>The handle of a generic class or method made with the given type arguments.</summary>
+    public static IntPtr MakeGeneric(IntPtr definition, IEnumerable<IntPtr> arguments) =>
+        Handle("generic " + definition + "<" + string.Join(",", arguments) + ">");
+
+    public static IntPtr ManagedStringToIl2Cpp(string str)
+    {
+        if (str == null)
+            return IntPtr.Zero;
+        var obj = NewObject(GetIl2CppClass("mscorlib.dll", "System", "String"));
+        Strings[obj] = str;
+        return obj;
+    }
+
+    public static string Il2CppStringToManaged(IntPtr il2CppString)
+    {
+        if (il2CppString == IntPtr.Zero)
+            return null;
+        return Strings.TryGetValue(il2CppString, out var str) ? str : "";
+    }
+
+    public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+
+    public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
+        obj?.Pointer ?? throw new NullReferenceException();
+
+    /// <summary>Engine internal calls are native; each resolves to a delegate that does nothing and
+    /// answers the return type's default.</summary>
+    public static T ResolveICall<T>(string signature) where T : Delegate
+    {
+        var invoke = typeof(T).GetMethod("Invoke");
+        var parameters = invoke.GetParameters().Select(p => System.Linq.Expressions.Expression.Parameter(p.ParameterType)).ToArray();
+        var body = System.Linq.Expressions.Expression.Default(invoke.ReturnType);
+        return System.Linq.Expressions.Expression.Lambda<T>(body, parameters).Compile();
+    }
+
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+    {
+        if (isFieldPointer && (typeof(T) == typeof(string) || typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T))))
+            objectPointer = *(IntPtr*)objectPointer;
+        if (typeof(T) == typeof(string))
+            return (T)(object)Il2CppStringToManaged(objectPointer);
+        if (typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)))
+            return objectPointer == IntPtr.Zero ? default : Il2CppObjectPool.Get<T>(objectPointer);
+        if (valueTypeWouldBeBoxed)
+            objectPointer = il2cpp_object_unbox(objectPointer);
+        return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
+    }
+
+    /// <summary>Copies an object's field slots into another object (the engine's Instantiate),
+    /// pointing copied object references through the map where they name a copied object.</summary>
+    internal static void CopyObject(IntPtr from, IntPtr to, IReadOnlyDictionary<IntPtr, IntPtr> pointers)
+    {
+        int used;
+        lock (Gate) used = HeaderSize + nextSlot * SlotSize;
+        const int page = 4096;
+        for (var offset = 0; offset < used; offset += page)
+        {
+            var length = Math.Min(page, used - offset);
+            var source = new ReadOnlySpan<byte>((void*)(from + offset), length);
+            if (!source.ContainsAnyExcept((byte)0))
+                continue;
+            source.CopyTo(new Span<byte>((void*)(to + offset), length));
+            if (pointers == null)
+                continue;
+            var words = new Span<IntPtr>((void*)(to + offset), length / IntPtr.Size);
+            for (var i = 0; i < words.Length; i++)
+                if (pointers.TryGetValue(words[i], out var mapped))
+                    words[i] = mapped;
+        }
+    }
+
+    internal static IntPtr NewException(string message)
+    {
+        var obj = NewObject(GetIl2CppClass("mscorlib.dll", "System", "Exception"));
+        Exceptions[obj] = message;
+        return obj;
+    }
+
+    internal static string ExceptionMessage(IntPtr exc) => Exceptions.TryGetValue(exc, out var message) ? message : "native exception";
+
+    private static void RequireHandle(IntPtr handle, string what)
+    {
+        if (handle == IntPtr.Zero)
+            throw new InvalidOperationException(what + " handle was never resolved (missing static constructor?)");
+    }
+}

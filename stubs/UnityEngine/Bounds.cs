@@ -1,0 +1,51 @@
+// Stand-in for UnityEngine.Bounds and Rect: axis-aligned boxes, computed for real.
+namespace UnityEngine;
+
+[Serializable]
+public struct Bounds
+{
+    private Vector3 m_Center;
+    private Vector3 m_Extents;
+
+    public Bounds(Vector3 center, Vector3 size)
+    {
+        m_Center = center;
+        m_Extents = size * 0.5f;
+    }
+
+    public Vector3 center { get => m_Center; set => m_Center = value; }
+    public Vector3 extents { get => m_Extents; set => m_Extents = value; }
+    public Vector3 size { get => m_Extents * 2f; set => m_Extents = value * 0.5f; }
+    public Vector3 min => m_Center - m_Extents;
+    public Vector3 max => m_Center + m_Extents;
+
+    public bool Contains(Vector3 point) =>
+        point.x >= min.x && point.x <= max.x && point.y >= min.y && point.y <= max.y && point.z >= min.z && point.z <= max.z;
+
+    public void Encapsulate(Vector3 point)
+    {
+        var newMin = new Vector3(MathF.Min(min.x, point.x), MathF.Min(min.y, point.y), MathF.Min(min.z, point.z));
+        var newMax = new Vector3(MathF.Max(max.x, point.x), MathF.Max(max.y, point.y), MathF.Max(max.z, point.z));
+        m_Center = (newMin + newMax) * 0.5f;
+        m_Extents = (newMax - newMin) * 0.5f;
+    }
+}
+
+[Serializable]
+public struct Rect
+{
+    public float x;
+    public float y;
+    public float width;
+    public float height;
+
+    public Rect(float x, float y, float width, float height)
+    {
+        this.x = x;
+        this.y = y;
+        this.width = width;
+        this.height = height;
+    }
+
+    public bool Contains(Vector2 point) => point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
+}

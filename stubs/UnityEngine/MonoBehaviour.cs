@@ -1,0 +1,26 @@
+// Stand-in for UnityEngine.MonoBehaviour: a scripted component whose Awake, OnEnable, Start,
+// FixedUpdate, Update, LateUpdate, OnDisable and OnDestroy the frame loop calls, and which runs
+// coroutines (managed ones and wrapped native ones).
+namespace UnityEngine;
+
+public class MonoBehaviour : Behaviour
+{
+    public MonoBehaviour() : base()
+    {
+    }
+
+    public MonoBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
+
+    public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) =>
+        EngineLoop.StartCoroutine(this, Coroutine.FromNative(routine));
+
+    public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(routine);
+
+    public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, routine);
+
+    public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
+}

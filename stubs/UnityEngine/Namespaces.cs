@@ -1,0 +1,3 @@
+// Stand-in: engine namespaces that files name in `using` lines and take nothing from yet.
+namespace UnityEngine.Playables { }
+namespace UnityEngine.LowLevel { }
