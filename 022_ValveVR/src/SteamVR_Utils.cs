@@ -16,6 +16,19 @@ public static class SteamVR_Utils
 	private static readonly nint NativeMethodInfoPtr_FindType_Public_Static_Type_String_0;
 	private static readonly nint NativeMethodInfoPtr_CallSystemFn_Public_Static_Object_SystemFn_Il2CppReferenceArray_1_Object_0;
 
+	static SteamVR_Utils()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("SteamVR.dll", "", "SteamVR_Utils");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_secretKey = IL2CPP.GetIl2CppField(classPtr, "secretKey");
+		NativeMethodInfoPtr_GetLossyScale_Public_Static_Single_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLossyScale", "System.Single", "UnityEngine.Transform");
+		NativeMethodInfoPtr_GetBadMD5Hash_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBadMD5Hash", "System.String", "System.String");
+		NativeMethodInfoPtr_GetBadMD5Hash_Public_Static_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBadMD5Hash", "System.String", "System.Byte[]");
+		NativeMethodInfoPtr_GetBadMD5HashFromFile_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBadMD5HashFromFile", "System.String", "System.String");
+		NativeMethodInfoPtr_FindType_Public_Static_Type_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindType", "System.Type", "System.String");
+		NativeMethodInfoPtr_CallSystemFn_Public_Static_Object_SystemFn_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CallSystemFn", "System.Object", "SteamVR_Utils+SystemFn", "System.Object[]");
+	}
+
 	public static unsafe string secretKey
 	{
 		get
@@ -116,6 +129,18 @@ public static class SteamVR_Utils
 		private static readonly nint NativeMethodInfoPtr_Remove_Public_Static_Void_String_Handler_0;
 		private static readonly nint NativeMethodInfoPtr_Send_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static Event()
+		{
+			nint classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SteamVR.dll", "", "SteamVR_Utils"), "Event");
+			Il2CppClassPointerStore<Event>.NativeClassPtr = classPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_listeners = IL2CPP.GetIl2CppField(classPtr, "listeners");
+			NativeMethodInfoPtr_Listen_Public_Static_Void_String_Handler_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Listen", "System.Void", "System.String", "SteamVR_Utils+Event+Handler");
+			NativeMethodInfoPtr_Remove_Public_Static_Void_String_Handler_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Remove", "System.Void", "System.String", "SteamVR_Utils+Event+Handler");
+			NativeMethodInfoPtr_Send_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Send", "System.Void", "System.String", "System.Object[]");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+		}
 
 		public static unsafe Il2CppSystem.Collections.Hashtable listeners
 		{
@@ -271,6 +296,14 @@ public static class SteamVR_Utils
 		private static readonly nint NativeMethodInfoPtr_get_identity_Public_Static_get_RigidTransform_0;
 		private static readonly nint NativeMethodInfoPtr_FromLocal_Public_Static_RigidTransform_Transform_0;
 
+		static RigidTransform()
+		{
+			nint classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SteamVR.dll", "", "SteamVR_Utils"), "RigidTransform");
+			Il2CppClassPointerStore<RigidTransform>.NativeClassPtr = classPtr;
+			NativeMethodInfoPtr_get_identity_Public_Static_get_RigidTransform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_identity", "SteamVR_Utils+RigidTransform");
+			NativeMethodInfoPtr_FromLocal_Public_Static_RigidTransform_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FromLocal", "SteamVR_Utils+RigidTransform", "UnityEngine.Transform");
+		}
+
 		[FieldOffset(0)]
 		public Vector3 pos;
 
@@ -318,6 +351,16 @@ public static class SteamVR_Utils
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Object_CVRSystem_Il2CppReferenceArray_1_Object_0;
 		private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_CVRSystem_Il2CppReferenceArray_1_Object_AsyncCallback_Object_0;
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Object_IAsyncResult_0;
+
+		static SystemFn()
+		{
+			nint classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SteamVR.dll", "", "SteamVR_Utils"), "SystemFn");
+			Il2CppClassPointerStore<SystemFn>.NativeClassPtr = classPtr;
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Object_CVRSystem_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Invoke", "System.Object", "Valve.VR.CVRSystem", "System.Object[]");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_CVRSystem_Il2CppReferenceArray_1_Object_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BeginInvoke", "System.IAsyncResult", "Valve.VR.CVRSystem", "System.Object[]", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Object_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EndInvoke", "System.Object", "System.IAsyncResult");
+		}
 
 		public SystemFn(nint pointer) : base(pointer)
 		{

@@ -9,7 +9,7 @@ using Il2CppInterop.Common.Attributes;
 
 namespace Valve.VR.InteractionSystem
 {
-    public class EnumFlags : PropertyAttribute
+    public class EnumFlags : Il2CppSystem.Attribute
     {
         static EnumFlags()
         {

@@ -1,0 +1,9 @@
+// Stand-in for Il2CppSystem.AsyncCallback, the wrapped native delegate a BeginInvoke takes.
+namespace Il2CppSystem;
+
+public sealed class AsyncCallback : MulticastDelegate
+{
+    public AsyncCallback(IntPtr pointer) : base(pointer)
+    {
+    }
+}
