@@ -57,7 +57,7 @@ public class BoolOperator : Action
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084642, XrefRangeEnd = 1084665, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe global::BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         // The result is discarded. The call only checks, before anything else, that this wrapper
         // is bound to a native object.
@@ -72,7 +72,7 @@ public class BoolOperator : Action
         // boxed status that can be unboxed.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The status comes back boxed, so it is unboxed and copied out by value.
-        return *(global::BehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
     }
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084665, XrefRangeEnd = 1084669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

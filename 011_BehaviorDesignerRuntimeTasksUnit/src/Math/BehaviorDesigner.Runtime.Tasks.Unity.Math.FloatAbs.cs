@@ -33,7 +33,7 @@ public class FloatAbs : Action
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084669, XrefRangeEnd = 1084675, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe global::BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         // Only checks that the wrapper has a native object. The value it returns is unused.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
@@ -44,7 +44,7 @@ public class FloatAbs : Action
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), BehaviorDesigner.Runtime.Tasks.Unity.Math.FloatAbs.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)(IntPtr*)ptr, out intPtr);
         // This is checked before unboxing, because a failed call returns no status object.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(global::BehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
     }
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

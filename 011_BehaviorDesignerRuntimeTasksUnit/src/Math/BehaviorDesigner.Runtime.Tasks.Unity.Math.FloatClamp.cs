@@ -40,7 +40,7 @@ public class FloatClamp : Action
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084675, XrefRangeEnd = 1084686, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe global::BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+    public override unsafe global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
     {
         // The result is discarded. The call only confirms the wrapper is bound to a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
@@ -53,7 +53,7 @@ public class FloatClamp : Action
         // read.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Unboxes the returned status and copies it out by value.
-        return *(global::BehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
     }
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084686, XrefRangeEnd = 1084692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

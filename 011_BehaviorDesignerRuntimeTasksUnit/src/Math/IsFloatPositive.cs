@@ -40,7 +40,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084795, XrefRangeEnd = 1084798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+		public unsafe override global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 		{
 			// The result is discarded. The call stays so that a wrapper with no native object
 			// throws before anything is invoked.
@@ -53,7 +53,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 			// A native exception becomes a managed throw here, before the boxed result is unboxed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native method returns a boxed TaskStatus, which is unboxed and copied out.
-			return *(global::BehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+			return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(0)]

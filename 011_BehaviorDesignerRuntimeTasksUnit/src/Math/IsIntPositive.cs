@@ -40,7 +40,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1084798, XrefRangeEnd = 1084801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+		public unsafe override global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
 		{
 			// This is kept only for its null check on the native object; the returned pointer is
 			// unused.
@@ -53,7 +53,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 			// Must run before unboxing, since a native exception leaves no valid result to read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Copies the TaskStatus value out of the box returned by the native call.
-			return *(global::BehaviorDesigner.Runtime.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+			return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(0)]

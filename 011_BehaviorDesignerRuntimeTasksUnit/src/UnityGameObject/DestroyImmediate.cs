@@ -74,7 +74,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart =
                                                                         1085480, XrefRangeEnd = 1085488,
                                                                     MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::BehaviorDesigner.Runtime.TaskStatus OnUpdate() {
+        public override unsafe global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate() {
             // Throws before any native call if this wrapper has no native object, so a zero
             // pointer never reaches the runtime.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -92,7 +92,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native result arrives as a boxed TaskStatus; unboxing gives a pointer to the
             // enum, whose value is copied out.
-            return *(global::BehaviorDesigner.Runtime.TaskStatus*) global::Il2CppInterop.Runtime.IL2CPP
+            return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*) global::Il2CppInterop.Runtime.IL2CPP
                 .il2cpp_object_unbox(intPtr);
         }
 

@@ -76,7 +76,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart =
                                                                         1085488, XrefRangeEnd = 1085502,
                                                                     MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::BehaviorDesigner.Runtime.TaskStatus OnUpdate() {
+        public override unsafe global::BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate() {
             // Throws early if this wrapper has no native object, before any native lookup or
             // invoke is attempted.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -93,7 +93,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject {
             // to a boxed TaskStatus.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Copies the TaskStatus value out of the native box.
-            return *(global::BehaviorDesigner.Runtime.TaskStatus*) global::Il2CppInterop.Runtime.IL2CPP
+            return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*) global::Il2CppInterop.Runtime.IL2CPP
                 .il2cpp_object_unbox(intPtr);
         }
 

@@ -132,7 +132,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1079406, XrefRangeEnd = 1079424, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe BehaviorDesigner.Runtime.TaskStatus OnUpdate()
+        public override unsafe BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
@@ -143,7 +143,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The call returns the TaskStatus boxed, so it is unboxed before its value is read.
-            return *(BehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]

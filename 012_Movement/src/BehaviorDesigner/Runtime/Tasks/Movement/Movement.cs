@@ -32,7 +32,30 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 
         [CallerCount(0)]
-        public virtual unsafe bool HasPath()
+        protected virtual unsafe bool SetDestination(Vector3 destination)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&destination);
+            IntPtr exc = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDestination_Protected_Abstract_Virtual_New_Boolean_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        [CallerCount(0)]
+        protected virtual unsafe void UpdateRotation(bool updateRotation)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&updateRotation);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateRotation_Protected_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        protected virtual unsafe bool HasPath()
         {
             // Throws early when the wrapper has no native object, before the virtual method
             // lookup.
@@ -47,7 +70,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         }
 
         [CallerCount(0)]
-        public virtual unsafe Vector3 Velocity()
+        protected virtual unsafe Vector3 Velocity()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
@@ -59,7 +82,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         }
 
         [CallerCount(0)]
-        public virtual unsafe bool HasArrived()
+        protected virtual unsafe bool HasArrived()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
@@ -69,7 +92,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Movement
         }
 
         [CallerCount(0)]
-        public virtual unsafe void Stop()
+        protected virtual unsafe void Stop()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
