@@ -38,6 +38,4 @@ public abstract class SharedVariable<T> : SharedVariable
     /// <summary>Takes a T, or a value that converts to T (a number of another width, say); null clears it.</summary>
     public override void SetValue(object value) =>
         Value = value is T typed ? typed : value == null ? default : (T)Convert.ChangeType(value, typeof(T));
-
-    public override string ToString() => Value?.ToString() ?? "null";
 }

@@ -6,25 +6,25 @@ namespace BehaviorDesigner.Runtime.Tasks
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TaskCategoryAttribute : Attribute
     {
-        public TaskCategoryAttribute(string category) => Category = category;
-
-        public string Category { get; }
+        public TaskCategoryAttribute(string category)
+        {
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TaskDescriptionAttribute : Attribute
     {
-        public TaskDescriptionAttribute(string description) => Description = description;
-
-        public string Description { get; }
+        public TaskDescriptionAttribute(string description)
+        {
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TaskIconAttribute : Attribute
     {
-        public TaskIconAttribute(string iconPath) => IconPath = iconPath;
-
-        public string IconPath { get; }
+        public TaskIconAttribute(string iconPath)
+        {
+        }
     }
 
     public class ObjectDrawerAttribute : Il2CppSystem.Attribute
