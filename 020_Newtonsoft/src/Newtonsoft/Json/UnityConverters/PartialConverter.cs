@@ -107,6 +107,24 @@ namespace Newtonsoft.Json.UnityConverters
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		/// <summary>
+		/// Forwards to the native per-property write, resolved on the native object so the
+		/// subclass's override runs. A wrapped value goes across as its object pointer, a struct
+		/// as the address of its data.
+		/// </summary>
+		public unsafe virtual void WriteJsonProperties(JsonWriter writer, T value, JsonSerializer serializer)
+		{
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[3];
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
+			ptr[1] = typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value) : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
+			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PartialConverter<T>.NativeMethodInfoPtr_WriteJsonProperties_Protected_Abstract_Virtual_New_Void_JsonWriter_T_JsonSerializer_0);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(intPtr, pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(396)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 34803, RefRangeStart = 34407, XrefRangeEnd = 34803, XrefRangeStart = 34407, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
 		public unsafe PartialConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartialConverter<T>>.NativeClassPtr))

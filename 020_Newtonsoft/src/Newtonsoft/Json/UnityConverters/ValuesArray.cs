@@ -55,17 +55,17 @@ namespace Newtonsoft.Json.UnityConverters
             ValuesArray<TInner>.NativeFieldInfoPtr__array = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, "_array");
             // Methods are found by metadata token rather than by name, so these handles only hold
             // while the tokens match the loaded Newtonsoft.Json.UnityConverters.dll.
-            ValuesArray<TInner>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663371U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_System_Collections_Generic_IReadOnlyCollection_TInner__get_Count_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663372U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TInner_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663373U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_TInner_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663374U);
-            ValuesArray<TInner>.NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_TInner_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663375U);
-            ValuesArray<TInner>.NativeMethodInfoPtr__ctor_Public_Void_Int32_Allocator_NativeArrayOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663376U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663377U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663378U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TInner_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663379U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663380U);
-            ValuesArray<TInner>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663381U);
+            ValuesArray<TInner>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663371);
+            ValuesArray<TInner>.NativeMethodInfoPtr_System_Collections_Generic_IReadOnlyCollection_TInner__get_Count_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663372);
+            ValuesArray<TInner>.NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TInner_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663373);
+            ValuesArray<TInner>.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_TInner_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663374);
+            ValuesArray<TInner>.NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_TInner_Allocator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663375);
+            ValuesArray<TInner>.NativeMethodInfoPtr__ctor_Public_Void_Int32_Allocator_NativeArrayOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663376);
+            ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663377);
+            ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663378);
+            ValuesArray<TInner>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TInner_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663379);
+            ValuesArray<TInner>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663380);
+            ValuesArray<TInner>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr, 100663381);
         }
 
         public unsafe int Length

@@ -53,6 +53,31 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
 
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+            static _WhereNotNullRef_d__0()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_WhereNotNullRef_d__0<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Newtonsoft.Json.UnityConverters.dll", "Newtonsoft.Json.UnityConverters.Helpers", "EnumerableExtensions"), "<WhereNotNullRef>d__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                {
+                    Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+                })).TypeHandle.value);
+                IntPtr classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<_WhereNotNullRef_d__0<T>>.NativeClassPtr;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "values");
+                NativeFieldInfoPtr___3__values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>3__values");
+                NativeFieldInfoPtr___7__wrap1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap1");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<T>.get_Current", "T");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerable<T>.GetEnumerator", "System.Collections.Generic.IEnumerator`1[T]");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1401662, XrefRangeEnd = 1401669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
@@ -312,6 +337,31 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
 
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+            static _WhereNotNullValue_d__1()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_WhereNotNullValue_d__1<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Newtonsoft.Json.UnityConverters.dll", "Newtonsoft.Json.UnityConverters.Helpers", "EnumerableExtensions"), "<WhereNotNullValue>d__1`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                {
+                    Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+                })).TypeHandle.value);
+                IntPtr classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<_WhereNotNullValue_d__1<T>>.NativeClassPtr;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "values");
+                NativeFieldInfoPtr___3__values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>3__values");
+                NativeFieldInfoPtr___7__wrap1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap1");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<T>.get_Current", "T");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerable<T>.GetEnumerator", "System.Collections.Generic.IEnumerator`1[T]");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
@@ -513,7 +563,10 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
         /// </summary>
         private sealed class MethodInfoStoreGeneric_WhereNotNullRef_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WhereNotNullRef_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+            {
+                Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         /// <summary>
@@ -522,12 +575,23 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
         /// </summary>
         private sealed class MethodInfoStoreGeneric_WhereNotNullValue_Public_Static_IEnumerable_1_T_IEnumerable_1_Nullable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WhereNotNullValue_Public_Static_IEnumerable_1_T_IEnumerable_1_Nullable_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+            {
+                Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_WhereNotNullRef_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_WhereNotNullValue_Public_Static_IEnumerable_1_T_IEnumerable_1_Nullable_1_T_0;
+
+        static EnumerableExtensions()
+        {
+            IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Newtonsoft.Json.UnityConverters.dll", "Newtonsoft.Json.UnityConverters.Helpers", "EnumerableExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_WhereNotNullRef_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WhereNotNullRef", "System.Collections.Generic.IEnumerable`1[T]", "System.Collections.Generic.IEnumerable`1[T]");
+            NativeMethodInfoPtr_WhereNotNullValue_Public_Static_IEnumerable_1_T_IEnumerable_1_Nullable_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WhereNotNullValue", "System.Collections.Generic.IEnumerable`1[T]", "System.Collections.Generic.IEnumerable`1[System.Nullable`1[T]]");
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -544,7 +608,7 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
             // The target is a static method, so the instance argument is zero and the only
             // argument is the sequence pointer in the one-slot buffer. The method pointer comes
             // from the per-T store, because each closed generic form has its own native method
-            // info; a zero pointer there means the T was never prepared.
+            // info, made for T on first use.
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WhereNotNullRef_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>.Pointer, (IntPtr)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result from the game becomes null; otherwise the returned sequence is wrapped
@@ -560,7 +624,7 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(values);
             // Static call with zero as the instance and the sequence as the one argument; the
-            // per-T pointer must already be set before the first call with a given T.
+            // per-T pointer is made for T on first use.
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WhereNotNullValue_Public_Static_IEnumerable_1_T_IEnumerable_1_Nullable_1_T_0<T>.Pointer, (IntPtr)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Result handling matches the reference version: zero gives null, anything else is

@@ -23,6 +23,17 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly nint NativeMethodInfoPtr__GetLoadableTypes_b__0_0_Internal_Boolean_Type_0;
 
+			static __c()
+			{
+				Il2CppClassPointerStore<global::Newtonsoft.Json.UnityConverters.Helpers.TypeExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Newtonsoft.Json.UnityConverters.dll", "Newtonsoft.Json.UnityConverters.Helpers", "TypeExtensions"), "<>c");
+				IntPtr classPtr = Il2CppClassPointerStore<global::Newtonsoft.Json.UnityConverters.Helpers.TypeExtensions.__c>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+				NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__GetLoadableTypes_b__0_0_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<GetLoadableTypes>b__0_0", "System.Boolean", "System.Type");
+			}
+
 			public unsafe static global::Newtonsoft.Json.UnityConverters.Helpers.TypeExtensions.__c __9
 			{
 				get
@@ -139,5 +150,14 @@ namespace Newtonsoft.Json.UnityConverters.Helpers
 		}
 
 		private static readonly nint NativeMethodInfoPtr_SetValueDirectRef_Public_Static_Void_FieldInfo_byref_T1_T2_0;
+
+		static TypeExtensions()
+		{
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("Newtonsoft.Json.UnityConverters.dll", "Newtonsoft.Json.UnityConverters.Helpers", "TypeExtensions");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_GetLoadableTypes_Public_Static_IEnumerable_1_Type_Assembly_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLoadableTypes", "System.Collections.Generic.IEnumerable`1[System.Type]", "System.Reflection.Assembly");
+			NativeMethodInfoPtr_GetFieldInfoOrThrow_Public_Static_FieldInfo_Type_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFieldInfoOrThrow", "System.Reflection.FieldInfo", "System.Type", "System.String");
+			NativeMethodInfoPtr_SetValueDirectRef_Public_Static_Void_FieldInfo_byref_T1_T2_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetValueDirectRef", "System.Void", "System.Reflection.FieldInfo", "T1&", "T2");
+		}
 	}
 }

@@ -23,9 +23,9 @@ public class QuaternionConverter : PartialConverter<Quaternion>
 		// Runs the native static initializer before the method lookups, so the class is ready
 		// before any native method is invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr);
-		NativeMethodInfoPtr_ReadValue_Protected_Virtual_Void_byref_Quaternion_String_JsonReader_JsonSerializer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663432u);
-		NativeMethodInfoPtr_WriteJsonProperties_Protected_Virtual_Void_JsonWriter_Quaternion_JsonSerializer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663433u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663434u);
+		NativeMethodInfoPtr_ReadValue_Protected_Virtual_Void_byref_Quaternion_String_JsonReader_JsonSerializer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663432);
+		NativeMethodInfoPtr_WriteJsonProperties_Protected_Virtual_Void_JsonWriter_Quaternion_JsonSerializer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663433);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QuaternionConverter>.NativeClassPtr, 100663434);
 	}
 
 	/// <summary>

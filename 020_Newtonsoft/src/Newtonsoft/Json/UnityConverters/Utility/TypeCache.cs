@@ -28,7 +28,7 @@ namespace Newtonsoft.Json.UnityConverters.Utility
             TypeCache.NativeFieldInfoPtr__typeByName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypeCache>.NativeClassPtr, "_typeByName");
             TypeCache.NativeFieldInfoPtr__assemblies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypeCache>.NativeClassPtr, "_assemblies");
             // Resolved by metadata token, so it must match the loaded assembly.
-            TypeCache.NativeMethodInfoPtr_FindType_Public_Static_Type_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeCache>.NativeClassPtr, 100663382U);
+            TypeCache.NativeMethodInfoPtr_FindType_Public_Static_Type_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeCache>.NativeClassPtr, 100663382);
         }
 
         [CallerCount(1)]
