@@ -16,6 +16,14 @@ namespace Newtonsoft.Json.UnityConverters.Physics2D
         {
             switch (name)
             {
+                case Names.PointA:
+                    reader.Read();
+                    value.pointA = serializer.Deserialize<Vector2>(reader);
+                    break;
+                case Names.PointB:
+                    reader.Read();
+                    value.pointB = serializer.Deserialize<Vector2>(reader);
+                    break;
                 case Names.NormalField:
                     // Moves onto the value token so that Deserialize reads the vector itself
                     // rather than the property name.
@@ -44,11 +52,23 @@ namespace Newtonsoft.Json.UnityConverters.Physics2D
         }
 
         /// <summary>
-        /// Members equal to their defaults are omitted: a zero normal, a zero distance and false
-        /// flags.
+        /// Members equal to their defaults are omitted: zero points, a zero normal, a zero distance
+        /// and false flags.
         /// </summary>
         protected override void WriteJsonProperties(JsonWriter writer, ColliderDistance2D value, JsonSerializer serializer)
         {
+            if (value.pointA != Vector2.zero)
+            {
+                writer.WritePropertyName(Names.PointA);
+                serializer.Serialize(writer, value.pointA);
+            }
+
+            if (value.pointB != Vector2.zero)
+            {
+                writer.WritePropertyName(Names.PointB);
+                serializer.Serialize(writer, value.pointB);
+            }
+
             if (value.normal != Vector2.zero)
             {
                 writer.WritePropertyName(Names.NormalField);
@@ -76,6 +96,8 @@ namespace Newtonsoft.Json.UnityConverters.Physics2D
 
         protected static class Names
         {
+            public const string PointA = nameof(ColliderDistance2D.pointA);
+            public const string PointB = nameof(ColliderDistance2D.pointB);
             public const string NormalField = nameof(ColliderDistance2D.normal);
             public const string Distance = nameof(ColliderDistance2D.distance);
             public const string IsValid = nameof(ColliderDistance2D.isValid);
