@@ -1,9 +1,14 @@
-// Stand-in for UnityEngine.LayerMask: a bit mask of layers, one int as in the engine. The tasks
-// only store it; no member is called yet.
+// Stand-in for UnityEngine.LayerMask: a bit mask of layers, read and written through value.
 namespace UnityEngine;
 
 [Serializable]
 public struct LayerMask
 {
     private int m_Mask;
+
+    public int value
+    {
+        get => m_Mask;
+        set => m_Mask = value;
+    }
 }

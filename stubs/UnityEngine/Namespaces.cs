@@ -2,3 +2,4 @@
 namespace UnityEngine.Playables { }
 namespace UnityEngine.LowLevel { }
 namespace UnityEngine.Rendering { }
+namespace UnityEngine.Assertions { }
