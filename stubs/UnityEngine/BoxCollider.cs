@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.BoxCollider, a box-shaped physics collider. Physics is an engine subsystem
+// that is not here: the collider takes part in no simulation or query.
+namespace UnityEngine;
+
+public class BoxCollider : Collider
+{
+    public BoxCollider() : base()
+    {
+    }
+
+    public BoxCollider(IntPtr pointer) : base(pointer)
+    {
+    }
+}
