@@ -135,8 +135,8 @@ public static unsafe class IL2CPP
         StaticValues[field] = (IntPtr)value;
     }
 
-    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>
-        *(IntPtr*)targetAddress = value;
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr target, IntPtr value) =>
+        *(IntPtr*)target = value;
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {
