@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace DorteFen.Antarctic.DissonanceExtensions;
 
@@ -17,4 +18,11 @@ public static class StructureExtensions
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_ToByteArray_Public_Static_Il2CppStructArray_1_Byte_T_Il2CppStructArray_1_Byte_0;
+
+	static StructureExtensions()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("AntarcticDissonanceExtensions.dll", "DorteFen.Antarctic.DissonanceExtensions", "StructureExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ToByteArray_Public_Static_Il2CppStructArray_1_Byte_T_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ToByteArray", "System.Byte[]", "T", "System.Byte[]");
+	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Antarctic.Core.Extensions;
 using AntarcticConfigEditor;
-using AntarcticDissonanceExtensions;
 using Dissonance;
 using FMODUnity;
 using DorteFen.Antarctic.Multiplayer;
