@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using ECE;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
