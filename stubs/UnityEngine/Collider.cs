@@ -1,24 +1,14 @@
-// Stand-in for UnityEngine.Collider and its box and capsule shapes, wrapped engine components.
-// Physics is an engine subsystem that is not here: the tasks only name the types.
+// Stand-in for UnityEngine.Collider, the base of the physics shapes. Physics is an engine
+// subsystem that is not here: a collider takes part in no simulation or query.
 namespace UnityEngine;
 
 public class Collider : Component
 {
+    public Collider() : base()
+    {
+    }
+
     public Collider(IntPtr pointer) : base(pointer)
-    {
-    }
-}
-
-public class BoxCollider : Collider
-{
-    public BoxCollider(IntPtr pointer) : base(pointer)
-    {
-    }
-}
-
-public class CapsuleCollider : Collider
-{
-    public CapsuleCollider(IntPtr pointer) : base(pointer)
     {
     }
 }
