@@ -22,3 +22,20 @@ public class AnimatorControllerParameter : Il2CppSystem.Object
     {
     }
 }
+
+/// <summary>The legacy Animation component. Animation playback is not here: Play starts nothing,
+/// so nothing is ever playing.</summary>
+public class Animation : Behaviour
+{
+    public Animation() : base()
+    {
+    }
+
+    public Animation(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public bool isPlaying => false;
+
+    public bool Play() => false;
+}

@@ -49,7 +49,7 @@ namespace DorteFen.Core.Inputs
                 get
                 {
                     nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_field_get_offset(
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(
                         InputConfig.MenuActions.NativeFieldInfoPtr_m_Wrapper);
                     nint b = *(nint*)((byte*)(void*)((nint)a + checked((nint)unchecked((ulong)num))));
                     return (InputConfig?)(b == 0L ? null :
@@ -59,7 +59,7 @@ namespace DorteFen.Core.Inputs
                 set
                 {
                     nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_field_get_offset(
+                    nint num = (nint)IL2CPP.il2cpp_field_get_offset(
                         InputConfig.MenuActions.NativeFieldInfoPtr_m_Wrapper);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         a, 

@@ -9,6 +9,8 @@ namespace DorteFen.Core.UI
     /// </summary>
     public class UIObject : MonoBehaviour
     {
+        public UIObject() { }
+        public UIObject(IntPtr pointer) : base(pointer) { }
         public string groupID = String.Empty;
         public bool disableOthersOnEnable = true;
         public string GroupID => groupID;
@@ -55,7 +57,7 @@ namespace DorteFen.Core.UI
             SetActive(!IsActive);
         }
         protected virtual void Awake() { }
-        protected virtual void Start() 
+        public virtual void Start() 
         {
 
         }

@@ -35,12 +35,12 @@ namespace DorteFen.Core.UI
         /// </summary>
         private void DeviceChangedListener(DeviceChangeData data)
         {
-            if (data.deviceType == InputDeviceType.Controller)
+            if (data.device.IsGamepad())
             {
                 controllerConnected = true;
             }
 
-            if (data.deviceType == InputDeviceType.MouseAndKeyboard)
+            if (data.device.IsMouseOrKeyboard())
             {
                 controllerConnected = false;
             }

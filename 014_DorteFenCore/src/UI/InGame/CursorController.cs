@@ -98,15 +98,15 @@ namespace DorteFen.Core.UI.InGame
         /// Stored as the native enum's underlying value at the field offset, so any integer written
         /// here is accepted without range checking.
         /// </summary>
-        public unsafe global::DorteFen.Core.UI.ECursorType currentCursor
+        public unsafe global::DorteFen.Core.UI.InGame.ECursorType currentCursor
         {
             get
             {
-                return (*(global::DorteFen.Core.UI.ECursorType*)(void*)((IntPtr)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCursor)));
+                return (*(global::DorteFen.Core.UI.InGame.ECursorType*)(void*)((IntPtr)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCursor)));
             }
             set
             {
-                *(global::DorteFen.Core.UI.ECursorType*)(void*)((IntPtr)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCursor)) = value;
+                *(global::DorteFen.Core.UI.InGame.ECursorType*)(void*)((IntPtr)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentCursor)) = value;
             }
         }
 
@@ -147,7 +147,7 @@ namespace DorteFen.Core.UI.InGame
             }
         }
 
-        public unsafe static global::DorteFen.Core.UI.ECursorType CurrentCursor
+        public unsafe static global::DorteFen.Core.UI.InGame.ECursorType CurrentCursor
         {
             [Il2CppInterop.Common.Attributes.CallerCount(1)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 594242, RefRangeEnd = 594243, XrefRangeStart = 594237, XrefRangeEnd = 594242, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -159,7 +159,7 @@ namespace DorteFen.Core.UI.InGame
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The enum comes back boxed from the invoke and is read from the unboxed payload,
                 // in the same way as the bool getter.
-                return *(global::DorteFen.Core.UI.ECursorType*)IL2CPP.il2cpp_object_unbox(__result0);
+                return *(global::DorteFen.Core.UI.InGame.ECursorType*)IL2CPP.il2cpp_object_unbox(__result0);
             }
         }
 

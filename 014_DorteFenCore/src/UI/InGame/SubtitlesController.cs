@@ -62,14 +62,14 @@ namespace DorteFen.Core.UI.InGame
                 // Times are seconds since Show was called, measured with scaled Time.time. Lines
                 // are expected in ascending time order, and a time that has already passed shows
                 // at once.
-                while (Time.time - startTime < subtitle.time)
+                while (Time.time - startTime < subtitle.displayTime)
                 {
                     yield return new UnityEngine.WaitForEndOfFrame();
                 }
 
                 this.gameObject.SetActive(true);
 
-                this.subtitleText.text = subtitle.text;
+                this.subtitleText.text = subtitle.content.ToString();
             }
 
             // This pads out to the clip's end before clearing. For example, with clipLength 10 and

@@ -219,6 +219,17 @@ namespace DorteFen.Core.UI.MainMenu
         }
 
         // Nested types
+        /// <summary>
+        /// Waits until the player confirms or cancels the password input; a confirmed password is
+        /// put in outPassword.
+        /// </summary>
+        public System.Collections.IEnumerator GetPasswordValue(ValueContainer<string> outPassword)
+        {
+            yield return new UnityEngine.WaitUntil(() => InputState is EState.Confirmed or EState.Canceled);
+            if (InputState == EState.Confirmed)
+                outPassword.value = InputPassword;
+        }
+
         public enum EState : int
         {
             /// <summary>

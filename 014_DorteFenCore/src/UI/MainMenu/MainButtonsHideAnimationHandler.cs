@@ -24,6 +24,10 @@ public class MainButtonsHideAnimationHandler : UnityEngine.MonoBehaviour
 
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHover_Public_Void_Button_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+
 	public UnityEngine.CanvasGroup buttonsCanvasGroup
 	{
 		get
@@ -175,9 +179,12 @@ public class MainButtonsHideAnimationHandler : UnityEngine.MonoBehaviour
 		NativeFieldInfoPtr_defaultPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, "defaultPosition");
 		// Methods are found by metadata token rather than by name, so these numbers must match the
 		// loaded Core.dll exactly.
-		NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667332u);
-		NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667333u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667334u);
+		NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667332);
+		NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667333);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, 100667334);
+		// The main menu's hover and reset calls have no token here, so they are resolved by name.
+		NativeMethodInfoPtr_OnHover_Public_Void_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, false, "OnHover", "System.Void", "UnityEngine.UI.Button");
+		NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainButtonsHideAnimationHandler>.NativeClassPtr, false, "Reset", "System.Void");
 	}
 
 	/// <summary>
@@ -212,6 +219,31 @@ public class MainButtonsHideAnimationHandler : UnityEngine.MonoBehaviour
 		System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Failure of the native constructor surfaces here as a managed exception after the native
 		// object was already allocated.
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void SetVisible(bool visible)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&visible);
+		System.IntPtr intPtr = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnHover(UnityEngine.UI.Button button)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(button);
+		System.IntPtr intPtr = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHover_Public_Void_Button_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void Reset()
+	{
+		System.IntPtr intPtr = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -1,6 +1,4 @@
 using System.Collections;
-using DorteFen.Core.Steam.Noray;
-using DorteFen.Core.FImpossible.Utils;
 using UnityEngine.UI;
 using UnityEngine.Assertions;
 using UnityEngine;
@@ -57,6 +55,16 @@ namespace DorteFen.Core.UI.MainMenu {
             // Runs from Awake, so the splash check happens once per menu load; the coroutine stops
             // if this object is disabled or destroyed before the animation ends.
             StartCoroutine(SplashScreenCoroutine());
+        }
+
+        public override void Start()
+        {
+            base.Start();
+            playOnlineButton.onClick.AddListener(PlayOnlineButtonClickedListener);
+            hostButton.onClick.AddListener(HostButtonClickedListener);
+            settingsButton.onClick.AddListener(SettingsButtonClickedListener);
+            discordButton.onClick.AddListener(DiscordButtonClickedListener);
+            quitButton.onClick.AddListener(QuitButtonClickedListener);
         }
 
         public Animation splashScreenAnimation;
@@ -138,9 +146,9 @@ namespace DorteFen.Core.UI.MainMenu {
         public void SetMainButtonsVisible(bool visible)
         {
             if (visible)
-                mainButtonsHideAnimationHandler.SetElementsVisible();
+                mainButtonsHideAnimationHandler.SetVisible(true);
             else
-                mainButtonsHideAnimationHandler.SetElementsNotVisible();
+                mainButtonsHideAnimationHandler.SetVisible(false);
         }
 
         private void HideUIObject(UIObject obj)

@@ -1,0 +1,49 @@
+// Stand-in for DOTween's DOTween class: makes tweens and plays them. Like DOTween, it puts a
+// runner object in the scene on first use, whose Update advances the playing tweens each frame.
+using UnityEngine;
+
+namespace DG.Tweening;
+
+public static class DOTween
+{
+    private static readonly List<Tween> Playing = new();
+    private static DOTweenComponent runner;
+
+    public static Tweener To(DOGetter<float> getter, DOSetter<float> setter, float endValue, float duration) =>
+        Play(new Tweener(getter, setter, endValue, duration));
+
+    internal static T Play<T>(T tween) where T : Tween
+    {
+        if (runner == null)
+        {
+            var go = new GameObject("[DOTween]");
+            UnityEngine.Object.DontDestroyOnLoad(go);
+            runner = go.AddComponent<DOTweenComponent>();
+        }
+        Playing.Add(tween);
+        return tween;
+    }
+
+    internal static void Kill(Tween tween)
+    {
+        tween.active = false;
+        Playing.Remove(tween);
+    }
+
+    internal static void Update(float deltaTime)
+    {
+        foreach (var tween in Playing.ToList())
+        {
+            if (!tween.active || !tween.Advance(deltaTime))
+                continue;
+            Kill(tween);
+            tween.onComplete?.Invoke();
+        }
+    }
+}
+
+/// <summary>DOTween's runner object.</summary>
+public class DOTweenComponent : MonoBehaviour
+{
+    private void Update() => DOTween.Update(Time.deltaTime);
+}

@@ -1,0 +1,17 @@
+// Stand-in for TextMesh Pro's TMP_Text: a UI text element holding its text. Nothing is drawn.
+using UnityEngine.UI;
+
+namespace TMPro;
+
+public class TMP_Text : MaskableGraphic
+{
+    public TMP_Text() : base()
+    {
+    }
+
+    public TMP_Text(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public virtual string text { get; set; } = "";
+}

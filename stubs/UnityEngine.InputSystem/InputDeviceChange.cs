@@ -1,0 +1,10 @@
+// Stand-in for the Input System's InputDeviceChange: how a device changed.
+namespace UnityEngine.InputSystem;
+
+public enum InputDeviceChange
+{
+    Added,
+    Removed,
+    Disconnected,
+    Reconnected,
+}

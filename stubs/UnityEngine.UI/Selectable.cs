@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.Selectable: a UI element that can be selected; selecting it makes
+// it the event system's selected object.
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class Selectable : UIBehaviour
+{
+    public Selectable() : base()
+    {
+    }
+
+    public Selectable(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+}

@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.Canvas, the root of drawn UI. Nothing is drawn.
+namespace UnityEngine;
+
+public sealed class Canvas : Behaviour
+{
+    public Canvas() : base()
+    {
+    }
+
+    public Canvas(IntPtr pointer) : base(pointer)
+    {
+    }
+}
