@@ -5,11 +5,6 @@ using UnityEngine;
 
 namespace DorteFen.Core.Systems.Localisation;
 
-public enum ELanguage {
-    EN,
-    NL
-}
-
 public abstract class LocalisationManager {
 	public static string FILE_NAME;
 	public static char TABLE_SEPARATOR;
