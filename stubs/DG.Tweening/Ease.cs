@@ -6,7 +6,6 @@ public enum Ease
 {
     Unset = 0,
     Linear = 1,
-    InQuad = 5,
     OutQuad = 6,
     InOutQuad = 7,
 }

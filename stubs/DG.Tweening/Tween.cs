@@ -33,7 +33,6 @@ public class Tween : Il2CppSystem.Object
     internal static float Evaluate(Ease ease, float t) => ease switch
     {
         Ease.Linear => t,
-        Ease.InQuad => t * t,
         Ease.InOutQuad => t < 0.5f ? 2f * t * t : 1f - 2f * (1f - t) * (1f - t),
         _ => 1f - (1f - t) * (1f - t), // OutQuad, DOTween's default ease
     };

@@ -5,9 +5,4 @@ namespace Steamworks;
 public struct CSteamID
 {
     public ulong m_SteamID;
-
-    public CSteamID(ulong id)
-    {
-        m_SteamID = id;
-    }
 }

@@ -1,6 +1,4 @@
 // Stand-in for the Input System's InputActionMap: a named set of actions.
-using UnityEngine.InputSystem.Utilities;
-
 namespace UnityEngine.InputSystem;
 
 public sealed class InputActionMap : Il2CppSystem.Object
@@ -18,9 +16,6 @@ public sealed class InputActionMap : Il2CppSystem.Object
 
     public string name { get; }
 
-    public ReadOnlyArray<InputAction> actions => new(actionList.ToArray());
-
-    public InputAction FindAction(string actionNameOrId, bool throwIfNotFound = false) =>
-        actionList.FirstOrDefault(a => string.Equals(a.name, actionNameOrId, StringComparison.OrdinalIgnoreCase))
-        ?? (throwIfNotFound ? throw new ArgumentException($"No action '{actionNameOrId}' in map '{name}'") : null);
+    public InputAction FindAction(string actionName) =>
+        actionList.FirstOrDefault(a => string.Equals(a.name, actionName, StringComparison.OrdinalIgnoreCase));
 }

@@ -20,8 +20,6 @@ public abstract class UnityEventBase : Il2CppSystem.Object
     protected void RemoveCall(Delegate call) => calls.Remove(call);
 
     protected List<Delegate> Calls() => calls.ToList();
-
-    public void RemoveAllListeners() => calls.Clear();
 }
 
 public class UnityEvent : UnityEventBase
@@ -42,27 +40,6 @@ public class UnityEvent : UnityEventBase
     {
         foreach (UnityAction call in Calls())
             call();
-    }
-}
-
-public class UnityEvent<T0> : UnityEventBase
-{
-    public UnityEvent() : base()
-    {
-    }
-
-    public UnityEvent(IntPtr pointer) : base(pointer)
-    {
-    }
-
-    public void AddListener(UnityAction<T0> call) => AddCall(call);
-
-    public void RemoveListener(UnityAction<T0> call) => RemoveCall(call);
-
-    public void Invoke(T0 arg0)
-    {
-        foreach (UnityAction<T0> call in Calls())
-            call(arg0);
     }
 }
 

@@ -218,7 +218,6 @@ namespace DorteFen.Core.UI.MainMenu
             }
         }
 
-        // Nested types
         /// <summary>
         /// Waits until the player confirms or cancels the password input; a confirmed password is
         /// put in outPassword.
@@ -230,6 +229,7 @@ namespace DorteFen.Core.UI.MainMenu
                 outPassword.value = InputPassword;
         }
 
+        // Nested types
         public enum EState : int
         {
             /// <summary>
