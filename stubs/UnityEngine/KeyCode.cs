@@ -1,9 +1,11 @@
-// Stand-in for UnityEngine.KeyCode and Space, int enums the tasks only store: no value is named
-// by any caller yet, and every value round-trips as its number.
+// Stand-in for UnityEngine.KeyCode (the keys the game names) and Space, int enums: every value
+// round-trips as its number.
 namespace UnityEngine;
 
 public enum KeyCode
 {
+    Escape = 27,
+    Mouse0 = 323,
 }
 
 public enum Space

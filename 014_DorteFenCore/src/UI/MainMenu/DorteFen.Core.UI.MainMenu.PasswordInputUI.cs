@@ -218,6 +218,17 @@ namespace DorteFen.Core.UI.MainMenu
             }
         }
 
+        /// <summary>
+        /// Waits until the player confirms or cancels the password input; a confirmed password is
+        /// put in outPassword.
+        /// </summary>
+        public System.Collections.IEnumerator GetPasswordValue(ValueContainer<string> outPassword)
+        {
+            yield return new UnityEngine.WaitUntil(() => InputState is EState.Confirmed or EState.Canceled);
+            if (InputState == EState.Confirmed)
+                outPassword.value = InputPassword;
+        }
+
         // Nested types
         public enum EState : int
         {
