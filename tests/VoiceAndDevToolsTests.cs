@@ -51,7 +51,7 @@ public class VoiceAndDevToolsTests
     }
 
     [Fact]
-    public void DebugRenderingComponentStartsAndKeepsItsVolumesOverFrames()
+    public void DevComponentsStartAndKeepTheirStateOverFrames()
     {
         var go = new GameObject("DevDebug");
         var volume = go.AddComponent<CustomPassVolume>();
@@ -59,11 +59,19 @@ public class VoiceAndDevToolsTests
         var rendering = go.AddComponent<DevDebugRendering>();
         rendering.customPassVolume = volume;
         rendering.itemsCustomPassVolume = itemsVolume;
+        var items = go.AddComponent<DevItemsDebug>();
+        items.itemInfoCustomPassVolume = itemsVolume;
+        var memory = go.AddComponent<DevTextureMemoryDebugUI>();
+        memory.canvasObject = go;
+        memory.updateInterval = 0.5f;
 
         EngineLoop.Run(3);
 
         Assert.Same(volume, rendering.customPassVolume);
         Assert.Same(itemsVolume, rendering.itemsCustomPassVolume);
+        Assert.Same(itemsVolume, items.itemInfoCustomPassVolume);
+        Assert.Same(go, memory.canvasObject);
+        Assert.Equal(0.5f, memory.updateInterval);
         UnityEngine.Object.DestroyImmediate(go);
     }
 
