@@ -17,5 +17,11 @@ namespace Mirror
 		}
 		
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveRange_Public_Static_Void_SortedList_2_T_U_Int32_0;
+
+		static SortedListExtensions()
+		{
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("Mirror.dll", "Mirror", "SortedListExtensions");
+			NativeMethodInfoPtr_RemoveRange_Public_Static_Void_SortedList_2_T_U_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveRange", "System.Void", "System.Collections.Generic.SortedList`2[T,U]", "System.Int32");
+		}
 	}
 }

@@ -2,10 +2,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections;
-using Il2CppSystem.Collections.Generic;
 
 namespace Mirror {
+    using Il2CppSystem.Collections;
+    using Il2CppSystem.Collections.Generic;
     public class SyncIDictionary<TKey, TValue> : SyncObject {
         private static readonly nint ObjectsField;
         private static readonly nint CallbackField;

@@ -161,7 +161,8 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
     /// <summary>Runs no game code (none is here): answers a zeroed boxed result and no exception.
-    /// A method handle that was never resolved raises an exception instead.</summary>
+    /// A method handle that was never resolved raises an exception instead. A method given a body
+    /// by a library stand-in (SetMethodBody) runs that body.</summary>
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
     {
         if (method == IntPtr.Zero)
@@ -170,8 +171,18 @@ public static unsafe class IL2CPP
             return IntPtr.Zero;
         }
         exc = IntPtr.Zero;
-        return NewObject(IntPtr.Zero);
+        return Bodies.TryGetValue(method, out var body) ? body(obj, param) : NewObject(IntPtr.Zero);
     }
+
+    /// <summary>The native code of a method: the receiver (zero for a static method) and the
+    /// argument slots; answers the result (a boxed value for a value type) or zero.</summary>
+    public delegate IntPtr MethodBody(IntPtr obj, void** args);
+
+    private static readonly ConcurrentDictionary<IntPtr, MethodBody> Bodies = new();
+
+    /// <summary>Gives a native method a managed body: a stand-in for a library whose classes the
+    /// parts wrap plays that library's native code this way.</summary>
+    public static void SetMethodBody(IntPtr method, MethodBody body) => Bodies[method] = body;
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
 
@@ -227,6 +238,18 @@ public static unsafe class IL2CPP
         if (valueTypeWouldBeBoxed)
             objectPointer = il2cpp_object_unbox(objectPointer);
         return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
+    }
+
+    /// <summary>Writes a value where a native field or argument holds it, as PointerToValueGeneric
+    /// reads it back: an object or string as its pointer, a value type as its bytes.</summary>
+    public static void StoreValueGeneric<T>(IntPtr address, T value)
+    {
+        if (typeof(T) == typeof(string))
+            *(IntPtr*)address = ManagedStringToIl2Cpp((string)(object)value);
+        else if (typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)))
+            *(IntPtr*)address = Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        else
+            System.Runtime.CompilerServices.Unsafe.Write((void*)address, value);
     }
 
     /// <summary>Copies an object's field slots into another object (the engine's Instantiate),

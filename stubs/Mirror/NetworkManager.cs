@@ -1,0 +1,285 @@
+// Stand-in for Mirror's NetworkManager: the component that starts and stops a session and calls
+// its overridable callbacks. A host (StartHost) runs the server and its local client in this
+// process: the client connects, readies and asks for its player through real messages. A server
+// listens on the transport and a client connects through it, but the transport has no remote
+// peers.
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Mirror;
+
+public enum NetworkManagerMode
+{
+    Offline,
+    ServerOnly,
+    ClientOnly,
+    Host,
+}
+
+public class NetworkManager : MonoBehaviour
+{
+    public NetworkManager() : base()
+    {
+    }
+
+    public NetworkManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public static NetworkManager singleton { get; internal set; }
+
+    /// <summary>The start positions registered by NetworkStartPosition components.</summary>
+    public static List<Transform> startPositions = new();
+
+    public static int startPositionIndex;
+
+    public bool dontDestroyOnLoad = true;
+
+    public bool runInBackground = true;
+
+    public string offlineScene = "";
+
+    public string onlineScene = "";
+
+    public Transport transport;
+
+    public string networkAddress = "localhost";
+
+    public int maxConnections = 100;
+
+    public GameObject playerPrefab;
+
+    public bool autoCreatePlayer = true;
+
+    public List<GameObject> spawnPrefabs = new();
+
+    public NetworkManagerMode mode { get; private set; }
+
+    public bool isNetworkActive => NetworkServer.active || NetworkClient.active;
+
+    public virtual void Awake()
+    {
+        if (singleton != null && singleton != this)
+        {
+            Destroy(gameObject);
+            return;
+        }
+        singleton = this;
+        if (dontDestroyOnLoad)
+            DontDestroyOnLoad(gameObject);
+        if (transport == null)
+            transport = GetComponent<Transport>();
+        Transport.active = transport;
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void OnDestroy()
+    {
+        if (singleton == this)
+            singleton = null;
+    }
+
+    public static void RegisterStartPosition(Transform start) => startPositions.Add(start);
+
+    public static void UnRegisterStartPosition(Transform start) => startPositions.Remove(start);
+
+    public Transform GetStartPosition()
+    {
+        startPositions.RemoveAll(t => t == null);
+        if (startPositions.Count == 0)
+            return null;
+        return startPositions[startPositionIndex++ % startPositions.Count];
+    }
+
+    public void StartServer()
+    {
+        if (NetworkServer.active)
+        {
+            Debug.LogWarning("Server already started.");
+            return;
+        }
+        mode = NetworkManagerMode.ServerOnly;
+        SetupServer();
+    }
+
+    public void StartClient()
+    {
+        if (NetworkClient.active)
+        {
+            Debug.LogWarning("Client already started.");
+            return;
+        }
+        mode = NetworkManagerMode.ClientOnly;
+        RegisterClientEvents();
+        OnStartClient();
+        NetworkClient.Connect(networkAddress);
+    }
+
+    public void StartHost()
+    {
+        if (NetworkServer.active || NetworkClient.active)
+        {
+            Debug.LogWarning("Server or Client already started.");
+            return;
+        }
+        mode = NetworkManagerMode.Host;
+        SetupServer();
+        OnStartHost();
+        NetworkClient.ConnectHost();
+        RegisterClientEvents();
+        OnStartClient();
+        NetworkClient.ConnectLocalServer();
+    }
+
+    private void SetupServer()
+    {
+        Transport.active = transport;
+        NetworkServer.OnConnectedEvent = OnServerConnect;
+        NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
+        NetworkServer.Listen(maxConnections);
+        NetworkServer.RegisterHandler<ReadyMessage>((connection, _) => OnServerReady(connection));
+        NetworkServer.RegisterHandler<AddPlayerMessage>((connection, _) => OnServerAddPlayer(connection));
+        OnStartServer();
+    }
+
+    private void RegisterClientEvents()
+    {
+        NetworkClient.OnConnectedEvent = OnClientConnect;
+        NetworkClient.OnDisconnectedEvent = OnClientDisconnectInternal;
+        NetworkClient.OnErrorEvent = OnClientError;
+    }
+
+    private void OnClientDisconnectInternal()
+    {
+        OnClientDisconnect();
+        if (mode == NetworkManagerMode.ClientOnly)
+            StopClient();
+    }
+
+    public void StopHost()
+    {
+        OnStopHost();
+        StopClient();
+        StopServer();
+    }
+
+    public void StopServer()
+    {
+        if (!NetworkServer.active)
+            return;
+        OnStopServer();
+        NetworkServer.Shutdown();
+        mode = NetworkClient.active ? NetworkManagerMode.ClientOnly : NetworkManagerMode.Offline;
+    }
+
+    public void StopClient()
+    {
+        if (NetworkClient.active)
+        {
+            OnStopClient();
+            NetworkClient.OnDisconnectedEvent = null;
+            NetworkClient.Disconnect();
+        }
+        mode = NetworkServer.active ? NetworkManagerMode.ServerOnly : NetworkManagerMode.Offline;
+    }
+
+    /// <summary>Ends the session the singleton runs, if any.</summary>
+    public static void Shutdown()
+    {
+        if (singleton == null)
+            return;
+        startPositions.Clear();
+        startPositionIndex = 0;
+        if (singleton.mode == NetworkManagerMode.Host)
+            singleton.StopHost();
+        else
+        {
+            singleton.StopClient();
+            singleton.StopServer();
+        }
+    }
+
+    /// <summary>Loads a scene on the server; its clients are told to load it too.</summary>
+    public virtual void ServerChangeScene(string newSceneName)
+    {
+        if (string.IsNullOrWhiteSpace(newSceneName))
+        {
+            Debug.LogError("ServerChangeScene empty scene name");
+            return;
+        }
+        OnServerChangeScene(newSceneName);
+        SceneManager.LoadScene(newSceneName);
+        OnServerSceneChanged(newSceneName);
+    }
+
+    public virtual void OnStartServer()
+    {
+    }
+
+    public virtual void OnStopServer()
+    {
+    }
+
+    public virtual void OnStartClient()
+    {
+    }
+
+    public virtual void OnStopClient()
+    {
+    }
+
+    public virtual void OnStartHost()
+    {
+    }
+
+    public virtual void OnStopHost()
+    {
+    }
+
+    public virtual void OnServerConnect(NetworkConnectionToClient conn)
+    {
+    }
+
+    public virtual void OnServerDisconnect(NetworkConnectionToClient conn) => NetworkServer.DestroyPlayerForConnection(conn);
+
+    public virtual void OnServerReady(NetworkConnectionToClient conn) => NetworkServer.SetClientReady(conn);
+
+    /// <summary>Makes the connection's player from the player prefab at a start position.</summary>
+    public virtual void OnServerAddPlayer(NetworkConnectionToClient conn)
+    {
+        if (playerPrefab == null)
+            return;
+        var start = GetStartPosition();
+        var player = start != null ? Instantiate(playerPrefab, start.position, start.rotation) : Instantiate(playerPrefab);
+        player.name = $"{playerPrefab.name} [connId={conn.connectionId}]";
+        NetworkServer.AddPlayerForConnection(conn, player);
+    }
+
+    public virtual void OnServerChangeScene(string newSceneName)
+    {
+    }
+
+    public virtual void OnServerSceneChanged(string sceneName)
+    {
+    }
+
+    /// <summary>The client is connected: it readies and, if set to, asks for its player.</summary>
+    public virtual void OnClientConnect()
+    {
+        if (!NetworkClient.ready)
+            NetworkClient.Ready();
+        if (autoCreatePlayer)
+            NetworkClient.AddPlayer();
+    }
+
+    public virtual void OnClientDisconnect()
+    {
+    }
+
+    public virtual void OnClientError(TransportError error, string reason)
+    {
+    }
+}
