@@ -67,10 +67,10 @@ public class NetworkingTests
             NetworkServer.Spawn(owned, NetworkServer.localConnection);
             Assert.NotEqual(0u, identity.netId);
             Assert.Same(identity, NetworkServer.spawned[identity.netId]);
-            Assert.True(identity.isServer && identity.isClient && identity.isOwned && identity.hasAuthority);
-            Assert.False(identity.isServerOnly || identity.isLocalPlayer);
+            Assert.True(identity.isServer && identity.isClient && identity.isOwned);
+            Assert.False(identity.isLocalPlayer);
             Assert.Same(NetworkServer.localConnection, identity.connectionToClient);
-            Assert.True(recorder.isServer && recorder.isOwned);
+            Assert.True(recorder.isServer && recorder.isClient && recorder.hasAuthority);
             Assert.Equal(identity.netId, recorder.netId);
             Assert.Equal(new[] { "server", "client", "authority" }, recorder.Calls);
 
@@ -86,9 +86,9 @@ public class NetworkingTests
             otherIdentity.RemoveClientAuthority();
             Assert.False(otherIdentity.isOwned);
 
-            NetworkServer.UnSpawn(owned);
+            NetworkServer.Destroy(owned);
             Assert.False(identity.isServer || identity.isClient || identity.isOwned);
-            Assert.Equal(0u, identity.netId);
+            Assert.False(NetworkServer.spawned.ContainsValue(identity) || NetworkClient.spawned.ContainsValue(identity));
             Assert.Equal("stop client", recorder.Calls.Last());
         }
         finally
@@ -106,11 +106,11 @@ public class NetworkingTests
         writer.WriteBoolean(true);
         writer.Write("snow");
         writer.WriteArraySegmentAndSize(new ArraySegment<byte>(new byte[] { 9, 8, 7 }, 1, 2));
-        var bytes = writer.ToArray();
+        var bytes = writer.ToArraySegment().ToArray();
         NetworkWriterPool.Return(writer);
         var again = NetworkWriterPool.Get();
         Assert.Same(writer, again);
-        Assert.Empty(again.ToArray());
+        Assert.Equal(0, again.ToArraySegment().Count);
         again.Dispose();
         Assert.Same(writer, NetworkWriterPool.Get());
 
@@ -170,7 +170,7 @@ public class NetworkingTests
         var writer = new NetworkWriter();
         dictionary.OnSerializeDelta(writer);
         var copy = new SyncIDictionary<int, int>(new Il2CppDictionary());
-        copy.OnDeserializeDelta(NetworkReaderPool.Get(new Il2CppStructArray<byte>(writer.ToArray())));
+        copy.OnDeserializeDelta(NetworkReaderPool.Get(writer.ToArraySegment()));
         Assert.Equal(1, copy.Count);
         Assert.True(copy.Contains(new Il2CppPair(2, 20)));
         Assert.Empty(copy.changes);

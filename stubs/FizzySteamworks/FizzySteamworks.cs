@@ -1,6 +1,6 @@
 // Stand-in for FizzySteamworks, the networking library's peer-to-peer transport over Steam. Steam
-// is not running here: the transport is not available, listens for no one and reaches no server
-// (a client's connect attempt ends disconnected), so a session has no remote peers.
+// is not running here: the transport listens for no one and reaches no server (a client's
+// connect attempt ends disconnected), so a session has no remote peers.
 using UnityEngine;
 
 namespace Mirror.FizzySteam;
@@ -15,29 +15,19 @@ public class FizzySteamworks : Transport
     {
     }
 
-    public override bool Available() => false;
-
     public override void ClientConnect(string address)
     {
         Debug.LogError("FizzySteamworks: Steam is not running, can not connect to " + address);
         OnClientDisconnected?.Invoke();
     }
 
-    public override bool ClientConnected() => false;
-
     public override void ClientDisconnect()
     {
     }
 
-    public override bool ServerActive() => false;
-
     public override void ServerStart() => Debug.LogWarning("FizzySteamworks: Steam is not running, no remote client can join");
 
     public override void ServerStop()
-    {
-    }
-
-    public override void Shutdown()
     {
     }
 }

@@ -64,20 +64,9 @@ internal static unsafe class MirrorNative
         Body(t, "getIsServerMethod", (o, a) => Box(Self<NetworkIdentity>(o)._isServer_k__BackingField));
         Body(t, "getIsLocalPlayerMethod", (o, a) => Box(Self<NetworkIdentity>(o)._isLocalPlayer_k__BackingField));
         Body(t, "getIsOwnedMethod", (o, a) => Box(Self<NetworkIdentity>(o)._isOwned_k__BackingField));
-        Body(t, "getHasAuthorityMethod", (o, a) => Box(Self<NetworkIdentity>(o)._isOwned_k__BackingField));
-        Body(t, "getIsServerOnlyMethod", (o, a) => Box(Self<NetworkIdentity>(o) is var i && i._isServer_k__BackingField && !i._isClient_k__BackingField));
-        Body(t, "getIsClientOnlyMethod", (o, a) => Box(Self<NetworkIdentity>(o) is var i && i._isClient_k__BackingField && !i._isServer_k__BackingField));
         Body(t, "getNetIdMethod", (o, a) => Box(Self<NetworkIdentity>(o)._netId_k__BackingField));
-        Body(t, "getAssetIdMethod", (o, a) => Box(Self<NetworkIdentity>(o)._assetId));
-        Body(t, "getSpawnedFromInstantiateMethod", (o, a) => Box(Self<NetworkIdentity>(o)._SpawnedFromInstantiate_k__BackingField));
-        Body(t, "getConnectionToServerMethod", (o, a) => Ptr(Self<NetworkIdentity>(o)._connectionToServer_k__BackingField));
-        Body(t, "setConnectionToServerMethod", (o, a) => Void(() => Self<NetworkIdentity>(o)._connectionToServer_k__BackingField = Arg<NetworkConnection>(a, 0)));
         Body(t, "getConnectionToClientMethod", (o, a) => Ptr(Self<NetworkIdentity>(o)._connectionToClient));
-        Body(t, "setConnectionToClientMethod", (o, a) => Void(() => Self<NetworkIdentity>(o)._connectionToClient = Arg<NetworkConnectionToClient>(a, 0)));
-        Body(t, "getNetworkBehavioursMethod", (o, a) => Ptr(Self<NetworkIdentity>(o)._NetworkBehaviours_k__BackingField));
-        Body(t, "setNetworkBehavioursMethod", (o, a) => Void(() => Self<NetworkIdentity>(o)._NetworkBehaviours_k__BackingField = Arg<Il2CppReferenceArray<NetworkBehaviour>>(a, 0)));
         Body(t, "getNextNetworkIdMethod", (o, a) => Box(nextNetworkId++));
-        Body(t, "resetNextNetworkIdMethod", (o, a) => Void(() => nextNetworkId = 1));
         Body(t, "awakeMethod", (o, a) => Void(() => InitializeNetworkBehaviours(Self<NetworkIdentity>(o))));
         Body(t, "initializeNetworkBehavioursMethod", (o, a) => Void(() => InitializeNetworkBehaviours(Self<NetworkIdentity>(o))));
         Body(t, "onStartServerMethod", (o, a) => Each(o, b => b.OnStartServer()));
@@ -96,15 +85,12 @@ internal static unsafe class MirrorNative
     }
 
     /// <summary>The identity's networked components: those of its object and children that no
-    /// nearer identity claims, each told its identity and index.</summary>
+    /// nearer identity claims, each told its identity.</summary>
     private static void InitializeNetworkBehaviours(NetworkIdentity identity)
     {
         var behaviours = identity.GetComponentsInChildren<NetworkBehaviour>(true).Where(b => b.GetComponentInParent<NetworkIdentity>() == identity).ToArray();
-        for (var i = 0; i < behaviours.Length; i++)
-        {
-            behaviours[i].netIdentity = identity;
-            behaviours[i].ComponentIndex = (byte)i;
-        }
+        foreach (var behaviour in behaviours)
+            behaviour.netIdentity = identity;
         identity._NetworkBehaviours_k__BackingField = new Il2CppReferenceArray<NetworkBehaviour>(behaviours);
     }
 
@@ -173,7 +159,6 @@ internal static unsafe class MirrorNative
         identity._isOwned_k__BackingField = false;
         identity._isLocalPlayer_k__BackingField = false;
         identity._netId_k__BackingField = 0;
-        identity._connectionToServer_k__BackingField = null;
         SetOwner(identity, null);
     }
 
@@ -196,7 +181,7 @@ internal static unsafe class MirrorNative
     {
         Body(typeof(NetworkWriterPool), "NativeMethodInfoPtr_Get_Public_Static_NetworkWriterPooled_0", (o, a) =>
         {
-            var writer = (NetworkWriterPool.Pool ??= new Pool<NetworkWriterPooled>(() => new NetworkWriterPooled(), 0)).Get();
+            var writer = (NetworkWriterPool.Pool ??= new Pool<NetworkWriterPooled>(() => new NetworkWriterPooled())).Get();
             writer.Reset();
             return Ptr(writer);
         });
@@ -212,7 +197,7 @@ internal static unsafe class MirrorNative
 
     private static IntPtr PooledReader(ArraySegment<byte> segment)
     {
-        var reader = (NetworkReaderPool.Pool ??= new Pool<NetworkReaderPooled>(() => new NetworkReaderPooled(new Il2CppStructArray<byte>(Array.Empty<byte>())), 0)).Get();
+        var reader = (NetworkReaderPool.Pool ??= new Pool<NetworkReaderPooled>(() => new NetworkReaderPooled(new Il2CppStructArray<byte>(Array.Empty<byte>())))).Get();
         reader.SetBuffer(segment);
         return Ptr(reader);
     }

@@ -26,28 +26,17 @@ public class NetworkBehaviour : MonoBehaviour
         internal set => identity = value;
     }
 
-    /// <summary>This component's index among its object's networked components.</summary>
-    public byte ComponentIndex { get; internal set; }
-
     public bool isServer => netIdentity?.isServer ?? false;
 
     public bool isClient => netIdentity?.isClient ?? false;
 
     public bool isLocalPlayer => netIdentity?.isLocalPlayer ?? false;
 
-    public bool isServerOnly => netIdentity?.isServerOnly ?? false;
-
-    public bool isClientOnly => netIdentity?.isClientOnly ?? false;
-
     public bool isOwned => netIdentity?.isOwned ?? false;
-
-    public bool authority => isOwned;
 
     public bool hasAuthority => isOwned;
 
     public uint netId => netIdentity?.netId ?? 0;
-
-    public NetworkConnection connectionToServer => netIdentity?.connectionToServer;
 
     public NetworkConnectionToClient connectionToClient => netIdentity?.connectionToClient;
 

@@ -9,20 +9,16 @@ namespace Mirror;
 public static class NetworkClient
 {
     private static readonly Dictionary<ushort, Action<NetworkReader>> handlers = new();
+    private static bool connecting;
 
     public static NetworkConnection connection { get; private set; }
 
-    public static bool active => connection != null || isConnecting;
-
-    public static bool isConnecting { get; private set; }
+    public static bool active => connection != null || connecting;
 
     public static bool isConnected => connection != null;
 
-    public static bool activeHost => connection is LocalConnectionToServer;
-
-    public static bool isHostClient => activeHost;
-
-    public static bool isLocalClient => activeHost;
+    /// <summary>True for the host's own client.</summary>
+    public static bool isLocalClient => connection is LocalConnectionToServer;
 
     public static bool ready { get; private set; }
 
@@ -34,24 +30,14 @@ public static class NetworkClient
 
     public static Action OnDisconnectedEvent;
 
-    public static Action<TransportError, string> OnErrorEvent;
-
-    /// <summary>Joins the server of this process as its local client.</summary>
+    /// <summary>Joins the server of this process as its local client: the server learns of the
+    /// connection, then the client.</summary>
     public static void ConnectHost()
     {
-        var toServer = new LocalConnectionToServer();
         var toClient = new LocalConnectionToClient();
-        toServer.connectionToClient = toClient;
-        toClient.connectionToServer = toServer;
-        connection = toServer;
+        connection = new LocalConnectionToServer(toClient);
         NetworkServer.SetLocalConnection(toClient);
-    }
-
-    /// <summary>Completes a host's connection: the server, then the client, learn of it.</summary>
-    public static void ConnectLocalServer()
-    {
-        NetworkServer.AddConnection(NetworkServer.localConnection);
-        connection.isAuthenticated = true;
+        NetworkServer.AddConnection(toClient);
         OnConnectedEvent?.Invoke();
     }
 
@@ -60,27 +46,24 @@ public static class NetworkClient
     {
         if (Transport.active == null)
             throw new InvalidOperationException("NetworkClient.Connect: no transport is set");
-        isConnecting = true;
-        Transport.active.OnClientDisconnected = OnTransportDisconnected;
+        connecting = true;
+        Transport.active.OnClientDisconnected = Disconnect;
         Transport.active.ClientConnect(address);
     }
 
-    private static void OnTransportDisconnected()
-    {
-        isConnecting = false;
-        OnDisconnectedEvent?.Invoke();
-    }
-
+    /// <summary>Leaves the server: the client's objects stop, then the server and the client learn
+    /// of it.</summary>
     public static void Disconnect()
     {
-        if (connection == null && !isConnecting)
+        if (!active)
             return;
-        if (!activeHost)
+        if (!isLocalClient)
             Transport.active?.ClientDisconnect();
-        DestroyAllClientObjects();
+        foreach (var identity in spawned.Values.ToList())
+            HostUnspawn(identity);
         var local = NetworkServer.localConnection;
         connection = null;
-        isConnecting = false;
+        connecting = false;
         ready = false;
         localPlayer = null;
         if (local != null)
@@ -88,22 +71,8 @@ public static class NetworkClient
         OnDisconnectedEvent?.Invoke();
     }
 
-    public static void Shutdown()
-    {
-        Disconnect();
-        handlers.Clear();
-        OnConnectedEvent = null;
-        OnDisconnectedEvent = null;
-        OnErrorEvent = null;
-    }
-
     public static void RegisterHandler<T>(Action<T> handler, bool requireAuthentication = true) where T : struct, NetworkMessage =>
         handlers[NetworkMessageId<T>.Id] = reader => handler(reader.Read<T>());
-
-    public static void ReplaceHandler<T>(Action<T> handler, bool requireAuthentication = true) where T : struct, NetworkMessage =>
-        RegisterHandler(handler, requireAuthentication);
-
-    public static bool UnregisterHandler<T>() where T : struct, NetworkMessage => handlers.Remove(NetworkMessageId<T>.Id);
 
     public static void Send<T>(T message, int channelId = Channels.Reliable) where T : struct, NetworkMessage
     {
@@ -119,7 +88,7 @@ public static class NetworkClient
     public static void OnTransportData(ArraySegment<byte> data, int channelId)
     {
         var reader = NetworkReaderPool.Get((Il2CppSystem.ArraySegment<byte>)data);
-        var id = reader.ReadUShort();
+        var id = reader.ReadUInt16();
         if (handlers.TryGetValue(id, out var handler))
             handler(reader);
         else
@@ -141,7 +110,7 @@ public static class NetworkClient
     /// <summary>Asks the server for this client's player object.</summary>
     public static bool AddPlayer()
     {
-        if (connection == null || !ready)
+        if (!ready)
         {
             Debug.LogError("AddPlayer needs a connection that is ready");
             return false;
@@ -157,7 +126,6 @@ public static class NetworkClient
         identity._isClient_k__BackingField = true;
         identity._isOwned_k__BackingField = identity.connectionToClient != null && identity.connectionToClient == NetworkServer.localConnection;
         identity._isLocalPlayer_k__BackingField = localPlayer == identity;
-        identity._connectionToServer_k__BackingField = identity.isOwned ? connection : null;
         identity.OnStartClient();
         if (identity.isOwned)
             identity.OnStartAuthority();
@@ -165,6 +133,7 @@ public static class NetworkClient
             identity.OnStartLocalPlayer();
     }
 
+    /// <summary>The host's client stops seeing an object.</summary>
     internal static void HostUnspawn(NetworkIdentity identity)
     {
         if (!spawned.Remove(identity.netId))
@@ -177,15 +146,5 @@ public static class NetworkClient
         identity._isClient_k__BackingField = false;
         identity._isOwned_k__BackingField = false;
         identity._isLocalPlayer_k__BackingField = false;
-        if (localPlayer == identity)
-            localPlayer = null;
-    }
-
-    private static void DestroyAllClientObjects()
-    {
-        foreach (var identity in spawned.Values.ToList())
-            if (identity != null)
-                HostUnspawn(identity);
-        spawned.Clear();
     }
 }

@@ -15,13 +15,7 @@ public abstract class NetworkConnection : Il2CppSystem.Object
 
     public int connectionId { get; protected set; }
 
-    public bool isAuthenticated;
-
     public bool isReady;
-
-    public object authenticationData;
-
-    public double lastMessageTime;
 
     /// <summary>The round trip to the other side, averaged: none in one process.</summary>
     public ExponentialMovingAverage rttStats;
@@ -32,12 +26,10 @@ public abstract class NetworkConnection : Il2CppSystem.Object
     /// <summary>The objects this connection owns.</summary>
     public readonly HashSet<NetworkIdentity> owned = new();
 
-    public virtual string address => "localhost";
-
     public void Send<T>(T message, int channelId = Channels.Reliable) where T : struct, NetworkMessage
     {
         var writer = NetworkWriterPool.Get();
-        writer.WriteUShort(NetworkMessageId<T>.Id);
+        writer.WriteUInt16(NetworkMessageId<T>.Id);
         writer.Write(message);
         Send(writer.ToArraySegment(), channelId);
         NetworkWriterPool.Return(writer);
@@ -45,32 +37,25 @@ public abstract class NetworkConnection : Il2CppSystem.Object
 
     public abstract void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable);
 
-    public abstract void Disconnect();
+    public virtual void Disconnect() => isReady = false;
 
     public override string ToString() => $"connection({connectionId})";
 }
 
-public class NetworkConnectionToClient : NetworkConnection
+public abstract class NetworkConnectionToClient : NetworkConnection
 {
-    public NetworkConnectionToClient(IntPtr pointer) : base(pointer)
+    protected NetworkConnectionToClient(IntPtr pointer) : base(pointer)
     {
     }
 
-    public NetworkConnectionToClient(int networkConnectionId) : base()
+    protected NetworkConnectionToClient(int networkConnectionId) : base()
     {
         connectionId = networkConnectionId;
     }
 
-    /// <summary>The objects this client sees.</summary>
-    public readonly HashSet<NetworkIdentity> observing = new();
-
-    public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable)
-    {
-    }
-
     public override void Disconnect()
     {
-        isReady = false;
+        base.Disconnect();
         NetworkServer.RemoveConnection(connectionId);
     }
 }
@@ -85,8 +70,6 @@ public class LocalConnectionToClient : NetworkConnectionToClient
     {
     }
 
-    internal LocalConnectionToServer connectionToServer;
-
     public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable) =>
         NetworkClient.OnTransportData(segment, channelId);
 
@@ -97,37 +80,18 @@ public class LocalConnectionToClient : NetworkConnectionToClient
     }
 }
 
-public class NetworkConnectionToServer : NetworkConnection
+public class LocalConnectionToServer : NetworkConnection
 {
-    public NetworkConnectionToServer(IntPtr pointer) : base(pointer)
-    {
-    }
+    private readonly LocalConnectionToClient connectionToClient;
 
-    public NetworkConnectionToServer() : base()
+    public LocalConnectionToServer(LocalConnectionToClient connectionToClient) : base()
     {
-    }
-
-    public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable)
-    {
-    }
-
-    public override void Disconnect()
-    {
-        isReady = false;
-    }
-}
-
-public class LocalConnectionToServer : NetworkConnectionToServer
-{
-    public LocalConnectionToServer() : base()
-    {
+        this.connectionToClient = connectionToClient;
     }
 
     public LocalConnectionToServer(IntPtr pointer) : base(pointer)
     {
     }
-
-    internal LocalConnectionToClient connectionToClient;
 
     public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable) =>
         NetworkServer.OnTransportData(connectionToClient, segment, channelId);

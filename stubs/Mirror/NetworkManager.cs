@@ -4,7 +4,6 @@
 // listens on the transport and a client connects through it, but the transport has no remote
 // peers.
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace Mirror;
 
@@ -31,13 +30,7 @@ public class NetworkManager : MonoBehaviour
     /// <summary>The start positions registered by NetworkStartPosition components.</summary>
     public static List<Transform> startPositions = new();
 
-    public static int startPositionIndex;
-
-    public bool dontDestroyOnLoad = true;
-
-    public bool runInBackground = true;
-
-    public string offlineScene = "";
+    private static int startPositionIndex;
 
     public string onlineScene = "";
 
@@ -45,18 +38,16 @@ public class NetworkManager : MonoBehaviour
 
     public string networkAddress = "localhost";
 
-    public int maxConnections = 100;
-
     public GameObject playerPrefab;
 
     public bool autoCreatePlayer = true;
-
-    public List<GameObject> spawnPrefabs = new();
 
     public NetworkManagerMode mode { get; private set; }
 
     public bool isNetworkActive => NetworkServer.active || NetworkClient.active;
 
+    /// <summary>The first manager becomes the singleton and outlives scene loads; a later one
+    /// destroys itself.</summary>
     public virtual void Awake()
     {
         if (singleton != null && singleton != this)
@@ -65,8 +56,7 @@ public class NetworkManager : MonoBehaviour
             return;
         }
         singleton = this;
-        if (dontDestroyOnLoad)
-            DontDestroyOnLoad(gameObject);
+        DontDestroyOnLoad(gameObject);
         if (transport == null)
             transport = GetComponent<Transport>();
         Transport.active = transport;
@@ -86,12 +76,11 @@ public class NetworkManager : MonoBehaviour
 
     public static void UnRegisterStartPosition(Transform start) => startPositions.Remove(start);
 
+    /// <summary>The registered start positions in turn, or null when there are none.</summary>
     public Transform GetStartPosition()
     {
         startPositions.RemoveAll(t => t == null);
-        if (startPositions.Count == 0)
-            return null;
-        return startPositions[startPositionIndex++ % startPositions.Count];
+        return startPositions.Count == 0 ? null : startPositions[startPositionIndex++ % startPositions.Count];
     }
 
     public void StartServer()
@@ -113,8 +102,7 @@ public class NetworkManager : MonoBehaviour
             return;
         }
         mode = NetworkManagerMode.ClientOnly;
-        RegisterClientEvents();
-        OnStartClient();
+        SetupClient();
         NetworkClient.Connect(networkAddress);
     }
 
@@ -128,10 +116,8 @@ public class NetworkManager : MonoBehaviour
         mode = NetworkManagerMode.Host;
         SetupServer();
         OnStartHost();
+        SetupClient();
         NetworkClient.ConnectHost();
-        RegisterClientEvents();
-        OnStartClient();
-        NetworkClient.ConnectLocalServer();
     }
 
     private void SetupServer()
@@ -139,24 +125,23 @@ public class NetworkManager : MonoBehaviour
         Transport.active = transport;
         NetworkServer.OnConnectedEvent = OnServerConnect;
         NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
-        NetworkServer.Listen(maxConnections);
+        NetworkServer.Listen();
         NetworkServer.RegisterHandler<ReadyMessage>((connection, _) => OnServerReady(connection));
         NetworkServer.RegisterHandler<AddPlayerMessage>((connection, _) => OnServerAddPlayer(connection));
         OnStartServer();
     }
 
-    private void RegisterClientEvents()
+    private void SetupClient()
     {
+        Transport.active = transport;
         NetworkClient.OnConnectedEvent = OnClientConnect;
-        NetworkClient.OnDisconnectedEvent = OnClientDisconnectInternal;
-        NetworkClient.OnErrorEvent = OnClientError;
-    }
-
-    private void OnClientDisconnectInternal()
-    {
-        OnClientDisconnect();
-        if (mode == NetworkManagerMode.ClientOnly)
-            StopClient();
+        NetworkClient.OnDisconnectedEvent = () =>
+        {
+            OnClientDisconnect();
+            if (mode == NetworkManagerMode.ClientOnly)
+                StopClient();
+        };
+        OnStartClient();
     }
 
     public void StopHost()
@@ -168,10 +153,11 @@ public class NetworkManager : MonoBehaviour
 
     public void StopServer()
     {
-        if (!NetworkServer.active)
-            return;
-        OnStopServer();
-        NetworkServer.Shutdown();
+        if (NetworkServer.active)
+        {
+            OnStopServer();
+            NetworkServer.Shutdown();
+        }
         mode = NetworkClient.active ? NetworkManagerMode.ClientOnly : NetworkManagerMode.Offline;
     }
 
@@ -191,8 +177,6 @@ public class NetworkManager : MonoBehaviour
     {
         if (singleton == null)
             return;
-        startPositions.Clear();
-        startPositionIndex = 0;
         if (singleton.mode == NetworkManagerMode.Host)
             singleton.StopHost();
         else
@@ -200,19 +184,6 @@ public class NetworkManager : MonoBehaviour
             singleton.StopClient();
             singleton.StopServer();
         }
-    }
-
-    /// <summary>Loads a scene on the server; its clients are told to load it too.</summary>
-    public virtual void ServerChangeScene(string newSceneName)
-    {
-        if (string.IsNullOrWhiteSpace(newSceneName))
-        {
-            Debug.LogError("ServerChangeScene empty scene name");
-            return;
-        }
-        OnServerChangeScene(newSceneName);
-        SceneManager.LoadScene(newSceneName);
-        OnServerSceneChanged(newSceneName);
     }
 
     public virtual void OnStartServer()
@@ -258,28 +229,15 @@ public class NetworkManager : MonoBehaviour
         NetworkServer.AddPlayerForConnection(conn, player);
     }
 
-    public virtual void OnServerChangeScene(string newSceneName)
-    {
-    }
-
-    public virtual void OnServerSceneChanged(string sceneName)
-    {
-    }
-
     /// <summary>The client is connected: it readies and, if set to, asks for its player.</summary>
     public virtual void OnClientConnect()
     {
-        if (!NetworkClient.ready)
-            NetworkClient.Ready();
+        NetworkClient.Ready();
         if (autoCreatePlayer)
             NetworkClient.AddPlayer();
     }
 
     public virtual void OnClientDisconnect()
-    {
-    }
-
-    public virtual void OnClientError(TransportError error, string reason)
     {
     }
 }

@@ -13,10 +13,6 @@ public static class NetworkServer
 
     public static bool active { get; private set; }
 
-    public static bool activeHost => localConnection != null;
-
-    public static int maxConnections;
-
     public static LocalConnectionToClient localConnection { get; private set; }
 
     public static readonly Dictionary<int, NetworkConnectionToClient> connections = new();
@@ -27,13 +23,13 @@ public static class NetworkServer
 
     public static Action<NetworkConnectionToClient> OnDisconnectedEvent;
 
-    public static void Listen(int maxConns)
+    public static void Listen()
     {
-        maxConnections = maxConns;
         Transport.active?.ServerStart();
         active = true;
     }
 
+    /// <summary>Ends the server: its connections close and its objects stop being spawned.</summary>
     public static void Shutdown()
     {
         if (active)
@@ -41,13 +37,7 @@ public static class NetworkServer
         foreach (var connection in connections.Values.ToList())
             connection.Disconnect();
         foreach (var identity in spawned.Values.ToList())
-            if (identity != null)
-            {
-                identity.OnStopServer();
-                identity.Reset();
-            }
-        spawned.Clear();
-        connections.Clear();
+            Unspawn(identity);
         handlers.Clear();
         localConnection = null;
         active = false;
@@ -56,38 +46,28 @@ public static class NetworkServer
     public static void RegisterHandler<T>(Action<NetworkConnectionToClient, T> handler, bool requireAuthentication = true) where T : struct, NetworkMessage =>
         handlers[NetworkMessageId<T>.Id] = (connection, reader) => handler(connection, reader.Read<T>());
 
-    public static void ReplaceHandler<T>(Action<NetworkConnectionToClient, T> handler, bool requireAuthentication = true) where T : struct, NetworkMessage =>
-        RegisterHandler(handler, requireAuthentication);
-
-    public static void UnregisterHandler<T>() where T : struct, NetworkMessage => handlers.Remove(NetworkMessageId<T>.Id);
-
     public static void SetLocalConnection(LocalConnectionToClient connection) => localConnection = connection;
 
-    public static bool AddConnection(NetworkConnectionToClient connection)
+    public static void AddConnection(NetworkConnectionToClient connection)
     {
-        if (!connections.TryAdd(connection.connectionId, connection))
-            return false;
-        connection.isAuthenticated = true;
-        OnConnectedEvent?.Invoke(connection);
-        return true;
+        if (connections.TryAdd(connection.connectionId, connection))
+            OnConnectedEvent?.Invoke(connection);
     }
 
-    public static bool RemoveConnection(int connectionId)
+    public static void RemoveConnection(int connectionId)
     {
         if (!connections.Remove(connectionId, out var connection))
-            return false;
+            return;
         foreach (var identity in connection.owned.ToList())
             identity.RemoveClientAuthority();
         OnDisconnectedEvent?.Invoke(connection);
-        return true;
     }
 
     /// <summary>A message's bytes from a client: its type's id picks the handler.</summary>
     public static void OnTransportData(NetworkConnectionToClient connection, ArraySegment<byte> data, int channelId)
     {
         var reader = NetworkReaderPool.Get((Il2CppSystem.ArraySegment<byte>)data);
-        var id = reader.ReadUShort();
-        connection.lastMessageTime = Time.time;
+        var id = reader.ReadUInt16();
         if (handlers.TryGetValue(id, out var handler))
             handler(connection, reader);
         else
@@ -107,16 +87,10 @@ public static class NetworkServer
                 connection.Send(message, channelId);
     }
 
-    public static void SendToReady<T>(T message, int channelId = Channels.Reliable) where T : struct, NetworkMessage =>
-        SendToAll(message, channelId, true);
-
     public static void SetClientReady(NetworkConnectionToClient connection) => connection.isReady = true;
 
-    public static void SetClientNotReady(NetworkConnectionToClient connection) => connection.isReady = false;
-
-    public static void Spawn(GameObject obj, GameObject ownerPlayer) =>
-        Spawn(obj, ownerPlayer.GetComponent<NetworkIdentity>()?.connectionToClient);
-
+    /// <summary>Makes an object networked: it gets a network id and its owner (if any), and its
+    /// components' start callbacks run, on the host's client side too.</summary>
     public static void Spawn(GameObject obj, NetworkConnection ownerConnection = null)
     {
         if (!active)
@@ -127,7 +101,7 @@ public static class NetworkServer
             Debug.LogError($"SpawnObject {obj} has no NetworkIdentity. Please add a NetworkIdentity to {obj}");
             return;
         }
-        if (identity.netId != 0 && spawned.ContainsKey(identity.netId))
+        if (spawned.ContainsKey(identity.netId))
             return;
         identity.InitializeNetworkBehaviours();
         identity._netId_k__BackingField = NetworkIdentity.GetNextNetworkId();
@@ -137,53 +111,42 @@ public static class NetworkServer
             identity.SetClientOwner(owner);
         spawned[identity.netId] = identity;
         identity.OnStartServer();
-        if (activeHost)
+        if (localConnection != null)
             NetworkClient.HostSpawn(identity);
     }
 
-    public static void UnSpawn(GameObject obj) => Unspawn(obj, false);
-
-    public static void Destroy(GameObject obj) => Unspawn(obj, true);
-
-    private static void Unspawn(GameObject obj, bool destroy)
+    /// <summary>Ends an object's networked life on both sides and destroys it.</summary>
+    public static void Destroy(GameObject obj)
     {
-        var identity = obj == null ? null : obj.GetComponent<NetworkIdentity>();
-        if (identity == null || !spawned.Remove(identity.netId))
-            return;
-        identity.connectionToClient?.owned.Remove(identity);
-        if (activeHost)
-            NetworkClient.HostUnspawn(identity);
-        identity.OnStopServer();
-        if (destroy)
+        var identity = obj.GetComponent<NetworkIdentity>();
+        if (identity != null && spawned.ContainsKey(identity.netId))
         {
             identity.destroyCalled = true;
-            UnityEngine.Object.Destroy(obj);
+            Unspawn(identity);
         }
-        else
-            identity.Reset();
+        UnityEngine.Object.Destroy(obj);
     }
 
+    private static void Unspawn(NetworkIdentity identity)
+    {
+        spawned.Remove(identity.netId);
+        NetworkClient.HostUnspawn(identity);
+        identity.OnStopServer();
+        identity.Reset();
+    }
+
+    /// <summary>Spawns a connection's player object, owned by it.</summary>
     public static bool AddPlayerForConnection(NetworkConnectionToClient connection, GameObject player)
     {
         var identity = player.GetComponent<NetworkIdentity>();
         if (identity == null || connection.identity != null)
             return false;
         connection.identity = identity;
-        identity.SetClientOwner(connection);
         if (connection == localConnection)
             NetworkClient.localPlayer = identity;
         SetClientReady(connection);
         Spawn(player, connection);
         return true;
-    }
-
-    public static bool ReplacePlayerForConnection(NetworkConnectionToClient connection, GameObject player, bool keepAuthority = false)
-    {
-        var previous = connection.identity;
-        connection.identity = null;
-        if (previous != null && !keepAuthority)
-            previous.RemoveClientAuthority();
-        return AddPlayerForConnection(connection, player);
     }
 
     public static void DestroyPlayerForConnection(NetworkConnectionToClient connection)

@@ -7,19 +7,11 @@ namespace Mirror;
 
 public static class NetworkTime
 {
-    public static double localTime => Time.time;
-
     public static double time => Time.time;
-
-    public static double rtt => 0;
 }
 
 public class SnapshotInterpolationSettings : Il2CppSystem.Object
 {
-    public SnapshotInterpolationSettings() : base()
-    {
-    }
-
     public SnapshotInterpolationSettings(IntPtr pointer) : base(pointer)
     {
     }

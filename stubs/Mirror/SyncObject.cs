@@ -35,7 +35,6 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
     {
         OP_ADD,
         OP_CLEAR,
-        OP_INSERT,
         OP_REMOVEAT,
         OP_SET,
     }
@@ -51,57 +50,30 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
     public T this[int index]
     {
         get => objects[index];
-        set
-        {
-            objects[index] = value;
-            AddOperation(Operation.OP_SET, index, value);
-        }
+        set => Apply(Operation.OP_SET, index, value, true);
     }
 
-    public void Add(T item)
-    {
-        objects.Add(item);
-        AddOperation(Operation.OP_ADD, objects.Count - 1, item);
-    }
+    public void Add(T item) => Apply(Operation.OP_ADD, objects.Count, item, true);
 
-    public void Insert(int index, T item)
-    {
-        objects.Insert(index, item);
-        AddOperation(Operation.OP_INSERT, index, item);
-    }
+    public void RemoveAt(int index) => Apply(Operation.OP_REMOVEAT, index, objects[index], true);
 
-    public void RemoveAt(int index)
-    {
-        var item = objects[index];
-        objects.RemoveAt(index);
-        AddOperation(Operation.OP_REMOVEAT, index, item);
-    }
-
-    public bool Remove(T item)
-    {
-        var index = objects.IndexOf(item);
-        if (index >= 0)
-            RemoveAt(index);
-        return index >= 0;
-    }
-
-    public void Clear()
-    {
-        objects.Clear();
-        AddOperation(Operation.OP_CLEAR, 0, default);
-    }
-
-    public bool Contains(T item) => objects.Contains(item);
-
-    public int IndexOf(T item) => objects.IndexOf(item);
+    public void Clear() => Apply(Operation.OP_CLEAR, 0, default, true);
 
     public IEnumerator<T> GetEnumerator() => objects.GetEnumerator();
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-    private void AddOperation(Operation op, int index, T item)
+    private void Apply(Operation op, int index, T item, bool record)
     {
-        changes.Add((op, index, item));
+        switch (op)
+        {
+            case Operation.OP_ADD: objects.Add(item); break;
+            case Operation.OP_CLEAR: objects.Clear(); break;
+            case Operation.OP_REMOVEAT: objects.RemoveAt(index); break;
+            case Operation.OP_SET: objects[index] = item; break;
+        }
+        if (record)
+            changes.Add((op, index, item));
         Callback?.Invoke(op, index, item);
     }
 
@@ -141,20 +113,7 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
     public override void OnDeserializeDelta(NetworkReader reader)
     {
         for (var count = reader.ReadUInt(); count > 0; count--)
-        {
-            var op = (Operation)reader.ReadByte();
-            var index = (int)reader.ReadUInt();
-            var item = reader.Read<T>();
-            switch (op)
-            {
-                case Operation.OP_ADD: objects.Add(item); break;
-                case Operation.OP_CLEAR: objects.Clear(); break;
-                case Operation.OP_INSERT: objects.Insert(index, item); break;
-                case Operation.OP_REMOVEAT: objects.RemoveAt(index); break;
-                case Operation.OP_SET: objects[index] = item; break;
-            }
-            Callback?.Invoke(op, index, item);
-        }
+            Apply((Operation)reader.ReadByte(), (int)reader.ReadUInt(), reader.Read<T>(), false);
     }
 }
 

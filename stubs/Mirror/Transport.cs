@@ -17,27 +17,16 @@ public abstract class Transport : MonoBehaviour
     {
     }
 
-    public Action OnClientConnected;
-
+    /// <summary>Called when the client's connection ends (or could not be made).</summary>
     public Action OnClientDisconnected;
-
-    public Action<TransportError, string> OnClientError;
-
-    public abstract bool Available();
 
     public abstract void ClientConnect(string address);
 
-    public abstract bool ClientConnected();
-
     public abstract void ClientDisconnect();
-
-    public abstract bool ServerActive();
 
     public abstract void ServerStart();
 
     public abstract void ServerStop();
-
-    public abstract void Shutdown();
 }
 
 public static class Channels

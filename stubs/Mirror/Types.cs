@@ -35,14 +35,10 @@ public class Pool<T> : Il2CppSystem.Object
     {
     }
 
-    public Pool(Func<T> objectGenerator, int initialCapacity) : base()
+    public Pool(Func<T> objectGenerator) : base()
     {
         this.objectGenerator = objectGenerator;
-        for (var i = 0; i < initialCapacity; i++)
-            objects.Push(objectGenerator());
     }
-
-    public int Count => objects.Count;
 
     public T Get() => objects.Count > 0 ? objects.Pop() : objectGenerator();
 
