@@ -40,11 +40,12 @@ public class NetworkingTests
         public bool ok;
     }
 
-    private static NetworkManager StartHost()
+    private static NetworkManager StartHost(GameObject playerPrefab = null)
     {
         var go = new GameObject("NetworkManager");
         go.AddComponent<FizzySteamworks>();
         var manager = go.AddComponent<NetworkManager>();
+        manager.playerPrefab = playerPrefab;
         manager.StartHost();
         return manager;
     }
@@ -191,13 +192,19 @@ public class NetworkingTests
     [Fact]
     public void HostSessionCarriesMessagesBothWays()
     {
-        var manager = StartHost();
+        var prefab = new GameObject("Player");
+        prefab.AddComponent<NetworkIdentity>();
+        var manager = StartHost(prefab);
         try
         {
             Assert.Same(manager, NetworkManager.singleton);
             Assert.Equal(NetworkManagerMode.Host, manager.mode);
             Assert.True(NetworkServer.active && NetworkClient.active && NetworkClient.isConnected);
             Assert.True(NetworkClient.ready && NetworkServer.localConnection.isReady);
+            var player = NetworkClient.localPlayer;
+            Assert.NotSame(prefab, player.gameObject);
+            Assert.True(player.isLocalPlayer && player.isOwned);
+            Assert.Same(player, NetworkServer.localConnection.identity);
 
             Ping received = default;
             (NetworkConnectionToClient, Pong) answered = default;
@@ -215,8 +222,10 @@ public class NetworkingTests
         finally
         {
             Stop(manager);
+            UnityEngine.Object.DestroyImmediate(prefab);
         }
         Assert.False(NetworkServer.active || NetworkClient.active);
+        Assert.Empty(NetworkServer.spawned);
         Assert.Equal(NetworkManagerMode.Offline, manager.mode);
     }
 

@@ -3,7 +3,8 @@
 // classes, fields and methods resolve to distinct non-zero handles (the same name or token gives
 // the same handle every time); an object is zeroed memory in which every field handle has a
 // slot of its own; static fields keep their value per handle; strings and boxed values
-// round-trip; il2cpp_runtime_invoke runs no game code and answers a zeroed boxed result.
+// round-trip; il2cpp_runtime_invoke runs no game code and answers a zeroed boxed result, unless
+// a library stand-in gave the method a body (SetMethodBody).
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;

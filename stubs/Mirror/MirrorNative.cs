@@ -30,7 +30,7 @@ internal static unsafe class MirrorNative
         Body(typeof(NetworkStartPosition), "NativeMethodInfoPtr_Awake_Public_Void_0", (o, a) => Void(() => NetworkManager.RegisterStartPosition(Self<NetworkStartPosition>(o).transform)));
         Body(typeof(NetworkStartPosition), "NativeMethodInfoPtr_OnDestroy_Public_Void_0", (o, a) => Void(() => NetworkManager.UnRegisterStartPosition(Self<NetworkStartPosition>(o).transform)));
         Body(typeof(RemoteProcedureCalls), "NativeMethodInfoPtr_RegisterRpc_Public_Static_Void_Type_String_RemoteCallDelegate_0",
-            (o, a) => Void(() => Register(Arg<Il2CppSystem.Type>(a, 0), IL2CPP.Il2CppStringToManaged((IntPtr)a[1]), Arg<RemoteCallDelegate>(a, 2), RemoteCallType.ClientRpc)));
+            (o, a) => Void(() => RegisterRpc(Arg<Il2CppSystem.Type>(a, 0), IL2CPP.Il2CppStringToManaged((IntPtr)a[1]), Arg<RemoteCallDelegate>(a, 2))));
         Body(typeof(RemoteCallDelegate), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0",
             (o, a) => Void(() => ((Action<NetworkBehaviour, NetworkReader, NetworkConnectionToClient>)DelegateSupport.ManagedTarget(o))(Arg<NetworkBehaviour>(a, 0), Arg<NetworkReader>(a, 1), Arg<NetworkConnectionToClient>(a, 2))));
     }
@@ -69,14 +69,14 @@ internal static unsafe class MirrorNative
         Body(t, "getNextNetworkIdMethod", (o, a) => Box(nextNetworkId++));
         Body(t, "awakeMethod", (o, a) => Void(() => InitializeNetworkBehaviours(Self<NetworkIdentity>(o))));
         Body(t, "initializeNetworkBehavioursMethod", (o, a) => Void(() => InitializeNetworkBehaviours(Self<NetworkIdentity>(o))));
-        Body(t, "onStartServerMethod", (o, a) => Each(o, b => b.OnStartServer()));
-        Body(t, "onStopServerMethod", (o, a) => Each(o, b => b.OnStopServer()));
-        Body(t, "onStartClientMethod", (o, a) => Self<NetworkIdentity>(o) is { clientStarted: false } i ? Each(o, b => b.OnStartClient(), () => i.clientStarted = true) : IntPtr.Zero);
-        Body(t, "onStopClientMethod", (o, a) => Self<NetworkIdentity>(o) is { clientStarted: true } i ? Each(o, b => b.OnStopClient(), () => i.clientStarted = false) : IntPtr.Zero);
-        Body(t, "onStartLocalPlayerMethod", (o, a) => Each(o, b => b.OnStartLocalPlayer()));
-        Body(t, "onStopLocalPlayerMethod", (o, a) => Each(o, b => b.OnStopLocalPlayer()));
-        Body(t, "onStartAuthorityMethod", (o, a) => Each(o, b => b.OnStartAuthority()));
-        Body(t, "onStopAuthorityMethod", (o, a) => Each(o, b => b.OnStopAuthority()));
+        Body(t, "onStartServerMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStartServer()));
+        Body(t, "onStopServerMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStopServer()));
+        Body(t, "onStartClientMethod", (o, a) => ClientStarted(Self<NetworkIdentity>(o), true, b => b.OnStartClient()));
+        Body(t, "onStopClientMethod", (o, a) => ClientStarted(Self<NetworkIdentity>(o), false, b => b.OnStopClient()));
+        Body(t, "onStartLocalPlayerMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStartLocalPlayer()));
+        Body(t, "onStopLocalPlayerMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStopLocalPlayer()));
+        Body(t, "onStartAuthorityMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStartAuthority()));
+        Body(t, "onStopAuthorityMethod", (o, a) => Each(Self<NetworkIdentity>(o), b => b.OnStopAuthority()));
         Body(t, "setClientOwnerMethod", (o, a) => Void(() => SetOwner(Self<NetworkIdentity>(o), Arg<NetworkConnectionToClient>(a, 0))));
         Body(t, "assignClientAuthorityMethod", (o, a) => Box(AssignAuthority(Self<NetworkIdentity>(o), Arg<NetworkConnectionToClient>(a, 0))));
         Body(t, "removeClientAuthorityMethod", (o, a) => Void(() => AssignAuthority(Self<NetworkIdentity>(o), null)));
@@ -96,10 +96,8 @@ internal static unsafe class MirrorNative
 
     /// <summary>Runs a callback on each networked component; an exception is logged, as the
     /// library does, and the others still run.</summary>
-    private static IntPtr Each(IntPtr obj, Action<NetworkBehaviour> callback, Action before = null)
+    private static IntPtr Each(NetworkIdentity identity, Action<NetworkBehaviour> callback)
     {
-        var identity = Self<NetworkIdentity>(obj);
-        before?.Invoke();
         if (identity._NetworkBehaviours_k__BackingField == null)
             InitializeNetworkBehaviours(identity);
         foreach (var behaviour in identity._NetworkBehaviours_k__BackingField.ToArray())
@@ -114,6 +112,16 @@ internal static unsafe class MirrorNative
             }
         }
         return IntPtr.Zero;
+    }
+
+    /// <summary>The client-side start (or stop) callbacks run once each time the client side
+    /// starts (or stops) seeing the object.</summary>
+    private static IntPtr ClientStarted(NetworkIdentity identity, bool started, Action<NetworkBehaviour> callback)
+    {
+        if (identity.clientStarted == started)
+            return IntPtr.Zero;
+        identity.clientStarted = started;
+        return Each(identity, callback);
     }
 
     private static void SetOwner(NetworkIdentity identity, NetworkConnectionToClient owner)
@@ -191,7 +199,6 @@ internal static unsafe class MirrorNative
         Body(typeof(NetworkReaderPool), "NativeMethodInfoPtr_Get_Public_Static_NetworkReaderPooled_ArraySegment_1_Byte_0", (o, a) => PooledReader(Il2CppSystem.ArraySegment<byte>.FromData((IntPtr)a[0])));
         Body(typeof(NetworkReaderPool), "NativeMethodInfoPtr_Return_Public_Static_Void_NetworkReaderPooled_0", (o, a) => Void(() => NetworkReaderPool.Pool?.Return(Arg<NetworkReaderPooled>(a, 0))));
         Body(typeof(NetworkReaderPooled), "NativeMethodInfoPtr__ctor_Internal_Void_Il2CppStructArray_1_Byte_0", (o, a) => Void(() => Self<NetworkReaderPooled>(o).SetBuffer(Arg<Il2CppStructArray<byte>>(a, 0))));
-        Body(typeof(NetworkReaderPooled), "NativeMethodInfoPtr__ctor_Internal_Void_ArraySegment_1_Byte_0", (o, a) => Void(() => Self<NetworkReaderPooled>(o).SetBuffer(Il2CppSystem.ArraySegment<byte>.FromData((IntPtr)a[0]))));
         Body(typeof(NetworkReaderPooled), "NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0", (o, a) => Void(() => NetworkReaderPool.Return(Self<NetworkReaderPooled>(o))));
     }
 
@@ -202,19 +209,19 @@ internal static unsafe class MirrorNative
         return Ptr(reader);
     }
 
-    /// <summary>Records a remote call under its name's hash; a second, different call with the
+    /// <summary>Records a client call under its name's hash; a second, different call with the
     /// same hash is refused.</summary>
-    private static void Register(Il2CppSystem.Type componentType, string functionFullName, RemoteCallDelegate function, RemoteCallType callType)
+    private static void RegisterRpc(Il2CppSystem.Type componentType, string functionFullName, RemoteCallDelegate function)
     {
         var hash = NetworkMessages.StableId(functionFullName);
         var invokers = RemoteProcedureCalls.remoteCallDelegates ??= new Il2CppSystem.Collections.Generic.Dictionary<ushort, Invoker>();
         if (invokers.TryGetValue(hash, out var existing))
         {
-            if (existing.callType != callType || existing.componentType.TypeHandle.value != componentType.TypeHandle.value || DelegateSupport.ManagedTarget(existing.function.Pointer) != DelegateSupport.ManagedTarget(function.Pointer))
+            if (existing.callType != RemoteCallType.ClientRpc || existing.componentType.TypeHandle.value != componentType.TypeHandle.value || DelegateSupport.ManagedTarget(existing.function.Pointer) != DelegateSupport.ManagedTarget(function.Pointer))
                 Debug.LogError($"Function {functionFullName} has the same hash as a function already registered. Please rename it.");
             return;
         }
-        invokers[hash] = new Invoker { componentType = componentType, callType = callType, function = function };
+        invokers[hash] = new Invoker { componentType = componentType, callType = RemoteCallType.ClientRpc, function = function };
     }
 
     /// <summary>Gives a SyncIDictionary instantiation's native methods their bodies, once.</summary>

@@ -10,12 +10,12 @@ public interface NetworkMessage
 {
 }
 
-public static class NetworkMessageId<T> where T : struct, NetworkMessage
+internal static class NetworkMessageId<T> where T : struct, NetworkMessage
 {
     public static readonly ushort Id = NetworkMessages.StableId(typeof(T).FullName);
 }
 
-public static class NetworkMessages
+internal static class NetworkMessages
 {
     /// <summary>An id from a name, the same in every run (FNV-1a, folded to 16 bits).</summary>
     public static ushort StableId(string name)

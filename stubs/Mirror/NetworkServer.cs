@@ -58,9 +58,9 @@ public static class NetworkServer
     {
         if (!connections.Remove(connectionId, out var connection))
             return;
+        OnDisconnectedEvent?.Invoke(connection);
         foreach (var identity in connection.owned.ToList())
             identity.RemoveClientAuthority();
-        OnDisconnectedEvent?.Invoke(connection);
     }
 
     /// <summary>A message's bytes from a client: its type's id picks the handler.</summary>

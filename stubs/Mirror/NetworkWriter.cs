@@ -1,7 +1,7 @@
 // Stand-in for Mirror's NetworkWriter: writes values into a growing byte buffer, little-endian,
 // as the networking library sends them. Writer<T> holds the writer of each type the game sends:
-// the built-in ones below, a message or other struct field by field (what the library's code
-// generator emits), an enum as its underlying number.
+// the built-in ones below, other numbers as their bytes, an enum as its underlying number, a
+// message or other struct field by field (what the library's code generator emits).
 using System.Runtime.CompilerServices;
 using System.Text;
 

@@ -1,6 +1,6 @@
 // Stand-in for the reader and writer functions the networking library's code generator emits
-// (not a library API): the built-in ones of the reader and writer extensions, a struct's public
-// fields in order, an enum as its underlying number.
+// (not a library API): the built-in ones of the reader and writer extensions, any other number
+// as its bytes, an enum as its underlying number, a struct as its public fields in order.
 using System.Linq.Expressions;
 using System.Reflection;
 
@@ -27,7 +27,11 @@ internal static class Serializers
                 ? Expression.Lambda(typeof(Action<,>).MakeGenericType(typeof(NetworkWriter), type), Expression.Call(writer, nameof(NetworkWriter.Write), new[] { underlying }, Expression.Convert(value, underlying)), writer, value).Compile()
                 : Expression.Lambda(typeof(Func<,>).MakeGenericType(typeof(NetworkReader), type), Expression.Convert(Expression.Call(reader, nameof(NetworkReader.Read), new[] { underlying }), type), reader).Compile();
         }
-        if (!type.IsValueType || type.IsPrimitive)
+        if (type.IsPrimitive)
+            return write
+                ? Expression.Lambda(typeof(Action<,>).MakeGenericType(typeof(NetworkWriter), type), Expression.Call(writer, nameof(NetworkWriter.WriteBlittable), new[] { type }, value), writer, value).Compile()
+                : Expression.Lambda(typeof(Func<,>).MakeGenericType(typeof(NetworkReader), type), Expression.Call(reader, nameof(NetworkReader.ReadBlittable), new[] { type }), reader).Compile();
+        if (!type.IsValueType)
             return null;
         var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
         if (write)
