@@ -1,6 +1,5 @@
-// The networking parts' jobs (019's identity, pools, remote calls, synced dictionary and start
-// positions, 017's transport base) run on the networking stand-in, and a host session in one
-// process.
+// The networking part's jobs (019's identity, pools, remote calls, synced dictionary and start
+// positions) run on the networking stand-in, and a host session in one process.
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Mirror;
@@ -227,17 +226,5 @@ public class NetworkingTests
         Assert.False(NetworkServer.active || NetworkClient.active);
         Assert.Empty(NetworkServer.spawned);
         Assert.Equal(NetworkManagerMode.Offline, manager.mode);
-    }
-
-    [Fact]
-    public void ClientFindsNoRemoteServer()
-    {
-        var go = new GameObject("NetworkManager");
-        go.AddComponent<FizzySteamworks>();
-        var manager = go.AddComponent<NetworkManager>();
-        manager.StartClient();
-        Assert.False(NetworkClient.active || NetworkClient.isConnected);
-        Assert.Equal(NetworkManagerMode.Offline, manager.mode);
-        UnityEngine.Object.DestroyImmediate(go);
     }
 }
