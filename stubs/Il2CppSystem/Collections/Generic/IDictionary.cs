@@ -1,5 +1,5 @@
 // Stand-in for the wrapped native dictionary interfaces: IDictionary<TKey, TValue> (what a native
-// dictionary answers to, done by Dictionary), ICollection<T> and IEnumerator<T> (named as the
+// dictionary answers to, done by Dictionary) and ICollection<T> (named as the
 // types of wrapped members).
 namespace Il2CppSystem.Collections.Generic;
 
@@ -35,13 +35,6 @@ public abstract class IDictionary<TKey, TValue> : Object, System.Collections.Gen
 public class ICollection<T> : Object
 {
     public ICollection(IntPtr pointer) : base(pointer)
-    {
-    }
-}
-
-public class IEnumerator<T> : Object
-{
-    public IEnumerator(IntPtr pointer) : base(pointer)
     {
     }
 }
