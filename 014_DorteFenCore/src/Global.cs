@@ -1,7 +1,4 @@
-using GameAISetups;
-using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
 using UnityEngine.Events;
 using DorteFen.Core.Inputs;
 using DorteFen.Core.Inventory;

@@ -9,6 +9,13 @@ public static class NetworkUtils
     private static readonly nint NativeMethodInfoPtr_WriteVector3Compressed_Public_Static_Void_NetworkWriter_Vector3_0;
     private static readonly nint NativeMethodInfoPtr_ReadVector3Compressed_Public_Static_Vector3_NetworkReader_0;
 
+    static NetworkUtils()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core", "NetworkUtils");
+        NativeMethodInfoPtr_WriteVector3Compressed_Public_Static_Void_NetworkWriter_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteVector3Compressed", "System.Void", "Mirror.NetworkWriter", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_ReadVector3Compressed_Public_Static_Vector3_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadVector3Compressed", "UnityEngine.Vector3", "Mirror.NetworkReader");
+    }
+
     public static unsafe Vector3 ReadVector3Compressed(this NetworkReader reader)
     {
         nint* args = stackalloc nint[1];

@@ -8,6 +8,13 @@ public static class TransformDataExtensions
     private static readonly nint NativeMethodInfoPtr_WriteTransformData_Public_Static_Void_NetworkWriter_TransformData_0;
     private static readonly nint NativeMethodInfoPtr_ReadTransformData_Public_Static_TransformData_NetworkReader_0;
 
+    static TransformDataExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core", "TransformDataExtensions");
+        NativeMethodInfoPtr_WriteTransformData_Public_Static_Void_NetworkWriter_TransformData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteTransformData", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.TransformData");
+        NativeMethodInfoPtr_ReadTransformData_Public_Static_TransformData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadTransformData", "DorteFen.Core.TransformData", "Mirror.NetworkReader");
+    }
+
     public static unsafe TransformData ReadTransformData(this NetworkReader reader)
     {
         // One argument slot: the native method is static, so the reader is its only parameter.

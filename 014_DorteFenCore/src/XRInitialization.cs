@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.XR.Management;
-using UnityEngine.XR;
 
 /// <summary>
 /// Abstract with only static members, so it is never instantiated.

@@ -51,3 +51,14 @@ namespace Il2CppSystem.Security.Permissions
         AllFlags = 16383,
     }
 }
+
+namespace Il2CppSystem.Security.Cryptography
+{
+    /// <summary>A native symmetric cipher, named as a type argument of the save encryption wrappers.</summary>
+    public abstract class SymmetricAlgorithm : Object
+    {
+        protected SymmetricAlgorithm(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -11,4 +11,6 @@ public struct LayerMask
         get => m_Mask;
         set => m_Mask = value;
     }
+
+    public static implicit operator LayerMask(int intVal) => new() { m_Mask = intVal };
 }

@@ -11,6 +11,13 @@ public static class LobbyValuesExtensions
 
     private static readonly nint NativeMethodInfoPtr_ReadLobbyValues_Public_Static_LobbyValues_NetworkReader_0;
 
+    static LobbyValuesExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Lobby", "LobbyValuesExtensions");
+        NativeMethodInfoPtr_WriteLobbyValues_Public_Static_Void_NetworkWriter_LobbyValues_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteLobbyValues", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Lobby.LobbyValues");
+        NativeMethodInfoPtr_ReadLobbyValues_Public_Static_LobbyValues_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadLobbyValues", "DorteFen.Core.Lobby.LobbyValues", "Mirror.NetworkReader");
+    }
+
     /// <summary>
     /// Calls straight into the native deserializer, so field order on the wire is fixed there and
     /// not here.

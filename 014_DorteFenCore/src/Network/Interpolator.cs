@@ -170,17 +170,17 @@ namespace DorteFen.Core.Network
         /// The buffered snapshots are held in a sorted list keyed by a double. The list is kept in
         /// ascending key order, so the first entry has the smallest key.
         /// </summary>
-        public unsafe SortedList<double, T> snapshots
+        public unsafe Il2CppSystem.Collections.Generic.SortedList<double, T> snapshots
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snapshots)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                SortedList<double, T> result;
+                Il2CppSystem.Collections.Generic.SortedList<double, T> result;
                 if (intPtr2 == IntPtr.Zero)
                     result = null;
                 else
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SortedList<double, T>>(intPtr2);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.SortedList<double, T>>(intPtr2);
                 return result;
             }
             set

@@ -83,7 +83,7 @@ public class SceneObjectsSync : NetworkBehaviour
 		// the segment filled in next.
 		nint* ptr = stackalloc nint[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(syncable),
+			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)syncable),
 			0
 		};
 		// ArraySegment is a value type, so the native method takes a pointer to its unboxed
@@ -107,7 +107,7 @@ public class SceneObjectsSync : NetworkBehaviour
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(syncable),
+			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)syncable),
 			0
 		};
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));

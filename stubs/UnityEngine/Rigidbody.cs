@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Rigidbody, a wrapped engine component. Physics is not simulated here:
+// the network sync wrappers only name the type.
+namespace UnityEngine;
+
+public class Rigidbody : Component
+{
+    public Rigidbody(IntPtr pointer) : base(pointer)
+    {
+    }
+}
