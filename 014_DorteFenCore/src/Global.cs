@@ -1,4 +1,7 @@
+using GameAISetups;
+using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using UnityEngine.Events;
 using DorteFen.Core.Inputs;
 using DorteFen.Core.Inventory;

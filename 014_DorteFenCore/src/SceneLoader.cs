@@ -7,6 +7,7 @@ using DorteFen.Core.Interfaces;
 using DorteFen.Core.Misc;
 using DorteFen.Core.UI;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using UnityEngine.SceneManagement;
 
 namespace DorteFen.Core
