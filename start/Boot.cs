@@ -1,6 +1,8 @@
 // The engine's launch sequence: initialisers marked to run before the first scene, the first
-// scene, then the initialisers marked to run after it.
+// scene, then the initialisers marked to run after it. Launching again while the game is up does
+// nothing; once its boot objects are gone (a test ended them), it loads the first scene again.
 using System.Reflection;
+using DorteFen.Core.Network;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -8,18 +10,24 @@ namespace Start;
 
 public static class Boot
 {
-    private static bool launched;
+    private static bool initialised;
 
     public static void Launch()
     {
-        if (launched)
+        if (ValneliaNetworkManager.Instance != null)
             return;
-        launched = true;
-        Scenes.Register();
-        RunInitializers(RuntimeInitializeLoadType.SubsystemRegistration, RuntimeInitializeLoadType.AfterAssembliesLoaded,
-            RuntimeInitializeLoadType.BeforeSplashScreen, RuntimeInitializeLoadType.BeforeSceneLoad);
+        if (!initialised)
+        {
+            Scenes.Register();
+            RunInitializers(RuntimeInitializeLoadType.SubsystemRegistration, RuntimeInitializeLoadType.AfterAssembliesLoaded,
+                RuntimeInitializeLoadType.BeforeSplashScreen, RuntimeInitializeLoadType.BeforeSceneLoad);
+        }
         SceneManager.LoadScene(Scenes.First);
-        RunInitializers(RuntimeInitializeLoadType.AfterSceneLoad);
+        if (!initialised)
+        {
+            initialised = true;
+            RunInitializers(RuntimeInitializeLoadType.AfterSceneLoad);
+        }
     }
 
     private static void RunInitializers(params RuntimeInitializeLoadType[] loadTypes)

@@ -41,6 +41,9 @@ public class NetworkingTests
 
     private static NetworkManager StartHost(GameObject playerPrefab = null)
     {
+        // A manager left by the start (the boot objects) would make this one the duplicate.
+        if (NetworkManager.singleton != null)
+            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
         var go = new GameObject("NetworkManager");
         go.AddComponent<FizzySteamworks>();
         var manager = go.AddComponent<NetworkManager>();

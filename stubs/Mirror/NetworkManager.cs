@@ -240,4 +240,10 @@ public class NetworkManager : MonoBehaviour
     public virtual void OnClientDisconnect()
     {
     }
+
+    /// <summary>The transport reports an error on the client's connection (no transport here
+    /// reaches a peer, so none does).</summary>
+    public virtual void OnClientError(TransportError error, string reason)
+    {
+    }
 }

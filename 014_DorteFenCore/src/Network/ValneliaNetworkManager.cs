@@ -92,13 +92,23 @@ namespace DorteFen.Core.Network
             onlineScene = sceneName;
         }
 
+        public override void OnClientConnect()
+        {
+            base.OnClientConnect();
+
+            OnClientConnectedEvent?.Invoke(NetworkClient.connection);
+        }
+
         public override void OnClientDisconnect()
         {
-            // Every client disconnect, including a requested one, is raised as an unexpected
-            // transport error before base handling runs.
-            OnClientErrorEvent?.Invoke(TransportError.Unexpected, "Disconnected");
+            OnClientDisconnectedEvent?.Invoke(NetworkClient.connection);
 
             base.OnClientDisconnect();
+        }
+
+        public override void OnClientError(TransportError error, string reason)
+        {
+            OnClientErrorEvent?.Invoke(error, reason);
         }
     }
 }
