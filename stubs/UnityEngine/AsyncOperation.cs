@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.AsyncOperation: a load that the frame loop completes on the next
-// frame; with allowSceneActivation false it holds at 0.9 until activation is allowed.
+// frame; with allowSceneActivation false it holds at 0.9 until activation is allowed; completed
+// is raised when it is done.
 namespace UnityEngine;
 
 public class AsyncOperation : YieldInstruction
@@ -19,6 +20,8 @@ public class AsyncOperation : YieldInstruction
 
     public bool isDone { get; private set; }
 
+    public event Action<AsyncOperation> completed;
+
     internal static void TickAll()
     {
         foreach (var operation in Pending.ToList())
@@ -30,6 +33,7 @@ public class AsyncOperation : YieldInstruction
             operation.complete();
             operation.progress = 1f;
             operation.isDone = true;
+            operation.completed?.Invoke(operation);
         }
     }
 }

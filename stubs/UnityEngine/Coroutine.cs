@@ -55,7 +55,7 @@ public sealed class WaitForEndOfFrame : YieldInstruction
 {
 }
 
-public abstract class CustomYieldInstruction : IEnumerator
+public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
 {
     public abstract bool keepWaiting { get; }
 

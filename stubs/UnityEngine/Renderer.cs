@@ -7,6 +7,8 @@ public class Renderer : Component
     public Renderer(IntPtr pointer) : base(pointer)
     {
     }
+
+    public bool enabled { get; set; } = true;
 }
 
 public class Material : Object

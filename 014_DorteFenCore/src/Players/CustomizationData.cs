@@ -111,6 +111,12 @@ namespace DorteFen.Core.Players
     {
         private static readonly nint NativeMethodInfoPtr_ReadClientCustomizationData_Public_Static_ClientCustomizationData_NetworkReader_0;
 
+        static ClientCustomizationDataExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Players", "ClientCustomizationDataExtensions");
+            NativeMethodInfoPtr_ReadClientCustomizationData_Public_Static_ClientCustomizationData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadClientCustomizationData", "DorteFen.Core.Players.ClientCustomizationData", "Mirror.NetworkReader");
+        }
+
         public static unsafe ClientCustomizationData ReadClientCustomizationData(
             this NetworkReader reader)
         {

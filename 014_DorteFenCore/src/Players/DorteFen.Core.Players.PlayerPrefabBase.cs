@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Core.Players;
-using DorteFen.Core.Units;
-using DorteFen.Core.Units.Spectator;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -30,6 +28,10 @@ namespace DorteFen.Core.Players
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+        private static readonly nint NativeFieldInfoPtr_player;
+
+        private static readonly nint NativeFieldInfoPtr_transformList;
+
         static PlayerPrefabBase()
         {
             // The class pointer must be resolved before any field or method lookup below, because
@@ -44,6 +46,10 @@ namespace DorteFen.Core.Players
             NativeMethodInfoPtr_get_Visuals_Public_get_PlayerVisualsData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerPrefabBase>.NativeClassPtr, 100665883);
             NativeMethodInfoPtr_set_Visuals_Private_set_Void_PlayerVisualsData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerPrefabBase>.NativeClassPtr, 100665884);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerPrefabBase>.NativeClassPtr, 100665885);
+            // The fields the customisation controller reads that the metadata here doesn't list
+            // are resolved by name.
+            NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerPrefabBase>.NativeClassPtr, "player");
+            NativeFieldInfoPtr_transformList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerPrefabBase>.NativeClassPtr, "transformList");
         }
 
         public unsafe global::DorteFen.Core.Players.Customization.CustomizationController.PlayerVisualsData Visuals
@@ -146,6 +152,48 @@ namespace DorteFen.Core.Players
                 // new reference; a plain pointer write could let the object be collected.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Visuals_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        /// <summary>
+        /// The player this body belongs to.
+        /// </summary>
+        public unsafe PlayerBase player
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player));
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerBase>(intPtr);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        /// <summary>
+        /// The body's part objects, each with the body part it stands for.
+        /// </summary>
+        public unsafe Il2CppReferenceArray<BodyPartTransform> transformList
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transformList));
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BodyPartTransform>>(intPtr);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transformList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public class BodyPartTransform : Il2CppSystem.Object
+        {
+            public BodyPartTransform() { }
+            public BodyPartTransform(IntPtr pointer) : base(pointer) { }
+            public global::DorteFen.Core.Players.Customization.EBodyPart bodyPart;
+            public Transform transform;
         }
     }
 }

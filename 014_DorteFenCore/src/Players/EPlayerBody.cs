@@ -6,6 +6,10 @@ namespace DorteFen.Core.Players
   public enum EPlayerBody : byte
   {
     Male,
-    Female
+    Female,
+    /// <summary>
+    /// No body loaded yet.
+    /// </summary>
+    Head
   }
 }

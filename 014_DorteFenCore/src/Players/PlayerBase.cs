@@ -1,10 +1,7 @@
 using UnityEngine;
 using Mirror;
-using DS;
-using DS.Graphs;
 using DorteFen.Core.Players.Customization;
 using DorteFen.Core.Interfaces;
-using Pathfinding;
 using DorteFen.Core.Data;
 
 namespace DorteFen.Core.Players
@@ -14,6 +11,9 @@ namespace DorteFen.Core.Players
     /// </summary>
     public abstract partial class PlayerBase : NetworkBehaviour
     {
+        protected PlayerBase() { }
+        protected PlayerBase(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// <see cref="ClientData"/> of this player.
         /// </summary>
@@ -48,6 +48,28 @@ namespace DorteFen.Core.Players
             // Loads the body with the flag set to true as soon as the client starts, so the body
             // model is in place once this player exists on the client.
             LoadCurrentBody(true);
+        }
+
+        /// <summary>
+        /// Puts the body the client chose (ClientData.PlayerBody) in place: when the prefab is to
+        /// change, that body's prefab from the body container (the headless one when the player
+        /// uses the headless model) replaces the old one under this player; then the player's
+        /// body-change listeners are told, in their execution order.
+        /// </summary>
+        protected void LoadCurrentBody(bool playerPrefabChanged)
+        {
+            CurrentBody = ClientData.PlayerBody;
+            if (playerPrefabChanged)
+            {
+                if (PlayerObject != null)
+                    Destroy(PlayerObject.gameObject);
+                var bodySet = playerBodyContainer.bodies[(int)CurrentBody];
+                PlayerObject = Instantiate(usingHeadlessModel ? bodySet.headless : bodySet.normal, transform);
+            }
+            var listeners = GetComponentsInChildren<IBodyChangeListener>(true).OrderBy(listener => listener.ExecutionOrder).ToList();
+            if (playerPrefabChanged)
+                listeners.ForEach(listener => listener.OnBodyInstantiated(this, CurrentBody, PlayerObject));
+            listeners.ForEach(listener => listener.OnBodyChanged(this, CurrentBody, PlayerObject));
         }
 
         /// <summary>

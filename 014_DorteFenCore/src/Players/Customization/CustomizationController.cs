@@ -21,7 +21,7 @@ namespace DorteFen.Core.Players.Customization {
 		}
 
 		private CustomizationItemRef GetItemByBodyPart(EBodyPart bodyPart) {
-			return currentItems.Find(i => i.Item.bodyPart == bodyPart);
+			return currentItems.Find(i => i.Item.BodyPart == bodyPart);
 		}
 		public void AddItem(CustomizationItem item, ItemsUpdateDelegate onComplete = null) => StartCoroutine(AddItemCoroutine(item, onComplete));
 		private IEnumerator AddItemCoroutine(CustomizationItem item, ItemsUpdateDelegate onComplete = null) {
@@ -47,7 +47,7 @@ namespace DorteFen.Core.Players.Customization {
 			// still fires so callers are never left waiting.
 			if (handle.Status == AsyncOperationStatus.None || handle.Status == AsyncOperationStatus.Failed) {
 				LogError("Load failed, calling completion callback anyway", item);
-				onComplete?.Invoke();
+				onComplete?.Invoke(false, item);
 				yield break;
 			}
 
@@ -64,11 +64,11 @@ namespace DorteFen.Core.Players.Customization {
 
 			currentItems.Add(itemRef);
 
-			onComplete?.Invoke();
+			onComplete?.Invoke(true, item);
 		}
 		private bool AttachObject(CustomizationItemRef itemRef) {
-			var bodyPart = itemRef.Item.bodyPart;
-			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.gender];
+			var bodyPart = itemRef.Item.BodyPart;
+			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
 
 			bool bodyPartFound = false;
 			// за частями тела
@@ -84,13 +84,13 @@ namespace DorteFen.Core.Players.Customization {
 					var r = pv.GetParent(transform.bodyPart);
 					// A default is used only when the visuals entry belongs to the player's
 					// current body type; otherwise the slot is logged and left unchanged.
-					if (r != null && r.body == playerPrefab.player.bodyType) {
+					if (r != null && r.body == playerPrefab.player.CurrentBody) {
 						foreach (var j in r.bodyParts) {
 							// Preset children are matched by object name against the enum name, so
 							// the names must spell the EBodyPart values exactly.
 							if (j.name == transform.bodyPart.ToString()) {
 								if (j.gameObject.name == "HEAD") {
-									playerPrefab.isHeadless = r.isHeadless;
+									playerPrefab.Visuals.isHeadless = r.isHeadless;
 								}
 
 								bool enabled = r.IsEnabled;
@@ -108,7 +108,7 @@ namespace DorteFen.Core.Players.Customization {
 								itemData.isActive = enabled;
 
 								// append boilerplate data based on the selected body part
-								itemData.bodyPart = bodyPart;
+								itemData.BodyPart = bodyPart;
 								itemData.infoName = r.Transform.gameObject.name;
 								itemData.loadingTimeoutDelaySeconds = 0;
 
@@ -134,7 +134,7 @@ namespace DorteFen.Core.Players.Customization {
 		/// </summary>
 		public void RemoveItem(CustomizationItem item, ItemsUpdateDelegate onComplete = null) => StartCoroutine(RemoveItemCoroutine(currentItems.Find(i => i.Item == item), onComplete));
 		private IEnumerator RemoveItemCoroutine(CustomizationItemRef itemRef, ItemsUpdateDelegate onComplete = null) {
-			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.gender];
+			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
 
 			itemLoadingTries = 5;
 			for (int i = 0; i < itemLoadingTries; i++) {
@@ -148,7 +148,7 @@ namespace DorteFen.Core.Players.Customization {
 			}
 			if (itemRef.childs == null || itemRef.childs.Count == 0) {
 				LogError("Childs not loaded, calling previousStates callback anyway", itemRef.Item);
-				onComplete?.Invoke();
+				onComplete?.Invoke(false, itemRef.Item);
 				yield break;
 			}
 
@@ -159,7 +159,7 @@ namespace DorteFen.Core.Players.Customization {
 					// замена на дефолтный
 					var r = pv.GetParent((EBodyPart)Enum.Parse(typeof(EBodyPart), t.gameObject.name));
 					if (r == null) {
-						LogError("Object on " + itemRef.Item.bodyPart + " bone NULL, skipping...", itemRef.Item);
+						LogError("Object on " + itemRef.Item.BodyPart + " bone NULL, skipping...", itemRef.Item);
 						continue;
 					}
 
@@ -178,7 +178,7 @@ namespace DorteFen.Core.Players.Customization {
 					var itemRef2 = new CustomizationItemRef(data, default);
 
 					if (isHeadPart) {
-						playerPrefab.isHeadless = r.isHeadless;
+						playerPrefab.Visuals.isHeadless = r.isHeadless;
 					}
 
 					// and only after the new item has been generated, delete the old one
@@ -189,7 +189,7 @@ namespace DorteFen.Core.Players.Customization {
 				}
 			}
 
-			onComplete?.Invoke();
+			onComplete?.Invoke(true, itemRef.Item);
 		}
 		public void RemoveAllItems() {
 			// Works on a copy because each removal changes currentItems.
@@ -237,10 +237,22 @@ namespace DorteFen.Core.Players.Customization {
 					}
 				}
 			}
+
+			/// <summary>
+			/// Keeps the item's body-part objects: the children of its root, named after their
+			/// EBodyPart.
+			/// </summary>
+			private void CollectChilds(Transform root) {
+				foreach (Transform child in root) {
+					childs.Add(child);
+				}
+			}
 		}
 
 		[Serializable]
-		public class PlayerVisualsData {
+		public class PlayerVisualsData : Il2CppSystem.Object {
+			public PlayerVisualsData() { }
+			public PlayerVisualsData(IntPtr pointer) : base(pointer) { }
 			public bool IsEnabled => meshRenderer.enabled;
 			public Transform Transform => meshRenderer.transform;
 
@@ -249,6 +261,11 @@ namespace DorteFen.Core.Players.Customization {
 			public bool isHeadless;
 			// коробка для объектов тела игрока
 			public Transform[] bodyParts;
+
+			/// <summary>
+			/// These visuals when they hold the body part's object (named after the part), else null.
+			/// </summary>
+			public PlayerVisualsData GetParent(EBodyPart bodyPart) => Array.Exists(bodyParts, part => part.name == bodyPart.ToString()) ? this : null;
 		}
 	}
 }

@@ -60,6 +60,18 @@ public unsafe class CustomizationItem : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly nint NativeFieldInfoPtr_reference;
+
+	private static readonly nint NativeFieldInfoPtr_loadingTimeoutDelaySeconds;
+
+	private static readonly nint NativeFieldInfoPtr_loggingEnabled;
+
+	private static readonly nint NativeFieldInfoPtr_isActive;
+
+	private static readonly nint NativeFieldInfoPtr_infoName;
+
+	private static readonly nint NativeMethodInfoPtr_CreateInstance;
+
 	public byte ItemID
 	{
 		get
@@ -124,6 +136,13 @@ public unsafe class CustomizationItem : Il2CppSystem.Object
 			// before reading; reading the returned pointer directly would read the box header
 			// instead of the value.
 			return *(EBodyPart*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		}
+		set
+		{
+			IntPtr* intPtr = stackalloc IntPtr[1];
+			*intPtr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BodyPart_Private_set_Void_EBodyPart_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -304,6 +323,61 @@ public unsafe class CustomizationItem : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// The item's asset: loaded through Addressables, or the body's own object for a preset item.
+	/// </summary>
+	public UnityEngine.Object reference
+	{
+		get
+		{
+			nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reference));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Object>(intPtr);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reference), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public float loadingTimeoutDelaySeconds
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingTimeoutDelaySeconds));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingTimeoutDelaySeconds)) = value;
+	}
+
+	public bool loggingEnabled
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loggingEnabled));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loggingEnabled)) = value;
+	}
+
+	public bool isActive
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isActive));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isActive)) = value;
+	}
+
+	public string infoName
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_infoName)));
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_infoName), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	/// <summary>
+	/// A new item of this item's kind, for an object the body already holds.
+	/// </summary>
+	public CustomizationItem CreateInstance()
+	{
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomizationItem>(obj);
+	}
+
 	[CachedScanResults(RefRangeStart = 33, RefRangeEnd = 2915, XrefRangeStart = 33, XrefRangeEnd = 2915, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2882)]
 	public unsafe CustomizationItem()
@@ -357,6 +431,14 @@ public unsafe class CustomizationItem : Il2CppSystem.Object
 		NativeMethodInfoPtr_set_AssetReference_Private_set_Void_AssetReference_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, 100666060);
 		NativeMethodInfoPtr_CanEquip_Public_Boolean_EPlayerBody_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, 100666061);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, 100666062);
+		// The members the customisation controller uses that the metadata here doesn't list are
+		// resolved by name.
+		NativeFieldInfoPtr_reference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, "reference");
+		NativeFieldInfoPtr_loadingTimeoutDelaySeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, "loadingTimeoutDelaySeconds");
+		NativeFieldInfoPtr_loggingEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, "loggingEnabled");
+		NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, "isActive");
+		NativeFieldInfoPtr_infoName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, "infoName");
+		NativeMethodInfoPtr_CreateInstance = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomizationItem>.NativeClassPtr, false, "CreateInstance", "DorteFen.Core.Players.Customization.CustomizationItem");
 	}
 }
 /// <summary>
@@ -365,6 +447,12 @@ public unsafe class CustomizationItem : Il2CppSystem.Object
 public static class CustomizationItemExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_IsValid_Public_Static_Boolean_CustomizationItem_0;
+
+	static CustomizationItemExtensions()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Players.Customization", "CustomizationItemExtensions");
+		NativeMethodInfoPtr_IsValid_Public_Static_Boolean_CustomizationItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsValid", "System.Boolean", "DorteFen.Core.Players.Customization.CustomizationItem");
+	}
 
 	[CachedScanResults(RefRangeStart = 585159, RefRangeEnd = 585161, XrefRangeStart = 585159, XrefRangeEnd = 585159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]

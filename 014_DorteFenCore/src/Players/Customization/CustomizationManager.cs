@@ -20,10 +20,17 @@ namespace DorteFen.Core.Players.Customization
         public SyncList<byte> AppliedItems { get; }
         public int waitingForServerResponse;
 
-        public event ItemsUpdateDelegate OnAppliedItemsUpdate;
+        public ItemsUpdateDelegate OnAppliedItemsUpdate;
 
         public event Action OnServerRequest;
 
         public event Action OnServerResponse;
+
+        public static CustomizationManager singleton;
+
+        /// <summary>
+        /// The default body visuals, one per body type (EPlayerBody).
+        /// </summary>
+        public CustomizationController.PlayerVisualsData[] playerVisuals;
     }
 }

@@ -63,7 +63,7 @@ namespace DorteFen.Core.Players.Customization
             Invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null);
         }
 
-        public unsafe CustomizationSave(List<ObscuredByte> appliedItems)
+        public unsafe CustomizationSave(Il2CppSystem.Collections.Generic.List<ObscuredByte> appliedItems)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomizationSave>.NativeClassPtr))
         {
             nint* args = stackalloc nint[1];
@@ -73,7 +73,7 @@ namespace DorteFen.Core.Players.Customization
             Invoke(ConstructorAppliedMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args);
         }
 
-        public unsafe CustomizationSave(List<ObscuredByte> unlockedItems, List<ObscuredByte> appliedItems)
+        public unsafe CustomizationSave(Il2CppSystem.Collections.Generic.List<ObscuredByte> unlockedItems, Il2CppSystem.Collections.Generic.List<ObscuredByte> appliedItems)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomizationSave>.NativeClassPtr))
         {
             nint* args = stackalloc nint[2];
@@ -84,7 +84,7 @@ namespace DorteFen.Core.Players.Customization
             Invoke(ConstructorUnlockedAppliedMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args);
         }
 
-        public unsafe List<ObscuredByte> AppliedItems
+        public unsafe Il2CppSystem.Collections.Generic.List<ObscuredByte> AppliedItems
         {
             get
             {
@@ -100,7 +100,7 @@ namespace DorteFen.Core.Players.Customization
             }
         }
 
-        public unsafe List<ObscuredByte> UnlockedItems
+        public unsafe Il2CppSystem.Collections.Generic.List<ObscuredByte> UnlockedItems
         {
             get
             {
@@ -172,11 +172,11 @@ namespace DorteFen.Core.Players.Customization
             return result;
         }
 
-        private static List<ObscuredByte> ToItemList(nint pointer)
+        private static Il2CppSystem.Collections.Generic.List<ObscuredByte> ToItemList(nint pointer)
         {
             // A native null list maps to a managed null, so callers of AppliedItems and
             // UnlockedItems must handle null.
-            return pointer == 0 ? null : Il2CppObjectPool.Get<List<ObscuredByte>>(pointer);
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObscuredByte>>(pointer);
         }
     }
 }

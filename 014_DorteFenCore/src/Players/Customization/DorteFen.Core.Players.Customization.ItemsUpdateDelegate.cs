@@ -29,6 +29,15 @@ public sealed class ItemsUpdateDelegate : Il2CppSystem.MulticastDelegate
 		NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemsUpdateDelegate>.NativeClassPtr, 100666108);
 	}
 
+	public unsafe void Invoke(bool success, CustomizationItem item)
+	{
+		void** ptr = stackalloc void*[2];
+		*ptr = &success;
+		ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_CustomizationItem_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var ex);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)

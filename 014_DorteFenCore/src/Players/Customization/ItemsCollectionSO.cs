@@ -187,24 +187,24 @@ public class ItemsCollectionSO : ScriptableObject
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 585697, XrefRangeEnd = 585701, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe IEnumerator<CustomizationItem> GetEnumerator()
+	public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerator<CustomizationItem> GetEnumerator()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_CustomizationItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator<CustomizationItem>>(result);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<CustomizationItem>>(result);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe IEnumerator System_Collections_IEnumerable_GetEnumerator()
+	public virtual unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator>(result);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	[CallerCount(26)]
