@@ -1,6 +1,7 @@
 // The user's clicks that set the game's jobs going. The engine delivers a click on a button to the
 // button's onClick; here a word on the command line stands for the click and invokes that onClick,
 // so the game's own listener runs.
+using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.UI.MainMenu;
 
@@ -18,9 +19,11 @@ public static class Clicks
             case "host":
                 menu.hostButton.onClick.Invoke();
                 // The host panel's Host button runs HostPanelUIController.HostButtonClickedListener,
-                // native code that is not here (it reads the lobby settings and starts hosting): the
-                // host session is started through the network manager in its place.
+                // native code that is not here (it reads the lobby settings and starts hosting, and
+                // the host's server then loads the lobby): in its place the host session is started
+                // through the network manager and the server loads the lobby through the scene loader.
                 ValneliaNetworkManager.Instance.StartHost();
+                Global.SceneLoader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
                 break;
             case "online":
                 menu.playOnlineButton.onClick.Invoke();

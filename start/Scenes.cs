@@ -6,6 +6,7 @@ using DorteFen.Core.Inputs;
 using DorteFen.Core.Network;
 using DorteFen.Core.UI;
 using DorteFen.Core.UI.InGame;
+using DorteFen.Core.UI.Lobby;
 using DorteFen.Core.UI.MainMenu;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -26,22 +27,27 @@ public static class Scenes
             Persistent();
             MainMenu();
         });
+        SceneManager.RegisterScene(Constants.LOBBY_SCENE_NAME, Lobby);
     }
 
     /// <summary>The boot objects, on one root that the network manager keeps across scene loads:
-    /// the network manager with its Steam transport, the Steam join callbacks, the input handler,
-    /// the collectibles manager, the global UI and the cursor controller.</summary>
+    /// Global with the objects its fields name (the global UI, the scene loader with its loading
+    /// screen, the collectibles manager, the input handler), the network manager with its Steam
+    /// transport, the Steam join callbacks and the cursor controller.</summary>
     private static void Persistent()
     {
         var root = new GameObject("Global");
         root.SetActive(false);
+        var global = root.AddComponent<Global>();
         var transport = root.AddComponent<ExtendedSteamTransport>();
         root.AddComponent<ValneliaNetworkManager>().transport = transport;
         root.AddComponent<SteamworksJoinRequestCallbacks>();
-        root.AddComponent<PlayerInputHandler>();
-        root.AddComponent<CollectiblesManager>();
-        var globalUI = Child(root, "Global UI").AddComponent<GlobalUI>();
-        globalUI.fadeImage = Child(globalUI.gameObject, "Fade", active: false).AddComponent<Image>();
+        global.playerInputHandler = root.AddComponent<PlayerInputHandler>();
+        global.collectiblesManager = root.AddComponent<CollectiblesManager>();
+        global.sceneLoader = root.AddComponent<SceneLoader>();
+        global.sceneLoader.sceneLoaderUI = Child(root, "Loading Screen", active: false).AddComponent<SceneLoaderUI>();
+        global.globalUI = Child(root, "Global UI").AddComponent<GlobalUI>();
+        global.globalUI.fadeImage = Child(global.globalUI.gameObject, "Fade", active: false).AddComponent<Image>();
         Child(root, "Cursor").AddComponent<CursorController>();
         root.SetActive(true);
     }
@@ -68,6 +74,18 @@ public static class Scenes
         menu.discordButton = Child(root, "Discord").AddComponent<Button>();
         menu.quitButton = Child(root, "Quit").AddComponent<Button>();
         root.SetActive(true);
+    }
+
+    /// <summary>The lobby, which the server loads once its session is up: the lobby screen and the
+    /// spawn points of the players.</summary>
+    private static void Lobby()
+    {
+        new GameObject("Lobby UI").AddComponent<LobbyUI>();
+        var spawnpoints = new GameObject("Spawnpoints");
+        spawnpoints.SetActive(false);
+        spawnpoints.AddComponent<SpawnpointsManager>().playerSpawnpoints =
+            Enumerable.Range(1, 4).Select(i => Child(spawnpoints, "Spawnpoint " + i).transform).ToArray();
+        spawnpoints.SetActive(true);
     }
 
     private static GameObject Child(GameObject parent, string name, bool active = true)

@@ -1,5 +1,3 @@
-using GameAISetups;
-using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Events;

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using Mirror;
 using DorteFen.Core.Interfaces;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Network;
+using DorteFen.Core.Players;
 using DorteFen.Core.UI;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
@@ -147,6 +149,12 @@ namespace DorteFen.Core
 
         #region Private Requests
 
+        void Start()
+        {
+            ValneliaNetworkManager.Instance.ServerStarted += RegisterNetworkMessages;
+            ValneliaNetworkManager.Instance.ClientStarted += RegisterNetworkMessages;
+        }
+
         /// <summary>
         /// Registers network message handlers.
         /// </summary>
@@ -158,14 +166,11 @@ namespace DorteFen.Core
             isMessageRegistered = true;
 
             //clients get ready
-            if (!NetworkServer.active)
-            {
-                NetworkClient.RegisterHandler<AllClientsReadyMessage>(ClientAllClientsReadyReceived);
-                return;
-            }
-
-            NetworkServer.RegisterHandler<SceneReadyMessage>(ServerSceneReadyReceived);
+            NetworkClient.RegisterHandler<AllClientsReadyMessage>(ClientAllClientsReadyReceived);
             NetworkClient.RegisterHandler<LoadSceneMessage>(ClientLoadSceneReceived);
+
+            if (NetworkServer.active)
+                NetworkServer.RegisterHandler<SceneReadyMessage>(ServerSceneReadyReceived);
         }
 
         // Requests
@@ -174,17 +179,17 @@ namespace DorteFen.Core
         {
             if (!msg.sceneReady)
             {
-                Debug.LogError($"Server not ready, Breaking Client {Player.LocalInstance.netId}");
+                Debug.LogError($"Server not ready, Breaking Client {NetworkClient.localPlayer.netId}");
                 return;
             }
 
-            Core.Network.NetworkManagerExtended.Singleton.ShowLoadingScreen();
+            Core.Network.ValneliaNetworkManager.Instance.ShowLoadingScreen();
             // The ready flag and post-scene callback are only applied when the client connection
             // is already marked ready; otherwise only the loading screen is shown.
             if (NetworkClient.connection.isReady)
             {
                 areAllPlayersReady = true;
-                Core.Network.NetworkManagerExtended.Singleton.OnClientPostClientSceneChanged();
+                Core.Network.ValneliaNetworkManager.Instance.OnClientPostClientSceneChanged();
             }
         }
 
@@ -205,9 +210,9 @@ namespace DorteFen.Core
             // With no players listed, 0 >= 0 holds, so the first message already triggers the
             // callback. The callback fires again on every later message once the count reaches the
             // player count.
-            if (serverClientsReady >= PlayerManager.List.Count)
+            if (serverClientsReady >= ClientData.GetNumberOfConnectedClients())
             {
-                Core.Network.NetworkManagerExtended.Singleton.OnClientPostClientSceneChanged();
+                Core.Network.ValneliaNetworkManager.Instance.OnClientPostClientSceneChanged();
             }
         }
 
@@ -231,7 +236,7 @@ namespace DorteFen.Core
         
         void ClientLoadSceneReceived(LoadSceneMessage msg)
         {
-            if (Core.Network.NetworkManagerExtended.Singleton.isNetworkActive) Core.Network.NetworkManagerExtended.Singleton.ShowLoadingScreen();
+            if (Core.Network.ValneliaNetworkManager.Instance.isNetworkActive) Core.Network.ValneliaNetworkManager.Instance.ShowLoadingScreen();
 
             // Start loading the scene
             StartCoroutine(SceneLoadingCoroutine(msg.sceneName, true));
@@ -265,6 +270,8 @@ namespace DorteFen.Core
 
             if (loggingEnabled) Log($"Starting async load of scene {sceneName}");
 
+            SceneLoadingStarted?.Invoke(sceneName);
+
             var asyncLoad = SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Single);
             if (showLoadingScreen)
                 asyncLoad.allowSceneActivation = false;
@@ -286,17 +293,23 @@ namespace DorteFen.Core
                 yield return null;
                 // The flag only ever turns on and stays on; a load that outlasts WAITING_TIMEOUT
                 // makes the coroutine wait extra frames before continuing.
-                if (timeoutTimer.RunTimer())
+                if (timeoutTimer.IsCompleted)
                     waitingForActivaction = true;
+            }
+            if (showLoadingScreen)
+            {
+                // The scene is loaded here: the server is told, and activation waits until it
+                // answers that all clients are ready.
+                areAllPlayersReady = false;
+                NetworkClient.Send(new SceneReadyMessage());
+                while (!areAllPlayersReady)
+                    yield return null;
             }
             // Setting this lets the Single load replace every loaded scene on the next frames, so
             // the loading screen has to already be up before this point.
             asyncLoad.allowSceneActivation = true;
-            // This starts a second, additive load of the same scene name on top of the Single load
-            // above, and its handle is only used for logging.
-            var handle = SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
 
-            handle.completed += _ => 
+            asyncLoad.completed += _ => 
             {
                 if (loggingEnabled)
                 {
@@ -312,7 +325,7 @@ namespace DorteFen.Core
                 // The delay is turned into frames as if the game ran at 60 frames per second, so
                 // 0.5 gives 30 frames. At other frame rates the real wait differs, and a zero or
                 // negative delay skips the wait.
-                int extraFrames = (int)(Core.Network.NetworkManagerExtended.Singleton.delayBeforeReady * 60);
+                int extraFrames = (int)(Core.Network.ValneliaNetworkManager.Instance.delayBeforeReady * 60);
 
                 while (extraFrames > 0)
                 {
@@ -389,6 +402,11 @@ namespace DorteFen.Core
         #region Logging
 
         
+        void Log(string message)
+        {
+            Debug.Log($"[{name}] {message}");
+        }
+
         void LogError(string message)
         {
             Debug.LogError($"[{name}] {message}");

@@ -28,6 +28,11 @@ namespace DorteFen.Core.Network
         public event Action ServerStarted;
         public event Action ClientStarted;
 
+        /// <summary>
+        /// Seconds a client waits before it readies when its scene finished loading late.
+        /// </summary>
+        public float delayBeforeReady;
+
         public override void Start()
         {
             // Checked before base.Start so a missing transport is reported before Mirror tries to
@@ -104,6 +109,24 @@ namespace DorteFen.Core.Network
             OnClientDisconnectedEvent?.Invoke(NetworkClient.connection);
 
             base.OnClientDisconnect();
+        }
+
+        /// <summary>
+        /// Puts up the loading screen, the scene loader's UI.
+        /// </summary>
+        public void ShowLoadingScreen()
+        {
+            Global.SceneLoader.sceneLoaderUI.gameObject.SetActive(true);
+        }
+
+        /// <summary>
+        /// Called on the client once the scene the server changed to is ready on every client: like
+        /// Mirror's OnClientSceneChanged, the client asks for its player if it has none.
+        /// </summary>
+        public void OnClientPostClientSceneChanged()
+        {
+            if (autoCreatePlayer && NetworkClient.localPlayer == null)
+                NetworkClient.AddPlayer();
         }
 
         public override void OnClientError(TransportError error, string reason)

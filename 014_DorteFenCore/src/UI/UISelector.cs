@@ -12,6 +12,7 @@ namespace DorteFen.Core.UI
         public Selectable selectable;
         public Selectable selectedBefore;
         public bool controllerConnected;
+        private PlayerInputHandler.DeviceChangeEventHandler deviceChangedListener;
 
         public void Select()
         {
@@ -26,6 +27,7 @@ namespace DorteFen.Core.UI
 
         private void OnEnable()
         {
+            Global.PlayerInputHandler.add_DeviceChanged(deviceChangedListener ??= (System.Action<DeviceChangeData>)DeviceChangedListener);
             if (controllerConnected)
                 StartCoroutine(DeselectAndSelect());
         }
@@ -62,6 +64,7 @@ namespace DorteFen.Core.UI
 
         private void OnDisable()
         {
+            Global.PlayerInputHandler.remove_DeviceChanged(deviceChangedListener);
             // Reset on disable, so OnEnable starts the coroutine only if controllerConnected was
             // set true again while the object was inactive.
             controllerConnected = false;
