@@ -111,9 +111,9 @@ public abstract class PlayerSave : Il2CppSystem.Object
 		}
 	}
 
-	public static List<PrefsItem> prefs
+	public static Il2CppSystem.Collections.Generic.List<PrefsItem> prefs
 	{
-		get => GetStaticObject<List<PrefsItem>>(prefsField);
+		get => GetStaticObject<Il2CppSystem.Collections.Generic.List<PrefsItem>>(prefsField);
 		set => SetStaticObject(prefsField, value);
 	}
 
@@ -127,15 +127,15 @@ public abstract class PlayerSave : Il2CppSystem.Object
 		}
 	}
 
-	public static List<ushort> unlockedNotes
+	public static Il2CppSystem.Collections.Generic.List<ushort> unlockedNotes
 	{
-		get => GetStaticObject<List<ushort>>(unlockedNotesField);
+		get => GetStaticObject<Il2CppSystem.Collections.Generic.List<ushort>>(unlockedNotesField);
 		set => SetStaticObject(unlockedNotesField, value);
 	}
 
-	public static List<ushort> readNotes
+	public static Il2CppSystem.Collections.Generic.List<ushort> readNotes
 	{
-		get => GetStaticObject<List<ushort>>(readNotesField);
+		get => GetStaticObject<Il2CppSystem.Collections.Generic.List<ushort>>(readNotesField);
 		set => SetStaticObject(readNotesField, value);
 	}
 
@@ -171,7 +171,7 @@ public abstract class PlayerSave : Il2CppSystem.Object
 	/// Both dictionaries are passed as native object pointers; a null argument is passed as a null
 	/// pointer rather than rejected here.
 	/// </summary>
-	public static unsafe bool ShouldUseOldSave(Dictionary<string, string> oldSave, Dictionary<string, string> newSave)
+	public static unsafe bool ShouldUseOldSave(Il2CppSystem.Collections.Generic.Dictionary<string, string> oldSave, Il2CppSystem.Collections.Generic.Dictionary<string, string> newSave)
 	{
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(oldSave);

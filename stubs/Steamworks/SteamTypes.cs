@@ -29,9 +29,19 @@ public struct LobbyEnter_t
 {
 }
 
+/// <summary>This user's stats arrived from Steam (named as a type only).</summary>
+public struct UserStatsReceived_t
+{
+}
+
+/// <summary>This user's stats were stored on Steam (named as a type only).</summary>
+public struct UserStatsStored_t
+{
+}
+
 /// <summary>A registration of a handler for one kind of Steam callback. Steam is not running, so
 /// the handler is never called.</summary>
-public sealed class Callback<T> : IDisposable where T : struct
+public sealed class Callback<T> : Il2CppSystem.Object, IDisposable where T : struct
 {
     public delegate void DispatchDelegate(T param);
 

@@ -119,6 +119,12 @@ public sealed class GameObject : Object
         return found.ToArray();
     }
 
+    public void GetComponentsInParent<T>(bool includeInactive, List<T> results)
+    {
+        results.Clear();
+        results.AddRange(GetComponentsInParent<T>(includeInactive));
+    }
+
     public static GameObject Find(string name) =>
         SceneManager.LoadedObjects().OfType<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
 
