@@ -1,9 +1,14 @@
-// Core's network manager as the start brings it up: the boot objects' ValneliaNetworkManager and
-// its Steam transport run a host session and a client's attempt to connect.
+// Core's boot as the start brings it up: Global and its boot objects, the network manager and its
+// Steam transport running a host session and a client's attempt to connect, the scene loader
+// loading the lobby with the ready handshake, and the syncable objects' IDs.
+using DorteFen.Core;
+using DorteFen.Core.Inputs;
 using DorteFen.Core.Network;
+using DorteFen.Core.UI.Lobby;
 using Mirror;
 using Mirror.FizzySteam;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests;
@@ -87,6 +92,155 @@ public class CoreStartTests
         {
             manager.SetTransport(original);
             UnityEngine.Object.DestroyImmediate(other);
+        }
+    }
+
+    /// <summary>Ends the session and the boot objects, so the next launch starts from the first
+    /// scene (a load in progress ends with them).</summary>
+    internal static void EndBoot()
+    {
+        ValneliaNetworkManager.Disconnect();
+        UnityEngine.Object.DestroyImmediate(Global.Instance.gameObject);
+    }
+
+    [Fact]
+    public void BootBringsUpGlobalWithItsBootObjects()
+    {
+        var manager = BootedManager();
+        Assert.Same(manager.gameObject, Global.Instance.gameObject);
+        Assert.Same(manager.GetComponent<SceneLoader>(), Global.SceneLoader);
+        Assert.Same(manager.GetComponent<PlayerInputHandler>(), Global.PlayerInputHandler);
+        Assert.Same(manager.GetComponent<CollectiblesManager>(), Global.CollectiblesManager);
+        Assert.NotNull(Global.UI.fadeImage);
+    }
+
+    private sealed class SceneEvents
+    {
+        public readonly List<string> LoadingStarted = new(), Loaded = new();
+        public readonly List<(string, float)> ActivationStarted = new();
+
+        public SceneEvents(SceneLoader loader)
+        {
+            loader.SceneLoadingStarted += LoadingStarted.Add;
+            loader.SceneLoaded += Loaded.Add;
+            loader.SceneActivationStarted += (scene, wait) => ActivationStarted.Add((scene, wait));
+        }
+    }
+
+    [Fact]
+    public void ServerLoadsTheLobbyByMessageAndTheHostActivatesItWhenAllAreReady()
+    {
+        BootedManager().StartHost();
+        var loader = Global.SceneLoader;
+        var events = new SceneEvents(loader);
+        var ready = loader.serverClientsReadyToActivate;
+        try
+        {
+            loader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
+            Assert.Equal(new[] { Constants.LOBBY_SCENE_NAME }, events.LoadingStarted);
+            Assert.Equal(new[] { Constants.LOBBY_SCENE_NAME }, events.Loaded);
+            Assert.True(loader.sceneLoaderUI.gameObject.activeSelf);
+            EngineLoop.Run(3);
+            Assert.Equal(ready + 1, loader.serverClientsReadyToActivate);
+            Assert.True(loader.areAllPlayersReady);
+            // The lobby replaces the main menu, loaded once; the boot objects stay.
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+            Assert.Equal(1, SceneManager.sceneCount);
+            Assert.Single(UnityEngine.Object.FindObjectsOfType<LobbyUI>());
+            Assert.Equal(new[] { (Constants.LOBBY_SCENE_NAME, 2f) }, events.ActivationStarted);
+            Assert.Same(loader, Global.SceneLoader);
+        }
+        finally
+        {
+            EndBoot();
+        }
+    }
+
+    [Fact]
+    public void ClientHoldsActivationUntilTheServerAnswersThatAllAreReady()
+    {
+        BootedManager().StartHost();
+        var loader = Global.SceneLoader;
+        var events = new SceneEvents(loader);
+        // The server keeps the clients' ready reports and answers when the test says.
+        var reports = new List<NetworkConnectionToClient>();
+        NetworkServer.RegisterHandler<SceneLoader.SceneReadyMessage>((connection, _) => reports.Add(connection));
+        try
+        {
+            loader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
+            EngineLoop.Run(5);
+            Assert.Single(reports);
+            Assert.Equal(Start.Scenes.First, SceneManager.GetActiveScene().name);
+            Assert.Empty(events.ActivationStarted);
+
+            reports[0].Send(new SceneLoader.AllClientsReadyMessage { sceneReady = true });
+            EngineLoop.Run(2);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+            Assert.Single(events.ActivationStarted);
+        }
+        finally
+        {
+            EndBoot();
+        }
+    }
+
+    [Fact]
+    public void LocalLoadActivatesWithoutTheServer()
+    {
+        BootedManager();
+        var loader = Global.SceneLoader;
+        var events = new SceneEvents(loader);
+        try
+        {
+            loader.LoadScene(Constants.LOBBY_SCENE_NAME);
+            EngineLoop.Run(2);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+            Assert.Equal(1, SceneManager.sceneCount);
+            Assert.Equal(new[] { Constants.LOBBY_SCENE_NAME }, events.LoadingStarted);
+            Assert.Equal(new[] { (Constants.LOBBY_SCENE_NAME, 0f) }, events.ActivationStarted);
+            Assert.False(loader.sceneLoaderUI.gameObject.activeSelf);
+        }
+        finally
+        {
+            EndBoot();
+        }
+    }
+
+    private sealed class Syncable : MonoBehaviour, ISyncable
+    {
+        public global::UInt128 InGameID => default;
+    }
+
+    [Fact]
+    public void SyncableObjectsAreFoundByTheirHierarchyID()
+    {
+        var level = new GameObject("Level");
+        level.SetActive(false);
+        level.AddComponent<SyncableManager>();
+        var doors = new[] { "Door A", "Door B" }.Select(name =>
+        {
+            var door = new GameObject(name);
+            door.transform.SetParent(level.transform);
+            return door.AddComponent<Syncable>();
+        }).ToArray();
+        level.AddComponent<SyncableIDAssigner>();
+        level.SetActive(true);
+        try
+        {
+            Assert.Equal(doors, SyncableIDAssigner.componentsBuffer);
+            SyncableIDAssigner.componentsBuffer.ForEach(SyncableManager.RegisterObject);
+            var ids = doors.Select(SyncableManager.GetSyncableID).ToArray();
+            Assert.NotEqual(ids[0], ids[1]);
+            Assert.Equal(ids[1], SyncableManager.GetSyncableID(doors[1]));
+            Assert.True(SyncableManager.TryGetObject(ids[1], out Syncable found));
+            Assert.Same(doors[1], found);
+            // Under another type, or unknown, nothing is found.
+            Assert.False(SyncableManager.TryGetObject(ids[1], out Camera _));
+            Assert.False(SyncableManager.TryGetObject(default(global::UInt128), out Syncable _));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level);
         }
     }
 }

@@ -35,7 +35,7 @@ public class StartTests
         }
         finally
         {
-            ValneliaNetworkManager.Disconnect();
+            CoreStartTests.EndBoot();
         }
     }
 }
