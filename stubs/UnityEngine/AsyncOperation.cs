@@ -20,8 +20,6 @@ public class AsyncOperation : YieldInstruction
 
     public bool isDone { get; private set; }
 
-    public event Action<AsyncOperation> completed;
-
     internal static void TickAll()
     {
         foreach (var operation in Pending.ToList())
@@ -36,4 +34,6 @@ public class AsyncOperation : YieldInstruction
             operation.completed?.Invoke(operation);
         }
     }
+
+    public event Action<AsyncOperation> completed;
 }

@@ -119,12 +119,6 @@ public sealed class GameObject : Object
         return found.ToArray();
     }
 
-    public void GetComponentsInParent<T>(bool includeInactive, List<T> results)
-    {
-        results.Clear();
-        results.AddRange(GetComponentsInParent<T>(includeInactive));
-    }
-
     public static GameObject Find(string name) =>
         SceneManager.LoadedObjects().OfType<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
 
@@ -146,5 +140,11 @@ public sealed class GameObject : Object
         SceneManager.RemoveRoot(this);
         transformOf.DestroyNow();
         base.DestroyNow();
+    }
+
+    public void GetComponentsInParent<T>(bool includeInactive, List<T> results)
+    {
+        results.Clear();
+        results.AddRange(GetComponentsInParent<T>(includeInactive));
     }
 }
