@@ -21,14 +21,6 @@ public struct Bounds
 
     public bool Contains(Vector3 point) =>
         point.x >= min.x && point.x <= max.x && point.y >= min.y && point.y <= max.y && point.z >= min.z && point.z <= max.z;
-
-    public void Encapsulate(Vector3 point)
-    {
-        var newMin = new Vector3(MathF.Min(min.x, point.x), MathF.Min(min.y, point.y), MathF.Min(min.z, point.z));
-        var newMax = new Vector3(MathF.Max(max.x, point.x), MathF.Max(max.y, point.y), MathF.Max(max.z, point.z));
-        m_Center = (newMin + newMax) * 0.5f;
-        m_Extents = (newMax - newMin) * 0.5f;
-    }
 }
 
 [Serializable]
@@ -46,6 +38,4 @@ public struct Rect
         this.width = width;
         this.height = height;
     }
-
-    public bool Contains(Vector2 point) => point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
 }

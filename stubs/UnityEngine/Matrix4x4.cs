@@ -8,6 +8,4 @@ public struct Matrix4x4
     public float m01, m11, m21, m31;
     public float m02, m12, m22, m32;
     public float m03, m13, m23, m33;
-
-    public static Matrix4x4 identity => new() { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
 }

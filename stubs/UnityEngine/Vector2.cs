@@ -14,15 +14,12 @@ public struct Vector2 : IEquatable<Vector2>
     }
 
     public static Vector2 zero => new(0f, 0f);
-    public static Vector2 one => new(1f, 1f);
 
     public float sqrMagnitude => x * x + y * y;
     public float magnitude => MathF.Sqrt(sqrMagnitude);
     public Vector2 normalized => magnitude > 1E-05f ? this / magnitude : zero;
 
     public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
-
-    public static Vector2 Lerp(Vector2 a, Vector2 b, float t) => a + (b - a) * Mathf.Clamp01(t);
 
     public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
     public static Vector2 operator -(Vector2 a, Vector2 b) => new(a.x - b.x, a.y - b.y);
