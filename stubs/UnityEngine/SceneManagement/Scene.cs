@@ -14,15 +14,7 @@ public struct Scene : IEquatable<Scene>
 
     public bool isLoaded => SceneManager.IsLoaded(this);
 
-    public int buildIndex => SceneManager.BuildIndexOf(name);
-
     public bool IsValid() => handle != 0;
-
-    public GameObject[] GetRootGameObjects()
-    {
-        var self = this;
-        return SceneManager.RootObjects().Where(g => g.sceneOf == self).ToArray();
-    }
 
     public static bool operator ==(Scene a, Scene b) => a.handle == b.handle;
 

@@ -9,7 +9,6 @@ namespace UnityEngine.SceneManagement;
 
 public static class SceneManager
 {
-    private static readonly List<string> BuildScenes = new();
     private static readonly Dictionary<string, Action> Builders = new();
     private static readonly Dictionary<int, string> Names = new() { [1] = "DontDestroyOnLoad" };
     private static readonly List<int> Loaded = new();
@@ -28,8 +27,6 @@ public static class SceneManager
     /// <summary>Stand-in only: names a scene of the build and what creates its root objects.</summary>
     public static void RegisterScene(string sceneName, Action build)
     {
-        if (!BuildScenes.Contains(sceneName))
-            BuildScenes.Add(sceneName);
         Builders[sceneName] = build;
     }
 
@@ -94,8 +91,6 @@ public static class SceneManager
     internal static string NameOf(Scene scene) => Names.TryGetValue(scene.handle, out var n) ? n : null;
 
     internal static bool IsLoaded(Scene scene) => scene.handle == 1 || Loaded.Contains(scene.handle);
-
-    internal static int BuildIndexOf(string sceneName) => BuildScenes.IndexOf(sceneName);
 
     internal static void AddRoot(GameObject go)
     {
