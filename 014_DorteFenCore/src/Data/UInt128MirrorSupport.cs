@@ -1,4 +1,3 @@
-using Dirichlet.Numerics;
 using Mirror;
 
 namespace DorteFen.Core.Data;
@@ -11,5 +10,10 @@ public static class UInt128MirrorSupport
     public static UInt128 ReadUInt128(this NetworkReader reader)
     {
         return reader.ReadBlittable<UInt128>();
+    }
+
+    public static void WriteUInt128(this NetworkWriter writer, UInt128 value)
+    {
+        writer.WriteBlittable(value);
     }
 }

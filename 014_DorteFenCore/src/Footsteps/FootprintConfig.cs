@@ -8,8 +8,11 @@ namespace DorteFen.Core.Footsteps
     /// its own asset.
     /// </summary>
     [Serializable]
-    public class FootprintConfig
+    public class FootprintConfig : Il2CppSystem.Object
     {
+        public FootprintConfig() { }
+        public FootprintConfig(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// field: targets the auto-property's backing field, letting the editor set values that
         /// code can only read.
