@@ -11,4 +11,10 @@ public class CapsuleCollider : Collider
     public CapsuleCollider(IntPtr pointer) : base(pointer)
     {
     }
+
+    public float height { get; set; } = 2f;
+
+    public float radius { get; set; } = 0.5f;
+
+    public Vector3 center { get; set; }
 }

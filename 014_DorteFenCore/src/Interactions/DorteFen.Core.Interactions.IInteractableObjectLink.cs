@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Analytics;
 using UnityEngine.Rendering;
 namespace DorteFen.Core.Interactions;
 

@@ -5,12 +5,8 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using DorteFen.Core.Interactions.Validators;
 using DorteFen.Core.Misc;
-using DorteFen.Core.OldSaveSystem;
-using DorteFen.Core.OldSaveSystem.Keys;
 using DorteFen.Core.Players;
-using DorteFen.Core.Players.States;
 using DorteFen.Core.UI.InGame;
-using DorteFen.Core.UI.InGame.Cursor;
 using Object = UnityEngine.Object;
 
 namespace DorteFen.Core.Interactions;

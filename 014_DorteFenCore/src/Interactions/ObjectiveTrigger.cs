@@ -3,7 +3,6 @@ using UnityEngine;
 using DorteFen.Core.AI;
 using DorteFen.Core.Interactions.Trigger;
 using DorteFen.Core.Map;
-using DorteFen.Core.Multiplayer;
 using DorteFen.Core.Players;
 using DorteFen.Core.Systems.Objectives;
 namespace DorteFen.Core.Interactions

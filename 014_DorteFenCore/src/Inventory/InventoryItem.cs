@@ -4,11 +4,8 @@ using Mirror;
 using System;
 using UnityEngine;
 using DorteFen.Core.Data;
-using DorteFen.Core.Networking.Objects;
-using DorteFen.Core.Networking.Utilities;
 using DorteFen.Core.Players;
 using DorteFen.Core.Players.Animation;
-using DorteFen.Core.Stats;
 using DorteFen.Core.UI.InGame;
 using DorteFen.Core.VR.Interactions;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Mirror;
-using Dirichlet.Numerics;
 using DorteFen.Core.AI;
 using DorteFen.Core.AI.Distractors;
 

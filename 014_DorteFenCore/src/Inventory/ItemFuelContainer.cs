@@ -1,26 +1,20 @@
 using System;
-using DorteFen.Core.Framework;
 using DorteFen.Core.Network;
-using DorteFen.Core.Network.Extensions;
-using DorteFen.Core.Settings;
 using DorteFen.Core.UI.InGame;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text;
 using FMODUnity;
 using Mirror;
-using SS;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
-using DorteFen.Core.Audio.FMod;
-using DorteFen.Core.UI.HUD;
 
 namespace DorteFen.Core.Inventory;
 
 public partial class ItemFuelContainer : MonoBehaviour
 {
     public ItemFuelObject CurrentFuelObject { get; protected set; }
-    public List<InventoryItemSO> validFuelItems;
+    public Il2CppSystem.Collections.Generic.List<InventoryItemSO> validFuelItems;
     public ToggleFloatRange01 randomizeInitialFuelLevel01;
     public string inputHintKey;
 

@@ -5,7 +5,6 @@ using Mirror;
 using NetworkWriter = Mirror.NetworkWriter;
 using NetworkReader = Mirror.NetworkReader;
 using System.Runtime.CompilerServices;
-using Unity.Mathematics;
 
 namespace DorteFen.Core.Inventory;
 

@@ -3,7 +3,6 @@ namespace DorteFen.Core.Map;
 using Interactions.Gateways;
 using UnityEngine;
 using DorteFen.Core;
-using DorteFen.Utils;
 
 /// <summary>
 /// Grid mapper specialised for gateways; gate cell layout comes from the shared gameplay position

@@ -235,4 +235,27 @@ public class ObjectGridPositionMapper<T> : MonoBehaviour where T : Component
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
+
+	/// <summary>
+	/// Writes the grid cells an object covers into outResult; dispatched virtually, so a subclass's
+	/// mapping runs.
+	/// </summary>
+	public unsafe virtual void GetObjectGridPositions(T obj, Il2CppSystem.Collections.Generic.List<Vector2Int> outResult)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(outResult);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectGridPositions_Protected_Virtual_New_Void_T_List_1_Vector2Int_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The mapped objects by their cell, and the grid's size in cells and bottom-left cell, as a
+	/// subclass's RefreshSceneReferences fills them.
+	/// </summary>
+	public System.Collections.Generic.Dictionary<Vector2Int, T> Map { get; } = new();
+
+	public Vector2 SizeInCellsXZ { get; protected set; }
+
+	public Vector2Int BottomLeftMapPosition { get; protected set; }
 }

@@ -4,15 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Pathfinding;
 using UnityEngine;
-using DorteFen.Core.Data.Players;
-using DorteFen.Core.Map.Doors;
 using DorteFen.Core.Systems.Heatmaps;
-using DorteFen.Core.Utilities;
-using DorteFen.Core.Utilities.SubUtilities;
-using DorteFen.Core.Players.Mentality;
-using DorteFen.Core.Players.States;
-using DorteFen.Core.AI.GOAP;
-using DorteFen.Core.AI.GOAP.Goals;
 using Object = UnityEngine.Object;
 
 namespace DorteFen.Core.Map;

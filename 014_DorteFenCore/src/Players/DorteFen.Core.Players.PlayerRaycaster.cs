@@ -10,8 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Core.Players;
-using DorteFen.Core.Units;
-using DorteFen.Core.Units.Spectator;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

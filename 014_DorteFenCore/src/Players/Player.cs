@@ -1,20 +1,13 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Common;
 using DG.Tweening;
 using Mirror;
-using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Events;
-using DorteFen.Core.Cameras;
-using DorteFen.Core.Interactables.GW_Gateway;
 using DorteFen.Core.Interactions;
-using DorteFen.Core.Items;
-using DorteFen.Core.Monsters;
 using DorteFen.Core.UI;
-using DorteFen.Core.XR;
-using DorteFen.Dissonance.Sora.Voice;
+using DorteFen.Core.VR.Players;
 
 namespace DorteFen.Core.Players
 {

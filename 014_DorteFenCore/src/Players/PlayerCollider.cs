@@ -1,9 +1,4 @@
 using System;
-using ArtOfOrder;
-using ECM;
-using IAmCustom.Shared.Networking;
-using IAmCustom.Shared.Networking.Messages;
-using JetBrains.Annotations;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Serialization;

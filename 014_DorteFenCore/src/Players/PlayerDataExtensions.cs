@@ -32,10 +32,13 @@ namespace DorteFen.Core.Players
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_WritePlayerData_Public_Static_Void_NetworkWriter_PlayerData_0;
-		/// <summary>
-		/// The handle is never assigned in the code shown, so the invoke above receives IntPtr.Zero
-		/// unless it is set somewhere else.
-		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_ReadPlayerSavedValues_Public_Static_PlayerData_NetworkReader_0;
+
+		static PlayerDataExtensions()
+		{
+		    IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Players", "PlayerDataExtensions");
+		    NativeMethodInfoPtr_WritePlayerData_Public_Static_Void_NetworkWriter_PlayerData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WritePlayerData", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Players.PlayerData");
+		    NativeMethodInfoPtr_ReadPlayerSavedValues_Public_Static_PlayerData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadPlayerSavedValues", "DorteFen.Core.Players.PlayerData", "Mirror.NetworkReader");
+		}
     }
 }

@@ -6,11 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Core;
 using DorteFen.Core.Misc;
-using DorteFen.Core.Objects;
-using DorteFen.Core.Sound;
 using DorteFen.Core.Players;
-using DorteFen.Core.Players.Abilities;
-using DorteFen.Core.Weapons;
 
 namespace DorteFen.Core.Players
 {

@@ -1,9 +1,7 @@
 using Mirror;
 using System.Collections.Generic;
 using System;
-using Dirichlet.Numerics;
 using UnityEngine;
-using DorteFen.Core.ReplicatedData;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
 

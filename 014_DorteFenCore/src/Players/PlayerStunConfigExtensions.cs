@@ -55,5 +55,12 @@ namespace DorteFen.Core.Players
         private static readonly global::System.IntPtr NativeMethodInfoPtr_WritePlayerStunConfig_Public_Static_Void_NetworkWriter_PlayerStunConfig_0;
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr_ReadPlayerStunConfig_Public_Static_PlayerStunConfig_NetworkReader_0;
+
+        static PlayerStunConfigExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Players", "PlayerStunConfigExtensions");
+            NativeMethodInfoPtr_WritePlayerStunConfig_Public_Static_Void_NetworkWriter_PlayerStunConfig_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WritePlayerStunConfig", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Players.PlayerStunConfig");
+            NativeMethodInfoPtr_ReadPlayerStunConfig_Public_Static_PlayerStunConfig_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadPlayerStunConfig", "DorteFen.Core.Players.PlayerStunConfig", "Mirror.NetworkReader");
+        }
     }
 }

@@ -1,11 +1,7 @@
 using System.Buffers;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Dirichlet.Numerics;
 using Mirror;
-using DorteFen.Core.Extensions;
-using DorteFen.Core.Health;
-using DorteFen.Core.Utils;
 using UnityEngine;
 
 namespace DorteFen.Core.Interactions.Drag {

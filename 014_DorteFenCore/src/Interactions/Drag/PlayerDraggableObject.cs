@@ -13,6 +13,12 @@ public class PlayerDraggableObject : PlayerDragInteractable
     public override void OnEndDrag()
     { }
 
+    public override bool OnDrag(Vector2 offset)
+    {
+        ApplyDrag(offset);
+        return IsCompleted();
+    }
+
     private bool IsCompleted()
     {
         // Positions convert to Vector2, so z is ignored: (3,4,9) to (0,0,0) is 5. Exactly

@@ -74,7 +74,7 @@ namespace DorteFen.Core.Interactions.Gateways
         /// Per-type progress, keyed by player or monster. A native null field comes back as null
         /// here, never as an empty dictionary.
         /// </summary>
-        public unsafe Dictionary<IGatewayLockObject.EInteractionType, IGatewayLockObject.InteractionData> lockInteractionsData
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<IGatewayLockObject.EInteractionType, IGatewayLockObject.InteractionData> lockInteractionsData
         {
             get
             {
@@ -82,7 +82,7 @@ namespace DorteFen.Core.Interactions.Gateways
                 // reference stored at that slot.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lockInteractionsData);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<IGatewayLockObject.EInteractionType, IGatewayLockObject.InteractionData>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<IGatewayLockObject.EInteractionType, IGatewayLockObject.InteractionData>>(intPtr2);
             }
             set
             {

@@ -6,7 +6,6 @@ using Pathfinding;
 using DorteFen.Core.Players;
 using DorteFen.Core.AI;
 using DorteFen.Core.Interactions.Monsters;
-using DorteFen.Core.Audio;
 
 namespace DorteFen.Core.Interactions.Gateways
 {

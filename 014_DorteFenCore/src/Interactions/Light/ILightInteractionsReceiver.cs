@@ -1,6 +1,6 @@
 using UnityEngine;
 using DorteFen.Core.AI;
-using DorteFen.Player;
+using DorteFen.Core.Players;
 
 namespace DorteFen.Core.Interactions.Light
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DorteFen.Core.Objects;
 using DorteFen.Core.Players;
-using DorteFen.GameModes;
-using DorteFen.Injections;
 using Mirror;
 using UnityEngine;
 

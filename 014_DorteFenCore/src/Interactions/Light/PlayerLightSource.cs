@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using DorteFen.Core.AI;
-using DorteFen.Core.AI.Targets;
-using DorteFen.Core.Mirror;
 
 namespace DorteFen.Core.Interactions.Light
 {

@@ -1,4 +1,3 @@
-using Dirichlet.Numerics;
 using UnityEngine;
 using UnityEngine.Events;
 using DorteFen.Core.AI;

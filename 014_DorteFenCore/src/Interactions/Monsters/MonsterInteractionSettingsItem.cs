@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using DorteFen.Core.AI;
-using DorteFen.Core.Util;
-using DorteFen.Monster;
-using DorteFen.Util;
 
 namespace DorteFen.Core.Interactions.Monsters
 {

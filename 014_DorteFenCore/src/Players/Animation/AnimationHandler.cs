@@ -5,8 +5,6 @@ using UnityEngine.AI;
 using UnityEngine.Animations;
 using UnityEngine.Events;
 using DorteFen.Core.AI;
-using DorteFen.Core.Entity;
-using DorteFen.Core.Entity.Spectate;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Transforms;
@@ -35,7 +33,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     }
 
     [Serializable]
-    public partial class LookDirectionPivot
+    public partial class LookDirectionPivot : Il2CppSystem.Object
     {
         public Transform transform;
         public float limitMin;
@@ -43,7 +41,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     }
 
     [Serializable]
-    public class HeadbobInfo
+    public class HeadbobInfo : Il2CppSystem.Object
     {
         public Transform target;
         public ReleativeMovementInfo movementInfo;

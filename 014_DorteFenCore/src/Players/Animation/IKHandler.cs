@@ -1,6 +1,5 @@
 using System;
 using DG.Tweening;
-using DG.Tweening.Core;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -171,12 +170,12 @@ public class IKHandler : MonoBehaviour
 			}
 		}
 
-		public unsafe DOGetter<float>? getter
+		public unsafe DG.Tweening.Core.DOGetter<float>? getter
 		{
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(IKHandler.IKConfig.NativeFieldInfoPtr_getter));
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DOGetter<float>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DG.Tweening.Core.DOGetter<float>>(intPtr);
 			}
 			set
 			{
@@ -185,12 +184,12 @@ public class IKHandler : MonoBehaviour
 			}
 		}
 
-		public unsafe DOSetter<float>? setter
+		public unsafe DG.Tweening.Core.DOSetter<float>? setter
 		{
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(IKHandler.IKConfig.NativeFieldInfoPtr_setter));
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DOSetter<float>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DG.Tweening.Core.DOSetter<float>>(intPtr);
 			}
 			set
 			{

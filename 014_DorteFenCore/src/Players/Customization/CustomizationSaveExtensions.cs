@@ -13,6 +13,13 @@ public static class CustomizationSaveExtensions
 
 	private static readonly nint NativeMethodInfoPtr_ReadCustomizationSave_Public_Static_CustomizationSave_NetworkReader_0;
 
+	static CustomizationSaveExtensions()
+	{
+	    IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Players.Customization", "CustomizationSaveExtensions");
+	    NativeMethodInfoPtr_WriteCustomizationSave_Public_Static_Void_NetworkWriter_CustomizationSave_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteCustomizationSave", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Players.Customization.CustomizationSave");
+	    NativeMethodInfoPtr_ReadCustomizationSave_Public_Static_CustomizationSave_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadCustomizationSave", "DorteFen.Core.Players.Customization.CustomizationSave", "Mirror.NetworkReader");
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 585658, RefRangeEnd = 585660, XrefRangeStart = 585640, XrefRangeEnd = 585658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void WriteCustomizationSave(this NetworkWriter writer, CustomizationSave value)
