@@ -1,0 +1,35 @@
+using System;
+using Il2CppInterop.Runtime;
+using Mirror;
+
+namespace DorteFen.Core.AI;
+
+/// <summary>
+/// Managed wrapper over the game's native Monster component, the base of every monster kind
+/// (008's MonsterAntarctic derives from it). Its handles are resolved by name in the static
+/// constructor; the members are the ones its callers use.
+/// </summary>
+public class Monster : NetworkBehaviour
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static Monster()
+	{
+		Il2CppClassPointerStore<Monster>.NativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.AI", "Monster");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public unsafe Monster()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Monster(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
