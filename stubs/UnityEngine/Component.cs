@@ -62,4 +62,10 @@ public class Component : Object
         owner?.components.Remove(this);
         base.DestroyNow();
     }
+
+    public void GetComponents<T>(List<T> results)
+    {
+        results.Clear();
+        results.AddRange(GetComponents<T>());
+    }
 }

@@ -32,9 +32,25 @@ public partial class AudioFadeController: MonoBehaviour
     public float parameterValue;
 
 
+    public AudioFadeController(IntPtr pointer) : base(pointer)
+    {
+    }
+
     void Start()
     {
+        studioSystem = RuntimeManager.StudioSystem;
+        studioSystem.getParameterDescriptionByName(parameterName, out PARAMETER_DESCRIPTION parameterDescription);
+        parameterID = parameterDescription.id;
 
+        DorteFen.Core.Global.SceneLoader.SceneLoadingStarted += SceneLoadingStartedListener;
+        DorteFen.Core.Global.SceneLoader.SceneLoaded += SceneLoadedListener;
+    }
+
+    void OnDestroy()
+    {
+        if (DorteFen.Core.Global.Instance == null) return;
+        DorteFen.Core.Global.SceneLoader.SceneLoadingStarted -= SceneLoadingStartedListener;
+        DorteFen.Core.Global.SceneLoader.SceneLoaded -= SceneLoadedListener;
     }
 
     /// <summary>
@@ -55,6 +71,47 @@ public partial class AudioFadeController: MonoBehaviour
         {
             FadeIn(sceneConfig.fadeInTime);
         }
+    }
+
+    bool TryGetSceneConfig(string sceneName, out SceneConfig sceneConfig)
+    {
+        sceneConfig = null;
+        for (int i = 0; sceneConfigs != null && i < sceneConfigs.Length; i++)
+        {
+            if (sceneConfigs[i].sceneName == sceneName)
+            {
+                sceneConfig = sceneConfigs[i];
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Fades the parameter from silence up to 1 over fadeTime; a frame longer than
+    /// fadeMaxDeltaTime (a loading hitch) advances the fade by fadeMaxDeltaTime only.
+    /// </summary>
+    void FadeIn(float fadeTime)
+    {
+        if (isFadeCoroutineActive)
+        {
+            StopCoroutine(fadeCoroutine);
+        }
+        fadeCoroutine = StartCoroutine(FadeInCoroutine(fadeTime));
+    }
+
+    System.Collections.IEnumerator FadeInCoroutine(float fadeTime)
+    {
+        isFadeCoroutineActive = true;
+        parameterValue = 0f;
+        while (true)
+        {
+            studioSystem.setParameterByID(parameterID, parameterValue);
+            if (parameterValue >= 1f) break;
+            yield return null;
+            parameterValue = Mathf.MoveTowards(parameterValue, 1f, Mathf.Min(Time.unscaledDeltaTime, fadeMaxDeltaTime) / fadeTime);
+        }
+        isFadeCoroutineActive = false;
     }
 
     [Serializable]

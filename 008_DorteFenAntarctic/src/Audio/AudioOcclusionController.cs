@@ -11,6 +11,37 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class AudioOcclusionController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_occlusionQuality;
+    private static readonly IntPtr NativeFieldInfoPtr_ignoreChildCollidersOfTransform;
+    private static readonly IntPtr NativeFieldInfoPtr_eventEmitters;
+    private static readonly IntPtr NativeFieldInfoPtr_audioOcclusionSettings;
+    private static readonly IntPtr NativeFieldInfoPtr_qualityConfig;
+    private static readonly IntPtr NativeFieldInfoPtr_parameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_navigationPath;
+    private static readonly IntPtr NativeFieldInfoPtr_raycastHits;
+    private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_maxDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_lastWallThickness;
+    private static readonly IntPtr NativeFieldInfoPtr_lastPathDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_lastLinearDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_occlusion;
+    private static readonly IntPtr NativeFieldInfoPtr_thicknessCheckDirections;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Occlusion_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitEventEmitter_Private_Void_StudioEventEmitter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddEventEmitters_Public_Void_Il2CppReferenceArray_1_StudioEventEmitter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EventEmitterPlayedListener_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateOccluisionValue_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyOcclusionValue_Protected_Virtual_New_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsAnyEmitterPlaying_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdatePath_Private_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetWallsThicknessBetweenPoints_Public_Static_Single_AudioOcclusionSettings_Vector3_Vector3_Il2CppStructArray_1_RaycastHit_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetWallThickness_Private_Static_Single_AudioOcclusionSettings_RaycastHit_Collider_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetColliderThickness_Private_Static_Boolean_AudioOcclusionSettings_Collider_Vector3_Vector3_byref_RaycastHit_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Vector3_byref___c__DisplayClass27_0_0;
+
     public unsafe EOcclusionQuality occlusionQuality
     {
         get
@@ -378,6 +409,11 @@ public partial class AudioOcclusionController : MonoBehaviour
     [ObfuscatedName("DorteFen.Antarctic.Audio.AudioOcclusionController+<>c__DisplayClass27_0")]
     public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_hit;
+        private static readonly IntPtr NativeFieldInfoPtr_audioOcclusionSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_collider;
+        private static readonly IntPtr NativeFieldInfoPtr_thickness;
+
         /// <summary>
         /// The fields of this nested value type live at offsets resolved against its own class
         /// pointer, not against AudioOcclusionController's.

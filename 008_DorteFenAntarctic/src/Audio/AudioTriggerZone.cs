@@ -10,6 +10,11 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class AudioTriggerZone : PlayerTriggerZone
 {
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmittersToActivate;
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmittersToDeactivate;
+	private static readonly IntPtr NativeMethodInfoPtr_OnActiveStateChanged_Protected_Virtual_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its two emitter fields and two methods once per type; every
 	/// accessor and the constructor read these pointers, so they must be set before any instance is

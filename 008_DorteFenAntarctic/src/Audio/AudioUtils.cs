@@ -12,6 +12,14 @@ public static class AudioUtils
 
     private static readonly System.IntPtr NativeMethodInfoPtr_IsValid_Public_Static_Boolean_PARAMETER_ID_0;
 
+    static AudioUtils()
+    {
+        // A static class has no class-pointer store; its methods are resolved by name on the class.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Antarctic.dll", "DorteFen.Antarctic.Audio", "AudioUtils");
+        NativeMethodInfoPtr_GetParameterID_Public_Static_PARAMETER_ID_StudioEventEmitter_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetParameterID", "FMOD.Studio.PARAMETER_ID", "FMODUnity.StudioEventEmitter", "System.String");
+        NativeMethodInfoPtr_IsValid_Public_Static_Boolean_PARAMETER_ID_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsValid", "System.Boolean", "FMOD.Studio.PARAMETER_ID");
+    }
+
     [CachedScanResults(RefRangeStart = 824271, RefRangeEnd = 824311, XrefRangeStart = 824264, XrefRangeEnd = 824271,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(40)]

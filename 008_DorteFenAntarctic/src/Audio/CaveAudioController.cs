@@ -9,6 +9,14 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class CaveAudioController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmitter;
+	private static readonly IntPtr NativeFieldInfoPtr_ambientObject;
+	private static readonly IntPtr NativeFieldInfoPtr_parameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_parameterID;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Caches the class pointer plus four field and three method pointers; the accessors below fail
 	/// if this has not run first.

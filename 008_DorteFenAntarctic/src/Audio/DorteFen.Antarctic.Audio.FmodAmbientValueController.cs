@@ -12,6 +12,27 @@ namespace DorteFen.Antarctic.Audio
 {
     public partial class FmodAmbientValueController : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+        private static readonly IntPtr NativeFieldInfoPtr_useLocalParameter;
+        private static readonly IntPtr NativeFieldInfoPtr_localParameterAsDifferenceToPlayerValue;
+        private static readonly IntPtr NativeFieldInfoPtr_localParameterName;
+        private static readonly IntPtr NativeFieldInfoPtr_localEventEmitters;
+        private static readonly IntPtr NativeFieldInfoPtr_maxCollisions;
+        private static readonly IntPtr NativeFieldInfoPtr_useBoxOverlap;
+        private static readonly IntPtr NativeFieldInfoPtr_ambientOverlapExtents;
+        private static readonly IntPtr NativeFieldInfoPtr_sphereOverlapRadius;
+        private static readonly IntPtr NativeFieldInfoPtr_collisionBuffer;
+        private static readonly IntPtr NativeFieldInfoPtr_ambientObjectsBuffer;
+        private static readonly IntPtr NativeFieldInfoPtr_ambientGetComponentsBuffer;
+        private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_localParameterID;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOverlapPosition_Protected_Virtual_New_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateActiveAmbientObject_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetValue_Private_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static FmodAmbientValueController()
         {
             // The class pointer must be resolved before any field or method lookup below, because

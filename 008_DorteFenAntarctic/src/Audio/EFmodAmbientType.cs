@@ -34,5 +34,6 @@ public enum EFmodAmbientType
 	MetalNarrow,
 	MetalNarrow2,
 	HelicopterIntroAcoustic,
-	InternalShipStairway
+	InternalShipStairway,
+	ambient_weather
 }

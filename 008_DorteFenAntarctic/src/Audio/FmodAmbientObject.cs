@@ -29,4 +29,8 @@ public class FmodAmbientObject : MonoBehaviour
     /// Shared static comparer for ordering zones; it stays null until assigned.
     /// </summary>
     public static Comparer<FmodAmbientObject> sortComparer;
+
+    public FmodAmbientObject(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -8,6 +8,10 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class FmodAmbientObjectCustomFade : DorteFen.Antarctic.Audio.FmodAmbientObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr_customFadeFactor;
+    private static readonly IntPtr NativeMethodInfoPtr_GetValueWeightAtPosition_Public_Virtual_Single_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object by its pointer; nothing is allocated or initialised here, so
     /// the pointer must already refer to a live native instance of this class.

@@ -9,6 +9,13 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class FmodAmbientObjectCustomFadeGroup : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_fadeFactor;
+    private static readonly IntPtr NativeFieldInfoPtr_ambientObjects;
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyValue_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native group by pointer without running the native constructor.
     /// </summary>

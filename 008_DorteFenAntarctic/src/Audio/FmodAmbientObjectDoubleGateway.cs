@@ -4,9 +4,34 @@ namespace DorteFen.Antarctic.Audio
 {
 	public partial class FmodAmbientObjectDoubleGateway : FmodAmbientObjectGateway
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_otherActivateWhenOpened;
+		private static readonly IntPtr NativeFieldInfoPtr_otherGateway;
+		private static readonly IntPtr NativeFieldInfoPtr_otherFadeFactor;
+		private static readonly IntPtr NativeMethodInfoPtr_get_FadeFactor_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_FadeFactor_Protected_Virtual_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OtherOpenedByMonsterListener_Private_Void_Monster_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OtherToggledListener_Private_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OtherFadeCoroutine_Private_IEnumerator_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[ObfuscatedName("DorteFen.Antarctic.Audio.FmodAmbientObjectDoubleGateway+<OtherFadeCoroutine>d__9")]
 		public sealed partial class _OtherFadeCoroutine_d__9 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr_fadeIn;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+			private static readonly IntPtr NativeFieldInfoPtr__curve_5__3;
+			private static readonly IntPtr NativeFieldInfoPtr__fadeDuration_5__4;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			static _OtherFadeCoroutine_d__9()
 			{
 				// The nested class pointer must be resolved from the outer class pointer, so the

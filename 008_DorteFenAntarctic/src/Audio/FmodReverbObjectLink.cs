@@ -10,6 +10,16 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class FmodReverbObjectLink : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__ReverbObject_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__OverrideAmbientType_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ReverbObject_Public_get_FmodReverbObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ReverbObject_Private_set_Void_FmodReverbObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OverrideAmbientType_Public_get_ToggleEFmodAmbientType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_OverrideAmbientType_Private_set_Void_ToggleEFmodAmbientType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EditorValidateInput_Private_Boolean_FmodReverbObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps the native property; each access crosses into the IL2CPP runtime, so avoid calling it
     /// in tight loops where the cached wrapper would do.

@@ -10,6 +10,11 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class FmodReverbObjectMultipleEvents : FmodReverbObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr_additionalEvents;
+    private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The array wrapper is pooled by native pointer; a null field reads as null, not as an empty
     /// array.

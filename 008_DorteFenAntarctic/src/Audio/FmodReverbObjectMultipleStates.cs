@@ -12,6 +12,16 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class FmodReverbObjectMultipleStates : FmodReverbObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr_initialState;
+	private static readonly IntPtr NativeFieldInfoPtr_states;
+	private static readonly IntPtr NativeFieldInfoPtr__CurrentState_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentState_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CurrentState_Protected_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetState_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchToNextState_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchToPrevState_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads the state through the native getter rather than the backing-field accessor, so any
 	/// logic in the runtime's getter applies.

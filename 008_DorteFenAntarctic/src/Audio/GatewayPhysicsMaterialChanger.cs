@@ -15,6 +15,17 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class GatewayPhysicsMaterialChanger : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_interactableGateway;
+    private static readonly IntPtr NativeFieldInfoPtr_materialWhenOpened;
+    private static readonly IntPtr NativeFieldInfoPtr_defaultMaterial;
+    private static readonly IntPtr NativeFieldInfoPtr_doorColliders;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GatewayToogledListener_Private_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DisableCollidersForAnimationCoroutine_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetCollidersEnabled_Private_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Binds this managed proxy to the native class in Antarctic.dll. The class pointer has to be
   /// stored first, because every field and method lookup below reads it.
@@ -178,6 +189,16 @@ public partial class GatewayPhysicsMaterialChanger : MonoBehaviour
   [ObfuscatedName("DorteFen.Antarctic.Audio.GatewayPhysicsMaterialChanger+<DisableCollidersForAnimationCoroutine>d__6")]
   public sealed partial class _DisableCollidersForAnimationCoroutine_d__6 : Il2CppSystem.Object
   {
+      private static readonly IntPtr NativeFieldInfoPtr___1__state;
+      private static readonly IntPtr NativeFieldInfoPtr___2__current;
+      private static readonly IntPtr NativeFieldInfoPtr___4__this;
+      private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+      private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+      private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+      private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
     /// <summary>
     /// Proxy for the native state machine behind DisableCollidersForAnimationCoroutine. Its state,
     /// current value and owner are plain fields reached by offset.

@@ -10,6 +10,15 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class HelicopterCreakingSoundHandler : global::UnityEngine.MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_objectiveVehicle;
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmitter;
+	private static readonly IntPtr NativeFieldInfoPtr_parameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_parameterID;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DoorsOpenLocalPlayerValueChangedListener_Private_Void_PlayerAntarctic_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HelicopterCreakingSoundHandler()
 	{
 		// The assembly, namespace and class names must match the compiled runtime exactly. If the

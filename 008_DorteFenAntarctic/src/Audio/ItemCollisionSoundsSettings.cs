@@ -9,6 +9,21 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class ItemCollisionSoundsSettings : UnityEngine.MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_impactForceParameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_materialParameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_actionParameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_minValueToPlayTheSound;
+	private static readonly IntPtr NativeFieldInfoPtr_forceRemapMin;
+	private static readonly IntPtr NativeFieldInfoPtr_forceRemapMax;
+	private static readonly IntPtr NativeFieldInfoPtr_materialConfigs;
+	private static readonly IntPtr NativeFieldInfoPtr_forceParameterID;
+	private static readonly IntPtr NativeFieldInfoPtr_materialParameterID;
+	private static readonly IntPtr NativeFieldInfoPtr_actionParameterID;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_PhysicsMaterial_StudioEventEmitter_Single_EItemCollisionSoundAction_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetMaterialConfig_Private_Boolean_PhysicsMaterial_byref_MaterialConfig_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_ItemCollisionSoundsSettings_0;
+
 	/// <summary>
 	/// Resolves the native class, forces its static initialization, then caches field and method
 	/// handles once; every accessor below depends on these handles, so the class pointer must be
@@ -222,6 +237,10 @@ public partial class ItemCollisionSoundsSettings : UnityEngine.MonoBehaviour
 	[Serializable]
 	public partial class MaterialConfig : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_materialType;
+		private static readonly IntPtr NativeFieldInfoPtr_physicMaterials;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Same setup pattern as the outer class, with handles kept per nested type.
 		/// </summary>
@@ -267,14 +286,14 @@ public partial class ItemCollisionSoundsSettings : UnityEngine.MonoBehaviour
 		/// The list is shared with the native side; adding or removing materials here changes what
 		/// the settings match against.
 		/// </summary>
-		public unsafe List<UnityEngine.PhysicsMaterial> physicMaterials
+		public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.PhysicsMaterial> physicMaterials
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_physicMaterials));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// A missing list comes back as null rather than an empty list.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<UnityEngine.PhysicsMaterial>>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.PhysicsMaterial>>(intPtr2);
 			}
 			set
 			{

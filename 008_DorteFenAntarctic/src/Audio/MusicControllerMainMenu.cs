@@ -11,6 +11,38 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class MusicControllerMainMenu : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_instance;
+    private static readonly IntPtr NativeFieldInfoPtr_musicEvent;
+    private static readonly IntPtr NativeFieldInfoPtr_musicStateParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_musicReverbParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_firstStartParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_lobbyToLoadingParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_resetReverbDelay;
+    private static readonly IntPtr NativeFieldInfoPtr_offTransitionReverbParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_resetOffTransitionReverbDelay;
+    private static readonly IntPtr NativeFieldInfoPtr_initialized;
+    private static readonly IntPtr NativeFieldInfoPtr_firstStartParameterInitialized;
+    private static readonly IntPtr NativeFieldInfoPtr_currentState;
+    private static readonly IntPtr NativeFieldInfoPtr_musicStateParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_musicReverbParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_firstStartParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_lobbyToLoadingParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_offTransitionReverbParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_resetReverbAction;
+    private static readonly IntPtr NativeFieldInfoPtr_resetOffTransitionReverbAction;
+    private static readonly IntPtr NativeFieldInfoPtr_resetReverbTween;
+    private static readonly IntPtr NativeFieldInfoPtr_resetOffTransitionReverbTween;
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsFirstGameStart_Public_Static_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ActiveSceneChangedListener_Private_Void_Scene_Scene_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetMusicState_Private_Void_EMenuMusicState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetReverbParameterValue_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetReverbParameterValue_Private_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOffTransitionReverbParameterValue_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetOffTransitionReverbParameterValue_Private_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Shared static field of the native class; reading and writing go through the runtime, not
     /// through managed storage.
@@ -317,7 +349,7 @@ public partial class MusicControllerMainMenu : MonoBehaviour
             IntPtr fieldValue = *(IntPtr*)(void*)value;
             if (!(fieldValue == IntPtr.Zero))
             {
-                return Il2CppObjectPool.Get<TweenCallback>(fieldValue);
+                return (TweenCallback)DelegateSupport.ManagedTarget(fieldValue);
             }
 
             return null;
@@ -325,7 +357,7 @@ public partial class MusicControllerMainMenu : MonoBehaviour
         set
         {
             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetReverbAction);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
         }
     }
 
@@ -337,7 +369,7 @@ public partial class MusicControllerMainMenu : MonoBehaviour
             IntPtr fieldValue = *(IntPtr*)(void*)value;
             if (!(fieldValue == IntPtr.Zero))
             {
-                return Il2CppObjectPool.Get<TweenCallback>(fieldValue);
+                return (TweenCallback)DelegateSupport.ManagedTarget(fieldValue);
             }
 
             return null;
@@ -345,7 +377,7 @@ public partial class MusicControllerMainMenu : MonoBehaviour
         set
         {
             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetOffTransitionReverbAction);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
         }
     }
 
@@ -534,5 +566,12 @@ public partial class MusicControllerMainMenu : MonoBehaviour
         MusicControllerMainMenu.NativeMethodInfoPtr_ResetOffTransitionReverbParameterValue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MusicControllerMainMenu>.NativeClassPtr, 100667347);
         MusicControllerMainMenu.NativeMethodInfoPtr_SetOffTransitionReverbParameterValue_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MusicControllerMainMenu>.NativeClassPtr, 100667348);
         MusicControllerMainMenu.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MusicControllerMainMenu>.NativeClassPtr, 100667349);
+    }
+
+    /// <summary>
+    /// The menu music's state, held natively; no code here names its values.
+    /// </summary>
+    public enum EMenuMusicState
+    {
     }
 }

@@ -12,6 +12,13 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class PlayRandomSound : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_playOnStart;
+	private static readonly IntPtr NativeFieldInfoPtr_playOnStartRandomDelay;
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmitters;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 826617, XrefRangeEnd = 826622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Start()
@@ -134,6 +141,16 @@ public partial class PlayRandomSound : MonoBehaviour
 	[ObfuscatedName("DorteFen.Antarctic.Audio.PlayRandomSound+<Start>d__3")]
 	public sealed partial class _Start_d__3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		[CallerCount(15203)]
 		[CachedScanResults(RefRangeStart = 2967, RefRangeEnd = 18170, XrefRangeStart = 2967, XrefRangeEnd = 18170, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()

@@ -9,6 +9,9 @@ namespace DorteFen.Antarctic.Audio;
 
 public partial class PlaySoundIfLocalPlayerIsInsideAnyMapZone : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 826628, XrefRangeEnd = 826646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Play()

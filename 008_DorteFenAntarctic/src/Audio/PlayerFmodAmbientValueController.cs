@@ -18,6 +18,12 @@ namespace DorteFen.Antarctic.Audio
 {
     public partial class PlayerFmodAmbientValueController : global::DorteFen.Antarctic.Audio.FmodAmbientValueController
     {
+        private static readonly IntPtr NativeFieldInfoPtr_playerSpaceLocalPosition;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ComponentType_Public_Virtual_Final_New_get_EComponentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOverlapPosition_Protected_Virtual_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The static constructor resolves the native class, field and method handles once, before
         /// any member below runs; every wrapper member depends on them being set.

@@ -8,6 +8,17 @@ namespace DorteFen.Antarctic.Inventory
 {
     public partial class DeicerDecalInteractionsHandler : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_interactionPoint;
+        private static readonly IntPtr NativeFieldInfoPtr_interactionRadius;
+        private static readonly IntPtr NativeFieldInfoPtr_interactionDistance;
+        private static readonly IntPtr NativeFieldInfoPtr_itemDeicer;
+        private static readonly IntPtr NativeFieldInfoPtr_deicerObjectsController;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_ItemDeicer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetActiveInteractableController_Public_Void_InteractableDeicerObjectsController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CanUseDeicer_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HandleInteractions_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static DeicerDecalInteractionsHandler()
         {
             // The class is looked up once by assembly, namespace and name, then initialised so its

@@ -5,6 +5,8 @@ namespace DorteFen.Antarctic.Inventory;
 
 public partial class IFireExtinguisherCollisionReceiver : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ServerOnFireExtinguisherParticleColllision_Public_Abstract_Virtual_New_Void_Single_0;
+
     public IFireExtinguisherCollisionReceiver(nint pointer) : base(pointer)
     {
     }

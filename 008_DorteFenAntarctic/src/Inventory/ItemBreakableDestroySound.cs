@@ -13,6 +13,10 @@ namespace DorteFen.Antarctic.Inventory
 {
 	public partial class ItemBreakableDestroySound : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_studioEventEmitter;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CallerCount(68)]
 		[CachedScanResults(RefRangeStart = 113372, RefRangeEnd = 113440, XrefRangeStart = 113372, XrefRangeEnd = 113440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ItemBreakableDestroySound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemBreakableDestroySound>.NativeClassPtr))

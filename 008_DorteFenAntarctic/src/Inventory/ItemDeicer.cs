@@ -6,6 +6,40 @@ using UnityEngine;
 namespace DorteFen.Antarctic.Inventory;
 
 public partial class ItemDeicer : MonoBehaviour {
+	private static readonly IntPtr NativeFieldInfoPtr_interactionsHandler;
+	private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyUseItem;
+	private static readonly IntPtr NativeFieldInfoPtr_deicerParticle;
+	private static readonly IntPtr NativeFieldInfoPtr_ropeSimulation;
+	private static readonly IntPtr NativeFieldInfoPtr_toolTranform;
+	private static readonly IntPtr NativeFieldInfoPtr_audioTurnOff;
+	private static readonly IntPtr NativeFieldInfoPtr_audioLoop;
+	private static readonly IntPtr NativeFieldInfoPtr_itemAnimator;
+	private static readonly IntPtr NativeFieldInfoPtr_animatorActiveBoolParameterName;
+	private static readonly IntPtr NativeFieldInfoPtr__InputHintData_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Item_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_isUsingItem;
+	private static readonly IntPtr NativeFieldInfoPtr_waitingForServerResponse;
+	private static readonly IntPtr NativeFieldInfoPtr_toolDefaultParent;
+	private static readonly IntPtr NativeFieldInfoPtr_toolDefaultLocalPosition;
+	private static readonly IntPtr NativeFieldInfoPtr_toolDefaultLocalRotation;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LockItemInputs_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LockItemSwitching_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InputHintData_Public_Virtual_Final_New_get_InputHintData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_InputHintData_Private_set_Void_InputHintData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_InventoryItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Item_Private_set_Void_InventoryItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateItemState_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStartUsingItem_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStopUsingItem_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnItemStateChanged_Public_Virtual_Final_New_Void_EInventoryItemState_EInventoryItemState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Virtual_Final_New_Void_Double_NetworkReaderPooled_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnInteractionInterrupted_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this managed wrapper to the native ItemDeicer class in Antarctic.dll and resolves
 	/// every field and method handle once, before any instance member can run. If the class or a

@@ -22,6 +22,31 @@ namespace DorteFen.Antarctic.Inventory
 {
     public partial class ItemDropAnimationController : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_dropPositionOverride;
+        private static readonly IntPtr NativeFieldInfoPtr__Item_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_interactionAnimationsHandler;
+        private static readonly IntPtr NativeFieldInfoPtr_itemRigidbody;
+        private static readonly IntPtr NativeFieldInfoPtr_lastOwner;
+        private static readonly IntPtr NativeFieldInfoPtr_dropParent;
+        private static readonly IntPtr NativeFieldInfoPtr_localPosition;
+        private static readonly IntPtr NativeFieldInfoPtr_dropAnimationTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_currentPosition;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LockItemInputs_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LockItemSwitching_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsDropAnimationPlaying_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_InventoryItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Item_Private_set_Void_InventoryItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnItemStateChanged_Public_Virtual_Final_New_Void_EInventoryItemState_EInventoryItemState_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Virtual_Final_New_Void_Double_NetworkReaderPooled_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInteractionInterrupted_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The class pointer must be resolved first. runtime_class_init and every field and method
         /// lookup below take it as input, and a zero pointer would make all of them fail. The class

@@ -13,6 +13,68 @@ namespace DorteFen.Antarctic.Inventory
 {
     public partial class ItemMotionTracker : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_refreshInterval;
+        private static readonly IntPtr NativeFieldInfoPtr_range;
+        private static readonly IntPtr NativeFieldInfoPtr_angle;
+        private static readonly IntPtr NativeFieldInfoPtr_dotFadeTime;
+        private static readonly IntPtr NativeFieldInfoPtr_scanFlashDuration;
+        private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyWhenTurnedOff;
+        private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyWhenTurnedOn;
+        private static readonly IntPtr NativeFieldInfoPtr_dotPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_dotsParent;
+        private static readonly IntPtr NativeFieldInfoPtr_canvas;
+        private static readonly IntPtr NativeFieldInfoPtr_scanFlashImage;
+        private static readonly IntPtr NativeFieldInfoPtr_distanceText;
+        private static readonly IntPtr NativeFieldInfoPtr_beepFrequencyCurveNormalied;
+        private static readonly IntPtr NativeFieldInfoPtr_beepTypeParameterName;
+        private static readonly IntPtr NativeFieldInfoPtr_beepDistanceParameterName;
+        private static readonly IntPtr NativeFieldInfoPtr_turnOnOffSound;
+        private static readonly IntPtr NativeFieldInfoPtr_beepSound;
+        private static readonly IntPtr NativeFieldInfoPtr_toggleStateDelay;
+        private static readonly IntPtr NativeFieldInfoPtr_toggleStateCooldown;
+        private static readonly IntPtr NativeFieldInfoPtr_itemAnimator;
+        private static readonly IntPtr NativeFieldInfoPtr_animatorSwitchTriggerParameterName;
+        private static readonly IntPtr NativeFieldInfoPtr_trackerTurnedOn;
+        private static readonly IntPtr NativeFieldInfoPtr_trackerTurnedOff;
+        private static readonly IntPtr NativeFieldInfoPtr_trackerRefreshed;
+        private static readonly IntPtr NativeFieldInfoPtr_item;
+        private static readonly IntPtr NativeFieldInfoPtr_dotsPool;
+        private static readonly IntPtr NativeFieldInfoPtr_activeDots;
+        private static readonly IntPtr NativeFieldInfoPtr_refreshTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_toggleStateTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_isTrackerActive;
+        private static readonly IntPtr NativeFieldInfoPtr_beepTypeParameterID;
+        private static readonly IntPtr NativeFieldInfoPtr_beepDistanceParameterID;
+        private static readonly IntPtr NativeFieldInfoPtr_scanFlashTargetValue;
+        private static readonly IntPtr NativeFieldInfoPtr__LockItemInputs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__LockItemSwitching_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__InputHintData_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LockItemInputs_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_LockItemInputs_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LockItemSwitching_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_LockItemSwitching_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputHintData_Public_Virtual_Final_New_get_InputHintData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_InputHintData_Private_set_Void_InputHintData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeFmodParameters_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateScanFlash_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetActiveDelayedCoroutine_Private_IEnumerator_Boolean_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTrackerActive_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_Vector3_Vector3_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveAllDots_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddObjectToTracker_Private_Boolean_Transform_Vector3_Vector2_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnItemStateChanged_Public_Virtual_Final_New_Void_EInventoryItemState_EInventoryItemState_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Virtual_Final_New_Void_Double_NetworkReaderPooled_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInteractionInterrupted_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOriginTransform_Private_Void_byref_Vector3_byref_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InstantiateDot_Private_Dot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnGetDot_Private_Void_Dot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnReleaseDot_Private_Void_Dot_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Getter only. The native setter is private, so the value can only be written from here
         /// through _LockItemInputs_k__BackingField, which bypasses any logic in the native setter.
@@ -111,6 +173,13 @@ namespace DorteFen.Antarctic.Inventory
 
         public partial class Dot : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_gameObject;
+            private static readonly IntPtr NativeFieldInfoPtr_canvasGroup;
+            private static readonly IntPtr NativeFieldInfoPtr_worldSpacePosition;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetWorldPosition_Public_Void_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_Matrix4x4_Single_0;
+
             /// <summary>
             /// Creates a new native Dot. The base call allocates an uninitialised native object,
             /// and the body then runs its native constructor with gameObject. Skipping the second
@@ -237,6 +306,18 @@ namespace DorteFen.Antarctic.Inventory
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("DorteFen.Antarctic.Inventory.ItemMotionTracker+<SetActiveDelayedCoroutine>d__49")]
         public sealed partial class _SetActiveDelayedCoroutine_d__49 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr_sync;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_active;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             /// <summary>
             /// Ends the coroutine through the native Dispose. Like every call here, native
             /// exceptions are rethrown.

@@ -16,6 +16,53 @@ namespace DorteFen.Antarctic.Inventory
 {
 	public partial class ItemTimer : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_countdownSeconds;
+		private static readonly IntPtr NativeFieldInfoPtr__Config_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_countdownText;
+		private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyWhenTurnedOff;
+		private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyWhenTurnedOn;
+		private static readonly IntPtr NativeFieldInfoPtr_audioSourceStart;
+		private static readonly IntPtr NativeFieldInfoPtr_audioSourceReset;
+		private static readonly IntPtr NativeFieldInfoPtr_audioSourceTick;
+		private static readonly IntPtr NativeFieldInfoPtr_audioSourceLoop;
+		private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__LockItemInputs_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__LockItemSwitching_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__InputHintData_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_item;
+		private static readonly IntPtr NativeFieldInfoPtr_timer;
+		private static readonly IntPtr NativeFieldInfoPtr_lastTimerUIValue;
+		private static readonly IntPtr NativeFieldInfoPtr_isCountdownCompleted;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Config_Public_Virtual_Final_New_get_AIDistractorConfig_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Config_Private_set_Void_AIDistractorConfig_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_LockItemInputs_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_LockItemInputs_Protected_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_LockItemSwitching_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_LockItemSwitching_Protected_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_InputHintData_Public_Virtual_Final_New_get_InputHintData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_InputHintData_Private_set_Void_InputHintData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_InventoryItem_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToggleTimer_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Tick_Protected_Virtual_New_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_StartCountdown_Protected_Virtual_New_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCountdownCompleted_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetCountdown_Protected_Virtual_New_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnItemStateChanged_Public_Virtual_Final_New_Void_EInventoryItemState_EInventoryItemState_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Virtual_Final_New_Void_Double_NetworkReaderPooled_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnInteractionInterrupted_Public_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnStartedBeingDestroyedByMonster_Public_Virtual_Final_New_Void_Monster_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnStoppedBeingDestroyedByMonster_Public_Virtual_Final_New_Void_Monster_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroyedByMonster_Public_Virtual_New_Void_Monster_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CanBeDestroyed_Public_Virtual_Final_New_Boolean_Monster_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Core_AI_Distractors_IAIDistractor_get_transform_Private_Virtual_Final_New_Transform_0;
+
 		/// <summary>
 		/// Runs once before the type is first used, and resolves every native class, field and
 		/// method handle that the members below depend on. If any lookup here fails, every accessor

@@ -16,6 +16,29 @@ namespace DorteFen.Antarctic.Players
 {
     public partial class PlayerPositionData : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+        private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_mapZonesManager;
+        private static readonly IntPtr NativeFieldInfoPtr_roomManager;
+        private static readonly IntPtr NativeFieldInfoPtr_ActiveMapZoneChanged;
+        private static readonly IntPtr NativeFieldInfoPtr_ActiveRoomChanged;
+        private static readonly IntPtr NativeFieldInfoPtr__ActiveZone_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ActiveRoom_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ActiveMapZoneChanged_Public_rem_Void_MapZoneChangeEventHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_add_ActiveRoomChanged_Public_add_Void_RoomChangeEventHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ActiveRoomChanged_Public_rem_Void_RoomChangeEventHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsOutside_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ActiveZone_Public_get_MapZone_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ActiveZone_Private_set_Void_MapZone_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ActiveRoom_Public_get_RoomController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ActiveRoom_Private_set_Void_RoomController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ComponentType_Public_Virtual_Final_New_get_EComponentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetLocalPlayerPositionData_Public_Static_PlayerPositionData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802668, XrefRangeEnd = 802672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -435,6 +458,11 @@ namespace DorteFen.Antarctic.Players
 
         public sealed partial class MapZoneChangeEventHandler : Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_MapZone_MapZone_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_MapZone_MapZone_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
             static MapZoneChangeEventHandler()
             {
                 // The nested type is found through the outer class pointer, which stays unset
@@ -529,6 +557,11 @@ namespace DorteFen.Antarctic.Players
 
         public sealed partial class RoomChangeEventHandler : Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_RoomController_RoomController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_RoomController_RoomController_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
             static RoomChangeEventHandler()
             {
                 Il2CppClassPointerStore<RoomChangeEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerPositionData>.NativeClassPtr, "RoomChangeEventHandler");

@@ -11,6 +11,35 @@ namespace DorteFen.Antarctic.Players;
 
 public partial class PlayerCustomizationHandler : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_hairStyleSlot;
+    private static readonly IntPtr NativeFieldInfoPtr_hairStyleIndexesMale;
+    private static readonly IntPtr NativeFieldInfoPtr_hairStyleIndexesFemale;
+    private static readonly IntPtr NativeFieldInfoPtr_hairColorValues;
+    private static readonly IntPtr NativeFieldInfoPtr_propertyHairColor;
+    private static readonly IntPtr NativeFieldInfoPtr_skinTextureValues;
+    private static readonly IntPtr NativeFieldInfoPtr_propertySkinTexture;
+    private static readonly IntPtr NativeFieldInfoPtr_wrinklesValues;
+    private static readonly IntPtr NativeFieldInfoPtr_propertyWrinkles;
+    private static readonly IntPtr NativeFieldInfoPtr_eyeColorValues;
+    private static readonly IntPtr NativeFieldInfoPtr_propertyEyeColor;
+    private static readonly IntPtr NativeFieldInfoPtr_facialHairStyleSlot;
+    private static readonly IntPtr NativeFieldInfoPtr_facialHairIndexes;
+    private static readonly IntPtr NativeFieldInfoPtr_accessorySlot;
+    private static readonly IntPtr NativeFieldInfoPtr_accessoryIndexes;
+    private static readonly IntPtr NativeFieldInfoPtr_player;
+    private static readonly IntPtr NativeFieldInfoPtr_clientData;
+    private static readonly IntPtr NativeFieldInfoPtr_characterCustomization;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ComponentType_Public_Virtual_Final_New_get_EComponentType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Core_Players_IBodyChangeListener_get_ExecutionOrder_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBodyChanged_Public_Virtual_Final_New_Void_PlayerBase_EPlayerBody_PlayerPrefabBase_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBodyInstantiated_Public_Virtual_Final_New_Void_PlayerBase_EPlayerBody_PlayerPrefabBase_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CustomizationDataChangedListener_Private_Void_ClientCustomizationData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyCustomization_Private_Void_ClientCustomizationData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetValueFromArray_Private_T_Il2CppArrayBase_1_T_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object; used by the object pool when a native pointer is handed
     /// back to managed code. No native constructor runs here.

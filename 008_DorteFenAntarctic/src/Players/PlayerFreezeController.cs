@@ -12,6 +12,40 @@ namespace DorteFen.Antarctic.Players;
 
 public partial class PlayerFreezeController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_fadePropertyName;
+	private static readonly IntPtr NativeFieldInfoPtr_vignetteActivationValue;
+	private static readonly IntPtr NativeFieldInfoPtr_defaultTimeToFreezeInSeconds;
+	private static readonly IntPtr NativeFieldInfoPtr_timeToUnfreezeInSeconds;
+	private static readonly IntPtr NativeFieldInfoPtr_freezeDyingSound;
+	private static readonly IntPtr NativeFieldInfoPtr_freezingSoundParameterName;
+	private static readonly IntPtr NativeFieldInfoPtr_dyingSoundStart;
+	private static readonly IntPtr NativeFieldInfoPtr_player;
+	private static readonly IntPtr NativeFieldInfoPtr_freezeZoneOverride;
+	private static readonly IntPtr NativeFieldInfoPtr_freezingSoundParameterID;
+	private static readonly IntPtr NativeFieldInfoPtr_lastFrezeUpdateValue;
+	private static readonly IntPtr NativeFieldInfoPtr_difficultyFreezeSpeedMultiplier;
+	private static readonly IntPtr NativeFieldInfoPtr_achWasNearDeath;
+	private static readonly IntPtr NativeFieldInfoPtr__FreezeValue_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_FreezeValue_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_FreezeValue_Private_set_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ComponentType_Public_Virtual_Final_New_get_EComponentType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LocalPlayerStateChangedListener_Private_Void_EPlayerState_EPlayerState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateFreezeValue_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFreezeValueChanged_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsPlayerFreezing_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateFreezingSounds_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetFadeProperty_Private_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSpectateStarted_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SpectateUpdatePlayerFreezeValue_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSpectateEnded_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetFreezeZoneOverride_Public_Void_PlayerFreezeZoneBoxOverride_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetFreeze_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this wrapper to the native class. The class and its field handles are looked up once,
 	/// before any instance member runs. Every accessor below depends on these handles being set.

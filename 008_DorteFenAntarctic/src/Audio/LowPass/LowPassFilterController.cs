@@ -54,7 +54,7 @@ public class LowPassFilterController : MonoBehaviour
         valueProviders = new _Dictionary();
         foreach (var item in Enum.GetValues(typeof(ELowPassType)))
         {
-            valueProviders[(ELowPassType)item] = new List<ILowPassValueProvider>();
+            valueProviders[(ELowPassType)item] = new Il2CppSystem.Collections.Generic.List<ILowPassValueProvider>();
         }
 
         lowPassValues = new _Array(System.Linq.Enumerable.Count(lpGlobalParameterIDs));
@@ -82,7 +82,7 @@ public class LowPassFilterController : MonoBehaviour
 
             foreach (var provider in item.Value)
             {
-                float f = provider.GetLowPassValue();
+                float f = provider.LowPassValue01;
                 // Strongest provider wins; values at or below 0 never raise the result above the 0
                 // floor.
                 if (f > lowPassValuesUpdateBuffer[index])
@@ -123,7 +123,7 @@ public class LowPassFilterController : MonoBehaviour
     {
         if (provider == null)
         {
-            CustomDebug.Instance.LogMessage($"Attempting to register a null value provider for ELowPassType {lowPassType}.");
+            Debug.Log($"Attempting to register a null value provider for ELowPassType {lowPassType}.");
             return false;
         }
 
@@ -131,13 +131,13 @@ public class LowPassFilterController : MonoBehaviour
         // runs fails.
         if (valueProviders[lowPassType].Contains(provider))
         {
-            CustomDebug.Instance.LogError($"[LowPassFilterController] Value provider for LP_{lowPassType}={provider} is already registered. Ignoring...");
+            Debug.LogError($"[LowPassFilterController] Value provider for LP_{lowPassType}={provider} is already registered. Ignoring...");
             return false;
         }
         else
         {
             valueProviders[lowPassType].Add(provider);
-            CustomDebug.Instance.LogMessage($"[LowPassFilterController] Registered LowPass Value Provider {lowPassType} = {provider}");
+            Debug.Log($"[LowPassFilterController] Registered LowPass Value Provider {lowPassType} = {provider}");
             return true;
         }
     }
@@ -146,7 +146,7 @@ public class LowPassFilterController : MonoBehaviour
     {
         if (provider == null)
         {
-            CustomDebug.Instance.LogMessage($"Attempting to unregister a null value provider for ELowPassType {lowPassType}");
+            Debug.Log($"Attempting to unregister a null value provider for ELowPassType {lowPassType}");
             return false;
         }
 
@@ -155,12 +155,12 @@ public class LowPassFilterController : MonoBehaviour
         if (valueProviders[lowPassType].Contains(provider))
         {
             valueProviders[lowPassType].Remove(provider);
-            CustomDebug.Instance.LogMessage($"Unregistered LowPass Value Provider {lowPassType} = {provider}");
+            Debug.Log($"Unregistered LowPass Value Provider {lowPassType} = {provider}");
             return true;
         }
         else
         {
-            CustomDebug.Instance.LogWarning($"Not Unregistered LowPass Value Provider {lowPassType} = {provider}, because it is not in the list.");
+            Debug.LogWarning($"Not Unregistered LowPass Value Provider {lowPassType} = {provider}, because it is not in the list.");
             return false;
         }
     }

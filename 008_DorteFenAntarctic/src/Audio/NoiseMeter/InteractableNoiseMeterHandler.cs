@@ -11,6 +11,13 @@ namespace DorteFen.Antarctic.Audio.NoiseMeter;
 
 public partial class InteractableNoiseMeterHandler : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_noiseMeterEntry;
+    private static readonly IntPtr NativeFieldInfoPtr_interactable;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GatewayInteractedInvalidListener_Private_Void_IInteractionSender_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InteractedListener_Private_Void_IInteractionSender_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public InteractableNoiseMeterHandler(IntPtr ptr) : base(ptr)
     {
     }

@@ -24,6 +24,19 @@ namespace DorteFen.Antarctic.Players.Misc;
 
 public partial class PlayerHeadlessControllerAntarctic : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_headlessMesh;
+	private static readonly IntPtr NativeFieldInfoPtr_headlessMeshHead;
+	private static readonly IntPtr NativeFieldInfoPtr_meshRenderers;
+	private static readonly IntPtr NativeFieldInfoPtr_defaultMeshes;
+	private static readonly IntPtr NativeFieldInfoPtr_player;
+	private static readonly IntPtr NativeFieldInfoPtr_headMeshRenderer;
+	private static readonly IntPtr NativeFieldInfoPtr_isHeadless;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetHeadlessDelayedCoroutine_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetHeadless_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 805633, XrefRangeEnd = 805651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
@@ -279,6 +292,16 @@ public partial class PlayerHeadlessControllerAntarctic : MonoBehaviour
 	[ObfuscatedName("DorteFen.Antarctic.Players.Misc.PlayerHeadlessControllerAntarctic+<SetHeadlessDelayedCoroutine>d__8")]
 	public sealed partial class _SetHeadlessDelayedCoroutine_d__8 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _SetHeadlessDelayedCoroutine_d__8()
 		{
 			// The nested type is found by its compiler-given name inside the outer class, so the

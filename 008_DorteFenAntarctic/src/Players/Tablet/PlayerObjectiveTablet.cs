@@ -17,6 +17,28 @@ namespace DorteFen.Antarctic.Players.Tablet
 {
     public partial class PlayerObjectiveTablet : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_activationDelay;
+        private static readonly IntPtr NativeFieldInfoPtr_canvasUIObject;
+        private static readonly IntPtr NativeFieldInfoPtr_uiCanvas;
+        private static readonly IntPtr NativeFieldInfoPtr_mainUIGroupSelectors;
+        private static readonly IntPtr NativeFieldInfoPtr_eventEmitters;
+        private static readonly IntPtr NativeFieldInfoPtr__NotesTab_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_controller;
+        private static readonly IntPtr NativeFieldInfoPtr_tabletComponents;
+        private static readonly IntPtr NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_NotesTab_Private_set_Void_PlayerObjectiveTabletNotesTab_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InteractionMessageListener_Private_Void_ETabletInteractionMessage_NetworkReader_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_PlayerObjectiveTabletController_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetActiveCoroutine_Private_IEnumerator_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SelectCanvasGroup_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldKeepTabletActive_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldLockPlayerMovementInput_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldBlockItemSwitching_Public_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Void_ESoundType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static PlayerObjectiveTablet()
         {
             // Resolve the native class once per process; every field and method lookup below
@@ -399,6 +421,18 @@ namespace DorteFen.Antarctic.Players.Tablet
         [ObfuscatedName("DorteFen.Antarctic.Players.Tablet.PlayerObjectiveTablet+<SetActiveCoroutine>d__15")]
         public sealed partial class _SetActiveCoroutine_d__15 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_active;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             /// <summary>
             /// Must resolve through the outer class pointer, so the outer static constructor runs
             /// first.

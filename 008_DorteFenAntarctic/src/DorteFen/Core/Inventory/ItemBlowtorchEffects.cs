@@ -4,6 +4,12 @@ namespace DorteFen.Core.Inventory
 {
     public partial class ItemBlowtorchEffects : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_fireParticle;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInteractionStart_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInteractionUpdate_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInteractionEnd_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Reads and writes the native field directly at its runtime offset, so no managed copy of
         /// the reference is kept.

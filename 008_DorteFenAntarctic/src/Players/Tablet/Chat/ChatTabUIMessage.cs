@@ -14,6 +14,13 @@ namespace DorteFen.Antarctic.Players.Tablet.Chat;
 
 public partial class ChatTabUIMessage : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_playerIconImage;
+	private static readonly IntPtr NativeFieldInfoPtr_messageText;
+	private static readonly IntPtr NativeFieldInfoPtr_messageTimeText;
+	private static readonly IntPtr NativeFieldInfoPtr_clientData;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_ClientData_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Native field holding the sender's icon; the wrapper keeps no copy, so every get and set goes
 	/// to the native object.

@@ -8,6 +8,11 @@ namespace DorteFen.Antarctic.Players.Tablet.Notes;
 
 public partial class NotesTabNoteObjectsCollection : ScriptableObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr_notes;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetByID_Public_NotesTabNoteObject_UInt16_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe int Count
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(114)]

@@ -13,6 +13,28 @@ namespace DorteFen.Antarctic.Players.Tablet.Notes
 {
     public partial class NotesTabUINoteContent : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_noteNameText;
+        private static readonly IntPtr NativeFieldInfoPtr_contentParent;
+        private static readonly IntPtr NativeFieldInfoPtr_contentScrollBar;
+        private static readonly IntPtr NativeFieldInfoPtr_textPrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_imagePrefab;
+        private static readonly IntPtr NativeFieldInfoPtr_textsPool;
+        private static readonly IntPtr NativeFieldInfoPtr_imagesPool;
+        private static readonly IntPtr NativeFieldInfoPtr_activeTexts;
+        private static readonly IntPtr NativeFieldInfoPtr_activeImages;
+        private static readonly IntPtr NativeFieldInfoPtr_noteParts;
+        private static readonly IntPtr NativeFieldInfoPtr_activeNote;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletNotesTab_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetNote_Public_Void_NotesTabNoteObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ImagePoolCreate_Private_Image_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ImagePoolOnGet_Private_Void_Image_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ImagePoolOnRelease_Private_Void_Image_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TextPoolCreate_Private_TMP_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TextPoolOnGet_Private_Void_TMP_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TextPoolOnRelease_Private_Void_TMP_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshLocalisation_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static NotesTabUINoteContent()
         {
             // Looks up the native class by assembly, namespace and name. Every field and method

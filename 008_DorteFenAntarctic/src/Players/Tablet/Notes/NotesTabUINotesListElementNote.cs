@@ -8,6 +8,22 @@ namespace DorteFen.Antarctic.Players.Tablet.Notes;
 
 public partial class NotesTabUINotesListElementNote : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_button;
+    private static readonly IntPtr NativeFieldInfoPtr_nameText;
+    private static readonly IntPtr NativeFieldInfoPtr_nameTextColorDefault;
+    private static readonly IntPtr NativeFieldInfoPtr_nameTextColorSelected;
+    private static readonly IntPtr NativeFieldInfoPtr_colorPalette;
+    private static readonly IntPtr NativeFieldInfoPtr_unreadIndicator;
+    private static readonly IntPtr NativeFieldInfoPtr_list;
+    private static readonly IntPtr NativeFieldInfoPtr__Note_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Note_Public_get_NotesTabNoteObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Note_Private_set_Void_NotesTabNoteObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_NotesTabUINotesList_NotesTabNoteObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshLocalisation_Public_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ButtonClickedListener_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static NotesTabUINotesListElementNote()
     {
         // Resolves the native class by assembly, namespace and name; every pointer looked up below

@@ -13,6 +13,18 @@ namespace DorteFen.Antarctic.Players.Tablet.Notes
 {
     public partial class PlayerObjectiveTabletNotesTab : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_notesContent;
+        private static readonly IntPtr NativeFieldInfoPtr_notesList;
+        private static readonly IntPtr NativeFieldInfoPtr_controller;
+        private static readonly IntPtr NativeFieldInfoPtr_tablet;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_PlayerObjectiveTabletController_PlayerObjectiveTablet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddNote_Public_Void_NotesTabNoteObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnNoteSelected_Public_Void_NotesTabNoteObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldKeepTabletActive_Public_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldLockPlayerMovementInput_Public_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 804972, XrefRangeEnd = 804977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe virtual void Init(PlayerObjectiveTabletController controller, PlayerObjectiveTablet tablet)

@@ -12,6 +12,30 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives
 {
 	public partial class PlayerObjectiveTabletObjectivesTab : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_objectiveTabUIGroupPrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_objectivesParent;
+		private static readonly IntPtr NativeFieldInfoPtr_objectivesContentParent;
+		private static readonly IntPtr NativeFieldInfoPtr_colorPalette;
+		private static readonly IntPtr NativeFieldInfoPtr_progressTextColor;
+		private static readonly IntPtr NativeFieldInfoPtr_progressTextColorCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_controller;
+		private static readonly IntPtr NativeFieldInfoPtr_tablet;
+		private static readonly IntPtr NativeFieldInfoPtr_objectiveUIs;
+		private static readonly IntPtr NativeFieldInfoPtr_objectiveUIGroups;
+		private static readonly IntPtr NativeFieldInfoPtr_selectedObjectiveIndex;
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_PlayerObjectiveTabletController_PlayerObjectiveTablet_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InteractionMessageListener_Private_Void_ETabletInteractionMessage_NetworkReader_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ObjectiveActivatedListener_Private_Void_ObjectiveDescription_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ObjectiveUpdatedListener_Private_Void_ObjectiveDescription_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SelectObjective_Public_Void_ObjectiveTabUIObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TryToHidePersistentNotification_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShouldKeepTabletActive_Public_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShouldLockPlayerMovementInput_Public_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetProgressString_Public_String_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Runs once before first use of the type: resolves the native class and caches every field
 		/// and method handle that the members below read, so no member works if a lookup here

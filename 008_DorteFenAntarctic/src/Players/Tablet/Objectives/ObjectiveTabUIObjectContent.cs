@@ -10,6 +10,18 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives;
 
 public partial class ObjectiveTabUIObjectContent : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_contentStepPrefab;
+    private static readonly IntPtr NativeFieldInfoPtr_contentStepSpacerPrefab;
+    private static readonly IntPtr NativeFieldInfoPtr_contentStepsParent;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveTabUIObject;
+    private static readonly IntPtr NativeFieldInfoPtr_objective;
+    private static readonly IntPtr NativeFieldInfoPtr_stepUIs;
+    private static readonly IntPtr NativeFieldInfoPtr_spacerUIs;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletObjectivesTab_ObjectiveTabUIObject_ObjectiveDescription_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ObjectiveUpdated_Public_Void_Step_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an already existing native object; no native constructor runs here.
     /// </summary>

@@ -9,6 +9,12 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives;
 
 public partial class ObjectiveTabUIObjectContentMainStep : ObjectiveTabUIObjectContentStep
 {
+	private static readonly IntPtr NativeFieldInfoPtr_subStepPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_subStepUIs;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_PlayerObjectiveTabletObjectivesTab_Step_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnObjectiveStepUpdated_Public_Virtual_Void_Step_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native field in place, so a change is seen by native code at once; the
 	/// offset comes from the field handle resolved in the static constructor.

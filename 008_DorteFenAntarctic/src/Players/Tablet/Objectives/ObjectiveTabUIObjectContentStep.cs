@@ -11,6 +11,17 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives;
 
 public partial class ObjectiveTabUIObjectContentStep : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_checkboxTick;
+    private static readonly IntPtr NativeFieldInfoPtr_contentText;
+    private static readonly IntPtr NativeFieldInfoPtr_objectivesTab;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveStep;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_PlayerObjectiveTabletObjectivesTab_Step_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnObjectiveStepUpdated_Public_Virtual_New_Void_Step_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetCompleted_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateContent_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshLocalisation_Public_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe GameObject checkboxTick
     {
         get

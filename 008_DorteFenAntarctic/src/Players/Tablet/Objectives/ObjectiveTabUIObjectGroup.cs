@@ -19,6 +19,17 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives;
 
 public partial class ObjectiveTabUIObjectGroup : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveTabUIHeader;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveTabUIObjectPrefab;
+    private static readonly IntPtr NativeFieldInfoPtr_objectivesTab;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveUIs;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_PlayerObjectiveTabletObjectivesTab_EObjectiveType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddObjective_Public_ObjectiveTabUIObject_ObjectiveDescription_RectTransform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateProgressText_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ObjectiveCompletedListener_Private_Void_ObjectiveDescription_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe ObjectiveTabUIObjectHeader objectiveTabUIHeader
     {
         get

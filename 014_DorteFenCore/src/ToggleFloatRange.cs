@@ -1,0 +1,16 @@
+using System;
+
+namespace DorteFen.Core
+{
+    [Serializable]
+    public class ToggleFloatRange : ToggleValue<FloatRange>
+    {
+        public ToggleFloatRange()
+        {
+        }
+
+        public ToggleFloatRange(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
