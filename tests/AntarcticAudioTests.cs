@@ -1,0 +1,44 @@
+// The level's audio (008 Audio) as the level sets it up: its controllers are components of the
+// level's objects, given their serialized fields before they wake, and run by the frame loop.
+using DorteFen.Antarctic.Audio;
+using FMODUnity;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+public class AntarcticAudioTests
+{
+    /// <summary>An inactive level object: its components wake when it is activated, as a scene's do.</summary>
+    private static GameObject LevelObject(string name)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        return go;
+    }
+
+    [Fact]
+    public void AmbientMoodEasesTowardItsTargetAtTheTargetsSpeed()
+    {
+        var go = LevelObject("Ambient audio");
+        var ambient = go.AddComponent<AmbientAudioController>();
+        ambient.eventEmitters = new[] { go.AddComponent<StudioEventEmitter>() };
+        go.SetActive(true);
+        try
+        {
+            Assert.Same(ambient, AmbientAudioController.Instance);
+            // A sprinting player's target (3) is sought at 2 units a second.
+            ambient.SetAmbientParameter(3f);
+            EngineLoop.Run(30);
+            Assert.Equal(1f, ambient.AmbientParameterValue, 3);
+            // Any other target is sought at maxSeekDuration (5) units a second.
+            ambient.SetAmbientParameter(0f);
+            EngineLoop.Run(6);
+            Assert.Equal(0.5f, ambient.AmbientParameterValue, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+}
