@@ -13,12 +13,12 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        public ulong RefRangeStart;
+        public ulong RefRangeEnd;
+        public ulong XrefRangeStart;
+        public ulong XrefRangeEnd;
+        public ulong MetadataInitTokenRva;
+        public ulong MetadataInitFlagRva;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -290,4 +290,7 @@ public static unsafe class IL2CPP
         if (handle == IntPtr.Zero)
             throw new InvalidOperationException(what + " handle was never resolved (missing static constructor?)");
     }
+
+    /// <summary>The same lookup for callers that write the token unsigned.</summary>
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 }

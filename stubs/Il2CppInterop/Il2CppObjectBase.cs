@@ -29,4 +29,8 @@ public class Il2CppObjectBase
         var type = Il2CppObjectPool.ManagedTypeOf(IL2CPP.ClassOf(Pointer));
         return type != null && typeof(T).IsAssignableFrom(type) ? Il2CppObjectPool.Create<T>(Pointer, type) : null;
     }
+
+    /// <summary>The wrapper of a native array the wrappers hold only as an object (a 2D array),
+    /// or null for a zero pointer.</summary>
+    public static Il2CppObjectBase WrapNativeGenericArrayPointer(IntPtr pointer) => Il2CppObjectPool.Get<Il2CppObjectBase>(pointer);
 }

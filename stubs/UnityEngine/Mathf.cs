@@ -66,4 +66,6 @@ public static class Mathf
         }
         return output;
     }
+
+    public static float Repeat(float t, float length) => Clamp(t - MathF.Floor(t / length) * length, 0f, length);
 }

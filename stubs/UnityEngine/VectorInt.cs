@@ -22,6 +22,8 @@ public struct Vector2Int : IEquatable<Vector2Int>
     public override bool Equals(object other) => other is Vector2Int v && Equals(v);
     public override int GetHashCode() => HashCode.Combine(x, y);
     public override string ToString() => $"({x}, {y})";
+
+    public static implicit operator Vector2(Vector2Int v) => new(v.x, v.y);
 }
 
 [Serializable]

@@ -10,6 +10,13 @@ namespace DorteFen.Antarctic.Animations;
 
 public partial class AnimationTriggersHandler : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_animator;
+	private static readonly IntPtr NativeFieldInfoPtr_configs;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDotValueToObject_Private_Single_Transform_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTrigger_Private_Void_Collider_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this wrapper to the native class once, before any member is used; every field offset
 	/// and method pointer below depends on the class pointer set first, so the order of these steps
@@ -138,6 +145,11 @@ public partial class AnimationTriggersHandler : MonoBehaviour
 	[Serializable]
 	public partial class TriggerConfig : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_animatorTrigger;
+		private static readonly IntPtr NativeFieldInfoPtr_minDotValue;
+		private static readonly IntPtr NativeFieldInfoPtr_parameterName;
+		private static readonly IntPtr NativeFieldInfoPtr_tag;
 		/// <summary>
 		/// The nested type is resolved through its outer class pointer, so this relies on the outer
 		/// static constructor having run first.

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Unity.Mathematics;
+using DorteFen.Extensions;
 
 namespace DorteFen.Antarctic.Animations
 {

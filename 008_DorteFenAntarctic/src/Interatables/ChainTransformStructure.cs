@@ -11,6 +11,15 @@ namespace DorteFen.Antarctic.Interatables;
 
 public partial class ChainTransformStructure : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__LockTransform_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__Transforms_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Void_ChainTransformStructure_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetChildTransforms_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_LockTransform_Public_get_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Transforms_Public_get_Il2CppReferenceArray_1_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_LockTransform_Private_set_Void_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Transforms_Private_set_Void_Il2CppReferenceArray_1_Transform_0;
     static ChainTransformStructure()
     {
         // The class pointer must be resolved and initialized before any field or method lookup

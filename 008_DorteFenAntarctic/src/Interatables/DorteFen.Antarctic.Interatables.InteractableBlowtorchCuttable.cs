@@ -2,6 +2,48 @@ namespace DorteFen.Antarctic.Interatables
 {
 	public partial class InteractableBlowtorchCuttable : UnityEngine.MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__CuttingProgress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__InteractingPlayer_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__IsCompleted_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_cuttingCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_cuttingPositionTransform;
+		private static readonly IntPtr NativeFieldInfoPtr_effectsHandler;
+		private static readonly IntPtr NativeFieldInfoPtr_interactionIconInvalid;
+		private static readonly IntPtr NativeFieldInfoPtr_interactionIconRotationSpeed;
+		private static readonly IntPtr NativeFieldInfoPtr_interactionIconValid;
+		private static readonly IntPtr NativeFieldInfoPtr_interactionIconsParent;
+		private static readonly IntPtr NativeFieldInfoPtr_lastInteractingItem;
+		private static readonly IntPtr NativeFieldInfoPtr_pathSpline;
+		private static readonly IntPtr NativeFieldInfoPtr_syncInterval;
+		private static readonly IntPtr NativeFieldInfoPtr_syncTimer;
+		private static readonly IntPtr NativeMethodInfoPtr_CutAlongPath_Public_Single_Player_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EndInteraction_Public_Void_Player_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetCurrentPosition_Public_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPathSplineLenght_Protected_Virtual_New_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCursorEnter_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCursorExit_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCuttingCompleted_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReceiveSyncData_Public_Virtual_Final_New_Void_Double_ArraySegment_1_Byte_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ServerPorcessSyncData_Public_Virtual_Final_New_Boolean_ArraySegment_1_Byte_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetCuttingProgress_Protected_Void_Single_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetInteractionIconState_Public_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetBlowtorchItem_Private_Boolean_Player_byref_ItemBlowtorch_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TryToStartInteraction_Public_Boolean_Player_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CuttingProgress_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_InteractingPlayer_Public_get_Player_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_OwnerNetworkBehaviour_Public_Virtual_Final_New_get_NetworkBehaviour_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CuttingProgress_Private_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_InteractingPlayer_Private_set_Void_Player_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_IsCompleted_Protected_set_Void_Boolean_0;
 		/// <summary>
 		/// Runs once before any member of this wrapper is used. The class pointer must be resolved
 		/// and its static initializer run before any field or method lookup below, because every

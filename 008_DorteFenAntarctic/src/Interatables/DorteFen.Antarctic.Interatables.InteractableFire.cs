@@ -15,6 +15,38 @@ namespace DorteFen.Antarctic.Interatables;
 
 public partial class InteractableFire : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_extinguished;
+    private static readonly IntPtr NativeFieldInfoPtr_extinguisherValue;
+    private static readonly IntPtr NativeFieldInfoPtr_fireParticleAlphaCurve;
+    private static readonly IntPtr NativeFieldInfoPtr_fireParticleScaleCurve;
+    private static readonly IntPtr NativeFieldInfoPtr_fireParticles;
+    private static readonly IntPtr NativeFieldInfoPtr_fireParticlesDefaultScales;
+    private static readonly IntPtr NativeFieldInfoPtr_fireScaleSmoothingSpeed;
+    private static readonly IntPtr NativeFieldInfoPtr_fireSound;
+    private static readonly IntPtr NativeFieldInfoPtr_fireSoundIntensityParameterCurve;
+    private static readonly IntPtr NativeFieldInfoPtr_fireSoundIntensityParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_fireSoundIntensityParameterName;
+    private static readonly IntPtr NativeFieldInfoPtr_fireSoundMaxIntensityValue;
+    private static readonly IntPtr NativeFieldInfoPtr_isExtinguished;
+    private static readonly IntPtr NativeFieldInfoPtr_lightFlickerController;
+    private static readonly IntPtr NativeFieldInfoPtr_lightIntensityCurve;
+    private static readonly IntPtr NativeFieldInfoPtr_requiredExtinguisherValue;
+    private static readonly IntPtr NativeFieldInfoPtr_smoothExtinguisherValue;
+    private static readonly IntPtr NativeFieldInfoPtr_syncInterval;
+    private static readonly IntPtr NativeFieldInfoPtr_syncTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_vfxAlphaParameterID;
+    private static readonly IntPtr NativeFieldInfoPtr_vfxAlphaPropertyName;
+    private static readonly IntPtr NativeMethodInfoPtr_OnExtinguisherValueChanged_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReceiveSyncData_Public_Virtual_Final_New_Void_Double_ArraySegment_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ServerOnFireExtinguisherParticleColllision_Public_Virtual_Final_New_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ServerPorcessSyncData_Public_Virtual_Final_New_Boolean_ArraySegment_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OwnerNetworkBehaviour_Public_Virtual_Final_New_get_NetworkBehaviour_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
     /// <summary>
     /// Binds this wrapper to the native class of the same name in Antarctic.dll. Every field handle
     /// and method handle below is looked up against this class pointer, so it must be set first.

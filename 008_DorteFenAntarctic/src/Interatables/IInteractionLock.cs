@@ -7,6 +7,9 @@ namespace DorteFen.Antarctic.Interatables;
 
 public partial class IInteractionLock : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_IsUnlocked_Public_Abstract_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUnlocked_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_LockedInteractionMessage_Public_Abstract_Virtual_New_get_String_0;
     static IInteractionLock()
     {
         // The class pointer must be set first, because the method lookups below resolve their

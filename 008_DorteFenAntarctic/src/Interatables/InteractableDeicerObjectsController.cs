@@ -18,6 +18,27 @@ namespace DorteFen.Antarctic.Interatables;
 
 public partial class InteractableDeicerObjectsController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__IsCompleted_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__SyncRequired_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_deicerObjects;
+	private static readonly IntPtr NativeFieldInfoPtr_deicerObjectsManager;
+	private static readonly IntPtr NativeFieldInfoPtr_interactionActivationDistance;
+	private static readonly IntPtr NativeFieldInfoPtr_interactionCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_isGlowActive;
+	private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+	private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+	private static readonly IntPtr NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_InteractableDeicerObjectsManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsWithinInteractionRange_Public_Boolean_ItemDeicer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnInteracted_Public_Void_Transform_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReceiveSyncData_Public_Void_NetworkReaderPooled_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteSyncData_Public_Void_NetworkWriterPooled_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SyncRequired_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsCompleted_Private_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_SyncRequired_Private_set_Void_Boolean_0;
 	public unsafe bool SyncRequired
 	{
 		[CallerCount(0)]

@@ -16,6 +16,54 @@ namespace DorteFen.Antarctic.Interatables
 {
     public partial class InteractableDoorLockChain : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr__DeselectInHandItem_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Gateway_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__InteractionDataContainer_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__LockCameraAfterReachingPosition_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PlayerAnimationDuration_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PlayerAnimationTriggerParamName_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PlayerIKToTurnOff_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__StartPosition_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_activeChainAnimationConfig;
+        private static readonly IntPtr NativeFieldInfoPtr_chainAnimationHandlers;
+        private static readonly IntPtr NativeFieldInfoPtr_isLocked;
+        private static readonly IntPtr NativeFieldInfoPtr_lastInteractingMonster;
+        private static readonly IntPtr NativeFieldInfoPtr_lockItem;
+        private static readonly IntPtr NativeFieldInfoPtr_lockPositionParameterID;
+        private static readonly IntPtr NativeFieldInfoPtr_lockPositionParameterName;
+        private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Antarctic_Interatables_IPlayerInteractionAnimationBase_get_TurnIKBackOnAfterInteraction_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetClosestChainAnimationConfig_Private_DoorLockChainAnimationsHandler_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LockCustom_Public_Void_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Lock_Public_Void_ItemDoorLockChain_PlayerAntarctic_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimationStarted_Public_Virtual_Final_New_Void_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnLockDamaged_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnLockDestroyed_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnMonsterInteractionStarted_Public_Virtual_Final_New_Void_IInteractionSender_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PlaySoundOnActiveAnimationsHandler_Public_Void_ESoundType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PlaySoundOnActiveAnimationsHandler_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateLockDirectionParameter_Public_Void_StudioEventEmitter_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_DeselectInHandItem_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Gateway_Public_get_InteractableGateway_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InteractionDataContainer_Public_Virtual_Final_New_get_GatewayLockInteractionDataContainer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LockCameraAfterReachingPosition_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlayerAnimationDuration_Public_Virtual_Final_New_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlayerAnimationTriggerParamName_Public_Virtual_Final_New_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlayerIKToTurnOff_Public_Virtual_Final_New_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartPosition_Public_Virtual_Final_New_get_InteractionAnimationStartPosition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_DeselectInHandItem_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Gateway_Private_set_Void_InteractableGateway_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_InteractionDataContainer_Private_set_Void_GatewayLockInteractionDataContainer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_LockCameraAfterReachingPosition_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_PlayerAnimationDuration_Private_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_PlayerAnimationTriggerParamName_Private_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_PlayerIKToTurnOff_Private_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_StartPosition_Private_set_Void_InteractionAnimationStartPosition_0;
         static InteractableDoorLockChain()
         {
             // The class pointer is resolved first because every field and method lookup below

@@ -8,6 +8,21 @@ using Mirror;
 
 namespace DorteFen.Antarctic.Interatables {
     public partial class TriggerInteractionWithSync : MonoBehaviour {
+        private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_disableAfterUse;
+        private static readonly IntPtr NativeFieldInfoPtr_isDisabled;
+        private static readonly IntPtr NativeFieldInfoPtr_triggeredEnter;
+        private static readonly IntPtr NativeFieldInfoPtr_triggeredExit;
+        private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Core_Network_ISyncableDataReceiver_get_OwnerNetworkBehaviour_Private_Virtual_Final_New_get_NetworkBehaviour_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsCollisionValid_Private_Boolean_Collider_byref_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReceiveSyncData_Public_Virtual_Final_New_Void_Double_ArraySegment_1_Byte_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ServerPorcessSyncData_Public_Virtual_Final_New_Boolean_ArraySegment_1_Byte_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ServerSendSyncMessage_Private_Void_Player_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
         /// <summary>
         /// Managed proxy for a native IL2CPP object; every member forwards to the native class
         /// through pointers that the static constructor resolves, so none of them work before that

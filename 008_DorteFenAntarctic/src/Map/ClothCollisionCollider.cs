@@ -12,6 +12,8 @@ using Il2CppInterop.Common.Attributes;
 namespace DorteFen.Antarctic.Map;
 public partial class ClothCollisionCollider : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ClothCollisionCollider()
 	{
 		// Resolves the native class by assembly, namespace and name, then initialises it, before

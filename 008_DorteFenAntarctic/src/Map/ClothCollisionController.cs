@@ -9,6 +9,14 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class ClothCollisionController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_capacityStep;
+	private static readonly IntPtr NativeFieldInfoPtr_cloths;
+	private static readonly IntPtr NativeFieldInfoPtr_collidersArray;
+	private static readonly IntPtr NativeFieldInfoPtr_collidersCount;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshSceneReferences_Public_Virtual_Final_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterCollider_Public_Void_CapsuleCollider_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_ClothCollisionController_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Reads and writes the int in place in native memory at the field offset; there is no managed
 	/// copy to keep in sync.

@@ -9,6 +9,9 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class ClothCollisionSoundHandler : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_collisionEnterSound;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe StudioEventEmitter collisionEnterSound
 	{
 		get

@@ -7,6 +7,10 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class CustomSpawnerID : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__ItemTypeID_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ItemTypeID_Public_Virtual_Final_New_get_UInt16_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ItemTypeID_Private_set_Void_UInt16_0;
 	/// <summary>
 	/// Raw access to the compiler-generated backing field, bypassing the native getter and the
 	/// private native setter.

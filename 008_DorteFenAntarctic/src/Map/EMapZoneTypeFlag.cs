@@ -6,7 +6,6 @@ using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Dirichlet.Numerics;
 
 namespace DorteFen.Antarctic.Map
 {

@@ -7,6 +7,7 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class ISpawnerIDProvider : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_ItemTypeID_Public_Abstract_Virtual_New_get_UInt16_0;
 	public virtual unsafe ushort ItemTypeID
 	{
 		[CallerCount(0)]

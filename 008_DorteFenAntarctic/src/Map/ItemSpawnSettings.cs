@@ -13,9 +13,26 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class ItemSpawnSettings : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__BlockSpawnZone_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__KeyItemType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__MinimumSpacing_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__itemTypeID;
+	private static readonly IntPtr NativeFieldInfoPtr_blockZones;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CanSpawnOtherItemAtPosition_Public_Boolean_Vector3_ItemSpawnSettings_ESkipRequirementsStage_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BlockSpawnZone_Public_get_ToggleBlockZone_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ItemTypeID_Public_get_UInt16_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_KeyItemType_Public_get_EKeyItemType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MinimumSpacing_Public_get_ToggleFloat_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_BlockSpawnZone_Private_set_Void_ToggleBlockZone_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_KeyItemType_Private_set_Void_EKeyItemType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_MinimumSpacing_Private_set_Void_ToggleFloat_0;
 	[Serializable]
 	public partial class ToggleBlockZone : ToggleValue<BlockZone>
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Parameterless constructor: allocates a fresh native ToggleBlockZone and runs its native
 		/// constructor. Any exception the native constructor throws is rethrown here as a managed
@@ -59,6 +76,9 @@ public partial class ItemSpawnSettings : MonoBehaviour
 	[Serializable]
 	public partial class BlockZone : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_colliders;
+		private static readonly IntPtr NativeFieldInfoPtr_includedObjects;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Reads the object reference straight from the native field at its runtime offset. A zero
 		/// pointer comes back as null rather than as an empty array.
@@ -160,6 +180,9 @@ public partial class ItemSpawnSettings : MonoBehaviour
 	[Serializable]
 	public partial class BlockZoneValues : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_bounds;
+		private static readonly IntPtr NativeFieldInfoPtr_includedItemIDs;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Native list of item IDs held as ushort, so each ID is in the range 0 to 65535. An unset
 		/// field reads as null, not as an empty list.

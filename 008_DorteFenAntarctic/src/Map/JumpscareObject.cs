@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
+using IEnumerator = Il2CppSystem.Collections.IEnumerator;
 using UnityEngine;
 using UnityEngine.VFX;
 

@@ -7,6 +7,13 @@ using UnityEngine;
 namespace DorteFen.Antarctic.Map;
 public partial class JumpscarePoint : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__JumpscareType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__LastActivationTime_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_JumpscareType_Public_get_EJumpscareType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LastActivationTime_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_JumpscareType_Private_set_Void_EJumpscareType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_LastActivationTime_Public_set_Void_Single_0;
 	public unsafe EJumpscareType JumpscareType
 	{
 		[CallerCount(7)]

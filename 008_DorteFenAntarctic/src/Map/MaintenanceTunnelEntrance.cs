@@ -9,6 +9,14 @@ namespace DorteFen.Antarctic.Map
 {
 public partial class MaintenanceTunnelEntrance : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__EntrancePoint_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_gateway;
+	private static readonly IntPtr NativeFieldInfoPtr_monsterAnimationPositions;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMonsterAnimationPosition_Public_Transform_EMonsterType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsOpened_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EntrancePoint_Public_get_Transform_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_EntrancePoint_Private_set_Void_Transform_0;
 	public unsafe Transform EntrancePoint
 	{
 		[CachedScanResults(RefRangeStart = 28790, RefRangeEnd = 28792, XrefRangeStart = 28790, XrefRangeEnd = 28792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

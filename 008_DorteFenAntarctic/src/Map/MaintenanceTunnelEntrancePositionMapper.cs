@@ -7,6 +7,10 @@ namespace DorteFen.Antarctic.Map
 {
 public partial class MaintenanceTunnelEntrancePositionMapper : ObjectGridPositionMapper<MaintenanceTunnelEntrance>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_objectExtents;
+	private static readonly IntPtr NativeMethodInfoPtr_GetObjectGridPositions_Protected_Virtual_Void_MaintenanceTunnelEntrance_List_1_Vector2Int_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_MaintenanceTunnelEntrancePositionMapper_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe int objectExtents
 	{
 		get

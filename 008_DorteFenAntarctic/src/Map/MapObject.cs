@@ -7,6 +7,7 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class MapObject : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and its constructor once per process, before any instance or
 	/// member of this wrapper is used.

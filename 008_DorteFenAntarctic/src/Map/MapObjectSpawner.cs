@@ -10,6 +10,11 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class MapObjectSpawner : ScriptableObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr__IsRequired_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnObject_Public_Virtual_New_MapObject_MapGenerator_List_1_MapObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsRequired_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsRequired_Private_set_Void_Boolean_0;
 	/// <summary>
 	/// Field and method handles are resolved by name and token once; every accessor below depends
 	/// on them being set here.

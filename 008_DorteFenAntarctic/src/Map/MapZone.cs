@@ -9,6 +9,16 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class MapZone : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Priority_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__ZoneTypeFlag_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_boundsColliders;
+	private static readonly IntPtr NativeMethodInfoPtr_ContainsPosition_Public_Boolean_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BoundsColliders_Public_get_Il2CppReferenceArray_1_BoxCollider_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Priority_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ZoneTypeFlag_Public_get_EMapZoneTypeFlag_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Priority_Private_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ZoneTypeFlag_Private_set_Void_EMapZoneTypeFlag_0;
 	/// <summary>
 	/// All field and method handles must be resolved here before use; a wrong name or token would
 	/// leave a handle that later native calls fail on.

@@ -7,6 +7,14 @@ namespace DorteFen.Antarctic.Map;
 
 public partial class PlayerFreezeZoneBoxOverride : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__IsHeatZone_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__TimeToReachMaxValueInSeconds_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsHeatZone_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TimeToReachMaxValueInSeconds_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsHeatZone_Private_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_TimeToReachMaxValueInSeconds_Private_set_Void_Single_0;
 	public unsafe float TimeToReachMaxValueInSeconds
 	{
 		[CallerCount(1)]

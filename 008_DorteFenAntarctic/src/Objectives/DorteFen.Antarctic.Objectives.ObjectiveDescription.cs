@@ -13,9 +13,47 @@ namespace DorteFen.Antarctic.Objectives;
 
 public partial class ObjectiveDescription : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
+	private static readonly IntPtr NativeFieldInfoPtr__ID_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__IsActive_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__IsCompleted_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__MainObjectiveMinDifficulty_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__ObjectiveNameKey_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__ObjectiveType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Steps_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_activateOnStart;
+	private static readonly IntPtr NativeFieldInfoPtr_activated;
+	private static readonly IntPtr NativeFieldInfoPtr_completed;
+	private static readonly IntPtr NativeMethodInfoPtr_ActivateObjectiveOnStartCoroutine_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Activate_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckIfCompleted_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsStepCompleted_Protected_Virtual_New_Boolean_Step_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnNew_Public_Static_ObjectiveDescription_String_String_EObjectiveType_Il2CppReferenceArray_1_MainStep_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ID_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MainObjectiveMinDifficulty_Public_get_EDifficulty_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ObjectiveNameKey_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ObjectiveType_Public_get_EObjectiveType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Steps_Public_get_Il2CppReferenceArray_1_MainStep_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ID_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsActive_Private_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsCompleted_Private_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_MainObjectiveMinDifficulty_Private_set_Void_EDifficulty_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ObjectiveNameKey_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ObjectiveType_Private_set_Void_EObjectiveType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Steps_Private_set_Void_Il2CppReferenceArray_1_MainStep_0;
 	[Serializable]
 	public partial class MainStep : Step
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__SubSteps_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_IncreaseProgres_Public_Void_Int32_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_Boolean_Il2CppReferenceArray_1_Step_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SubSteps_Public_get_Il2CppReferenceArray_1_Step_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_SubSteps_Private_set_Void_Il2CppReferenceArray_1_Step_0;
 		static MainStep()
 		{
 			// Same rule as Step: the lookup goes through ObjectiveDescription's class pointer, so
@@ -107,6 +145,24 @@ public partial class ObjectiveDescription : MonoBehaviour
 	[Serializable]
 	public partial class Step : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_ID;
+		private static readonly IntPtr NativeFieldInfoPtr__Active_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Progress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__RequiredProgress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__StepNameKey_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_IncreaseProgress_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Active_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Progress_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_RequiredProgress_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_StepNameKey_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Active_Protected_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Progress_Protected_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_RequiredProgress_Protected_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_StepNameKey_Protected_set_Void_String_0;
 		static Step()
 		{
 			// The nested type is found through the parent's class pointer, so
@@ -651,6 +707,15 @@ public partial class ObjectiveDescription : MonoBehaviour
 	[ObfuscatedName("DorteFen.Antarctic.Objectives.ObjectiveDescription+<ActivateObjectiveOnStartCoroutine>d__32")]
 	public sealed partial class _ActivateObjectiveOnStartCoroutine_d__32 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		static _ActivateObjectiveOnStartCoroutine_d__32()
 		{
 			// Looked up by the native nested name, which differs from this wrapper's C# name; a
@@ -789,6 +854,15 @@ public partial class ObjectiveDescription : MonoBehaviour
 	[ObfuscatedName("DorteFen.Antarctic.Objectives.ObjectiveDescription+<Start>d__31")]
 	public sealed partial class _Start_d__31 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		static _Start_d__31()
 		{
 			// Found by the native nested name through the outer class pointer, so

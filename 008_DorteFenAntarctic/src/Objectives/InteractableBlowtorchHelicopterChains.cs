@@ -9,6 +9,11 @@ namespace DorteFen.Antarctic.Objectives
 {
     public partial class InteractableBlowtorchHelicopterChains : InteractableBlowtorchCuttable
     {
+        private static readonly IntPtr NativeFieldInfoPtr_fakeCutPathLength;
+        private static readonly IntPtr NativeFieldInfoPtr_interactableToComplete;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPathSplineLenght_Protected_Virtual_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCuttingCompleted_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static InteractableBlowtorchHelicopterChains()
         {
           // Resolves the native class by assembly, namespace and name; every field and method

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Scripting;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -10,6 +9,14 @@ namespace DorteFen.Antarctic.Objectives
 {
     public partial class ObjectiveUnityEventsHandler : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_objectiveID;
+        private static readonly IntPtr NativeFieldInfoPtr_objectiveStepID;
+        private static readonly IntPtr NativeFieldInfoPtr_objectiveSubStepID;
+        private static readonly IntPtr NativeMethodInfoPtr_ActivateObjective_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ProgressObjectiveStep_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetAllObjectiveStepsActive_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetObjectiveStepActive_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ObjectiveUnityEventsHandler()
         {
             // Binds this managed wrapper to the native class by assembly, namespace and type name;

@@ -2,6 +2,26 @@ namespace DorteFen.Antarctic.Weather;
 
 public partial class WeatherFollowObject : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_bounds;
+    private static readonly IntPtr NativeFieldInfoPtr_easeInDuration;
+    private static readonly IntPtr NativeFieldInfoPtr_easeInMaxDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_easeInStartPosition;
+    private static readonly IntPtr NativeFieldInfoPtr_easeInStartRotation;
+    private static readonly IntPtr NativeFieldInfoPtr_easeInTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_followPositionOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_followRotationOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_followTarget;
+    private static readonly IntPtr NativeFieldInfoPtr_isEasingIn;
+    private static readonly IntPtr NativeFieldInfoPtr_lastVolumetricsValue;
+    private static readonly IntPtr NativeFieldInfoPtr_particleWhenVolumetricsAreOff;
+    private static readonly IntPtr NativeFieldInfoPtr_targetRotation;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAlignmentPositionOffset_Public_Vector3_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetTargetRotation_Private_Quaternion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HandleEasingIn_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsRotationOffsetValid_Private_Boolean_Nullable_1_Quaternion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetFollowTarget_Public_Void_Transform_Boolean_Nullable_1_Quaternion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 798113, XrefRangeEnd = 798121, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe bool IsRotationOffsetValid(Il2CppSystem.Nullable<UnityEngine.Quaternion> rotationOffset)

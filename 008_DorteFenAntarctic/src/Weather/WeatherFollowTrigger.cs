@@ -14,6 +14,24 @@ namespace DorteFen.Antarctic.Weather;
 
 public partial class WeatherFollowTrigger : PlayerTriggerZone
 {
+	private static readonly IntPtr NativeFieldInfoPtr__InGameID_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__RotationOffset_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_boxCollider;
+	private static readonly IntPtr NativeFieldInfoPtr_enterBuildingAngle;
+	private static readonly IntPtr NativeFieldInfoPtr_excludedBounds;
+	private static readonly IntPtr NativeFieldInfoPtr_excludedMapZonesFlag;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CanBeSeenFromMapZone_Public_Boolean_Vector3_EMapZoneTypeFlag_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsContainedInEnterBuildingAngle_Public_Boolean_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnActiveStateChanged_Protected_Virtual_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartFollowingLocalPlayer_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StopFollowingLocalPlayer_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InGameID_Public_Virtual_Final_New_get_UInt128_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RotationOffset_Public_get_Quaternion_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_InGameID_Public_Virtual_Final_New_set_Void_UInt128_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_RotationOffset_Private_set_Void_Quaternion_0;
 	public unsafe float enterBuildingAngle
 	{
 		get

@@ -1,9 +1,9 @@
 using FMODUnity;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.Scriptables;
 using UnityEngine;
 using DorteFen.Core;
 using DorteFen.Core.Players;
+using DorteFen.Core.Players.FX;
 
 namespace DorteFen.Antarctic.Map.Animations;
 
@@ -14,36 +14,36 @@ namespace DorteFen.Antarctic.Map.Animations;
 /// </summary>
 public class IntroHelicopterController : MonoBehaviour
 {
-    private static int ANIM_STATE_DEFAULT;
-    private static int ANIM_STATE_START;
-    private static int ANIM_STATE_LANDING;
-    public float screenFadeInDelay;
-    public float screenFadeInDuration;
+    public const int ANIM_STATE_DEFAULT = 0;
+    public const int ANIM_STATE_START = 2;
+    public const int ANIM_STATE_LANDING = 3;
+    public float screenFadeInDelay = 5;
+    public float screenFadeInDuration = 2;
     public Animation moveAnimation;
     public Transform moveTransform;
-    public float moveTransformDamping;
-    public float moveTransformRotationSpeed;
+    public float moveTransformDamping = 5f;
+    public float moveTransformRotationSpeed = 10f;
     public float moveAnimationCrossFadeTime;
-    public float deactivationDelay;
+    public float deactivationDelay = 1f;
     public string arriveAnimationName;
     public string loopAnimationName;
     public string departureAnimationName;
-    public float startJumpingOutDelay;
-    public float departureDelay;
+    public float startJumpingOutDelay = 1.5f;
+    public float departureDelay = 1f;
     public Vector3 animationRappelEndPosition;
     public float startAnimationDuration;
-    public float rappelMovementSpeed;
+    public float rappelMovementSpeed = 3f;
     public string animationStateParameterName;
     public CameraShakeConfig landingCameraShakeConfig;
-    public float playerControlDelay;
-    public float delayBetweenPlayers;
+    public float playerControlDelay = 0.75f;
+    public float delayBetweenPlayers = 0.25f;
     /// <summary>
     /// Players rope down to these positions in turn, spaced by delayBetweenPlayers.
     /// </summary>
     public Vector3[] playerStartPositions;
     public GameObject rappelRopeObject;
     public MeshRenderer ropeMeshRenderer;
-    public float ropeScaleChangeDuration;
+    public float ropeScaleChangeDuration = 0.5f;
     public Transform rappelRopePoint;
     /// <summary>
     /// Scale and strength of the noise offset applied to the rope point while players rappel.

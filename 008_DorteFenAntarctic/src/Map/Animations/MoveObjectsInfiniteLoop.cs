@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.XR;
 using Unity;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Events;

@@ -5,10 +5,6 @@ using UnityEngine.SceneManagement;
 using Mirror;
 using System.Collections;
 using BehaviorDesigner.Runtime;
-using DorteFen.Antarctic.Map.Commands;
-using DorteFen.Antarctic.Map.State;
-using DorteFen.Antarctic.Map.Teams;
-using DorteFen.VFX.Post;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -19,6 +15,25 @@ namespace DorteFen.Antarctic.Map.Animations
 {
     public partial class PreIntroAnimationManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr__IsPlaying_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ReadyToPlayIntro_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_animationSkipped;
+        private static readonly IntPtr NativeFieldInfoPtr_introAnimationStarted;
+        private static readonly IntPtr NativeFieldInfoPtr_preIntroAnimation;
+        private static readonly IntPtr NativeMethodInfoPtr_IsIntroReadyToBePlayed_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimationSkipped_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnIntroAnimationStarted_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshSceneReferences_Public_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBehavioursEnabled_Private_Void_List_1_Behaviour_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetLocalPlayerControlsEnabled_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldSkipAnimation_Private_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_PreIntroAnimationManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsPlaying_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ReadyToPlayIntro_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_IsPlaying_Private_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ReadyToPlayIntro_Private_set_Void_Boolean_0;
         /// <summary>
         /// Resolves every native class, field and method handle once per process, before the first
         /// member is used; every wrapper below depends on these handles being set.
@@ -256,6 +271,16 @@ namespace DorteFen.Antarctic.Map.Animations
         [ObfuscatedName("DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager+<Start>d__11")]
         public sealed partial class _Start_d__11 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__objectsToDeactivate_5__2;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             static _Start_d__11()
             {
                 // The nested type is looked up under its parent's class pointer, so the parent's

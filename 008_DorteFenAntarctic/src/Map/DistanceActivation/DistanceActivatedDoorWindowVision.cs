@@ -10,6 +10,13 @@ namespace DorteFen.Antarctic.Map.DistanceActivation;
 
 public partial class DistanceActivatedDoorWindowVision : DistanceActivatedObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr_layerWhenActive;
+    private static readonly IntPtr NativeFieldInfoPtr_layerWhenNotActive;
+    private static readonly IntPtr NativeMethodInfoPtr_GetIsActive_Protected_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPosition_Public_Virtual_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetIsActiveLogic_Protected_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static DistanceActivatedDoorWindowVision()
     {
         // Resolves the managed wrapper to the native class by assembly, namespace and name, so

@@ -10,6 +10,19 @@ namespace DorteFen.Antarctic.Map.DistanceActivation;
 
 public partial class DistanceActivatedObject : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__ActivationDistance_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ObjectType_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_isActive;
+    private static readonly IntPtr NativeMethodInfoPtr_GetIsActive_Protected_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPosition_Public_Virtual_New_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetIsActiveLogic_Protected_Virtual_New_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ActivationDistance_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ObjectType_Public_get_EDistanceActivationObjectType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ActivationDistance_Protected_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ObjectType_Private_set_Void_EDistanceActivationObjectType_0;
     /// <summary>
     /// Same binding order as the derived class: class pointer, class init, then fields and methods
     /// that depend on it.

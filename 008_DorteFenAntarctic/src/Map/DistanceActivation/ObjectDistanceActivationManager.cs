@@ -10,6 +10,14 @@ namespace DorteFen.Antarctic.Map.DistanceActivation;
 
 public partial class ObjectDistanceActivationManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_objectsSets;
+	private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshSceneReferences_Public_Virtual_Final_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShouldForceUnactiveLocalPlayerOnly_Private_Boolean_EDistanceActivationObjectType_MapZone_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe float updateInterval
 	{
 		get
@@ -144,6 +152,15 @@ public partial class ObjectDistanceActivationManager : MonoBehaviour
 	[global::System.Serializable]
 	public partial class ObjectsSet : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_activationHandler;
+		private static readonly IntPtr NativeFieldInfoPtr_localPlayerOnly;
+		private static readonly IntPtr NativeFieldInfoPtr_objectType;
+		private static readonly IntPtr NativeFieldInfoPtr_objects;
+		private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_Int32_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_Single_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReadyToUpdate_Public_get_Boolean_0;
 		/// <summary>
 		/// Computed natively on every read and never cached, so two reads in a row can differ as
 		/// the update timer advances.

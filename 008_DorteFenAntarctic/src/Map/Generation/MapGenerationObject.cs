@@ -20,7 +20,7 @@ namespace DorteFen.Antarctic.Map.Generation
         /// <summary>
         /// Tile for footprint cells that no entry in gridTileOverrides covers.
         /// </summary>
-        public EGridTile defaultGridTile = EGridTile.Open;
+        public EGridTile defaultGridTile = EGridTile.Walkable;
         public GridTileOverride[]? gridTileOverrides;
 
         /// <summary>
@@ -49,6 +49,16 @@ namespace DorteFen.Antarctic.Map.Generation
             // Copies placement by rerunning Init with the source's grid, position and rotation, so
             // the copy ends up in the same grid as the source.
             Init(source.mapGenerationGrid!, source.Position, source.Rotation);
+        }
+
+        /// <summary>
+        /// Places the object in a grid at a cell and a rotation.
+        /// </summary>
+        public void Init(MapGenerator grid, Vector2Int position, EMapObjectRotation rotation)
+        {
+            mapGenerationGrid = grid;
+            Position = position;
+            Rotation = rotation;
         }
 
         [Serializable]

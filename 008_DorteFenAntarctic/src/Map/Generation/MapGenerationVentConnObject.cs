@@ -7,6 +7,10 @@ namespace DorteFen.Antarctic.Map.Generation;
 
 public partial class MapGenerationVentConnObject : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_objectConnected;
+    private static readonly IntPtr NativeFieldInfoPtr_objectNotConnected;
+    private static readonly IntPtr NativeMethodInfoPtr_SetConnected_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [Il2CppInterop.Common.Attributes.CallerCount(68)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 113372, RefRangeEnd = 113440, XrefRangeStart = 113372, XrefRangeEnd = 113440, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe MapGenerationVentConnObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapGenerationVentConnObject>.NativeClassPtr))

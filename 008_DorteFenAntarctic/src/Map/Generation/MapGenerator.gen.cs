@@ -11,6 +11,49 @@ namespace DorteFen.Antarctic.Map.Generation
 {
     public partial class MapGenerator : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_GRID_CELL_SIZE;
+        private static readonly IntPtr NativeFieldInfoPtr_connectionMergeDistanceWeight;
+        private static readonly IntPtr NativeFieldInfoPtr_corridorConnectionsMap;
+        private static readonly IntPtr NativeFieldInfoPtr_corridorObjects;
+        private static readonly IntPtr NativeFieldInfoPtr_gridSize;
+        private static readonly IntPtr NativeFieldInfoPtr_intialConnectionObstaclesPercent;
+        private static readonly IntPtr NativeFieldInfoPtr_pathfinding;
+        private static readonly IntPtr NativeFieldInfoPtr_pathfindingGrid;
+        private static readonly IntPtr NativeFieldInfoPtr_pathfindingSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_roomObjects;
+        private static readonly IntPtr NativeFieldInfoPtr_roomSpawnTries;
+        private static readonly IntPtr NativeFieldInfoPtr_spawnedObjects;
+        private static readonly IntPtr NativeFieldInfoPtr_startAndEndConnectionData;
+        private static readonly IntPtr NativeFieldInfoPtr_ventObjects;
+        private static readonly IntPtr NativeFieldInfoPtr_ventsGridExtents;
+        private static readonly IntPtr NativeFieldInfoPtr_ventsGridExtentsObstacleChance;
+        private static readonly IntPtr NativeFieldInfoPtr_ventsMaxStraighLineLength;
+        private static readonly IntPtr NativeMethodInfoPtr_AddObjectToGrid_Private_Void_MapGenerationObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddPathToConnectionsGrid_Private_Void_List_1_Vector2Int_Il2CppObjectBase_Vector2Int_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddPathToGrid_Private_Void_List_1_Vector2Int_EGridTile_Vector2Int_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CanPlaceObject_Private_Boolean_MapGenerationObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearSpawnedRooms_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateConnectionFromStartToEnd_Private_Void_Random_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FindCorridorPiecesByNumberOfConnections_Private_Void_Int32_Il2CppReferenceArray_1_MapGenerationObject_List_1_MapGenerationObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAvailableVentConnection_Private_Boolean_MapGenerationObject_List_1_VentConnection_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetClosestConnectionTile_Private_Vector2Int_Vector2Int_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GridToWorldPosition_Public_Static_Vector3_Vector3_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GridToWorldPosition_Public_Static_Vector3_Vector3_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsVentPositionValid_Private_Boolean_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Log_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Vector2Int_Vector2Int_byref___c__DisplayClass26_0_PDM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PathfindingTileValidationVents_Private_Boolean_Vector2Int_Vector2Int_Vector2Int_EGridTile_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PathfindingTileValidation_Private_Boolean_Vector2Int_Vector2Int_Vector2Int_EGridTile_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnCorridorPiece_Private_MapGenerationObject_EConnectionDirectionFlag_SpawnCorridorPieceBuffers_Il2CppReferenceArray_1_MapGenerationObject_byref_EMapObjectRotation_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnCorridors_Private_Void_SpawnCorridorPieceBuffers_Il2CppObjectBase_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnObject_Private_MapGenerationObject_MapGenerationObject_Vector2Int_EMapObjectRotation_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnRooms_Private_Void_Random_MapGenerationObject_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SpawnVents_Private_Void_SpawnCorridorPieceBuffers_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryToSpawnRoom_Private_Boolean_Random_MapGenerationObject_MapGenerationObject_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_VentsTryToJoinConnections_Private_Boolean_VentConnection_VentConnection_PathfindingGrid_PathfindingSettings_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static MapGenerator()
         {
             Il2CppClassPointerStore<MapGenerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Antarctic.dll", "DorteFen.Antarctic.Map.Generation", nameof(MapGenerator));
@@ -588,6 +631,13 @@ namespace DorteFen.Antarctic.Map.Generation
 
         public partial class SpawnCorridorPieceBuffers : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_allRotationsBuffer;
+            private static readonly IntPtr NativeFieldInfoPtr_connectionsBuffer;
+            private static readonly IntPtr NativeFieldInfoPtr_piecesBuffer;
+            private static readonly IntPtr NativeFieldInfoPtr_random;
+            private static readonly IntPtr NativeFieldInfoPtr_remainingConnectionsBuffer;
+            private static readonly IntPtr NativeFieldInfoPtr_tempComponent;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Random_MapGenerationObject_0;
             static SpawnCorridorPieceBuffers()
             {
                 // The nested type is resolved through the outer MapGenerator class pointer, so the
@@ -735,6 +785,7 @@ namespace DorteFen.Antarctic.Map.Generation
         [ObfuscatedName("DorteFen.Antarctic.Map.Generation.MapGenerator+<>c__DisplayClass26_0")]
         public sealed partial class __c__DisplayClass26_0 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_grid;
             static __c__DisplayClass26_0()
             {
                 // The lookup has to use the native name with angle brackets exactly, because the

@@ -13,6 +13,15 @@ namespace DorteFen.Antarctic.Objectives.HDDReader;
 
 public partial class ObjectiveHDDObjectiveHandler : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_collectStepID;
+    private static readonly IntPtr NativeFieldInfoPtr_copyStepID;
+    private static readonly IntPtr NativeFieldInfoPtr_errorSubstepID;
+    private static readonly IntPtr NativeFieldInfoPtr_insertSubstepID;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveHDDReader;
+    private static readonly IntPtr NativeFieldInfoPtr_objectiveID;
+    private static readonly IntPtr NativeMethodInfoPtr_CopyStateChangedListener_Private_Void_ECopyState_ECopyState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The linked drive reader, read from and written to the native object's field rather than
     /// stored in this wrapper.

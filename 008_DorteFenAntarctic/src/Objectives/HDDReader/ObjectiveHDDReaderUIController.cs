@@ -15,6 +15,23 @@ namespace DorteFen.Antarctic.Objectives.HDDReader;
 
 public partial class ObjectiveHDDReaderUIController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_filenameDaysBack;
+	private static readonly IntPtr NativeFieldInfoPtr_filenameErrorText;
+	private static readonly IntPtr NativeFieldInfoPtr_filenameRoomCameraNumberCounter;
+	private static readonly IntPtr NativeFieldInfoPtr_filenameRoomNames;
+	private static readonly IntPtr NativeFieldInfoPtr_filenameText;
+	private static readonly IntPtr NativeFieldInfoPtr_lastFilenameChangeIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_objectiveHDDReader;
+	private static readonly IntPtr NativeFieldInfoPtr_progressFileChangeStep;
+	private static readonly IntPtr NativeFieldInfoPtr_progressFillImage;
+	private static readonly IntPtr NativeFieldInfoPtr_progressFillStep;
+	private static readonly IntPtr NativeFieldInfoPtr_uiStates;
+	private static readonly IntPtr NativeMethodInfoPtr_CopyProgressChangedListener_Private_Void_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CopyStateChangedListener_Private_Void_ECopyState_ECopyState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GenerateRandomCCTVFileName_Private_String_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_ObjectiveHDDReader_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUIState_Private_Void_ECopyState_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe Il2CppReferenceArray<GameObject> uiStates
 	{
 		get

@@ -8,6 +8,17 @@ namespace DorteFen.Antarctic.Objectives.Printer;
 
 public partial class ObjectivePrinterObjectiveHandler : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_collectStepID;
+	private static readonly IntPtr NativeFieldInfoPtr_findStepID;
+	private static readonly IntPtr NativeFieldInfoPtr_inkSubstepID;
+	private static readonly IntPtr NativeFieldInfoPtr_jamSubstepID;
+	private static readonly IntPtr NativeFieldInfoPtr_objectiveID;
+	private static readonly IntPtr NativeFieldInfoPtr_objectivePrinter;
+	private static readonly IntPtr NativeFieldInfoPtr_printStepID;
+	private static readonly IntPtr NativeMethodInfoPtr_OnNotesCollected_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PrinterStateChangedListener_Private_Void_EPrintState_EPrintState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe ObjectivePrinter objectivePrinter
 	{
 		get

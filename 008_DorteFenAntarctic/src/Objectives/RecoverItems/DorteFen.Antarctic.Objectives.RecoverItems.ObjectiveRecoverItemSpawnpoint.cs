@@ -13,6 +13,12 @@ namespace DorteFen.Antarctic.Objectives.RecoverItems;
 
 public partial class ObjectiveRecoverItemSpawnpoint : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__ItemType_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ItemType_Public_get_ERecoverItemType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsAvailable_Public_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ItemType_Private_set_Void_ERecoverItemType_0;
 	public unsafe ERecoverItemType ItemType
 	{
 		[CallerCount(7)]

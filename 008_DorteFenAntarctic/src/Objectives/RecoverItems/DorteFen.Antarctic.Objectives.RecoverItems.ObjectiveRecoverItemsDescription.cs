@@ -13,6 +13,9 @@ namespace DorteFen.Antarctic.Objectives.RecoverItems;
 
 public partial class ObjectiveRecoverItemsDescription : ObjectiveDescription
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Activate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsStepCompleted_Protected_Virtual_Boolean_Step_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 808553uL, XrefRangeEnd = 808565uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Activate()

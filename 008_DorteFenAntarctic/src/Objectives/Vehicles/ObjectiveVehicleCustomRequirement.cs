@@ -2,6 +2,10 @@ namespace DorteFen.Antarctic.Objectives.Vehicles;
 
 public unsafe partial class ObjectiveVehicleCustomRequirement : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_completed;
+    private static readonly IntPtr NativeFieldInfoPtr_isCompleted;
+    private static readonly IntPtr NativeMethodInfoPtr_Complete_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class, runs its static initializer, then caches field and method
     /// handles. Every member below reads these cached handles, so this must finish before any call

@@ -2,6 +2,16 @@ namespace DorteFen.Antarctic.Objectives.Vehicles;
 
 public unsafe partial class ObjectiveVehicleDoorAmbientAudio : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__OpenValueLocalNormalizedEnter_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__OpenValueLocalNormalizedExit_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__OpenValueNormalized_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OpenValueLocalNormalizedEnter_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OpenValueLocalNormalizedExit_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OpenValueNormalized_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_OpenValueLocalNormalizedEnter_Private_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_OpenValueLocalNormalizedExit_Private_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_OpenValueNormalized_Private_set_Void_Single_0;
     /// <summary>
     /// Calls the native getter and unboxes the float it returns. Each read crosses into native
     /// code, unlike the backing-field property further down.

@@ -67,5 +67,41 @@ namespace DorteFen.Antarctic.Objectives.Vehicles
                 RotateWheels(tracksSet, speed);
             }
         }
+
+        private bool active;
+
+        private void UpdateActiveObjects(bool playing)
+        {
+            foreach (var obj in objectsToActivateOnPlay)
+                obj.SetActive(playing);
+            foreach (var obj in objectsToDeactivateOnPlay)
+                obj.SetActive(!playing);
+        }
+
+        /// <summary>
+        /// Moves each link on along the spline (positions wrap from the end back to the start) and
+        /// turns it with the spline's direction.
+        /// </summary>
+        private void MoveObjectsAlongPath(TracksSet tracksSet, float moveSpeed)
+        {
+            tracksSet.totalOffset += moveSpeed * Time.deltaTime;
+            foreach (var track in tracksSet.tracks)
+            {
+                var t = Mathf.Repeat(track.splinePosition + tracksSet.totalOffset, 1f);
+                Vector3 position = splineContainer.EvaluatePosition(t);
+                var current = track.transform.position;
+                track.transform.position = new Vector3(
+                    positionUpdateAxis.x ? position.x : current.x,
+                    positionUpdateAxis.y ? position.y : current.y,
+                    positionUpdateAxis.z ? position.z : current.z);
+                track.transform.rotation = Quaternion.LookRotation(splineContainer.EvaluateTangent(t)) * rotationOffset;
+            }
+        }
+
+        private void RotateWheels(TracksSet tracksSet, float moveSpeed)
+        {
+            foreach (var wheel in tracksSet.wheels)
+                wheel.localRotation *= Quaternion.Euler(wheelRotationEuler * (moveSpeed * Time.deltaTime));
+        }
     }
 }

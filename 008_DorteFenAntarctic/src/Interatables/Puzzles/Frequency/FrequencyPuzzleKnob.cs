@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using DorteFen;
 using DorteFen.Antarctic.Interatables.Puzzles.Frequency;
-using DorteFen.Interactibles;
 
 namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency;
 

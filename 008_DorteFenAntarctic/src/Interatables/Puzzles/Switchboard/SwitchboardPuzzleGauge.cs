@@ -4,6 +4,15 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
 
 public partial class SwitchboardPuzzleGauge : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_localEulerMax;
+    private static readonly IntPtr NativeFieldInfoPtr_localEulerMin;
+    private static readonly IntPtr NativeFieldInfoPtr_rotationTransform;
+    private static readonly IntPtr NativeFieldInfoPtr_tweenDuration;
+    private static readonly IntPtr NativeFieldInfoPtr_tweenEase;
+    private static readonly IntPtr NativeFieldInfoPtr_validValueRotationTransform;
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps an existing native object; the pointer is stored as is and no native constructor runs.
     /// </summary>

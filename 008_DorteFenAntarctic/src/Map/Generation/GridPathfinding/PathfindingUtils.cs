@@ -74,4 +74,13 @@ public static class PathfindingUtils
         var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Copy2DArrayFrom_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0<T>.Pointer, (nint)0, (void**)__args, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    static PathfindingUtils()
+    {
+        IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Antarctic.dll", "DorteFen.Antarctic.Map.Generation.GridPathfinding", "PathfindingUtils");
+        NativeMethodInfoPtr_GetClosestPointOnPath_Public_Static_Vector2Int_List_1_Vector2Int_Vector2Int_byref_Int32_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetClosestPointOnPath", "UnityEngine.Vector2Int", "System.Collections.Generic.List`1[UnityEngine.Vector2Int]", "UnityEngine.Vector2Int", "System.Int32&", "System.Single", "System.Single");
+        NativeMethodInfoPtr_Clone2DArray_Public_Static_Il2CppObjectBase_Il2CppObjectBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Clone2DArray", "T[,]", "T[,]");
+        NativeMethodInfoPtr_Copy2DArrayTo_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Copy2DArrayTo", "System.Void", "T[,]", "T[,]");
+        NativeMethodInfoPtr_Copy2DArrayFrom_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Copy2DArrayFrom", "System.Void", "T[,]", "T[,]");
+    }
 }

@@ -10,7 +10,7 @@ namespace DorteFen.Antarctic.Map.Generation.GridPathfinding;
 /// Proxy for the native VPathfinding class; here it only serves as the enclosing type for
 /// IConnectionPoint.
 /// </summary>
-public class VPathfinding : Il2CppSystem.Object
+public partial class VPathfinding : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Native interface for a grid connection point with a cell position and a direction. Calls

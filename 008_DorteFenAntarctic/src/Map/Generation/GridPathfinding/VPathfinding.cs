@@ -7,7 +7,7 @@ namespace DorteFen.Antarctic.Map.Generation.GridPathfinding;
 /// Managed wrapper over a native pathfinder object; its search state lives in the native fields
 /// read below, not in managed memory.
 /// </summary>
-public class VPathfinding : Il2CppSystem.Object
+public partial class VPathfinding : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr_adjacentBuffer;
     private static readonly nint NativeFieldInfoPtr_openList;
