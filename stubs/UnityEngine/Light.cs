@@ -1,9 +1,13 @@
-// Stand-in for UnityEngine.Light, a wrapped engine component. Rendering is not here: the light
-// wrappers only name the type.
+// Stand-in for UnityEngine.Light, the engine's light component. Rendering is an engine subsystem
+// that is not here: a light lights nothing.
 namespace UnityEngine;
 
 public class Light : Behaviour
 {
+    public Light() : base()
+    {
+    }
+
     public Light(IntPtr pointer) : base(pointer)
     {
     }
