@@ -52,8 +52,9 @@ public static class Scenes
         root.SetActive(true);
     }
 
-    /// <summary>The main menu: its panels (server list and host panel, one shown at a time),
-    /// the popup and password panels, the splash animation and the five main buttons.</summary>
+    /// <summary>The main menu: its panels (server list and host panel, one shown at a time, the
+    /// server list first), the popup and password panels, the splash animation and the five main
+    /// buttons.</summary>
     private static void MainMenu()
     {
         var root = new GameObject("Main Menu");
@@ -61,7 +62,7 @@ public static class Scenes
         var menu = root.AddComponent<MainMenuUIController>();
         var serverList = Child(root, "Server List").AddComponent<ServerListUIController>();
         serverList.gameObject.AddComponent<PanelUIController>().panelType = PanelUIController.Type.ServerList;
-        var hostPanel = Child(root, "Host Panel", active: false).AddComponent<HostPanelUIController>();
+        var hostPanel = Child(root, "Host Panel").AddComponent<HostPanelUIController>();
         hostPanel.gameObject.AddComponent<PanelUIController>().panelType = PanelUIController.Type.Host;
         serverList.groupID = hostPanel.groupID = "Main Menu Panels";
         Child(root, "Popup").AddComponent<PopupUIController>();
@@ -74,6 +75,9 @@ public static class Scenes
         menu.discordButton = Child(root, "Discord").AddComponent<Button>();
         menu.quitButton = Child(root, "Quit").AddComponent<Button>();
         root.SetActive(true);
+        // Both panels are active when the menu wakes (its assertions find them); showing the server
+        // list hides its group mate, the host panel, through the panels' own group logic.
+        serverList.Show();
     }
 
     /// <summary>The lobby, which the server loads once its session is up: the lobby screen and the
