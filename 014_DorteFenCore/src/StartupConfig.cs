@@ -16,5 +16,10 @@ namespace DorteFen.Core
             var index = Array.IndexOf(args, "-" + name);
             return index >= 0 && index + 1 < args.Length && int.TryParse(args[index + 1], out var value) ? value : 0;
         }
+
+        /// <summary>
+        /// Whether the name was given, as "-name", on the command line.
+        /// </summary>
+        public static bool HasArgument(string name) => Array.IndexOf(Environment.GetCommandLineArgs(), "-" + name) >= 0;
     }
 }

@@ -1,9 +1,8 @@
 using UnityEngine;
 using Mirror;
-using DorteFen.Antarctic.Gameplay.GameState;
 using DorteFen.Antarctic.Systems.PlaytestRecording.Recordings;
 using Newtonsoft.Json;
-using DorteFen.Antarctic.Data.Shared.Enums;
+using DorteFen.Core.Players;
 
 namespace DorteFen.Antarctic.Systems.PlaytestRecording
 {
@@ -44,17 +43,17 @@ namespace DorteFen.Antarctic.Systems.PlaytestRecording
         {
             save = new PlaytestRecordingSave();
 
-            // Recording needs a local networked player, so without an active client only this
-            // component is removed.
-            if (!NetworkClient.active)
+            // Recording needs a local networked player and the command line's flag, so without
+            // either only this component is removed.
+            if (!NetworkClient.active || !PlaytestRecordingManager.RECORD)
             {
                 Destroy(this);
             }
             else
             {
                 // These fields are filled only on an active client and stay unset otherwise.
-                save.playerName = Nametags.GetNametag(NetworkClient.localPlayer).GetPlayerNameExtremelySafe();
-                save.playerId = PlayerData.LocalPlayerSave.playerId;
+                save.playerName = ClientData.Local.SteamName;
+                save.playerId = ClientData.Local.SteamID;
                 save.version = Application.version;
             }
         }
@@ -70,25 +69,26 @@ namespace DorteFen.Antarctic.Systems.PlaytestRecording
                 RecordAllObjects();
 
                 // Scheduled from the current time, not the previous target, so a late frame pushes
-                // later updates back. With secondsBetweenUpdate 2 and a frame at 10.3, the next
+                // later updates back. With an update interval of 2 and a frame at 10.3, the next
                 // record is at 12.3.
-                timeOfNextUpdate = Time.time + secondsBetweenUpdate;
+                timeOfNextUpdate = Time.time + save.updateInterval;
             }
         }
         private void RecordAllObjects()
         {
-            foreach (var item in save.saveSections)
+            foreach (var item in save.recordings)
             {
-                // Each save section's index selects the recording object held by the comparer on
-                // this same GameObject.
-                var recording = GetComponent<PlaytestRecordingComparer>().GetScriptableObjectAt(item.index);
-
-                recording.Record();
+                item.recording.Record();
             }
+            save.samples++;
         }
 
         private void OnDisable()
         {
+            // The recording ends with the controller and is saved when the command line asked
+            // for it.
+            if (PlaytestRecordingManager.RECORD)
+                save.Save();
         }
         #endregion Unity Lifecycle
     }

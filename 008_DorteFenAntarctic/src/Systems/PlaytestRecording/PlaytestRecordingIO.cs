@@ -3,10 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Core;
 using Mirror;
 using UnityEngine;
-using DorteFen.Core.Extensions;
 using DorteFen.Extensions;
 
 namespace DorteFen.Antarctic.Systems.PlaytestRecording;

@@ -2,10 +2,8 @@ using System.IO.Compression;
 using Newtonsoft.Json;
 using UnityEngine;
 using Mirror;
-using DorteFen.RenleLin;
-using DorteFen.Antarctic.Networking;
+using DorteFen.Core;
 using DorteFen.Antarctic.Systems.PlaytestRecording.Recordings;
-using CodeViaStack.MemPool;
 using Newtonsoft.Json.Serialization;
 
 namespace DorteFen.Antarctic.Systems.PlaytestRecording;
@@ -22,5 +20,5 @@ public abstract class PlaytestRecordingManager
     /// <summary>
     /// Recording needs the argument and is skipped when this process is also the local client.
     /// </summary>
-    public static bool RECORD => RenleLin.HasArgument("\nRECORD_PLAYTEST") && !NetworkClient.isLocalClient;
+    public static bool RECORD => StartupConfig.HasArgument("RECORD_PLAYTEST") && !NetworkClient.isLocalClient;
 }

@@ -11,10 +11,18 @@ namespace DorteFen.Antarctic.Systems.PlaytestRecording;
 [JsonObject(MemberSerialization.OptIn)]
 public class PlaytestRecordingSave
 {
+    /// <summary> The file recordings are saved to </summary>
+    public static string file = "PlaytestRecording.json";
+    /// <summary> What a loaded file's missing values are taken from </summary>
+    public static PlaytestRecordingSave defaultVersion => new PlaytestRecordingSave();
+
     [JsonProperty] public string scene;
     [JsonProperty] public int samples;
-    [JsonProperty] public float updateInterval;
-    [JsonProperty] public List<RecordingObject> recordings;
+    [JsonProperty] public float updateInterval = PlaytestRecordingManager.UPDATE_INTERVAL;
+    [JsonProperty] public List<RecordingObject> recordings = new List<RecordingObject>();
+    [JsonProperty] public string playerName;
+    [JsonProperty] public ulong playerId;
+    [JsonProperty] public string version;
 }
 
 
@@ -37,7 +45,7 @@ public class RecordingObject
     /// </summary>
     public void OnBeforeSerialize(JsonSerializerSettings serializerSettings)
     {
-        recordingJson = StringCompressor.CompressString(recording.ToJson(Newtonsoft.Json.Formatting.None, serializerSettings));
+        recordingJson = StringCompressor.CompressString(recording.SerializeJSON(serializerSettings));
     }
 
     public void OnAfterDeserialize()

@@ -41,7 +41,10 @@ public abstract partial class StringCompressor
 
         Convert.TryFromBase64String(compressedText, compressedByteBuffer, out int compressedByteCount);
 
-        GetLengthFromIdentifier(compressedByteBuffer, out var uncompressedByteCount);
+        // The identifier heads the uncompressed bytes, so the first of them are inflated to read it.
+        var identifierByteBuffer = new byte[IDENTIFIER_MAX_LENGTH];
+        DecompressBufferTo(compressedByteBuffer, identifierByteBuffer, compressedByteCount);
+        GetLengthFromIdentifier(identifierByteBuffer, out var uncompressedByteCount);
 
         var uncompressedByteBuffer = ArrayPool<byte>.Shared.Rent(uncompressedByteCount);
 

@@ -1,8 +1,4 @@
-using DorteFen.Antarctic.Systems.Discord;
-using DorteFen.Client.UI.HUD;
 using DorteFen.Extensions;
-using DorteFen.Antarctic.Systems.Player;
-using DorteFen.Antarctic.Systems.PlayerLights;
 using Mirror;
 using UnityEngine;
 

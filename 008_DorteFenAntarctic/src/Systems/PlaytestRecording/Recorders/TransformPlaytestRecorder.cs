@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using UnityEngine;
-using DorteFen.Antarctic.Systems.Discord;
 
 namespace DorteFen.Antarctic.Systems.PlaytestRecording.Recorders
 {

@@ -196,13 +196,13 @@ public class ActiveStatePlaytestRecording : Il2CppSystem.Object
         {
         }
 
-        public unsafe List<Data>? snapshots
+        public unsafe Il2CppSystem.Collections.Generic.List<Data>? snapshots
         {
             get
             {
                 // Same null rule as the outer reference fields: zero means no list yet.
                 nint value = *(nint*)FieldAddress(this, NativeFieldInfoPtr_snapshots);
-                return value == 0 ? null : Il2CppObjectPool.Get<List<Data>>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Data>>(value);
             }
             set
             {
