@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.PhysicsMaterial, a wrapped engine asset (friction and bounce of a
-// collider). Physics is not simulated here: the footstep wrappers only name the type.
+// Stand-in for UnityEngine.PhysicsMaterial, a wrapped engine asset telling the surface of a
+// collider. Physics is not simulated here: the footstep and sound components only name it.
 namespace UnityEngine;
 
 public class PhysicsMaterial : Object
