@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Pathfinding;
 using UnityEngine;
+using DorteFen.Core.Players;
 using DorteFen.Core.Systems.Heatmaps;
 using Object = UnityEngine.Object;
 

@@ -35,5 +35,42 @@ namespace DorteFen.Core.Misc
         /// </summary>
         public VelocityEstimator() : base(ClassInjector.DerivedConstructorPointer<VelocityEstimator>()) =>
             ClassInjector.DerivedConstructorBody(this);
+
+        private int samplesTaken;
+
+        /// <summary>
+        /// Called once a fixed step: every fixedFramesPerSample steps, the target's position and
+        /// rotation go into a ring of the last velocitySamples samples.
+        /// </summary>
+        public void Update()
+        {
+            if (fixedPositionsBuffer == null || fixedPositionsBuffer.Length != velocitySamples)
+            {
+                fixedPositionsBuffer = new UnityEngine.Vector3[velocitySamples];
+                fixedEulersBuffer = new UnityEngine.Vector3[velocitySamples];
+                samplesTaken = 0;
+            }
+            if (velocitySamples == 0 || ++updateFrameCounter < fixedFramesPerSample)
+                return;
+            updateFrameCounter = 0;
+            lastPositionIndex = (lastPositionIndex + 1) % velocitySamples;
+            fixedPositionsBuffer[lastPositionIndex] = targetTransform.position;
+            fixedEulersBuffer[lastPositionIndex] = targetTransform.eulerAngles;
+            samplesTaken++;
+        }
+
+        /// <summary>
+        /// The target's velocity over the samples held: the way from the oldest to the newest
+        /// sample over the time between them, times velocityMultiplier; zero before two samples.
+        /// </summary>
+        public UnityEngine.Vector3 GetVelocityEstimate()
+        {
+            int count = Math.Min(samplesTaken, velocitySamples);
+            if (count < 2)
+                return UnityEngine.Vector3.zero;
+            int oldest = (lastPositionIndex - count + 1 + velocitySamples) % velocitySamples;
+            float seconds = (count - 1) * Math.Max(fixedFramesPerSample, 1) * UnityEngine.Time.fixedDeltaTime;
+            return (fixedPositionsBuffer[lastPositionIndex] - fixedPositionsBuffer[oldest]) / seconds * velocityMultiplier;
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace DorteFen.Core.Players
   {
     Alive,
     Bleedout,
-    Dead
+    Dead,
+    // The states the plain player code reads besides the health states: none (the animator
+    // controls it), crouched and crawling.
+    None,
+    Crouched,
+    Crawling
   }
 }

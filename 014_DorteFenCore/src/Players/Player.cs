@@ -5,8 +5,19 @@ using DG.Tweening;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
+using DorteFen.Core.AI;
+using DorteFen.Core.Audio;
+using DorteFen.Core.Footsteps;
 using DorteFen.Core.Interactions;
-using DorteFen.Core.UI;
+using DorteFen.Core.Interactions.Drag;
+using DorteFen.Core.Interactions.Examine;
+using DorteFen.Core.Interactions.Gateways;
+using DorteFen.Core.Interactions.Light;
+using DorteFen.Core.Map;
+using DorteFen.Core.Misc;
+using DorteFen.Core.Players.Animation;
+using DorteFen.Core.Players.FX;
+using DorteFen.Core.UI.InGame;
 using DorteFen.Core.VR.Players;
 
 namespace DorteFen.Core.Players
@@ -16,10 +27,12 @@ namespace DorteFen.Core.Players
     /// Contains interactions, inventory, body setup (IK, FBBIK),  functions etc.
     /// WARNING: Must be initialized on both server AND client before use.
     /// </summary>
-    public class Player : PlayerBase, IBodyChangeListener, IInteractionSender
+    public partial class Player : PlayerBase, IBodyChangeListener, IInteractionSender, IProcessableSpawnedObject
     {
         public static Player Local { get; private set; } = null;
         public static List<Player> AllPlayers { get; private set; } = new List<Player>();
+
+        public ServerPlayerSessionData SessionData { get; } = new();
 
         public PlayerHealth PlayerHealth { get; private set; } = null;
         public PlayerInteractions Interactions { get; private set; } = null;
@@ -39,7 +52,7 @@ namespace DorteFen.Core.Players
         public bool IsUsingVR => VRPlayer != null;
 
         public PlayerPrefab PlayerPrefab { get; private set; } = null;
-        public IKHandler IKHandler => PlayerPrefab?.IkHandler;
+        public IKHandler IKHandler => PlayerPrefab?.IKHandler;
 
         public PlayerLookPositionTransform LookPositionTransform => GetComponentInChildren<PlayerLookPositionTransform>();
 
@@ -47,7 +60,7 @@ namespace DorteFen.Core.Players
         public PlayerCameraController CameraController { get; private set; } = null;
         public ExamineController ExamineController { get; private set; } = null;
         public SpectateController SpectateController { get; private set; } = null;
-        public PlayerCameraShakeController CameraShakeController { get; private set; }
+        public CameraShakeController CameraShakeController { get; private set; }
 
         public ValneliaVoiceBroadcastTrigger VoiceBroadcastTrigger { get; private set; }
 
@@ -136,6 +149,7 @@ namespace DorteFen.Core.Players
 
             if (isLocalPlayer)
             {
+                Local = this;
                 localObjectsParent.SetActive(true);
                 remoteObjectsParent.SetActive(false);
                 OnStartLocal.Invoke();
@@ -146,6 +160,8 @@ namespace DorteFen.Core.Players
                 remoteObjectsParent.SetActive(true);
                 OnStartRemote.Invoke();
             }
+
+            InitializePlayer();
         }
 
         /// <summary>
@@ -153,6 +169,8 @@ namespace DorteFen.Core.Players
         /// </summary>
         protected override void OnCurrentBodyLoaded(PlayerPrefabBase body, bool asServer)
         {
+            PlayerPrefab = body as PlayerPrefab;
+            velocityEstimator = PlayerPrefab?.VelocityEstimator ?? velocityEstimator;
         }
 
         int IBodyChangeListener.ExecutionOrder => 10; // Before lots of scripts (Main player interactions etc.)
@@ -197,7 +215,7 @@ namespace DorteFen.Core.Players
             StunController = GetComponentInChildren<PlayerStunController>();
             GroundCheck = GetComponentInChildren<PlayerGroundCheck>();
             LightInteractionsController = GetComponentInChildren<PlayerLightInteractionsController>();
-            CameraShakeController = GetComponentInChildren<PlayerCameraShakeController>();
+            CameraShakeController = GetComponentInChildren<CameraShakeController>();
             VoiceBroadcastTrigger = GetComponentInChildren<ValneliaVoiceBroadcastTrigger>();
 
             InitComponents(this.GetComponentsInChildren<MonoBehaviour>(), null);
@@ -265,6 +283,7 @@ namespace DorteFen.Core.Players
             pauseInterpolationTimer += Time.fixedDeltaTime;
 
             if (!isLocalPlayer) return;
+            if (syncTimer < playerSyncInterval) return;
 
             // Assign sync values (even the server doesn't get interpolated!!!),
             // so that we stay in sync with visual values.
@@ -374,11 +393,14 @@ namespace DorteFen.Core.Players
 
         public virtual new void OnEnteredHidingSpot(HidingSpotController hidingSpot)
         {
+            ActiveHidingSpot = hidingSpot;
         }
 
         public virtual new void OnStartedExitingHidingSpot(HidingSpotController hidingSpot)
         {
-
+            // A player can only leave the spot it is in.
+            if (ActiveHidingSpot == hidingSpot)
+                ActiveHidingSpot = null;
         }
 
         public virtual new void OnExitedHidingSpot(HidingSpotController hidingSpot)
@@ -444,6 +466,8 @@ namespace DorteFen.Core.Players
         {
             return !AllPlayers.Any(player => player.SyncData.state != EPlayerState.None);
         }
+
+        public void MirrorProcessed() { }
 
         #endregion
 

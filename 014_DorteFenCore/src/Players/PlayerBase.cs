@@ -70,6 +70,42 @@ namespace DorteFen.Core.Players
             if (playerPrefabChanged)
                 listeners.ForEach(listener => listener.OnBodyInstantiated(this, CurrentBody, PlayerObject));
             listeners.ForEach(listener => listener.OnBodyChanged(this, CurrentBody, PlayerObject));
+            OnCurrentBodyLoaded(PlayerObject, playerPrefabChanged);
+        }
+
+        /// <summary>
+        /// Called once the current body is in place and its listeners are told.
+        /// </summary>
+        protected virtual void OnCurrentBodyLoaded(PlayerPrefabBase body, bool playerPrefabChanged)
+        {
+        }
+
+        public virtual void OnBodyInstantiated(PlayerBase player, EPlayerBody playerBody, PlayerPrefabBase body)
+        {
+        }
+
+        public virtual void OnBodyChanged(PlayerBase player, EPlayerBody playerBody, PlayerPrefabBase body)
+        {
+        }
+
+        /// <summary>
+        /// The transform the body is placed under.
+        /// </summary>
+        protected Transform bodyParent => transform;
+
+        /// <summary>
+        /// The character controller that moves this player.
+        /// </summary>
+        public CharacterController CharacterController => GetComponentInChildren<CharacterController>();
+
+        public virtual void SetPosition(Vector3 position)
+        {
+            transform.position = position;
+        }
+
+        public virtual void SetRotation(Quaternion rotation)
+        {
+            transform.rotation = rotation;
         }
 
         /// <summary>

@@ -34,12 +34,34 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
 
     int IBodyChangeListener.ExecutionOrder => 1005;
 
+    /// <summary>
+    /// Slots for the items a player can carry.
+    /// </summary>
+    public int slotCount = 4;
+
+    void IBodyChangeListener.OnBodyInstantiated(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab) { }
+
+    /// <summary>
+    /// Items in hand are held under the body's hand items parent.
+    /// </summary>
+    void IBodyChangeListener.OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab)
+    {
+        Player = (Player)player;
+        if (playerPrefab is PlayerPrefab prefab)
+            HandItemsParent = prefab.HandItemsParent;
+    }
+
     public override void OnStopClient() => isSwitchingItems = false;
 
     public IPlayerComponent.EComponentType ComponentType =>
         IPlayerComponent.EComponentType.PlayerInventory;
 
-    private void Awake() => itemInputDelayTimer = new Timer(itemInputActivationDelay);
+    private void Awake()
+    {
+        itemInputDelayTimer = new Timer(itemInputActivationDelay);
+        Player = GetComponentInParent<Player>();
+        AvailableItems = new InventoryItem[slotCount];
+    }
 
     private void Update()
     {
@@ -276,6 +298,8 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
 
     [SyncVar(hook = nameof(SelectedItemInGameIDSyncChanged))]
     public UInt128 selectedItemInGameIDSync;
+
+    private void SelectedItemInGameIDSyncChanged(UInt128 oldID, UInt128 newID) => RefreshSelectedItemIndex();
 
     [Command]
     private void CmdDropAllItems(Vector3? dropPositionOverride) => RpcDropAllItems(dropPositionOverride);

@@ -36,5 +36,7 @@ namespace DorteFen.Core.Players
         public Il2CppReferenceArray<AnimationHandler.HeadbobInfo> Headbobs { get; private set; }
 
         public Transform HandItemsParent { get; private set; }
+
+        public DorteFen.Core.Misc.VelocityEstimator VelocityEstimator { get; private set; }
     }
 }

@@ -8,6 +8,11 @@ namespace DorteFen.Core.Players {
     private Coroutine stunCoroutine;
     
     public bool IsStunned { get; private set; }
+
+    /// <summary>
+    /// Raised with true when a stun starts and with false when it ends.
+    /// </summary>
+    public event System.Action<bool> OnPlayerStunState;
     public virtual IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.StunController;
 
     public bool Stun(PlayerStunConfig config) {
@@ -40,10 +45,10 @@ namespace DorteFen.Core.Players {
     private IEnumerator StunCoroutine(PlayerStunConfig config) {
       IsStunned = true;
 
-      config.onStart?.Invoke();
-      yield return new WaitForSeconds(config.stunTime);
+      OnPlayerStunState?.Invoke(true);
+      yield return new WaitForSeconds(config.Duration);
 
-      config.onComplete?.Invoke();
+      OnPlayerStunState?.Invoke(false);
       IsStunned = false;
     }
   }

@@ -154,6 +154,22 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     int IBodyChangeListener.ExecutionOrder => -1;
 
+    void IBodyChangeListener.OnBodyInstantiated(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab) { }
+
+    /// <summary>
+    /// The animator, its look pivots and head-bobs come from the body now in place.
+    /// </summary>
+    void IBodyChangeListener.OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab)
+    {
+        this.player = (Player)player;
+        if (playerPrefab is not PlayerPrefab prefab)
+            return;
+        Animator = prefab.Animator;
+        SpectateTarget = prefab.SpectateTarget;
+        lookDirectionPivots = prefab.LookDirectionPivots;
+        headbobs = prefab.Headbobs;
+    }
+
     public IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.Animation;
 
     protected Player player;
