@@ -34,7 +34,7 @@ namespace DorteFen.Core
     /// <summary>
     /// A way of referencing a value from a settings menu that can be toggled off. Used with settings menus to have a setting be a default or unchanged value.
     /// </summary>
-    public class ToggleValue
+    public class ToggleValue : Il2CppSystem.Object
     {
     }
 }

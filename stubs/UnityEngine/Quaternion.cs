@@ -168,4 +168,13 @@ public struct Quaternion : IEquatable<Quaternion>
     public override bool Equals(object other) => other is Quaternion q && Equals(q);
     public override int GetHashCode() => HashCode.Combine(x, y, z, w);
     public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
+
+    public static float Angle(Quaternion a, Quaternion b) => Mathf.Acos(Mathf.Min(Mathf.Abs(Dot(a, b)), 1f)) * 2f * Mathf.Rad2Deg;
+
+    /// <summary>Turns from one rotation toward another by at most the given angle in degrees.</summary>
+    public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
+    {
+        var angle = Angle(from, to);
+        return angle == 0f ? to : Slerp(from, to, Mathf.Min(1f, maxDegreesDelta / angle));
+    }
 }

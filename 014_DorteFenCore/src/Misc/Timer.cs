@@ -104,6 +104,15 @@ namespace DorteFen.Core.Misc
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        public unsafe void Start(float time)
+        {
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&time);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Timer.NativeMethodInfoPtr_Start_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [CallerCount(20)]
         [CachedScanResults(RefRangeStart = 587121, RefRangeEnd = 587141, XrefRangeStart = 587121, XrefRangeEnd = 587121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Reset()

@@ -20,6 +20,11 @@ namespace UnityEngine.Experimental.AI
         public ulong polyRef;
     }
 
+    /// <summary>The engine's navigation-mesh world, which pathfinding jobs query.</summary>
+    public struct NavMeshWorld
+    {
+    }
+
     public struct NavMeshLocation
     {
         public PolygonId polygon;

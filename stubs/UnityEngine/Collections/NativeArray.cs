@@ -8,3 +8,12 @@ public sealed class NativeArray<T> : Il2CppSystem.ValueType where T : new()
     {
     }
 }
+
+/// <summary>Stand-in for Unity.Collections.NativeList&lt;T&gt;, boxed from a native field as
+/// NativeArray is.</summary>
+public sealed class NativeList<T> : Il2CppSystem.ValueType where T : new()
+{
+    public NativeList(IntPtr pointer) : base(pointer)
+    {
+    }
+}

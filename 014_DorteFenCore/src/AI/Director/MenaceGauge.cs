@@ -28,7 +28,7 @@ public class MenaceGauge
         this.menaceDecreaseSpeed = menaceDecreaseSpeed;
         this.menaceDecreaseDelay = menaceDecreaseDelay;
 
-        decreaseTimer = new Timer(menaceDecreaseDelay, restartOnTimerEnd: true);
+        decreaseTimer = new Timer(menaceDecreaseDelay);
     }
 
     /// <summary>
@@ -38,12 +38,12 @@ public class MenaceGauge
     {
         // The timer starts on the first Update rather than in the constructor, so the decay delay
         // counts from the first frame of updates, not from creation.
-        if (!decreaseTimer.hasStarted)
-            decreaseTimer.Start();
+        if (!decreaseTimer.IsStarted)
+            decreaseTimer.Start(menaceDecreaseDelay);
 
         // Decay only runs once the delay timer has ended; Timer is unknown, so how long decay
         // lasts after restart isn't asserted.
-        if (decreaseTimer.timerEnded && Value > 0f)
+        if (decreaseTimer.IsCompleted && Value > 0f)
         {
             Value -= menaceDecreaseSpeed * deltaTime;
 

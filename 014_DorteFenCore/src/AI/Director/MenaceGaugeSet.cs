@@ -47,6 +47,8 @@ public class MenaceGaugeSet
         {
             gauge.Update(deltaTime);
         }
+
+        MaxValue = Gauges.Max(x => x.Value);
     }
 
     /// <summary>
@@ -75,6 +77,8 @@ public class MenaceGaugeSet
             Gauges[leastIndex] = leastGauge;
             leastGauge.IncreaseValue(increaseSpeed);
         }
+
+        MaxValue = Gauges.Max(x => x.Value);
     }
 
     /// <summary>
@@ -89,8 +93,6 @@ public class MenaceGaugeSet
         {
             if (normalized)
             {
-                // MaxValue is never assigned in this class, so it stays 0; dividing by it gives
-                // infinity or NaN.
                 return assignedGauge.Value / MaxValue;
             }
             else

@@ -4,7 +4,6 @@ using Mirror;
 using Pathfinding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using DorteFen.Extensions;
 
 namespace DorteFen.Core.AI.Pathfinding;
 
@@ -99,7 +98,11 @@ public partial class CustomNavMeshAgent : MonoBehaviour
     public bool PathReachedDestination => Vector3.Distance(transform.position, Destination) < 1f;
 
     public bool IsOnOffMeshLink => followerEntity.isTraversingOffMeshLink;
-    public bool IsStopped => followerEntity.isStopped;
+    public bool IsStopped
+    {
+        get => followerEntity.isStopped;
+        set => followerEntity.isStopped = value;
+    }
 
     public NearestNodeConstraint Constraint => _constraint;
 
@@ -107,12 +110,16 @@ public partial class CustomNavMeshAgent : MonoBehaviour
     {
         followerEntity = GetComponent<FollowerEntity>();
 
-        // Each tracker starts with the current value, so settings that were never changed are not
-        // pushed to the follower on the first Update.
+        // Each tracker starts with the current value, which is pushed to the follower here; later
+        // changes are pushed by Update.
         speedCT = new ValueChangeTracker<float> { prevValue = speed };
         angularSpeedCT = new ValueChangeTracker<float> { prevValue = angularSpeed };
         updateRotationCT = new ValueChangeTracker<bool> { prevValue = updateRotation };
         arriveDistanceCT = new ValueChangeTracker<float> { prevValue = arriveDistance };
+        followerEntity.maxSpeed = speed;
+        followerEntity.rotationSpeed = angularSpeed;
+        followerEntity.updateRotation = updateRotation;
+        followerEntity.stopDistance = arriveDistance;
 
         initialized = true;
     }
@@ -127,16 +134,16 @@ public partial class CustomNavMeshAgent : MonoBehaviour
         }
 
         _followerEntity.enabled = true;
-
-        if (pendingDestination.HasValue)
-            SetDestination((Vector3)pendingDestination);
-        // This runs after any pending destination is applied, and ResetPath below then clears that
-        // destination again, so a pending value does not survive OnEnable.
         _followerEntity.rotationSmoothing = 0;
 
         // Leaves the follower with no path and its destination set to the agent's own position, so
         // an enabled agent stands still until a new destination or path arrives.
         ResetPath();
+
+        // A destination set while the agent was disabled is applied now.
+        if (pendingDestination.HasValue)
+            SetDestination((Vector3)pendingDestination);
+        pendingDestination = null;
     }
 
     void OnDestroy()
@@ -176,6 +183,7 @@ public partial class CustomNavMeshAgent : MonoBehaviour
         // where the grounded agent actually stands.
         transform.position = finalPosition;
         followerEntity.position = finalPosition;
+        Velocity = followerEntity.velocity;
     }
 
     void HandleVariableUpdates()
@@ -200,6 +208,58 @@ public partial class CustomNavMeshAgent : MonoBehaviour
             _followerEntity.stopDistance = arriveDistance;
             arriveDistanceCT.prevValue = arriveDistance;
         }
+
+        if (!updateRotationCT.prevValue.Equals(updateRotation))
+        {
+            _followerEntity.updateRotation = updateRotation;
+            updateRotationCT.prevValue = updateRotation;
+        }
+    }
+
+    /// <summary>
+    /// Casts down from a step above the position; ground hit within the step and the check
+    /// distance is where the agent stands.
+    /// </summary>
+    bool TryDetermineVerifiedGroundPosition(Vector3 position, out Vector3 verifiedPosition)
+    {
+        if (Physics.SphereCast(position + Vector3.up * (stepHeight + groundCheckRadius), groundCheckRadius, Vector3.down, out RaycastHit hit, stepHeight + groundCheckRaycastDistance, groundCollisionLayerMask))
+        {
+            verifiedPosition = hit.point;
+            return true;
+        }
+
+        verifiedPosition = position;
+        return false;
+    }
+
+    /// <summary>
+    /// Steps the position up or down onto a surface within stepHeight of it.
+    /// </summary>
+    Vector3 SteppedPositionCollisionCode(Vector3 position)
+    {
+        if (Physics.Raycast(position + Vector3.up * stepHeight, Vector3.down, out RaycastHit hit, stepHeight * 2, groundCollisionLayerMask))
+        {
+            return hit.point;
+        }
+
+        return position;
+    }
+
+    /// <summary>
+    /// Asks the follower for a path to the destination; while the agent is disabled the
+    /// destination waits until it is enabled.
+    /// </summary>
+    public bool SetDestination(Vector3 destination)
+    {
+        if (!isActiveAndEnabled)
+        {
+            pendingDestination = destination;
+            return true;
+        }
+
+        followerEntity.destination = destination;
+        followerEntity.SearchPath();
+        return true;
     }
 
     void HandleGroundPosition()

@@ -11,7 +11,7 @@ namespace DorteFen.Core.AI.Pathfinding
     public class CustomNavMeshPathHandler : Il2CppSystem.Object
     {
         public Il2CppStructArray<Vector3> Path { get; private set; }
-        public List<CustomNavMeshLinkData> NavMeshLinksData { get; private set; }
+        public Il2CppSystem.Collections.Generic.List<CustomNavMeshLinkData> NavMeshLinksData { get; private set; }
         public PathQueryStatus PathStatus { get; private set; }
         public Vector3 Destination { get; private set; }
         public double TimeOfLastPathUpdate { get; private set; }

@@ -1,4 +1,3 @@
-using DorteFen.Core.Shared;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -7,8 +6,6 @@ using UnityEngine;
 using UnityEngine.Experimental.AI;
 using Unity.Collections;
 using Unity.Jobs;
-using Unity.Mathematics;
-using Functions = Unity.Mathematics.math;
 using Math = System.Math;
 
 namespace DorteFen.Core.AI.Pathfinding

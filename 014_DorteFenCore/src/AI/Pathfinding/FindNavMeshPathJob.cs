@@ -1,4 +1,3 @@
-using DorteFen.Core.Shared;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -10,9 +9,6 @@ using System.Linq;
 using UnityEngine.Rendering.HighDefinition;
 using Unity.Collections;
 using Unity.Jobs;
-using Unity.Mathematics;
-using Unity.Profiling;
-using Functions = Unity.Mathematics.math;
 using Math = System.Math;
 
 namespace DorteFen.Core.AI.Pathfinding

@@ -31,6 +31,8 @@ namespace DorteFen.Core.AI.Tasks
             navMeshAgent = GetComponent<CustomNavMeshAgent>();
 
             monster = GetComponent<Monster>();
+
+            pathTimeoutTimer = new Timer();
         }
 
         public override void OnStart()
@@ -49,11 +51,10 @@ namespace DorteFen.Core.AI.Tasks
             if (applyMovementSettings.Value && movementSettings != null && movementSettings.Value != null)
             {
                 var settings = movementSettings.Value;
-                navMeshAgent.stoppingDistance = settings.StoppingDistance;
-                navMeshAgent.angularSpeed = settings.AngularSpeed;
-                navMeshAgent.acceleration = settings.Acceleration;
-                // Braking is handled by this task, so Unity autoBraking stays off.
-                navMeshAgent.autoBraking = false; // Custom implementation, do not use Unity autoBraking.
+                navMeshAgent.speed = settings.speed.Value;
+                navMeshAgent.arriveDistance = settings.arriveDistance.Value;
+                navMeshAgent.angularSpeed = settings.angularSpeed.Value;
+                navMeshAgent.acceleration = settings.acceleration.Value;
             }
         }
 
@@ -67,7 +68,7 @@ namespace DorteFen.Core.AI.Tasks
                 // than destinationVariance and the cooldown has expired; with variance 0.5, a move
                 // of 0.4 is ignored. Otherwise false is returned and the old path is kept.
                 if ((destination - lastSetDestination).sqrMagnitude > destinationVariance * destinationVariance
-                && pathTimeoutTimer.Expired())//To avoid expensive pathfinding
+                && pathTimeoutTimer.IsCompleted)//To avoid expensive pathfinding
                 {
                     if (!navMeshAgent.SetDestination(destination))
                     {
@@ -88,7 +89,7 @@ namespace DorteFen.Core.AI.Tasks
             }
 
             //Reset timer after finished a pathfinding
-            pathTimeoutTimer.ResetTimer();
+            pathTimeoutTimer.Reset();
 
             lastSetDestination = destination;
             if (rootMotionType == RootMotion.Animator)
@@ -113,7 +114,7 @@ namespace DorteFen.Core.AI.Tasks
             base.UpdateRotation(immediately);
 
             // Match the agent's rotation to the target's rotation.
-            var rotateTowards = navMeshAgent.desiredVelocity.normalized;
+            var rotateTowards = navMeshAgent.Velocity.normalized;
             if (rotateTowards != Vector3.zero)
             {
                 // Flattened after normalizing, so the look direction is horizontal but may be
@@ -125,12 +126,12 @@ namespace DorteFen.Core.AI.Tasks
 
         protected override bool HasPath()
         {
-            return navMeshAgent.hasPath;
+            return navMeshAgent.HasPath;
         }
 
         protected override Vector3 Velocity()
         {
-            return navMeshAgent.velocity;
+            return navMeshAgent.Velocity;
         }
 
         /// <summary>
@@ -139,7 +140,7 @@ namespace DorteFen.Core.AI.Tasks
         /// <returns>True if path time out.</returns>
         public bool HasPathTimedOut()
         {
-            return pathTimeoutTimer.Expired();
+            return pathTimeoutTimer.IsCompleted;
         }
 
         /// <summary>
@@ -147,12 +148,12 @@ namespace DorteFen.Core.AI.Tasks
         /// </summary>
         protected override bool HasArrived()
         {
-            if (navMeshAgent.pathPending)
+            if (navMeshAgent.PathPending)
             {
                 return false;
             }
 
-            if (navMeshAgent.hasPath == false)
+            if (navMeshAgent.HasPath == false)
             {
                 return true;
             }
@@ -160,7 +161,7 @@ namespace DorteFen.Core.AI.Tasks
             // An infinite remaining distance alone does not mean arrival; the nearest graph node
             // to the last destination is compared with the node at its sampled navmesh position
             // instead.
-            if(navMeshAgent.remainingDistance == Mathf.Infinity)
+            if(navMeshAgent.RemainingDistance == Mathf.Infinity)
             {
                 //Check if path is complete.
                 NNInfo nodeInfo = AstarPath.active.GetNearest(lastSetDestination);
@@ -181,13 +182,12 @@ namespace DorteFen.Core.AI.Tasks
 
             // Fallback when the path is finite or sampling fails: arrival once the desired speed
             // drops to 0.1 or below.
-            return navMeshAgent.desiredVelocity.magnitude <= 0.1f;
+            return navMeshAgent.Velocity.magnitude <= 0.1f;
         }
 
         protected override void Stop()
         {
-            navMeshAgent.movementState = CustomNavMeshAgent.MovementState.Normal;
-            navMeshAgent.isStopped = true;
+            navMeshAgent.IsStopped = true;
         }
 
         public override void OnEnd()
@@ -197,7 +197,7 @@ namespace DorteFen.Core.AI.Tasks
 
             // A short cooldown is set here so the next start waits before its first position
             // repath.
-            pathTimeoutTimer.ResetTimer(0.2f);
+            pathTimeoutTimer.Start(0.2f);
             navMeshAgent.ResetPath();
         }
 
@@ -205,6 +205,40 @@ namespace DorteFen.Core.AI.Tasks
         {
             // Ending the behavior runs the same stop and path reset as ending the task.
             OnEnd();
+        }
+
+        public AINavMeshMovement()
+        {
+        }
+
+        public AINavMeshMovement(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>Whether the agent is moved by the animator's root motion.</summary>
+        public enum RootMotion
+        {
+            None,
+            Animator
+        }
+
+        public RootMotion rootMotionType;
+        public bool targetIsPosition;
+        public float destinationVariance;
+        public bool agentMovedToTarget;
+        protected Vector3 lastSetDestination;
+
+        /// <summary>Turns toward the rotation, at once or by the agent's angular speed.</summary>
+        protected void RotateTowards(Quaternion rotation, bool immediately)
+        {
+            transform.rotation = immediately ? rotation : Quaternion.RotateTowards(transform.rotation, rotation, navMeshAgent.angularSpeed * Time.deltaTime);
+        }
+
+        /// <summary>The nearest point of the navigation graph to the position.</summary>
+        protected bool SampleNavMeshPosition(Vector3 position, out NNInfo info)
+        {
+            info = AstarPath.active.GetNearest(position);
+            return info.node != null;
         }
     }
 }

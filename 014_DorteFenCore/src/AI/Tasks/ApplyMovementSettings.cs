@@ -7,7 +7,7 @@ namespace DorteFen.Core.AI.Tasks;
 /// <summary>
 /// Behaviour-tree action holding shared movement settings and the target navigation agent.
 /// </summary>
-public class ApplyMovementSettings : Action
+public class ApplyMovementSettings : BehaviorDesigner.Runtime.Tasks.Action
 {
     public SharedNavMeshMovementSettings movementSettings;
 

@@ -4,7 +4,7 @@ using DorteFen.Core.Misc;
 
 namespace DorteFen.Core.AI.Tasks
 {
-    public class PlayAnimation : Action
+    public class PlayAnimation : BehaviorDesigner.Runtime.Tasks.Action
     {
         /// <summary>
         /// Il2CppInterop constructor: wraps the existing native task at this pointer instead of

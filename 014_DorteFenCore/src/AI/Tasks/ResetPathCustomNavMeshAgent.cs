@@ -3,7 +3,7 @@ using DorteFen.Core.AI.Pathfinding;
 
 namespace DorteFen.Core.AI.Tasks
 {
-    public class ResetPathCustomNavMeshAgent : Action
+    public class ResetPathCustomNavMeshAgent : BehaviorDesigner.Runtime.Tasks.Action
     {
         /// <summary>
         /// Wraps the existing native task at this pointer; creates no new one.

@@ -4,7 +4,7 @@ using DorteFen.Core.AI.Variables;
 
 namespace DorteFen.Core.AI.Tasks;
 
-public class StartTimer : Action
+public class StartTimer : BehaviorDesigner.Runtime.Tasks.Action
 {
     public SharedTimer timer;
     public SharedFloat timeValue;
@@ -12,7 +12,7 @@ public class StartTimer : Action
     public override TaskStatus OnUpdate()
     {
         // Starts the timer with the value read each tick, so later edits to the value apply.
-        timer.StartTimer(timeValue.Value);
+        timer.Value.Start(timeValue.Value);
         // Succeeds right away instead of waiting for the countdown to finish.
         return TaskStatus.Success;
     }

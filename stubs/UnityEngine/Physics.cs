@@ -1,0 +1,44 @@
+// Stand-in for UnityEngine.Physics and its query types. Physics simulation is an engine subsystem
+// that is not here, and no collider takes part in queries, so every query answers as an empty
+// world: a ray or cast hits nothing.
+namespace UnityEngine;
+
+public enum QueryTriggerInteraction
+{
+    UseGlobal,
+    Ignore,
+    Collide
+}
+
+public struct RaycastHit
+{
+    public Vector3 point;
+    public Vector3 normal;
+    public float distance;
+    public Collider collider;
+
+    public Transform transform => collider?.transform;
+}
+
+public static class Physics
+{
+    public static bool Raycast(Vector3 origin, Vector3 direction) => false;
+
+    public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+    {
+        hitInfo = default;
+        return false;
+    }
+
+    public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+    {
+        hitInfo = default;
+        return false;
+    }
+
+    public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+    {
+        hitInfo = default;
+        return false;
+    }
+}

@@ -1,0 +1,126 @@
+// Core AI jobs: the menace gauges of the director, the ground-snapped nav agent following a path,
+// emergency waypoints, and the monster's tasks, run as a level runs them.
+using DorteFen.Core.AI.Components;
+using DorteFen.Core.AI.Director;
+using DorteFen.Core.AI.Pathfinding;
+using Timer = DorteFen.Core.Misc.Timer;
+using Il2CppInterop.Runtime;
+using Pathfinding;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+public class CoreAITests
+{
+    /// <summary>Plays the native timer (the game's Timer is native code, not here): while the
+    /// action runs, every timer reports itself completed.</summary>
+    private static unsafe void WithTimersCompleted(System.Action action)
+    {
+        var isCompleted = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Timer>.NativeClassPtr, 100666278);
+        IL2CPP.SetMethodBody(isCompleted, (_, _) =>
+        {
+            var box = IL2CPP.NewObject(IntPtr.Zero);
+            *(bool*)IL2CPP.il2cpp_object_unbox(box) = true;
+            return box;
+        });
+        try
+        {
+            action();
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(isCompleted, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
+        }
+    }
+
+    [Fact]
+    public void MenaceGaugesRisePerSourceReadNormalisedAndDecayOnceTheirTimerEnds()
+    {
+        var chased = new GameObject("Chased");
+        var other = new GameObject("Other");
+        var gauges = new MenaceGaugeSet(2, menaceDecreaseSpeed: 1f, menaceDecreaseDelay: 2f);
+        gauges.IncreaseValue(chased, 4f);
+        gauges.IncreaseValue(other, 1f);
+        gauges.IncreaseValue(chased, 4f);
+
+        Assert.Equal(8f, gauges.GetValue(chased));
+        Assert.Equal(1f, gauges.GetValue(chased, normalized: true));
+        Assert.Equal(0.125f, gauges.GetValue(other, normalized: true));
+
+        // Before the delay's timer ends nothing decays; after, each gauge loses its speed a second.
+        gauges.Update(0.5f);
+        Assert.Equal(8f, gauges.GetValue(chased));
+        WithTimersCompleted(() => gauges.Update(0.5f));
+        Assert.Equal(7.5f, gauges.GetValue(chased));
+        Assert.Equal(0.5f, gauges.GetValue(other));
+        WithTimersCompleted(() => gauges.Update(1f));
+        Assert.Equal(0f, gauges.GetValue(other));
+
+        // A third source takes over the lowest gauge.
+        var third = new GameObject("Third");
+        gauges.IncreaseValue(third, 2f);
+        Assert.Equal(new UnityEngine.Object[] { chased, third }, gauges.Gauges.Select(g => g.Object).OrderBy(o => o.name));
+        foreach (var source in new[] { chased, other, third })
+            UnityEngine.Object.DestroyImmediate(source);
+    }
+
+    private static CustomNavMeshAgent Agent(Vector3 position)
+    {
+        var monster = new GameObject("Monster");
+        monster.transform.position = position;
+        monster.AddComponent<FollowerEntity>();
+        monster.SetActive(false);
+        var agent = monster.AddComponent<CustomNavMeshAgent>();
+        agent.speed = 3f;
+        agent.arriveDistance = 0.5f;
+        monster.SetActive(true);
+        return agent;
+    }
+
+    [Fact]
+    public void NavAgentFollowsItsPathAtItsSpeedAndStopsAtItsArriveDistance()
+    {
+        var agent = Agent(Vector3.zero);
+        var path = ABPath.FakePath(Vector3.zero, new Vector3(4f, 0f, 3f));
+        path.vectorPath.Add(Vector3.zero);
+        path.vectorPath.Add(new Vector3(4f, 0f, 0f));
+        path.vectorPath.Add(new Vector3(4f, 0f, 3f));
+        Assert.True(agent.SetPath(path));
+
+        EngineLoop.Run(60);
+        Assert.Equal(3f, agent.transform.position.x, 2);
+        Assert.Equal(3f, agent.Velocity.magnitude, 2);
+        Assert.Equal(4f, agent.RemainingDistance, 2);
+
+        EngineLoop.Run(120);
+        Assert.True(agent.ReachedEndOfPath);
+        Assert.InRange(Vector3.Distance(agent.transform.position, new Vector3(4f, 0f, 3f)), 0.4f, 0.5f);
+        Assert.Equal(Vector3.zero, agent.Velocity);
+        Assert.Equal(new Vector3(4f, 0f, 3f), agent.GetNextCorner());
+        UnityEngine.Object.DestroyImmediate(agent.gameObject);
+    }
+
+    [Fact]
+    public void DestinationSetWhileTheAgentIsDisabledIsAppliedWhenItIsEnabled()
+    {
+        var agent = Agent(Vector3.zero);
+        agent.enabled = false;
+        Assert.True(agent.SetDestination(new Vector3(5f, 0f, 0f)));
+        agent.enabled = true;
+        Assert.Equal(new Vector3(5f, 0f, 0f), agent.Destination);
+        // With no graph scanned the search finds no path, so the agent stays put.
+        Assert.False(agent.HasPath);
+        UnityEngine.Object.DestroyImmediate(agent.gameObject);
+    }
+
+    [Fact]
+    public void EmergencyWaypointsRegisterWhileEnabled()
+    {
+        var waypoint = new GameObject("Waypoint").AddComponent<AIEmergencyWaypoint>();
+        Assert.Contains(waypoint, AIEmergencyWaypoint.Waypoints);
+        waypoint.gameObject.SetActive(false);
+        Assert.DoesNotContain(waypoint, AIEmergencyWaypoint.Waypoints);
+        UnityEngine.Object.DestroyImmediate(waypoint.gameObject);
+    }
+}
