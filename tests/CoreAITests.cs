@@ -1,38 +1,48 @@
 // Core AI jobs: the menace gauges of the director, the ground-snapped nav agent following a path,
 // emergency waypoints, and the monster's tasks, run as a level runs them.
+using BehaviorDesigner.Runtime;
+using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Core.AI.Components;
 using DorteFen.Core.AI.Director;
 using DorteFen.Core.AI.Pathfinding;
+using DorteFen.Core.AI.Tasks;
+using DorteFen.Core.AI.Variables;
 using Timer = DorteFen.Core.Misc.Timer;
 using Il2CppInterop.Runtime;
 using Pathfinding;
 using UnityEngine;
 using Xunit;
+using Task = BehaviorDesigner.Runtime.Tasks.Task;
+using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
 namespace Game.Tests;
 
 public class CoreAITests
 {
-    /// <summary>Plays the native timer (the game's Timer is native code, not here): while the
-    /// action runs, every timer reports itself completed.</summary>
-    private static unsafe void WithTimersCompleted(System.Action action)
+    private static IntPtr TimerMethod(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Timer>.NativeClassPtr, token);
+
+    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
+    private static unsafe void WithNative(IntPtr method, IL2CPP.MethodBody body, System.Action action)
     {
-        var isCompleted = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Timer>.NativeClassPtr, 100666278);
-        IL2CPP.SetMethodBody(isCompleted, (_, _) =>
-        {
-            var box = IL2CPP.NewObject(IntPtr.Zero);
-            *(bool*)IL2CPP.il2cpp_object_unbox(box) = true;
-            return box;
-        });
+        IL2CPP.SetMethodBody(method, body);
         try
         {
             action();
         }
         finally
         {
-            IL2CPP.SetMethodBody(isCompleted, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
+            IL2CPP.SetMethodBody(method, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
         }
     }
+
+    /// <summary>While the action runs, every timer reports itself completed.</summary>
+    private static unsafe void WithTimersCompleted(System.Action action) =>
+        WithNative(TimerMethod(100666278), (_, _) =>
+        {
+            var box = IL2CPP.NewObject(IntPtr.Zero);
+            *(bool*)IL2CPP.il2cpp_object_unbox(box) = true;
+            return box;
+        }, action);
 
     [Fact]
     public void MenaceGaugesRisePerSourceReadNormalisedAndDecayOnceTheirTimerEnds()
@@ -122,5 +132,32 @@ public class CoreAITests
         waypoint.gameObject.SetActive(false);
         Assert.DoesNotContain(waypoint, AIEmergencyWaypoint.Waypoints);
         UnityEngine.Object.DestroyImmediate(waypoint.gameObject);
+    }
+
+    private static BehaviorTree Run(params Task[] tasks)
+    {
+        var tree = new GameObject("Monster").AddComponent<BehaviorTree>();
+        foreach (var task in tasks)
+            tree.AddTask(task);
+        EngineLoop.Run(tasks.Length + 2);
+        return tree;
+    }
+
+    [Fact]
+    public unsafe void StartTimerTaskStartsItsTimerForTheGivenTime()
+    {
+        var started = new List<float>();
+        var timer = new Timer();
+        BehaviorTree tree = null;
+        WithNative(TimerMethod(100666284), (obj, args) =>
+        {
+            if (obj == timer.Pointer)
+                started.Add(*(float*)args[0]);
+            return IntPtr.Zero;
+        }, () => tree = Run(new StartTimer { timer = new SharedTimer { Value = timer }, timeValue = 3f }));
+
+        Assert.Equal(new[] { 3f }, started);
+        Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        UnityEngine.Object.DestroyImmediate(tree.gameObject);
     }
 }
