@@ -50,6 +50,7 @@ public static class Scenes
         global.globalUI.fadeImage = Child(global.globalUI.gameObject, "Fade", active: false).AddComponent<Image>();
         Child(root, "Cursor").AddComponent<CursorController>();
         root.SetActive(true);
+        SettingsScreen.Build(global.globalUI.gameObject);
     }
 
     /// <summary>The main menu: its panels (server list and host panel, one shown at a time),

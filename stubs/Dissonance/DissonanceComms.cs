@@ -28,4 +28,7 @@ public class DissonanceComms : UnityEngine.MonoBehaviour
 
     public IEnumerable<VoicePlayerState> FindPlayersByPartialName(string partialName) =>
         players.Where(p => p.Name.Contains(partialName, StringComparison.OrdinalIgnoreCase)).ToList();
+
+    /// <summary>The microphone to capture from (none is captured: no device is here).</summary>
+    public string MicrophoneName { get; set; }
 }

@@ -290,4 +290,13 @@ public static unsafe class IL2CPP
         if (handle == IntPtr.Zero)
             throw new InvalidOperationException(what + " handle was never resolved (missing static constructor?)");
     }
+
+    /// <summary>Gives the native method behind a wrapper's handle field (found by its name) its
+    /// body: the game's own native code, which is not here, is played this way where a job needs it.</summary>
+    public static void SetMethodBody(System.Type wrapper, string handleField, MethodBody body)
+    {
+        var field = wrapper.GetField(handleField, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+            ?? throw new MissingFieldException(wrapper.FullName, handleField);
+        SetMethodBody((IntPtr)field.GetValue(null), body);
+    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Toggle.
+// Stand-in for UnityEngine.UI.Toggle: holds its state and raises onValueChanged when it changes.
 namespace UnityEngine.UI;
 
 public class Toggle : Selectable
@@ -8,6 +8,27 @@ public class Toggle : Selectable
     }
 
     public Toggle(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private bool on;
+
+    /// <summary>A new state raises onValueChanged, as a click does.</summary>
+    public bool isOn
+    {
+        get => on;
+        set
+        {
+            if (on == value)
+                return;
+            on = value;
+            onValueChanged.Invoke(value);
+        }
+    }
+
+    public ToggleEvent onValueChanged { get; set; } = new();
+
+    public class ToggleEvent : Events.UnityEvent<bool>
     {
     }
 }

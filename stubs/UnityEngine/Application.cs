@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Application. The data folder is GAME_DATA_PATH, or a folder under the
-// user's local data; Quit ends the start's frame loop; OpenURL opens nothing (it logs the address).
+// user's local data; the streaming assets are the StreamingAssets folder beside the game's build; Quit ends the start's frame loop; OpenURL opens nothing (it logs the address).
 namespace UnityEngine;
 
 public static class Application
@@ -33,4 +33,6 @@ public static class Application
 
     internal static void RaiseLog(string condition, string stackTrace, LogType type) =>
         logMessageReceived?.Invoke(condition, stackTrace, type);
+
+    public static string streamingAssetsPath => System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
 }

@@ -1,6 +1,6 @@
 // Stand-in for FMODUnity's RuntimeManager, the game's door to the audio middleware. Audio output
 // is a device and the sound banks are assets, and neither is here: FMOD is not initialised, a
-// one-shot plays nothing, and lookups give empty handles.
+// one-shot plays nothing, and lookups give empty handles; a bus is a handle of its own per path.
 using FMOD.Studio;
 
 namespace FMODUnity;
@@ -23,5 +23,7 @@ public static class RuntimeManager
 
     public static EventDescription GetEventDescription(EventReference eventReference) => default;
 
-    public static Bus GetBus(string path) => default;
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Bus> Buses = new();
+
+    public static Bus GetBus(string path) => Buses.GetOrAdd(path, _ => new Bus { handle = (IntPtr)(Buses.Count + 1) });
 }

@@ -84,3 +84,24 @@ public class UnityEvent<T0, T1, T2, T3> : UnityEventBase
             call(arg0, arg1, arg2, arg3);
     }
 }
+
+public class UnityEvent<T0> : UnityEventBase
+{
+    public UnityEvent() : base()
+    {
+    }
+
+    public UnityEvent(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public void AddListener(UnityAction<T0> call) => AddCall(call);
+
+    public void RemoveListener(UnityAction<T0> call) => RemoveCall(call);
+
+    public void Invoke(T0 arg0)
+    {
+        foreach (UnityAction<T0> call in Calls())
+            call(arg0);
+    }
+}

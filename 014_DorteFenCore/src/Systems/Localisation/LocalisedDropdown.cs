@@ -1,7 +1,6 @@
 using UnityEngine;
 using TMPro;
 using DorteFen.Core.Systems.Localisation;
-using DorteFen.Core.Systems.Data.Internal;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace DorteFen.Core.Systems.Localisation;

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
@@ -30,7 +31,7 @@ public abstract unsafe class IOSystem : Il2CppSystem.Object
         // One slot per native parameter; the runtime reads arguments as an array of pointers, so
         // even a single object argument must be passed this way.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(file);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)file);
         // Static method, so the instance pointer is IntPtr.Zero; the out pointer receives any
         // native exception instead of it unwinding through managed frames.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IOSystem.NativeMethodInfoPtr_PATH_Private_Static_String_IOFile_0, IntPtr.Zero, (void**)ptr, out intPtr);
@@ -80,7 +81,7 @@ public abstract unsafe class IOSystem : Il2CppSystem.Object
         // Three slots, in the native parameter order: target object, raw text, field descriptor.
         // Reordering them would pass the wrong pointers with no type check.
         IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(file);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)file);
         // The managed string is copied into a new runtime string, so later changes to the managed
         // value do not reach the native call.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
@@ -215,6 +216,18 @@ public abstract unsafe class IOSystem : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_Exists_Public_Static_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Single_FieldInfo_Single_0;
+
+    [CallerCount(0)]
+    public static void Save<T>(T file) where T : new()
+    {
+        IntPtr intPtr;
+        // The file is passed as its native object pointer; the per-T instantiation is resolved as
+        // Load's is.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(file as Il2CppObjectBase);
+        IL2CPP.il2cpp_runtime_invoke(IOSystem.MethodInfoStoreGeneric_Save_Public_Static_Void_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
 
     private sealed class MethodInfoStoreGeneric_Save_Public_Static_Void_T_0<T>
     {

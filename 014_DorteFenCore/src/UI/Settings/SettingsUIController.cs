@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using AntarcticCoreShared.Inputs;
 using Dissonance;
 using FMOD.Studio;
 using FMODUnity;
@@ -10,11 +9,8 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.UI;
-using DorteFen.Core.Manager;
-using DorteFen.Core.Systems.Audio;
-using DorteFen.Core.Systems.Distribution;
 using DorteFen.Core.Systems.Save;
-using DorteFen.Core.Utility;
+using DorteFen.Core.Systems.Localisation;
 using Bus = FMOD.Studio.Bus;
 
 namespace DorteFen.Core.UI.Settings;
@@ -109,7 +105,7 @@ public partial class SettingsUIController : UIObject
 
     public List<Resolution> screenResolutions;
 
-    public virtual void Init(UIController uiController)
+    public virtual void Init(UIManager uiController)
     {
         StartCoroutine(InitCoroutine());
     }
@@ -211,7 +207,7 @@ public partial class SettingsUIController : UIObject
         // The graphics dropdown listeners and the cached camera are wired only when the shoulder
         // camera carries HDAdditionalCameraData. Without it, CameraData and Camera stay null and
         // these controls get no listeners.
-        if (UIController.ActiveUIController.shoulderCameraObject?.TryGetComponent(out HDAdditionalCameraData cameraData) == true)
+        if (UIManager.ActiveUIController.shoulderCameraObject?.TryGetComponent(out HDAdditionalCameraData cameraData) == true)
         {
             textureQualityDropdown.onValueChanged.AddListener(value => SetTextureQuality(value));
 
@@ -225,8 +221,8 @@ public partial class SettingsUIController : UIObject
 
             dlssDropdown.onValueChanged.AddListener(value => SetDLSS(value)); 
            
-            _cameraData = UIController.ActiveUIController.shoulderCameraObject.GetComponent<HDAdditionalCameraData>();
-            _camera     = UIController.ActiveUIController.shoulderCameraObject.GetComponent<Camera>();
+            _cameraData = UIManager.ActiveUIController.shoulderCameraObject.GetComponent<HDAdditionalCameraData>();
+            _camera     = UIManager.ActiveUIController.shoulderCameraObject.GetComponent<Camera>();
         }
         
         voiceInputModeDropdown.onValueChanged.AddListener(value => SetVoiceChat(value));
@@ -252,83 +248,83 @@ public partial class SettingsUIController : UIObject
 
         // IndexOf returns -1 when the saved microphone is no longer connected, and that value is
         // assigned to the dropdown as it is.
-        microphoneDropdown.value = microphones.IndexOf(_settings.Microphone);
+        microphoneDropdown.value = microphones.IndexOf(_settings.microphoneName);
     }
 
     public virtual void ApplySettings()
     {
-        var language = _settings.Language;
+        var language = _settings.language;
 
 #region Language Settings
         // A saved language of 0 falls back to the system language. Any other value indexes the
         // dropdown options directly, so it must be below the option count.
-        if (language != 0 && languageDropdown.options[_settings.Language].text != null)
-            languageDropdown.value = _settings.Language;
+        if (language != 0 && languageDropdown.options[(int)_settings.language].text != null)
+            languageDropdown.value = (int)_settings.language;
         else
             SetSystemLanguage();
 #endregion
 
 #region Headbob Settings
-        SetHeadbob(_settings.Headbob);
+        SetHeadbob(_settings.headbob);
 #endregion
 
 #region Audio Settings
-        SetMasterVolume(_settings.MasterVolume);
-        SetMusicVolume(_settings.MusicVolume);
+        SetMasterVolume(_settings.masterVolume);
+        SetMusicVolume(_settings.musicVolume);
         // Assigning the slider value raises onValueChanged once listeners are attached, and that
         // listener pushes the amplification to Dissonance.
-        voiceInputVolume.value = _settings.VoiceVolume;
+        voiceInputVolume.value = _settings.voiceInputVolume;
 #endregion
 
 #region Microphone Settings
         // Like RefreshDevices, this passes -1 when the saved device name is not in the list.
-        SetMicrophone(microphones.IndexOf(_settings.Microphone));
+        SetMicrophone(microphones.IndexOf(_settings.microphoneName));
 #endregion
 
 #region Voice Chat Settings
-        SetVoiceChat(_settings.VoiceChat);
-        SetNoiseSuppression(_settings.NoiseSuppression);
-        SetVoiceActivitySensitivity(_settings.VoiceActivitySensitivity);
+        SetVoiceChat(_settings.voiceChat);
+        SetNoiseSuppression(_settings.voiceNoiseSuppression);
+        SetVoiceActivitySensitivity(_settings.voiceActivitySensitivity);
 #endregion
 
 #region Mouse Settings
-        SetMouseInvert(_settings.MouseInvert);
-        mouseSensitivitySlider.value = _settings.MouseSensitivity;
+        SetMouseInvert(_settings.mouseInverted != 0);
+        mouseSensitivitySlider.value = _settings.mouseSensitivityLevel;
 #endregion
 
 #region Tablet Settings
-        SetTabletInputToggle(_settings.TabletInputToggle);
+        SetTabletInputToggle(_settings.tabletInputToggle != 0);
 #endregion
 
 #region Crouch Settings
-        SetCrouchInputToggle(_settings.CrouchInputToggle);
+        SetCrouchInputToggle(_settings.crouchInputToggle != 0);
 #endregion
 
 #region Screen Mode Settings
-        SetScreenMode(_settings.ScreenMode);
+        SetScreenMode(_settings.screenMode);
 #endregion
 
 #region Resolution Settings
         // This runs after SetScreenMode, so the resolution is applied on top of the chosen screen
         // mode.
-        SetResolution(_settings.Resolution);
+        SetResolution(_settings.resolution);
 #endregion
 
 #region Quality Settings
         // The preset is applied after screen and resolution.
-        SetQuality(_settings.GraphicsQualityState);
+        SetQuality(_settings.quality);
 #endregion
 
 #region Brightness Settings
-        brightnessSlider.value = _settings.Brightness;
+        brightnessSlider.value = _settings.brightness;
 #endregion
 
 #region FOV Settings
         // The saved FOV is applied before the slider is updated. A saved value of 0 is treated as
         // unset, and the slider then falls back to 80.
-        SetFov(_settings.Fov);
+        SetFov(_settings.fov);
 
-        if (_settings.Fov != 0) fovSlider.value = _settings.Fov;
+        if (_settings.fov != 0) fovSlider.value = _settings.fov;
         else fovSlider.value = 80;
 #endregion
     }
@@ -339,44 +335,44 @@ public partial class SettingsUIController : UIObject
     {
         // Every preset locks the FOV slider, and only Custom unlocks it again below.
         fovSlider.interactable = false;
-        fovSlider.value = _settings.Fov;
+        fovSlider.value = _settings.fov;
 
         // The stored integer is cast to the enum, so its values 0 to 4 follow the declaration
         // order Low, Medium, High, Cinematic, Custom. Reordering the enum changes what saved files
         // mean. Other values match no case and leave the settings as they are.
-        switch ((GraphicsQualityState) _settings.GraphicsQualityState)
+        switch ((GraphicsQualityState) _settings.quality)
         {
             case GraphicsQualityState.Low:
-                _settings.TextureQuality = VolumeQuality.Level.Performance;
-                _settings.AntiAliasing = VolumeQuality.Level.Performance;
+                _settings.textureQuality = VolumeQuality.Level.Performance;
+                _settings.antialiasing = VolumeQuality.Level.Performance;
                 // Only the Low preset stores Vsync as 1. Every other preset stores 0.
-                _settings.Vsync = 1;
-                _settings.ShadowQuality = VolumeQuality.Level.Performance;
-                _settings.Volumetrics = VolumeQuality.Level.Performance;
+                _settings.vsync = 1;
+                _settings.shadow = VolumeQuality.Level.Performance;
+                _settings.volumetrics = VolumeQuality.Level.Performance;
 
                 break;
             case GraphicsQualityState.Medium:
-                _settings.TextureQuality = VolumeQuality.Level.Balanced;
-                _settings.AntiAliasing = VolumeQuality.Level.Performance;
-                _settings.Vsync = 0;
-                _settings.ShadowQuality = VolumeQuality.Level.Balanced;
-                _settings.Volumetrics = VolumeQuality.Level.Balanced;
+                _settings.textureQuality = VolumeQuality.Level.Balanced;
+                _settings.antialiasing = VolumeQuality.Level.Performance;
+                _settings.vsync = 0;
+                _settings.shadow = VolumeQuality.Level.Balanced;
+                _settings.volumetrics = VolumeQuality.Level.Balanced;
 
                 break;
             case GraphicsQualityState.High:
-                _settings.TextureQuality = VolumeQuality.Level.Quality;
-                _settings.AntiAliasing = VolumeQuality.Level.Balanced;
-                _settings.Vsync = 0;
-                _settings.ShadowQuality = VolumeQuality.Level.Quality;
-                _settings.Volumetrics = VolumeQuality.Level.Quality;
+                _settings.textureQuality = VolumeQuality.Level.Quality;
+                _settings.antialiasing = VolumeQuality.Level.Balanced;
+                _settings.vsync = 0;
+                _settings.shadow = VolumeQuality.Level.Quality;
+                _settings.volumetrics = VolumeQuality.Level.Quality;
 
                 break;
             case GraphicsQualityState.Cinematic:
-                _settings.TextureQuality = VolumeQuality.Level.Quality;
-                _settings.AntiAliasing = VolumeQuality.Level.Quality;
-                _settings.Vsync = 0;
-                _settings.ShadowQuality = VolumeQuality.Level.Quality;
-                _settings.Volumetrics = VolumeQuality.Level.Quality;
+                _settings.textureQuality = VolumeQuality.Level.Quality;
+                _settings.antialiasing = VolumeQuality.Level.Quality;
+                _settings.vsync = 0;
+                _settings.shadow = VolumeQuality.Level.Quality;
+                _settings.volumetrics = VolumeQuality.Level.Quality;
 
                 break;
             // Custom leaves the individual quality values as the player last set them.

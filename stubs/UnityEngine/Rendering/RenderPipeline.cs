@@ -1,0 +1,26 @@
+// Stand-in for UnityEngine.Rendering's pipeline and volume types the settings screen names.
+// Rendering is an engine subsystem that is not here: no render pipeline asset is active, and a
+// volume profile's overrides only hold their values.
+namespace UnityEngine.Rendering;
+
+public abstract class RenderPipelineAsset : ScriptableObject
+{
+}
+
+public static class GraphicsSettings
+{
+    public static RenderPipelineAsset renderPipelineAsset => null;
+}
+
+public class VolumeProfile : ScriptableObject
+{
+}
+
+public abstract class VolumeComponent : ScriptableObject
+{
+}
+
+public class FloatParameter
+{
+    public float value;
+}
