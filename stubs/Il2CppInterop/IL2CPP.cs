@@ -299,4 +299,7 @@ public static unsafe class IL2CPP
             ?? throw new MissingFieldException(wrapper.FullName, handleField);
         SetMethodBody((IntPtr)field.GetValue(null), body);
     }
+
+    /// <summary>The same lookup for callers that write the token unsigned.</summary>
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 }
