@@ -13,4 +13,6 @@ public struct LayerMask
     }
 
     public static implicit operator LayerMask(int intVal) => new() { m_Mask = intVal };
+
+    public static implicit operator int(LayerMask mask) => mask.m_Mask;
 }

@@ -1,5 +1,6 @@
 // Stand-in for the engine's mesh and line renderers and MaterialPropertyBlock (per-renderer
-// material values). Rendering is not here: they draw nothing.
+// material values). Rendering is not here: they draw nothing; a mesh renderer keeps the property
+// block set on it, which keeps its textures.
 namespace UnityEngine;
 
 public class MeshRenderer : Renderer
@@ -7,6 +8,10 @@ public class MeshRenderer : Renderer
     public MeshRenderer(IntPtr pointer) : base(pointer)
     {
     }
+
+    public MaterialPropertyBlock PropertyBlock { get; private set; }
+
+    public void SetPropertyBlock(MaterialPropertyBlock properties) => PropertyBlock = properties;
 }
 
 public class LineRenderer : Renderer
@@ -21,4 +26,12 @@ public class MaterialPropertyBlock : Il2CppSystem.Object
     public MaterialPropertyBlock(IntPtr pointer) : base(pointer)
     {
     }
+
+    public MaterialPropertyBlock() : base()
+    {
+    }
+
+    public readonly Dictionary<string, Texture> Textures = new();
+
+    public void SetTexture(string name, Texture value) => Textures[name] = value;
 }

@@ -177,19 +177,19 @@ public abstract class CheckpointSave : Il2CppSystem.Object
 		}
 	}
 
-	public static unsafe Dictionary<int, Il2CppStructArray<byte>> SavedInteractions
+	public static unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<byte>> SavedInteractions
 	{
 		get
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(CheckpointSave.NativeFieldInfoPtr_SavedInteractions, (void*)(&ptr));
 			IntPtr pointer = ptr;
-			Dictionary<int, Il2CppStructArray<byte>> result;
+			Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<byte>> result;
 			// An empty static field yields null here, so callers must check for null before
 			// enumerating the dictionary.
 			if (ptr != (IntPtr)0)
 			{
-				Dictionary<int, Il2CppStructArray<byte>> dictionary = Il2CppObjectPool.Get<Dictionary<int, Il2CppStructArray<byte>>>(pointer);
+				Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<byte>> dictionary = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<byte>>>(pointer);
 				result = dictionary;
 			}
 			else

@@ -7,7 +7,6 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Assertions;
-using UnityUtilities;
 using Debug = UnityEngine.Debug;
 
 namespace DorteFen.Core.Systems.Heatmaps;

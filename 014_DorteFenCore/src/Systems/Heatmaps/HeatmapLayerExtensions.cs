@@ -1,5 +1,4 @@
 using UnityEngine;
-using DorteFen.Core.Utilities;
 
 namespace DorteFen.Core.Systems.Heatmaps;
 

@@ -2,8 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using DorteFen.Core.Systems.DebugConsoleTowerFall;
-using DorteFen.Core.Systems.DebugConsoleTowerFall.Commands;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;

@@ -308,11 +308,17 @@ namespace DorteFen.Core.Systems.Objectives
 		}
 
 		/// <summary>
-		/// Resolved in field initialisers rather than a static constructor, so these depend on the
-		/// class pointer store already holding this class.
+		/// Resolved in the static constructor, once the class is looked up by name.
 		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_WriteObjective_Public_Static_Void_NetworkWriter_Objective_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectiveExtensions>.NativeClassPtr, 100664504);
+		static ObjectiveExtensions()
+		{
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Systems.Objectives", "ObjectiveExtensions");
+			NativeMethodInfoPtr_WriteObjective_Public_Static_Void_NetworkWriter_Objective_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664504);
+			NativeMethodInfoPtr_ReadObjective_Public_Static_Objective_NetworkReader_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664505);
+		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_ReadObjective_Public_Static_Objective_NetworkReader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectiveExtensions>.NativeClassPtr, 100664505);
+		private static readonly IntPtr NativeMethodInfoPtr_WriteObjective_Public_Static_Void_NetworkWriter_Objective_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReadObjective_Public_Static_Objective_NetworkReader_0;
 	}
 }

@@ -354,20 +354,20 @@ namespace DorteFen.Core.Systems.Objectives
         /// Direct access to the dictionary field that bypasses the native getter and setter;
         /// writing here skips any logic the private native setter runs.
         /// </summary>
-        public unsafe Dictionary<string, Objective> _Objectives_k__BackingField
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Objective> _Objectives_k__BackingField
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Objectives_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Dictionary<string, Objective> result;
+                Il2CppSystem.Collections.Generic.Dictionary<string, Objective> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Dictionary<string, Objective>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Objective>>(intPtr2);
                 }
                 return result;
             }
@@ -534,7 +534,7 @@ namespace DorteFen.Core.Systems.Objectives
         /// Objectives keyed by string; the getter returns the same native dictionary the manager
         /// uses, so changes made through it act on the shared state directly.
         /// </summary>
-        public unsafe Dictionary<string, Objective> Objectives
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Objective> Objectives
         {
             [CachedScanResults(RefRangeStart = 28790, RefRangeEnd = 28792, XrefRangeStart = 28790, XrefRangeEnd = 28792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(2)]
@@ -545,14 +545,14 @@ namespace DorteFen.Core.Systems.Objectives
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Objectives_Public_get_Dictionary_2_String_Objective_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
-                Dictionary<string, Objective> result;
+                Il2CppSystem.Collections.Generic.Dictionary<string, Objective> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Dictionary<string, Objective>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Objective>>(intPtr3);
                 }
                 return result;
             }

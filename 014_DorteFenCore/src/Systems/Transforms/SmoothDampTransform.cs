@@ -64,7 +64,7 @@ namespace DorteFen.Core.Systems.Transforms
 
             HandlePositionDamping(lastReleativePosition, TargetLocalPosition, out output);
 
-            if (invertedDamping.toggle)
+            if (invertedDamping.enabled)
             {
                 Vector3 outputInverted = HandleInvertedDamping(output, TargetLocalPosition);
                 transform.localPosition = outputInverted;
@@ -110,14 +110,14 @@ namespace DorteFen.Core.Systems.Transforms
                 velocityAverage += velocityArray[i];
             velocityAverage /= velocityArray.Length;
 
-            if (clampVelocityX.toggle)
-                velocityAverage.x = clampVelocityX.range.Clamp(velocityAverage.x);
+            if (clampVelocityX.enabled)
+                velocityAverage.x = Mathf.Clamp(velocityAverage.x, clampVelocityX.value.min, clampVelocityX.value.max);
 
-            if (clampVelocityY.toggle)
-                velocityAverage.y = clampVelocityY.range.Clamp(velocityAverage.y);
+            if (clampVelocityY.enabled)
+                velocityAverage.y = Mathf.Clamp(velocityAverage.y, clampVelocityY.value.min, clampVelocityY.value.max);
 
-            if (clampVelocityZ.toggle)
-                velocityAverage.z = clampVelocityZ.range.Clamp(velocityAverage.z);
+            if (clampVelocityZ.enabled)
+                velocityAverage.z = Mathf.Clamp(velocityAverage.z, clampVelocityZ.value.min, clampVelocityZ.value.max);
 
             // The clamped average is integrated from the current local position, not from the
             // target.

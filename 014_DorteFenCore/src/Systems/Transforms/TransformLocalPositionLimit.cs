@@ -16,13 +16,13 @@ public class TransformLocalPositionLimit : MonoBehaviour
         
         // Max is reduced by 0.0001, so a value equal to max lands just inside; a range of min 0,
         // max 1 caps at 0.9999.
-        if (clampX.useRange)
-            position.x = Mathf.Clamp(position.x, clampX.range.min, clampX.range.max - 0.0001f);
+        if (clampX.enabled)
+            position.x = Mathf.Clamp(position.x, clampX.value.min, clampX.value.max - 0.0001f);
         
-        if (clampY.useRange)
-            position.y = Mathf.Clamp(position.y, clampY.range.min, clampY.range.max - 0.0001f);
+        if (clampY.enabled)
+            position.y = Mathf.Clamp(position.y, clampY.value.min, clampY.value.max - 0.0001f);
         
-        if (clampZ.useRange)
-            position.z = Mathf.Clamp(position.z, clampZ.range.min, clampZ.range.max - 0.0001f);
+        if (clampZ.enabled)
+            position.z = Mathf.Clamp(position.z, clampZ.value.min, clampZ.value.max - 0.0001f);
     }
 }

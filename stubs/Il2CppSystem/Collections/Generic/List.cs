@@ -43,4 +43,12 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
+
+    /// <summary>The wrapped native enumerator of a list (a value type handed on by pointer).</summary>
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

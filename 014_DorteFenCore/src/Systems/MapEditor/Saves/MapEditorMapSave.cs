@@ -49,7 +49,7 @@ public class MapEditorMapSave : Il2CppSystem.Object
 
 	[CallerCount(49)]
 	[CachedScanResults(RefRangeStart = 96604, RefRangeEnd = 96653, XrefRangeStart = 96604, XrefRangeEnd = 96653, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe MapEditorMapSave(string name, List<MapEditorObjectData> objects) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapEditorMapSave>.NativeClassPtr))
+	public unsafe MapEditorMapSave(string name, Il2CppSystem.Collections.Generic.List<MapEditorObjectData> objects) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapEditorMapSave>.NativeClassPtr))
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
@@ -103,14 +103,14 @@ public class MapEditorMapSave : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe List<MapEditorObjectData> mapEditorObjects
+	public unsafe Il2CppSystem.Collections.Generic.List<MapEditorObjectData> mapEditorObjects
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(MapEditorMapSave.NativeFieldInfoPtr_mapEditorObjects)));
 			if (intPtr != (IntPtr)0)
 			{
-				return Il2CppObjectPool.Get<List<MapEditorObjectData>>(intPtr);
+				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MapEditorObjectData>>(intPtr);
 			}
 			return null;
 		}

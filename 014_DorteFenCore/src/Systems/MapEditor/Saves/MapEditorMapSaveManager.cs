@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using DorteFen;
-using DorteFen.Core.Systems.MapEditor.UIScreens;
 using Mirror;
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -135,7 +135,7 @@ public class MapEditorUIController : UIObject
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 575627, XrefRangeEnd = 575632, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDisable()
+	protected override unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -378,13 +378,13 @@ public class MapEditorUIController : UIObject
 	/// This is the IL2CPP list type, not System.Collections.Generic.List, so it cannot be passed
 	/// where a managed list is expected.
 	/// </summary>
-	public unsafe List<MapEditorUIObject> uiObjects
+	public unsafe Il2CppSystem.Collections.Generic.List<MapEditorUIObject> uiObjects
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = *(IntPtr*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiObjects));
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<MapEditorUIObject>>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MapEditorUIObject>>(value);
 		}
 		set
 		{

@@ -35,7 +35,7 @@ namespace DorteFen.Core.Systems.MapEditor.UI
 			// instead of throwing.
 			if(mapEditorObjectPropertiesUI != null)
 			{
-				mapEditorObjectPropertiesUI.OpenMaterialSelectionUI();
+				mapEditorObjectPropertiesUI.SetSelectedMaterial(this);
 			}
 		}
     }

@@ -1,0 +1,21 @@
+// Stand-in for Il2CppSystem.Action and Predicate<T>, the wrapped native delegates; one is made
+// from a managed delegate and hands it on by pointer.
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem;
+
+public sealed class Action : MulticastDelegate
+{
+    public Action(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public static implicit operator Action(System.Action a) => DelegateSupport.ConvertDelegate<Action>(a);
+}
+
+public sealed class Predicate<T> : MulticastDelegate
+{
+    public Predicate(IntPtr pointer) : base(pointer)
+    {
+    }
+}
