@@ -55,6 +55,12 @@ public static class Physics
     }
 
     public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask) => new Collider[0];
+
+    public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+    {
+        hitInfo = default;
+        return false;
+    }
 }
 
 public struct Ray
