@@ -61,7 +61,7 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     public static implicit operator Il2CppStructArray<T>(T[] elements) => elements == null ? null : new Il2CppStructArray<T>(elements);
 }
 
-public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : class
 {
     public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
