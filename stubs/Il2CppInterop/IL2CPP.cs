@@ -291,5 +291,6 @@ public static unsafe class IL2CPP
             throw new InvalidOperationException(what + " handle was never resolved (missing static constructor?)");
     }
 
+    /// <summary>The same lookup for callers that write the token unsigned.</summary>
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 }
