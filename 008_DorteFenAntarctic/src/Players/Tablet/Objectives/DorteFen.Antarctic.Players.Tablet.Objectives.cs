@@ -415,20 +415,20 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives
 		/// Entries for the listed objectives; selectedObjectiveIndex is read as a position in this
 		/// list.
 		/// </summary>
-		public unsafe List<ObjectiveTabUIObject> objectiveUIs
+		public unsafe Il2CppSystem.Collections.Generic.List<ObjectiveTabUIObject> objectiveUIs
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerObjectiveTabletObjectivesTab.NativeFieldInfoPtr_objectiveUIs));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				List<ObjectiveTabUIObject> result;
+				Il2CppSystem.Collections.Generic.List<ObjectiveTabUIObject> result;
 				if (intPtr2 == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<ObjectiveTabUIObject>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObjectiveTabUIObject>>(intPtr2);
 				}
 				return result;
 			}
@@ -443,20 +443,20 @@ namespace DorteFen.Antarctic.Players.Tablet.Objectives
 		/// One group per objective type, so objectives of the same type share a single group
 		/// object.
 		/// </summary>
-		public unsafe Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup> objectiveUIGroups
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup> objectiveUIGroups
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerObjectiveTabletObjectivesTab.NativeFieldInfoPtr_objectiveUIGroups));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup> result;
+				Il2CppSystem.Collections.Generic.Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup> result;
 				if (intPtr2 == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<EObjectiveType, ObjectiveTabUIObjectGroup>>(intPtr2);
 				}
 				return result;
 			}

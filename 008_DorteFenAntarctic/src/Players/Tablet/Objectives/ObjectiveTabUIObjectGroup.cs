@@ -87,12 +87,12 @@ public partial class ObjectiveTabUIObjectGroup : MonoBehaviour
     /// Native list of the entry objects in this group, exposed as the runtime's own generic list
     /// type rather than a .NET list.
     /// </summary>
-    public unsafe List<ObjectiveTabUIObject> objectiveUIs
+    public unsafe Il2CppSystem.Collections.Generic.List<ObjectiveTabUIObject> objectiveUIs
     {
         get
         {
             IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectiveUIs));
-            return valuePtr != IntPtr.Zero ? Il2CppObjectPool.Get<List<ObjectiveTabUIObject>>(valuePtr) : null;
+            return valuePtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ObjectiveTabUIObject>>(valuePtr) : null;
         }
         set
         {
