@@ -534,11 +534,27 @@ public unsafe partial class Animator : Behaviour
         NativeMethodInfoPtr_StopPlayback_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StopPlayback", "System.Void");
         NativeMethodInfoPtr_StopRecording_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StopRecording", "System.Void");
         NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_runtimeAnimatorController", "UnityEngine.RuntimeAnimatorController");
+        NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetInteger", "System.Void", "System.String", "System.Int32");
         set_updateMode_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, AnimatorUpdateMode>>("UnityEngine.Animator::set_updateMode_Injected");
         set_runtimeAnimatorController_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, IntPtr>>("UnityEngine.Animator::set_runtimeAnimatorController_Injected");
     }
 
     public Animator(IntPtr pointer) : base(pointer)
     {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0;
+
+    /// <summary>
+    ///   <para>Sets the value of an int parameter.</para>
+    /// </summary>
+    public void SetInteger(string name, int value)
+    {
+        nint ret = default;
+        var __params = stackalloc void*[2];
+        __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(name);
+        __params[1] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 }

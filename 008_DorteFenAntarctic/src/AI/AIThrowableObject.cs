@@ -16,6 +16,27 @@ namespace DorteFen.Antarctic.AI
 {
 	public partial class AIThrowableObject : MonoBehaviour
 	{
+        private static readonly IntPtr NativeFieldInfoPtr_destroyDelay;
+        private static readonly IntPtr NativeFieldInfoPtr_angularVelocity;
+        private static readonly IntPtr NativeFieldInfoPtr_bounceOffPlayerForce;
+        private static readonly IntPtr NativeFieldInfoPtr_collisionDetectionDelay;
+        private static readonly IntPtr NativeFieldInfoPtr_playerCollisionSound;
+        private static readonly IntPtr NativeFieldInfoPtr__Rigidbody_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__HitPlayer_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_controller;
+        private static readonly IntPtr NativeFieldInfoPtr_rigidbodySync;
+        private static readonly IntPtr NativeFieldInfoPtr_playerSoundGenderParameterID;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Rigidbody_Public_get_Rigidbody_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Rigidbody_Private_set_Void_Rigidbody_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_HitPlayer_Public_get_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_HitPlayer_Private_set_Void_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_MonsterAntarctic_AIThrowingController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Throw_Public_Void_Double_Player_Vector3_InterruptionCheckHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ThrowCoroutine_Private_IEnumerator_Double_Player_Vector3_InterruptionCheckHandler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Drop_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ThrowLogic_Private_Void_Vector3_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Caches the native class, field and method handles once per process. Every property and
         /// method in this wrapper relies on them being set before first use.
@@ -359,6 +380,10 @@ namespace DorteFen.Antarctic.AI
 
 		public sealed partial class InterruptionCheckHandler : Il2CppSystem.MulticastDelegate
 		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Double_AsyncCallback_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
 			/// <summary>
 			/// Resolving the nested type reads the outer class pointer. That reference runs the
 			/// outer static constructor first, so the outer class is always ready before this
@@ -424,6 +449,19 @@ namespace DorteFen.Antarctic.AI
 		[ObfuscatedName("DorteFen.Antarctic.AI.AIThrowableObject+<ThrowCoroutine>d__19")]
 		public sealed partial class _ThrowCoroutine_d__19 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr_interruptionCheckHandler;
+			private static readonly IntPtr NativeFieldInfoPtr_throwNetworkTime;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_target;
+			private static readonly IntPtr NativeFieldInfoPtr_backupVelocity;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 			/// <summary>
 			/// The nested type name must match the native iterator class name exactly, including
 			/// the angle brackets, or the lookup fails.

@@ -11,6 +11,7 @@ namespace DorteFen.Antarctic.AI
         [System.Serializable]
         public partial class FeralThrowableObjectWithWeight : ValueWithWeight<AIThrowableObject>
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static FeralThrowableObjectWithWeight()
             {
                 // The native class is looked up as a type nested inside AIThrowingController, so

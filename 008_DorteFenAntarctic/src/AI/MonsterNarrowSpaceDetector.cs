@@ -13,9 +13,27 @@ namespace DorteFen.Antarctic.AI;
 
 public partial class MonsterNarrowSpaceDetector : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+	private static readonly IntPtr NativeFieldInfoPtr_collisionCheckLayermask;
+	private static readonly IntPtr NativeFieldInfoPtr_collisionCheckSettings;
+	private static readonly IntPtr NativeFieldInfoPtr_animator;
+	private static readonly IntPtr NativeFieldInfoPtr_animatorPropertyName;
+	private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+	private static readonly IntPtr NativeFieldInfoPtr__CollisionDetected_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CollisionDetected_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CollisionDetected_Protected_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateChanged_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckCollision_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[Serializable]
 	public partial class CheckSphereSettings : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_center;
+		private static readonly IntPtr NativeFieldInfoPtr_radius;
+		private static readonly IntPtr NativeMethodInfoPtr_CheckCollision_Public_Boolean_Transform_LayerMask_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe Vector3 center
 		{
 			get

@@ -11,9 +11,36 @@ using UnityEngine;
 namespace DorteFen.Antarctic.AI;
 public partial class MonsterOffMeshLinkMovementController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_navMeshSampleDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_slerpCenterOffsetY;
+    private static readonly IntPtr NativeFieldInfoPtr_rotationDuration;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpAnimationMinDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpAnimationDistanceYMultiplier;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpAnimationSpeedBaseValue;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpAnimationSpeedDistancePerUnit;
+    private static readonly IntPtr NativeFieldInfoPtr_skipAnimationNavMeshTags;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpUpConfig;
+    private static readonly IntPtr NativeFieldInfoPtr_jumpDownConfig;
+    private static readonly IntPtr NativeFieldInfoPtr_animationSpeedParameter;
+    private static readonly IntPtr NativeFieldInfoPtr_monster;
+    private static readonly IntPtr NativeFieldInfoPtr_navMeshAgent;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOffMeshLinkStateMachine_Public_Virtual_Final_New_IOffMeshLinkStateMachine_AgentOffMeshLinkTraversalContext_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTraverseOffMeshLink_Public_Virtual_Final_New_IEnumerable_AgentOffMeshLinkTraversalContext_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFinishTraversingOffMeshLink_Public_Virtual_Final_New_Void_AgentOffMeshLinkTraversalContext_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAbortTraversingOffMeshLink_Public_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Pathfinding_IOffMeshLinkHandler_get_name_Private_Virtual_Final_New_String_0;
     [Serializable]
     public partial class AnimtionConfig : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_trigger;
+        private static readonly IntPtr NativeFieldInfoPtr_duration;
+        private static readonly IntPtr NativeFieldInfoPtr_landingTime;
+        private static readonly IntPtr NativeFieldInfoPtr_movementCurve01;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         public unsafe string trigger
         {
             get
@@ -128,6 +155,32 @@ public partial class MonsterOffMeshLinkMovementController : MonoBehaviour
     [ObfuscatedName("DorteFen.Antarctic.AI.MonsterOffMeshLinkMovementController+<OnTraverseOffMeshLink>d__17")]
     public sealed partial class _OnTraverseOffMeshLink_d__17 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+        private static readonly IntPtr NativeFieldInfoPtr_context;
+        private static readonly IntPtr NativeFieldInfoPtr___3__context;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr__linkStartPosition_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__linkEndPosition_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr__startRotation_5__4;
+        private static readonly IntPtr NativeFieldInfoPtr__targetRotation_5__5;
+        private static readonly IntPtr NativeFieldInfoPtr__config_5__6;
+        private static readonly IntPtr NativeFieldInfoPtr__duration_5__7;
+        private static readonly IntPtr NativeFieldInfoPtr__movementTimer_5__8;
+        private static readonly IntPtr NativeFieldInfoPtr__rotationSlerpDuration_5__9;
+        private static readonly IntPtr NativeFieldInfoPtr__landingTimer_5__10;
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__11;
+        private static readonly IntPtr NativeFieldInfoPtr__lerpDuration_5__12;
+        private static readonly IntPtr NativeFieldInfoPtr__rotationLerpDuration_5__13;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Object__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
         static _OnTraverseOffMeshLink_d__17()
         {
             // The nested name keeps its angle brackets, because that is the name the native

@@ -9,6 +9,49 @@ using DorteFen.Core.Inventory;
 
 namespace DorteFen.Antarctic.AI {
     public partial class MonsterPlayerLightSourceDetector : MonoBehaviour {
+        private static readonly IntPtr NativeFieldInfoPtr_visionCheckSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_reflectionVisionCheckQuality;
+        private static readonly IntPtr NativeFieldInfoPtr_lightConeRadiusSteps;
+        private static readonly IntPtr NativeFieldInfoPtr_reflectionCheckStepDistance;
+        private static readonly IntPtr NativeFieldInfoPtr_maxChecksPerFrame;
+        private static readonly IntPtr NativeFieldInfoPtr_playersInRangeCheckInterval;
+        private static readonly IntPtr NativeFieldInfoPtr_lightHitResetTime;
+        private static readonly IntPtr NativeFieldInfoPtr_investigatePositionMovementSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_canReachTargetSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_monsterStateKey;
+        private static readonly IntPtr NativeFieldInfoPtr_interactionCooldown;
+        private static readonly IntPtr NativeFieldInfoPtr_monster;
+        private static readonly IntPtr NativeFieldInfoPtr_ambushController;
+        private static readonly IntPtr NativeFieldInfoPtr_lightBounceVisionCheckSettings;
+        private static readonly IntPtr NativeFieldInfoPtr_activeLightSources;
+        private static readonly IntPtr NativeFieldInfoPtr_updatePlayersInRangeTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_interactionCooldownTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_stepsX;
+        private static readonly IntPtr NativeFieldInfoPtr_stepsY;
+        private static readonly IntPtr NativeFieldInfoPtr_stepsLightIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_lightIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_lineDistance;
+        private static readonly IntPtr NativeFieldInfoPtr__lastHitTime;
+        private static readonly IntPtr NativeFieldInfoPtr__lastHitPosition;
+        private static readonly IntPtr NativeMethodInfoPtr_get_WasLightSeenRecently_Private_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LastHitPosition_Private_get_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_LastHitPosition_Private_set_Void_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldUpdateDestination_Public_Virtual_Final_New_Boolean_Monster_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDestination_Public_Virtual_Final_New_Void_byref_Vector3_byref_NavMeshMovementSettings_byref_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayersInRange_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsLightSourceValid_Private_Boolean_ItemLightSourceInteractions_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsLighOwnerValidTarget_Private_Boolean_ItemLightSourceInteractions_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeLightBounceVisionSettings_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DoesConeContainPoint_Private_Boolean_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DoesRayIntersectCone_Private_Boolean_Vector3_Vector3_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckLightConeCollisions_Private_Boolean_PlayerLightSource_byref_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetStepsState_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RaycastTowardsMonster_Private_Boolean_PlayerLightSource_Vector3_byref_Int32_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DoesLightSourceIntersectCone_Private_Boolean_PlayerLightSource_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDir_Private_Vector3_Vector3_Single_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and every field and method handle once, before any wrapper
         /// member can run. The class has to be initialised before its fields are looked up. Fields
@@ -484,6 +527,28 @@ namespace DorteFen.Antarctic.AI {
         }
 
         public partial class LightBounceVisionCheckSettings : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr__OriginPosition_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__OriginForward_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__LayerMask_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__FieldOfView_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__IgnoreFieldOfView_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__IgnoreFieldOfViewDistance_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__MaxDistance_k__BackingField;
+            private static readonly IntPtr NativeMethodInfoPtr_get_OriginPosition_Public_Virtual_Final_New_get_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_OriginPosition_Public_set_Void_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_OriginForward_Public_Virtual_Final_New_get_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_OriginForward_Public_set_Void_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_LayerMask_Public_Virtual_Final_New_get_LayerMask_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_LayerMask_Public_set_Void_LayerMask_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_FieldOfView_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_FieldOfView_Public_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IgnoreFieldOfView_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_IgnoreFieldOfView_Public_set_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IgnoreFieldOfViewDistance_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_IgnoreFieldOfViewDistance_Public_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_MaxDistance_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_MaxDistance_Public_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// A nested type is resolved through the outer class pointer, so the outer class
             /// pointer must already be stored.
@@ -660,6 +725,27 @@ namespace DorteFen.Antarctic.AI {
 
         [System.Serializable]
         public partial class VisionCheckSettings : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr__Transform_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__LayerMask_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__FieldOfView_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__IgnoreFieldOfView_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__IgnoreFieldOfViewDistance_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__MaxDistance_k__BackingField;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Transform_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Transform_Private_set_Void_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_OriginPosition_Public_Virtual_Final_New_get_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_OriginForward_Public_Virtual_Final_New_get_Vector3_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_LayerMask_Public_Virtual_Final_New_get_LayerMask_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_LayerMask_Public_set_Void_LayerMask_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_FieldOfView_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_FieldOfView_Private_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IgnoreFieldOfView_Public_Virtual_Final_New_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_IgnoreFieldOfView_Private_set_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IgnoreFieldOfViewDistance_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_IgnoreFieldOfViewDistance_Private_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_MaxDistance_Public_Virtual_Final_New_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_MaxDistance_Private_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static VisionCheckSettings() {
                 Il2CppClassPointerStore<VisionCheckSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MonsterPlayerLightSourceDetector>.NativeClassPtr, "VisionCheckSettings");
                 nint classPtr = Il2CppClassPointerStore<VisionCheckSettings>.NativeClassPtr;

@@ -13,6 +13,25 @@ namespace DorteFen.Antarctic.AI;
 
 public partial class MonsterPositionData : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+    private static readonly IntPtr NativeFieldInfoPtr_velocityEstimator;
+    private static readonly IntPtr NativeFieldInfoPtr_updateTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_mapZonesManager;
+    private static readonly IntPtr NativeFieldInfoPtr__ActiveZone_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__Velocity_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveMapZoneChanged;
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsOutside_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ActiveZone_Public_get_MapZone_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ActiveZone_Private_set_Void_MapZone_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ActiveZoneType_Public_get_EMapZoneTypeFlag_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Velocity_Public_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Velocity_Private_set_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0;
+    private static readonly IntPtr NativeMethodInfoPtr_remove_ActiveMapZoneChanged_Public_rem_Void_MapZoneChangeEventHandler_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MonsterPositionData()
     {
         // Everything else in this type is looked up through this class pointer, so it must be
@@ -356,6 +375,10 @@ public partial class MonsterPositionData : MonoBehaviour
 
     public sealed partial class MapZoneChangeEventHandler : Il2CppSystem.MulticastDelegate
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_MapZone_MapZone_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_MapZone_MapZone_AsyncCallback_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
         static MapZoneChangeEventHandler()
         {
             // A nested type is found through its outer class, so this depends on the class pointer

@@ -4,6 +4,7 @@ using UnityEngine.Events;
 using Mirror;
 using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
+using Random = UnityEngine.Random;
 
 namespace DorteFen.Antarctic.AI
 {
@@ -34,12 +35,10 @@ namespace DorteFen.Antarctic.AI
 
             foreach (var config in configs)
             {
-                if (config.updateTimer.IsRunning == false)
+                if (config.updateTimer.IsStarted == false)
                     continue;
 
-                config.updateTimer.Tick(Time.deltaTime);
-
-                if (config.updateTimer.IsRunning)
+                if (config.updateTimer.IsCompleted == false)
                     continue;
 
                 // The timer restarts whether or not the state matches, so each config keeps firing
@@ -105,7 +104,7 @@ namespace DorteFen.Antarctic.AI
 
             public void StartTimer()
             {
-                updateTimer = Timer.CreateSeconds(Random.Range(intervalMin, intervalMax));
+                updateTimer = new Timer(Random.Range(intervalMin, intervalMax));
             }
         }
     }

@@ -10,6 +10,17 @@ namespace DorteFen.Antarctic.AI;
 
 public partial class MonsterRootMotionHandler : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_monster;
+	private static readonly IntPtr NativeFieldInfoPtr_animator;
+	private static readonly IntPtr NativeFieldInfoPtr_hasPendingMove;
+	private static readonly IntPtr NativeFieldInfoPtr_lastPositionDelta;
+	private static readonly IntPtr NativeFieldInfoPtr_lastRotationDelta;
+	private static readonly IntPtr NativeFieldInfoPtr_lastActiveFrame;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe bool IsActive
 	{
 		[return: MarshalAs(UnmanagedType.U1)]

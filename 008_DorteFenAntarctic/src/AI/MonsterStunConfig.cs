@@ -6,8 +6,11 @@ namespace DorteFen.Antarctic.AI;
 /// MonsterStunConfig.
 /// </summary>
 [Serializable]
-public class MonsterStunConfig
+public class MonsterStunConfig : Il2CppSystem.Object
 {
+    public MonsterStunConfig() { }
+    public MonsterStunConfig(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Gets animator trigger.
     /// </summary>

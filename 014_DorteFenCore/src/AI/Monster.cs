@@ -12,12 +12,14 @@ namespace DorteFen.Core.AI;
 public class Monster : NetworkBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_state;
 
 	static Monster()
 	{
 		Il2CppClassPointerStore<Monster>.NativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.AI", "Monster");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "state");
 	}
 
 	public unsafe Monster()
@@ -32,4 +34,6 @@ public class Monster : NetworkBehaviour
 		: base(pointer)
 	{
 	}
+
+	public unsafe EMonsterState state => *(EMonsterState*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
 }

@@ -10,6 +10,21 @@ namespace DorteFen.Antarctic.AI.Stalker
 {
 	public partial class StalkerAmbushPoint : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_triggerCollider;
+		private static readonly IntPtr NativeFieldInfoPtr_playerDetectionBounds;
+		private static readonly IntPtr NativeFieldInfoPtr_offsetEnterAngle;
+		private static readonly IntPtr NativeFieldInfoPtr__AmbushPoint_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__AmbushAnimatorBool_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AmbushPoint_Public_get_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_AmbushPoint_Private_set_Void_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AmbushAnimatorBool_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_AmbushAnimatorBool_Private_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsAnyPlayerInside_Public_Boolean_List_1_Player_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ContainsPosition_Public_Boolean_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsEnterAngleValid_Public_Boolean_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetCenterPosition_Private_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetForwardVector_Private_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Runs once, before the first use of this type. Every handle used by the members below is
 		/// filled in here.
