@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -158,7 +157,7 @@ public class HighFaceCountFinder : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe int _FindHighFaceCountMeshes_b__1_0(ValueTuple<GameObject, int> m)
+		public unsafe int _FindHighFaceCountMeshes_b__1_0(Il2CppSystem.ValueTuple<GameObject, int> m)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
@@ -172,7 +171,7 @@ public class HighFaceCountFinder : MonoBehaviour
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 797168, XrefRangeEnd = 797169, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe int _FindTotalPolycountByName_b__3_0(KeyValuePair<string, int> m)
+		public unsafe int _FindTotalPolycountByName_b__3_0(Il2CppSystem.Collections.Generic.KeyValuePair<string, int> m)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
@@ -205,14 +204,14 @@ public class HighFaceCountFinder : MonoBehaviour
 			}
 		}
 
-		public static unsafe Func<ValueTuple<GameObject, int>, int> __9__1_0
+		public static unsafe Il2CppSystem.Func<Il2CppSystem.ValueTuple<GameObject, int>, int> __9__1_0
 		{
 			get
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &value);
 				// Null until the cached delegate has been created on the native side.
-				return value == 0 ? null : Il2CppObjectPool.Get<Func<ValueTuple<GameObject, int>, int>>(value);
+				return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<GameObject, int>, int>>(value);
 			}
 			set
 			{
@@ -220,13 +219,13 @@ public class HighFaceCountFinder : MonoBehaviour
 			}
 		}
 
-		public static unsafe Func<KeyValuePair<string, int>, int> __9__3_0
+		public static unsafe Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, int> __9__3_0
 		{
 			get
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &value);
-				return value == 0 ? null : Il2CppObjectPool.Get<Func<KeyValuePair<string, int>, int>>(value);
+				return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, int>>(value);
 			}
 			set
 			{

@@ -2,6 +2,8 @@ using System;
 
 public partial class ReplaceShaderMaterials : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object; no native constructor runs, so the pointer must already
     /// refer to a live ReplaceShaderMaterials instance.

@@ -10,6 +10,14 @@ namespace DorteFen.Core
     {
         public float min;
         public float max;
+
+        public FloatRange() { }
+
+        public FloatRange(float min, float max)
+        {
+            this.min = min;
+            this.max = max;
+        }
     }
 
     /// <summary>

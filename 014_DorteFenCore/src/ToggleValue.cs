@@ -8,6 +8,8 @@ namespace DorteFen.Core
     [Serializable]
     public class ToggleValue<T> : ToggleValue
     {
+        public ToggleValue() { }
+        public ToggleValue(IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// Starts false, so a newly added setting is ignored until switched on.
         /// </summary>
@@ -34,7 +36,9 @@ namespace DorteFen.Core
     /// <summary>
     /// A way of referencing a value from a settings menu that can be toggled off. Used with settings menus to have a setting be a default or unchanged value.
     /// </summary>
-    public class ToggleValue
+    public class ToggleValue : Il2CppSystem.Object
     {
+        public ToggleValue() { }
+        public ToggleValue(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -12,6 +12,8 @@ public static class DOTween
     public static Tweener To(DOGetter<float> getter, DOSetter<float> setter, float endValue, float duration) =>
         Play(new Tweener(getter, setter, endValue, duration));
 
+    public static Sequence Sequence() => Play(new Sequence());
+
     internal static T Play<T>(T tween) where T : Tween
     {
         if (runner == null)
@@ -34,11 +36,19 @@ public static class DOTween
     {
         foreach (var tween in Playing.ToList())
         {
-            if (!tween.active || !tween.Advance(deltaTime))
+            if (!tween.active || tween.paused || !tween.Advance(deltaTime))
                 continue;
-            Kill(tween);
-            tween.onComplete?.Invoke();
+            Complete(tween);
         }
+    }
+
+    internal static void Complete(Tween tween)
+    {
+        tween.complete = true;
+        Playing.Remove(tween);
+        if (tween.autoKill)
+            Kill(tween);
+        tween.onComplete?.Invoke();
     }
 }
 

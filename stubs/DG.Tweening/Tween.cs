@@ -1,6 +1,8 @@
 // Stand-in for DOTween's tweens: a tween moves a float from its value at start to an end value
 // over its duration, along its ease, for real: DOTween's runner object advances every playing
-// tween by the frame's scaled time in its Update. When done it calls OnComplete and is killed.
+// tween by the frame's scaled time in its Update. When done it calls OnComplete and is killed
+// (unless auto-kill is off: then it stays, complete). A sequence plays the tweens appended to it
+// one after another, and the tweens joined to one at the same time.
 namespace DG.Tweening;
 
 public delegate void TweenCallback();
@@ -22,6 +24,11 @@ public class Tween : Il2CppSystem.Object
     internal Ease ease = Ease.Unset;
     internal TweenCallback onComplete;
     internal bool active = true;
+    internal bool paused;
+    internal bool complete;
+    internal bool autoKill = true;
+
+    internal virtual float Duration => 0f;
 
     /// <summary>Advances the tween by a frame's time; true when it is done.</summary>
     internal virtual bool Advance(float deltaTime) => true;
@@ -74,11 +81,50 @@ public class Tweener : Tween
     }
 
     internal override void GoToEnd() => setter(endValue);
+
+    internal override float Duration => duration;
 }
 
 public sealed class Sequence : Tween
 {
+    private readonly List<(float start, Tween tween)> items = new();
+    private float lastStart;
+    private float duration;
+    private float elapsed;
+
     public Sequence(IntPtr pointer) : base(pointer)
     {
+    }
+
+    internal Sequence() : base()
+    {
+    }
+
+    internal Sequence Insert(Tween tween, bool join)
+    {
+        DOTween.Kill(tween);
+        tween.active = true;
+        lastStart = join ? lastStart : duration;
+        items.Add((lastStart, tween));
+        duration = Math.Max(duration, lastStart + tween.Duration);
+        return this;
+    }
+
+    internal override float Duration => duration;
+
+    internal override bool Advance(float deltaTime)
+    {
+        var from = elapsed;
+        elapsed += deltaTime;
+        foreach (var (start, tween) in items)
+            if (elapsed > start && !tween.complete && tween.Advance(elapsed - Math.Max(from, start)))
+                tween.complete = true;
+        return elapsed >= duration;
+    }
+
+    internal override void GoToEnd()
+    {
+        foreach (var (_, tween) in items)
+            tween.GoToEnd();
     }
 }

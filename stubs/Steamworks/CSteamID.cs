@@ -5,4 +5,9 @@ namespace Steamworks;
 public struct CSteamID
 {
     public ulong m_SteamID;
+
+    public CSteamID(ulong ulSteamID)
+    {
+        m_SteamID = ulSteamID;
+    }
 }

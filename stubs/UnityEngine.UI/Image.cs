@@ -10,4 +10,6 @@ public class Image : MaskableGraphic
     public Image(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Sprite sprite { get; set; }
 }

@@ -15,4 +15,6 @@ public class Selectable : UIBehaviour
     }
 
     public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+
+    public bool interactable { get; set; } = true;
 }

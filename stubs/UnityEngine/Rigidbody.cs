@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Rigidbody, a wrapped engine component. Physics is not simulated here:
-// the network sync wrappers only name the type.
+// Stand-in for UnityEngine.Rigidbody, a wrapped engine component, and ForceMode. Physics is not
+// simulated here: the network sync wrappers only name the type.
 namespace UnityEngine;
 
 public class Rigidbody : Component
@@ -7,4 +7,12 @@ public class Rigidbody : Component
     public Rigidbody(IntPtr pointer) : base(pointer)
     {
     }
+}
+
+public enum ForceMode
+{
+    Force = 0,
+    Acceleration = 5,
+    Impulse = 1,
+    VelocityChange = 2
 }

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Texture and Texture2D. Images are assets, which are not here.
+// Stand-in for UnityEngine.Texture, Texture2D and RenderTexture. Images are assets, which are not
+// here, and nothing renders into a render texture.
 namespace UnityEngine;
 
 public class Texture : Object
@@ -11,6 +12,13 @@ public class Texture : Object
 public sealed class Texture2D : Texture
 {
     public Texture2D(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class RenderTexture : Texture
+{
+    public RenderTexture(IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -2,6 +2,22 @@ namespace DorteFen.Antarctic.FX
 {
     public partial class ClockPropController : global::UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_HOUR_SECOND_STEP;
+        private static readonly IntPtr NativeFieldInfoPtr_MINUTE_SECOND_STEP;
+        private static readonly IntPtr NativeFieldInfoPtr_SECOND_SECOND_STEP;
+        private static readonly IntPtr NativeFieldInfoPtr_hoursHand;
+        private static readonly IntPtr NativeFieldInfoPtr_hoursInitialRotation;
+        private static readonly IntPtr NativeFieldInfoPtr_lastSecondInt;
+        private static readonly IntPtr NativeFieldInfoPtr_maxDistanceToPlayer;
+        private static readonly IntPtr NativeFieldInfoPtr_minutesHand;
+        private static readonly IntPtr NativeFieldInfoPtr_minutesInitialRotation;
+        private static readonly IntPtr NativeFieldInfoPtr_secondsHand;
+        private static readonly IntPtr NativeFieldInfoPtr_secondsInitialRotation;
+        private static readonly IntPtr NativeFieldInfoPtr_tickSound;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ClockPropController()
         {
             // Binds this managed wrapper to the native class by assembly, namespace and class

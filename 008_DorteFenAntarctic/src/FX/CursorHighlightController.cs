@@ -11,6 +11,16 @@ namespace DorteFen.Antarctic.FX{
 
 
 public partial class CursorHighlightController : UnityEngine.MonoBehaviour {
+	private static readonly IntPtr NativeFieldInfoPtr_lastLayer;
+	private static readonly IntPtr NativeFieldInfoPtr_objectsDefaultLayers;
+	private static readonly IntPtr NativeFieldInfoPtr_objectsToHighlight;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCursorEnter_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCursorExit_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetHightlighActive_Protected_Void_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 /// <summary>
 /// Binds this wrapper to the native class, runs its static initialiser, and caches field and method
 /// handles once, before any member can use them.

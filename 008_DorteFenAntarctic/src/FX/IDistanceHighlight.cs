@@ -12,6 +12,10 @@ namespace DorteFen.Antarctic.FX;
 
 public partial class IDistanceHighlight : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitHighlight_Public_Abstract_Virtual_New_Void_Int32_EDifficulty_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateHighlight_Public_Abstract_Virtual_New_Void_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BatchIndex_Public_Abstract_Virtual_New_get_Int32_0;
+
 	/// <summary>
 	/// Read through the object's own virtual slot, so each implementing type answers with its own
 	/// batch slot; the native exception, if any, is rethrown before the result is unboxed.

@@ -11,6 +11,12 @@ namespace DorteFen.Antarctic.Lobby;
 
 public partial class LobbyAudioFadeController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_lobbyManager;
+    private static readonly IntPtr NativeMethodInfoPtr_GameStartingListener_Private_Void_Double_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads and writes the native field in place, so the value is shared with native code; there
     /// is no managed copy to keep in sync.

@@ -11,6 +11,14 @@ namespace DorteFen.Antarctic.Lobby;
 
 public partial class LobbyDifficultySelectionUIObject : LobbyWhiteboardUIObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr__Difficulty_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_selectorAnimation;
+    private static readonly IntPtr NativeMethodInfoPtr_ButtonClickedListener_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetSelected_Public_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Difficulty_Public_get_EDifficulty_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Difficulty_Private_set_Void_EDifficulty_0;
+
     /// <summary>
     /// The getter runs the native property method, not a raw field read; the boxed result is
     /// unboxed into EDifficulty.

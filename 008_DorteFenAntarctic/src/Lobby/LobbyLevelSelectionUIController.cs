@@ -1,23 +1,15 @@
 using System;
 using System.Collections;
-using Antarctic.Core.Extensions;
-using AntarcticConfigEditor;
 using Dissonance;
 using FMODUnity;
-using DorteFen.Antarctic.Multiplayer;
 using Mirror;
 using TMPro;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.UI;
-using DorteFen.Antarctic.Data;
 using DorteFen.Antarctic.Levels;
-using DorteFen.Antarctic.Sound;
-using DorteFen.Antarctic.Systems.Mirror;
-using DorteFen.Antarctic.Unlockables;
-using DorteFen.Antarctic.UserData;
-using DorteFen.Antarctic.Utils;
-using DorteFen.Core.Extensions;
+using DorteFen.Core;
+using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Localisation;
 
 namespace DorteFen.Antarctic.Lobby
@@ -103,6 +95,16 @@ namespace DorteFen.Antarctic.Lobby
 
             // The current synced value is the fallback when nothing has been saved yet.
             selectedDifficulty = PlayerPrefs.GetInt(PREFS_SELECTED_DIFFICULTY, selectedDifficulty);
+
+            NetworkServer.RegisterHandler<LobbyLevelSelectionMessage>(ServerLevelSelectionMessageReceived);
+        }
+
+        void ServerLevelSelectionMessageReceived(NetworkConnectionToClient connection, LobbyLevelSelectionMessage message)
+        {
+            if (message.selection < 8)
+                selectedLevelIndex = message.selection;
+            else
+                selectedDifficulty = message.selection - 8;
         }
 
         public override void OnStartClient()
@@ -133,9 +135,9 @@ namespace DorteFen.Antarctic.Lobby
 
             // Index 0, 1 and 2 map to easy, ranger and expert, so difficultyLevelNames needs at
             // least three entries and one per difficulty UI object.
-            difficultyLevelNames[0].LocKey = Config.MakeConfigKey(Config.gameDifficultyEasyName);
-            difficultyLevelNames[1].LocKey = Config.MakeConfigKey(Config.gameDifficultyRangerName);
-            difficultyLevelNames[2].LocKey = Config.MakeConfigKey(Config.gameDifficultyExpertName);
+            difficultyLevelNames[0].Key = Config.MakeConfigKey(Config.gameDifficultyEasyName);
+            difficultyLevelNames[1].Key = Config.MakeConfigKey(Config.gameDifficultyRangerName);
+            difficultyLevelNames[2].Key = Config.MakeConfigKey(Config.gameDifficultyExpertName);
 
             for (var i = 0; i < difficultySelectionUIObjects.Length; i++)
             {
@@ -182,17 +184,15 @@ namespace DorteFen.Antarctic.Lobby
         public void OnLevelSelectionClicked(LobbyLevelSelectionUIObject selectionUIObject)
         {
             // Every click records when it happened, even one on a locked level that sends nothing.
-            NetworkedAntarcticNetworkManager.LastLevelInteractionClientLoopbackTicks = DateTimeOffset.Now.UtcTicks;
+            ValneliaNetworkManager.LastLevelInteractionClientLoopbackTicks = DateTimeOffset.Now.UtcTicks;
 
             if (selectionUIObject.State == LobbyLevelSelectionUIState.Unlocked)
             {
                 if (NetworkClient.active)
                 {
-                    // A client sends its pick to the lobby instead of writing the SyncVar, which
+                    // A client sends its pick to the server instead of writing the SyncVar, which
                     // only the server may set.
-                    NetworkedAntarcticNetworkManager.Transport.GetPlayersInLobby(NetworkClient.connection, true)
-                        .SendAntarcticPacket(GamePacketType.PlayerLobbyLevelSelectionInteraction,
-                            new[] { LevelLibrary.IndexOfLevel(selectionUIObject.Level) });
+                    NetworkClient.Send(new LobbyLevelSelectionMessage { selection = LevelLibrary.IndexOfLevel(selectionUIObject.Level) });
                 }
                 else
                 {
@@ -213,8 +213,8 @@ namespace DorteFen.Antarctic.Lobby
             if (CanInteractWithButtons())
             {
                 PlayInteractSound();
-                NetworkedAntarcticNetworkManager.ServerChangeScene(
-                    LevelLibrary.totalLevels > 0 ? LevelLibrary.AllSelectableLevels[selectedLevelIndex].fullPath : null);
+                Global.SceneLoader.ServerLoadScene(
+                    LevelLibrary.TryGetLevel(selectedLevelIndex, out Level level) ? level.fullPath : null);
             }
         }
 
@@ -261,10 +261,10 @@ namespace DorteFen.Antarctic.Lobby
             // Each selection change banks one skip, so the next PlayInteractSound call stays
             // silent instead of playing a click for a change that came from the network.
             skipInteractionSoundsCounter++;
-            selectedLevelText.SetKey(level.locName);
+            selectedLevelText.text = level.locName;
             // The difficulty text starts with the level name; OnSelectedDifficultyChanged later
             // adds " | difficulty" after it.
-            selectedDifficultyText.SetKey(level.locName);
+            selectedDifficultyText.text = level.locName;
 
             foreach (var item in levelSelectionUIObjects)
             {
@@ -283,15 +283,13 @@ namespace DorteFen.Antarctic.Lobby
 
         public void OnDifficultySelectionClicked(LobbyDifficultySelectionUIObject selectionUIObject)
         {
-            NetworkedAntarcticNetworkManager.LastLevelInteractionClientLoopbackTicks = DateTimeOffset.Now.UtcTicks;
+            ValneliaNetworkManager.LastLevelInteractionClientLoopbackTicks = DateTimeOffset.Now.UtcTicks;
 
             if (NetworkClient.active)
             {
-                // Difficulty picks use the same packet type as level picks, with 8 added to the
+                // Difficulty picks use the same message as level picks, with 8 added to the
                 // index, so difficulty 2 is sent as 10.
-                NetworkedAntarcticNetworkManager.Transport.GetPlayersInLobby(NetworkClient.connection, true)
-                    .SendAntarcticPacket(GamePacketType.PlayerLobbyLevelSelectionInteraction,
-                        new[] { selectionUIObject.Index + 8 });
+                NetworkClient.Send(new LobbyLevelSelectionMessage { selection = selectionUIObject.Index + 8 });
             }
             else
             {
@@ -351,7 +349,7 @@ namespace DorteFen.Antarctic.Lobby
             // Both UI checks fail on clients, where these objects are hidden, so only the host can
             // start the game, and only while no game is in progress.
             return this.lobbyPasswordUIParent.activeInHierarchy && inviteButton.gameObject.activeInHierarchy &&
-                   !MirrorRoomManager.singleton.isGameMidway;
+                   !Global.SceneLoader.IsLoadingScene;
         }
 
         void PlayInteractSound()
@@ -364,7 +362,7 @@ namespace DorteFen.Antarctic.Lobby
             }
             else
             {
-                SfxUtility.PlayPrefab(sfxInteract);
+                sfxInteract.Play();
             }
         }
 

@@ -9,6 +9,17 @@ namespace DorteFen.Antarctic.Lobby;
 
 public partial class LobbyLevelSelectionUIObject : LobbyWhiteboardUIObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr__LevelDisplayName_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__SceneName_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_developmentBuildOnly;
+	private static readonly IntPtr NativeMethodInfoPtr_ButtonClickedListener_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_LobbyLevelSelectionUIController_Int32_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LevelDisplayName_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SceneName_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_LevelDisplayName_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_SceneName_Private_set_Void_String_0;
+
 	/// <summary>
 	/// SceneName goes through the native getter and setter, so any logic in them runs;
 	/// _SceneName_k__BackingField below touches the field directly and skips it.

@@ -18,8 +18,29 @@ namespace DorteFen.Antarctic.Lobby
 {
     public partial class LobbyMirrorUISelectionObject : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_buttonNext;
+        private static readonly IntPtr NativeFieldInfoPtr_buttonPrev;
+        private static readonly IntPtr NativeFieldInfoPtr_currentValue;
+        private static readonly IntPtr NativeFieldInfoPtr_displayTextGetter;
+        private static readonly IntPtr NativeFieldInfoPtr_listener;
+        private static readonly IntPtr NativeFieldInfoPtr_maxValuePerBodyType;
+        private static readonly IntPtr NativeFieldInfoPtr_playerBody;
+        private static readonly IntPtr NativeFieldInfoPtr_valueText;
+        private static readonly IntPtr NativeMethodInfoPtr_ClampCurrentValue_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_Int32_EPlayerBody_SelectionChangeHandler_GetDisplayText_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NextButtonClickedListener_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPlayerBodyChanged_Public_Void_Int32_EPlayerBody_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrevButtonClickedListener_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateValueText_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public sealed partial class SelectionChangeHandler : global::Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Byte_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Byte_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe void EndInvoke(global::Il2CppSystem.IAsyncResult result)
@@ -87,6 +108,11 @@ namespace DorteFen.Antarctic.Lobby
 
         public sealed partial class GetDisplayText : global::Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Int32_Int32_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_String_IAsyncResult_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_String_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe string EndInvoke(global::Il2CppSystem.IAsyncResult result)

@@ -15,6 +15,16 @@ namespace DorteFen.Antarctic.Lobby
 {
     public partial class LobbyMusicController : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_lockerParameterEventEmitters;
+        private static readonly IntPtr NativeFieldInfoPtr_lockerParameterID;
+        private static readonly IntPtr NativeFieldInfoPtr_lockerParameterName;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnLocalPlayerHidingSpotStateChanged_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_LobbyMusicController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_LobbyMusicController_0;
+
         static LobbyMusicController()
         {
             // Resolves the native class once per process; every field and method pointer below

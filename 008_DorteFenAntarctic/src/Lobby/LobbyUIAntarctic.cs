@@ -8,22 +8,15 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Mirror;
-using ProjectAntarctic.LobbySystem;
-using ProjectAntarctic.MiscGameScripts;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.InputSystem.UI;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.VFX;
-using DorteFen.CharacterCustomizer.Mirror;
 using DorteFen.Core;
-using DorteFen.Core.Extensions;
 using DorteFen.Core.UI;
 using DorteFen.Core.UI.Lobby;
-using DorteFen.Core.VFX;
-using DorteFen.Core.Voice;
-using DorteFen.Shared.Mode;
 
 namespace DorteFen.Antarctic.Lobby;
 

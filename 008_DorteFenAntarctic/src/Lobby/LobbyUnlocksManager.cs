@@ -19,9 +19,21 @@ namespace DorteFen.Antarctic.Lobby;
 
 public partial class LobbyUnlocksManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_items;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [Serializable]
     public partial class UnlockItem : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_flag;
+        private static readonly IntPtr NativeFieldInfoPtr_name;
+        private static readonly IntPtr NativeFieldInfoPtr_objectToActivate;
+        private static readonly IntPtr NativeFieldInfoPtr_objectToDeactivate;
+        private static readonly IntPtr NativeFieldInfoPtr_unlocked;
+        private static readonly IntPtr NativeMethodInfoPtr_SetUnlocked_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe string name
         {
             get
@@ -228,6 +240,16 @@ public partial class LobbyUnlocksManager : MonoBehaviour
     [ObfuscatedName("DorteFen.Antarctic.Lobby.LobbyUnlocksManager+<Start>d__1")]
     public sealed partial class _Start_d__1 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
         /// <summary>
         /// State of the native coroutine's state machine; its values are set by the native MoveNext
         /// and are not meant to be written from managed code.

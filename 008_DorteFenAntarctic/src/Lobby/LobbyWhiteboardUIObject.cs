@@ -100,6 +100,39 @@ public class LobbyWhiteboardUIObject : MonoBehaviour
     /// </summary>
     public LobbyWhiteboardUIObject(IntPtr pointer) : base(pointer) { }
 
+    [CallerCount(0)]
+    public virtual unsafe void Init(LobbyLevelSelectionUIController controller, int index, bool unlocked)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+        args[1] = (IntPtr)(&index);
+        args[2] = (IntPtr)(&unlocked);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_LobbyLevelSelectionUIController_Int32_Boolean_0);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void SetSelected(bool selected)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&selected);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSelected_Public_Virtual_New_Void_Boolean_0);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    public unsafe void SetUnlocked(bool unlocked)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&unlocked);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUnlocked_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     // Fields
     public unsafe int _Index_k__BackingField
     {

@@ -9,6 +9,15 @@ namespace DorteFen.Antarctic.Misc;
 
 public partial class AddRandomForceOnEnable : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_forceMax;
+    private static readonly IntPtr NativeFieldInfoPtr_forceMin;
+    private static readonly IntPtr NativeFieldInfoPtr_forceMode;
+    private static readonly IntPtr NativeFieldInfoPtr_relative;
+    private static readonly IntPtr NativeFieldInfoPtr_torqueMax;
+    private static readonly IntPtr NativeFieldInfoPtr_torqueMin;
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this managed wrapper to the native class once per type; every field and method handle
     /// below depends on the class pointer set first here.

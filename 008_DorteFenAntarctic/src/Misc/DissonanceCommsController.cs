@@ -10,6 +10,14 @@ namespace DorteFen.Antarctic.Misc
 {
 	public partial class DissonanceCommsController : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_dissonanceComms;
+		private static readonly IntPtr NativeFieldInfoPtr_voiceFadeInDuration;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FadeInVoiceVolumeCoroutine_Private_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SceneLoadingStartedListener_Private_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static DissonanceCommsController()
 		{
 			// Resolves the native class by assembly, namespace and name; every field and method
@@ -64,14 +72,14 @@ namespace DorteFen.Antarctic.Misc
 	
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809822, XrefRangeEnd = 809827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe IEnumerator FadeInVoiceVolumeCoroutine()
+		public unsafe Il2CppSystem.Collections.IEnumerator FadeInVoiceVolumeCoroutine()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeInVoiceVolumeCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero return maps to null; otherwise the native enumerator is wrapped through the
 			// object pool so Unity can drive it as a coroutine.
-			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 	
 		[CallerCount(0)]
@@ -134,6 +142,17 @@ namespace DorteFen.Antarctic.Misc
 		[ObfuscatedName("DorteFen.Antarctic.Misc.DissonanceCommsController+<FadeInVoiceVolumeCoroutine>d__5")]
 		public sealed partial class _FadeInVoiceVolumeCoroutine_d__5 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			/// <summary>
 			/// Wrapper for the compiler-generated state machine behind FadeInVoiceVolumeCoroutine;
 			/// its nested type is resolved under the outer class, so the outer static setup must

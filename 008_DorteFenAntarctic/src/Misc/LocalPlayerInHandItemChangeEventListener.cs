@@ -14,9 +14,21 @@ namespace DorteFen.Antarctic.Misc
 {
     public partial class LocalPlayerInHandItemChangeEventListener : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_configs;
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeCoroutine_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SelectedItemChangedListener_Private_Void_Int32_InventoryItem_InventoryItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [Serializable]
         public partial class EventConfig : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_deselected;
+            private static readonly IntPtr NativeFieldInfoPtr_items;
+            private static readonly IntPtr NativeFieldInfoPtr_selected;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             public EventConfig(IntPtr pointer) : base(pointer)
             {
             }
@@ -236,6 +248,16 @@ namespace DorteFen.Antarctic.Misc
         [ObfuscatedName("DorteFen.Antarctic.Misc.LocalPlayerInHandItemChangeEventListener+<InitializeCoroutine>d__2")]
         public sealed partial class _InitializeCoroutine_d__2 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             public _InitializeCoroutine_d__2(IntPtr pointer) : base(pointer)
             {
             }

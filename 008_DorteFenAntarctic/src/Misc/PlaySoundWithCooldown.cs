@@ -10,6 +10,13 @@ namespace DorteFen.Antarctic.Misc;
 
 public partial class PlaySoundWithCooldown : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_cooldown;
+	private static readonly IntPtr NativeFieldInfoPtr_cooldownTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_eventEmitter;
+	private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its three fields and three methods once, before any wrapper use;
 	/// every accessor below reads these cached pointers, so a renamed native field or changed

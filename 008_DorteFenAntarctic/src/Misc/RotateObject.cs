@@ -8,6 +8,10 @@ namespace DorteFen.Antarctic.Misc;
 
 public partial class RotateObject : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_euler;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, the euler field and two methods by token once; every accessor
 	/// below depends on these cached pointers.

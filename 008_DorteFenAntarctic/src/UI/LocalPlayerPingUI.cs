@@ -19,20 +19,18 @@ public class LocalPlayerPingUI : MonoBehaviour
 
     private void Awake()
     {
-        updateTimer = new Timer(updateInterval, null);
-        updateTimer.Start();
+        updateTimer = new Timer(updateInterval);
     }
 
     private void Update()
     {
-        // Continues when Process reports completion this frame or the timer already finished;
-        // otherwise waits.
-        if (!(updateTimer.Process(Time.deltaTime) || updateTimer.isDone))
+        // Continues once the timer has finished; otherwise waits.
+        if (!updateTimer.IsCompleted)
             return;
 
         pingText.text = $"{GetLocalPing()}ms";
         UpdatePingSprite();
-        updateTimer.Restart();
+        updateTimer.Reset();
     }
 
     private void UpdatePingSprite()

@@ -262,11 +262,11 @@ public class NoiseMeterUI : MonoBehaviour
 		NativeFieldInfoPtr_noiseValuePropertyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, "noiseValuePropertyID");
 		// Methods are looked up by metadata token rather than by name; these tokens must match the
 		// native assembly or the invoke calls will reach the wrong method or none.
-		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663410u);
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663410);
 		// SetNoiseValue is resolved here, yet this wrapper exposes no managed method that invokes
 		// it.
-		NativeMethodInfoPtr_SetNoiseValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663411u);
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663412u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663413u);
+		NativeMethodInfoPtr_SetNoiseValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663411);
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663412);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoiseMeterUI>.NativeClassPtr, 100663413);
 	}
 }

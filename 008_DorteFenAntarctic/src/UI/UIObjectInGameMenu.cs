@@ -6,7 +6,7 @@ using Mirror;
 using UnityEngine;
 using UnityEngine.UI;
 using DorteFen.Core.UI;
-using DorteFen.Core.VisualEffects;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorteFen.Antarctic.UI;
 
@@ -99,7 +99,7 @@ public class UIObjectInGameMenu : UIObject {
             Debug.Log("EventInstance found");
             UnityEngine.Debug.Log(desc);
             highPassParameterID = param.id;
-            Debug.Log(param.name + param.id.instance);
+            Debug.Log(param.name + param.id.data1);
         } else
         {
             UnityEngine.Debug.Log(desc);

@@ -33,6 +33,11 @@ namespace DorteFen.Core.Network
         /// </summary>
         public float delayBeforeReady;
 
+        /// <summary>
+        /// When this machine's player last picked a level or difficulty in the lobby (UTC ticks).
+        /// </summary>
+        public static long LastLevelInteractionClientLoopbackTicks;
+
         public override void Start()
         {
             // Checked before base.Start so a missing transport is reported before Mirror tries to

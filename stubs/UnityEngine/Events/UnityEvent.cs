@@ -20,6 +20,8 @@ public abstract class UnityEventBase : Il2CppSystem.Object
     protected void RemoveCall(Delegate call) => calls.Remove(call);
 
     protected List<Delegate> Calls() => calls.ToList();
+
+    public void RemoveAllListeners() => calls.Clear();
 }
 
 public class UnityEvent : UnityEventBase

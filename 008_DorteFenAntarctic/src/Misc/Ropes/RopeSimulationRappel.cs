@@ -12,6 +12,11 @@ using Il2CppInterop.Common.Attributes;
 namespace DorteFen.Antarctic.Misc.Ropes;
 public partial class RopeSimulationRappel : DorteFen.Antarctic.Misc.Ropes.RopeSimulationBasic
 {
+	private static readonly IntPtr NativeFieldInfoPtr_rappelPointTransform;
+	private static readonly IntPtr NativeMethodInfoPtr_GetClosestRappelPointIndex_Private_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reference field stored in the native object; reads and writes go through the runtime field
 	/// offset rather than a managed field.
@@ -44,9 +49,9 @@ public partial class RopeSimulationRappel : DorteFen.Antarctic.Misc.Ropes.RopeSi
 		RopeSimulationRappel.NativeFieldInfoPtr_rappelPointTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, "rappelPointTransform");
 		// Methods are looked up by metadata token, so these numbers must match the loaded
 		// Antarctic.dll exactly.
-		RopeSimulationRappel.NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665068u);
-		RopeSimulationRappel.NativeMethodInfoPtr_GetClosestRappelPointIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665069u);
-		RopeSimulationRappel.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665070u);
+		RopeSimulationRappel.NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665068);
+		RopeSimulationRappel.NativeMethodInfoPtr_GetClosestRappelPointIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665069);
+		RopeSimulationRappel.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationRappel>.NativeClassPtr, 100665070);
 	}
 
 	[CallerCount(0)]

@@ -12,6 +12,15 @@ using Il2CppInterop.Common.Attributes;
 namespace DorteFen.Antarctic.Misc.Ropes;
 public partial class RopeSimulationSplines : DorteFen.Antarctic.Misc.Ropes.RopeSimulationBasic
 {
+	private static readonly IntPtr NativeFieldInfoPtr_defaultShapeSpline;
+	private static readonly IntPtr NativeFieldInfoPtr_splineContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_splineFill01;
+	private static readonly IntPtr NativeFieldInfoPtr_splineWeightCurve;
+	private static readonly IntPtr NativeMethodInfoPtr_CalculatePointSpacing_Protected_Virtual_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPointInitialPosition_Protected_Virtual_Vector3_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe UnityEngine.Splines.SplineContainer splineContainer
 	{
 		get
@@ -93,10 +102,10 @@ public partial class RopeSimulationSplines : DorteFen.Antarctic.Misc.Ropes.RopeS
 		RopeSimulationSplines.NativeFieldInfoPtr_defaultShapeSpline = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, "defaultShapeSpline");
 		// Tokens 100665071 to 100665074 follow one another and have to agree with the loaded
 		// assembly's metadata.
-		RopeSimulationSplines.NativeMethodInfoPtr_GetPointInitialPosition_Protected_Virtual_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665071u);
-		RopeSimulationSplines.NativeMethodInfoPtr_CalculatePointSpacing_Protected_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665072u);
-		RopeSimulationSplines.NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665073u);
-		RopeSimulationSplines.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665074u);
+		RopeSimulationSplines.NativeMethodInfoPtr_GetPointInitialPosition_Protected_Virtual_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665071);
+		RopeSimulationSplines.NativeMethodInfoPtr_CalculatePointSpacing_Protected_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665072);
+		RopeSimulationSplines.NativeMethodInfoPtr_UpdatePoints_Protected_Virtual_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665073);
+		RopeSimulationSplines.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RopeSimulationSplines>.NativeClassPtr, 100665074);
 	}
 
 	[CallerCount(0)]

@@ -9,6 +9,14 @@ namespace DorteFen.Antarctic.Systems.CCTV;
 
 public partial class CCTVCameraController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_configIndex;
+    private static readonly IntPtr NativeFieldInfoPtr_configs;
+    private static readonly IntPtr NativeFieldInfoPtr_renderCamera;
+    private static readonly IntPtr NativeFieldInfoPtr_updateInterval;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateCoroutine_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, runs its static initialiser, then caches field and method
     /// handles. The class pointer must be set before any lookup below, since every lookup takes it;
@@ -177,6 +185,10 @@ public partial class CCTVCameraController : MonoBehaviour
     [Serializable]
     public partial class CameraConfig : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_renderTexture;
+        private static readonly IntPtr NativeFieldInfoPtr_transform;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The nested type is found through the outer class pointer, so the outer static
         /// constructor must have run first; reading it here triggers that.
@@ -256,6 +268,16 @@ public partial class CCTVCameraController : MonoBehaviour
     [ObfuscatedName("DorteFen.Antarctic.Systems.CCTV.CCTVCameraController+<UpdateCoroutine>d__5")]
     public sealed partial class _UpdateCoroutine_d__5 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
         /// <summary>
         /// Bound to the compiler-made state machine behind UpdateCoroutine by its generated nested
         /// name; the name must match exactly or the class is not found.

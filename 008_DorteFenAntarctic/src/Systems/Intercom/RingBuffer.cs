@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 namespace DorteFen.Antarctic.Systems.Intercom;
 
-public class RingBuffer<T> : Il2CppSystem.Object
+public class RingBuffer<T> : Il2CppSystem.Object where T : unmanaged
 {
 	private static readonly nint NativeFieldInfoPtr_buffer;
 
