@@ -1,15 +1,23 @@
 // The user's clicks that set the game's jobs going. The engine delivers a click on a button to the
 // button's onClick; here a word on the command line stands for the click and invokes that onClick,
 // so the game's own listener runs.
+using DorteFen.Antarctic.Lobby;
+using DorteFen.Antarctic.UI;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.UI.MainMenu;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
 
 namespace Start;
 
 public static class Clicks
 {
-    public static readonly string[] Names = { "host", "online", "settings", "discord", "quit" };
+    public static readonly string[] Names =
+    {
+        "host", "online", "settings", "discord", "quit", "intro",
+        "easy", "ranger", "expert", "password", "copy", "invite", "start", "menu"
+    };
 
     public static void Click(string name)
     {
@@ -37,9 +45,41 @@ public static class Clicks
             case "quit":
                 menu.quitButton.onClick.Invoke();
                 break;
+            case "intro":
+                Press("Continue");
+                break;
+            case "easy" or "ranger" or "expert":
+                // A difficulty's selection object hands its click to the lobby's controller in its
+                // native listener (ButtonClickedListener), which is not here: in its place the
+                // controller is handed the click.
+                var difficulty = Object.FindObjectsOfType<LobbyDifficultySelectionUIObject>()
+                    .First(d => d.name.Equals(name, StringComparison.OrdinalIgnoreCase));
+                Object.FindObjectOfType<LobbyLevelSelectionUIController>().OnDifficultySelectionClicked(difficulty);
+                break;
+            case "password":
+                Press("Show Password");
+                break;
+            case "copy":
+                Press("Copy Password");
+                break;
+            case "invite":
+                Press("Invite");
+                break;
+            case "start":
+                Press("Start Game");
+                break;
+            case "menu":
+                // Escape opens the in-game menu through PlayerUIAntarctic's input listener, which is
+                // not built yet (it waits on the map's intro skip): in its place the menu is toggled.
+                Object.FindObjectOfType<UIObjectInGameMenu>().Toggle();
+                break;
             default:
                 Console.Error.WriteLine($"Unknown click '{name}' (one of: {string.Join(", ", Names)})");
                 break;
         }
     }
+
+    /// <summary>Clicks the button of the loaded scenes that has the name.</summary>
+    private static void Press(string button) =>
+        Object.FindObjectsOfType<Button>().First(b => b.name == button).onClick.Invoke();
 }

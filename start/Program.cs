@@ -3,7 +3,7 @@
 // first scene (whose root objects Scenes.cs names, since the scene files are not in the
 // repository), and runs the frame loop, printing the game's log. Words after the frame count stand
 // for the user's clicks (Clicks.cs), made one every 30 frames from frame 30.
-// Usage: dotnet run --project start [frames] [click ...]   (default: 300 host)
+// Usage: dotnet run --project start [frames] [click ...]   (default: 300 host expert start)
 using UnityEngine;
 
 namespace Start;
@@ -15,7 +15,11 @@ public static class Program
     public static int Main(string[] args)
     {
         var frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 300;
-        var clicks = args.SkipWhile(a => int.TryParse(a, out _)).DefaultIfEmpty("host").ToList();
+        // Words that start with a dash are the game's own command-line arguments (such as
+        // -RECORD_PLAYTEST), which it reads itself.
+        var clicks = args.SkipWhile(a => int.TryParse(a, out _)).Where(a => !a.StartsWith('-')).ToList();
+        if (clicks.Count == 0)
+            clicks = new() { "host", "expert", "start" };
         Boot.Launch();
         foreach (var click in clicks)
         {

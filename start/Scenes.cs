@@ -1,6 +1,15 @@
 // The game's scenes, by name, and the root objects each holds. The scene files are not in the
 // repository; what each scene creates is written here from what the game's code needs of it:
 // names, components and the references a scene file would set, nothing more.
+using System.Reflection;
+using DorteFen.Antarctic.FX;
+using DorteFen.Antarctic.Levels;
+using DorteFen.Antarctic.Lobby;
+using DorteFen.Antarctic.Misc;
+using DorteFen.Antarctic.Systems.CCTV;
+using DorteFen.Antarctic.Systems.PlaytestRecording;
+using DorteFen.Antarctic.UI;
+using DorteFen.Antarctic.UI.Notifications;
 using DorteFen.Core;
 using DorteFen.Core.Inputs;
 using DorteFen.Core.Network;
@@ -8,7 +17,13 @@ using DorteFen.Core.UI;
 using DorteFen.Core.UI.InGame;
 using DorteFen.Core.UI.Lobby;
 using DorteFen.Core.UI.MainMenu;
+using DorteFen.Core.Systems.Localisation;
+using FMODUnity;
+using Mirror;
+using TMPro;
 using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
@@ -28,6 +43,8 @@ public static class Scenes
             MainMenu();
         });
         SceneManager.RegisterScene(Constants.LOBBY_SCENE_NAME, Lobby);
+        for (var i = 0; LevelLibrary.TryGetLevel(i, out var level); i++)
+            SceneManager.RegisterScene(level.fullPath, Level);
     }
 
     /// <summary>The boot objects, on one root that the network manager keeps across scene loads:
@@ -53,8 +70,8 @@ public static class Scenes
     }
 
     /// <summary>The main menu: its panels (server list and host panel, one shown at a time, the
-    /// server list first), the popup and password panels, the splash animation and the five main
-    /// buttons.</summary>
+    /// server list first), the popup and password panels, the splash animation, the five main
+    /// buttons and the early-access intro with its countdown.</summary>
     private static void MainMenu()
     {
         var root = new GameObject("Main Menu");
@@ -74,14 +91,20 @@ public static class Scenes
         menu.settingsButton = Child(root, "Settings").AddComponent<Button>();
         menu.discordButton = Child(root, "Discord").AddComponent<Button>();
         menu.quitButton = Child(root, "Quit").AddComponent<Button>();
+        var intro = Child(root, "Early Access Intro").AddComponent<EarlyAccessIntroController>();
+        intro.countdownTime = 3;
+        intro.countdownText = Child(intro.gameObject, "Countdown").AddComponent<TMP_Text>();
+        intro.countdownButton = Child(intro.gameObject, "Continue").AddComponent<Button>();
+        intro.countdownButton.interactable = false;
         root.SetActive(true);
         // Both panels are active when the menu wakes (its assertions find them); showing the server
         // list hides its group mate, the host panel, through the panels' own group logic.
         serverList.Show();
     }
 
-    /// <summary>The lobby, which the server loads once its session is up: the lobby screen and the
-    /// spawn points of the players.</summary>
+    /// <summary>The lobby, which the server loads once its session is up: the lobby screen, the
+    /// spawn points of the players and the whiteboard where the host picks the level and the
+    /// difficulty.</summary>
     private static void Lobby()
     {
         new GameObject("Lobby UI").AddComponent<LobbyUI>();
@@ -90,7 +113,83 @@ public static class Scenes
         spawnpoints.AddComponent<SpawnpointsManager>().playerSpawnpoints =
             Enumerable.Range(1, 4).Select(i => Child(spawnpoints, "Spawnpoint " + i).transform).ToArray();
         spawnpoints.SetActive(true);
+        LevelSelection();
+        NetworkServer.SpawnObjects();
     }
+
+    /// <summary>The whiteboard: one selection object a level (standing for it) and a difficulty,
+    /// the selected level and difficulty texts, the password with its show and copy buttons, and
+    /// the start and invite buttons.</summary>
+    private static void LevelSelection()
+    {
+        var root = new GameObject("Level Selection");
+        root.SetActive(false);
+        root.AddComponent<NetworkIdentity>();
+        var controller = root.AddComponent<LobbyLevelSelectionUIController>();
+        var levels = new List<LobbyLevelSelectionUIObject>();
+        for (var i = 0; LevelLibrary.TryGetLevel(i, out var level); i++)
+        {
+            var levelObject = Child(root, level.fullPath).AddComponent<LobbyLevelSelectionUIObject>();
+            levelObject.Level = level;
+            levels.Add(levelObject);
+        }
+        var difficulties = new[] { "Easy", "Ranger", "Expert" }.Select(name =>
+        {
+            var difficulty = Child(root, name).AddComponent<LobbyDifficultySelectionUIObject>();
+            difficulty.NameText = Child(difficulty.gameObject, "Name").AddComponent<TMP_Text>();
+            return difficulty;
+        }).ToArray();
+        var password = Child(root, "Password");
+        Set(controller, "levelSelectionUIObjects", levels.ToArray());
+        Set(controller, "difficultySelectionUIObjects", difficulties);
+        Set(controller, "difficultyLevelNames", difficulties.Select(d => new LocalisedString(d.name)).ToArray());
+        Set(controller, "selectedLevelText", Child(root, "Selected Level").AddComponent<TMP_Text>());
+        Set(controller, "selectedDifficultyText", Child(root, "Selected Difficulty").AddComponent<TMP_Text>());
+        Set(controller, "startGameButton", Child(root, "Start Game").AddComponent<Button>());
+        Set(controller, "inviteButton", Child(root, "Invite").AddComponent<Button>());
+        Set(controller, "lobbyPasswordUIParent", password);
+        Set(controller, "passwordText", Child(password, "Password Text").AddComponent<TMP_Text>());
+        Set(controller, "passwordShowButton", Child(password, "Show Password").AddComponent<Button>());
+        Set(controller, "passwordCopyButton", Child(password, "Copy Password").AddComponent<Button>());
+        Set(controller, "sfxInteract", root.AddComponent<StudioEventEmitter>());
+        root.SetActive(true);
+    }
+
+    /// <summary>A level, which the server loads when the host starts it: the playtest recording,
+    /// the player's HUD (in-game menu, ping, stamina, notifications, player list), a CCTV camera
+    /// with its screen and the post-processing volume with its vignette.</summary>
+    private static void Level()
+    {
+        new GameObject("Playtest Recording").AddComponent<PlaytestRecordingController>();
+        var hud = new GameObject("Player UI");
+        hud.SetActive(false);
+        var menu = Child(hud, "In-Game Menu").AddComponent<UIObjectInGameMenu>();
+        menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
+        var ping = Child(hud, "Ping").AddComponent<LocalPlayerPingUI>();
+        ping.pingImage = ping.gameObject.AddComponent<Image>();
+        ping.pingText = Child(ping.gameObject, "Ping Text").AddComponent<TMP_Text>();
+        Child(hud, "Stamina").AddComponent<StaminaUIController>();
+        Child(hud, "Notifications").AddComponent<NotificationUIController>();
+        var playerList = Child(hud, "Player List");
+        playerList.AddComponent<NetworkIdentity>();
+        playerList.AddComponent<PlayerListUI>();
+        hud.SetActive(true);
+        var cctv = new GameObject("CCTV Camera");
+        var camera = cctv.AddComponent<Camera>();
+        cctv.AddComponent<CCTVCameraController>().renderCamera = camera;
+        new GameObject("CCTV Screen").AddComponent<CCTVScreenController>().sourceCamera = camera;
+        var volume = new GameObject("Post Processing");
+        volume.SetActive(false);
+        volume.AddComponent<Volume>().profile = ScriptableObject.CreateInstance<VolumeProfile>();
+        volume.GetComponent<Volume>().profile.components.Add(ScriptableObject.CreateInstance<Vignette>());
+        volume.AddComponent<VignetteController>();
+        volume.SetActive(true);
+        NetworkServer.SpawnObjects();
+    }
+
+    /// <summary>Sets a component's serialized field, as the scene file does.</summary>
+    private static void Set(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
 
     private static GameObject Child(GameObject parent, string name, bool active = true)
     {

@@ -1,12 +1,23 @@
 // The level from the start (008's root, Systems, UI, Misc, Lobby and FX): the boot's main menu,
 // the lobby's level and difficulty selection, the playtest recording, the intercom and CCTV, the
 // HUD pieces.
+using DorteFen.Antarctic.FX;
+using DorteFen.Antarctic.Levels;
+using DorteFen.Antarctic.Lobby;
+using DorteFen.Antarctic.Misc;
+using DorteFen.Antarctic.Systems.CCTV;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
+using DorteFen.Antarctic.UI;
+using DorteFen.Core;
 using DorteFen.Core.Network;
-using DorteFen.Extensions;
 using DorteFen.Core.UI.MainMenu;
+using DorteFen.Extensions;
+using TMPro;
 using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
+using Object = UnityEngine.Object;
 
 namespace Game.Tests;
 
@@ -65,6 +76,131 @@ public class LevelTests
         finally
         {
             Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath);
+        }
+    }
+
+    private static TMP_Text Text(string name) => Object.FindObjectsOfType<TMP_Text>().First(t => t.name == name);
+
+    [Fact]
+    public void HostPicksLevelAndDifficultyShowsAndCopiesThePasswordAndStartsTheLevel()
+    {
+        // The host's last choice: the second level.
+        PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, Constants.SHIP_SCENE_NAME);
+        Start.Boot.Launch();
+        EngineLoop.Run(2);
+        try
+        {
+            Start.Clicks.Click("host");
+            EngineLoop.Run(60);
+            var controller = Object.FindObjectOfType<LobbyLevelSelectionUIController>();
+            Assert.Equal(1, controller.selectedLevelIndex);
+            Assert.Equal(Constants.SHIP_SCENE_NAME, Text("Selected Level").text);
+
+            // Only an unlocked level can be picked.
+            var first = Object.FindObjectsOfType<LobbyLevelSelectionUIObject>().First(o => LevelLibrary.IndexOfLevel(o.Level) == 0);
+            controller.OnLevelSelectionClicked(first);
+            EngineLoop.RunFrame();
+            Assert.Equal(1, controller.selectedLevelIndex);
+            first.State = LobbyLevelSelectionUIState.Unlocked;
+            controller.OnLevelSelectionClicked(first);
+            EngineLoop.RunFrame();
+            Assert.Equal(0, controller.selectedLevelIndex);
+            controller.selectedLevelIndex = 1;
+
+            Start.Clicks.Click("expert");
+            EngineLoop.RunFrame();
+            Assert.Equal(2, controller.selectedDifficulty);
+
+            Assert.Equal("********", Text("Password Text").text);
+            Start.Clicks.Click("password");
+            Start.Clicks.Click("copy");
+            Assert.Equal(8, controller.lobbyPassword.Length);
+            Assert.Equal(controller.lobbyPassword, Text("Password Text").text);
+            Assert.Equal(controller.lobbyPassword, GUIUtility.systemCopyBuffer);
+
+            Start.Clicks.Click("start");
+            EngineLoop.Run(30);
+            Assert.Equal(Constants.SHIP_SCENE_NAME, SceneManager.GetActiveScene().name);
+        }
+        finally
+        {
+            PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, "");
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    private static void LoadLevel()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        Global.SceneLoader.LoadScene(Constants.DELTA_7_SCENE_NAME);
+        EngineLoop.Run(5);
+    }
+
+    [Fact]
+    public void InGameMenuSlidesInAndOutAndTheLevelFindsItsVignette()
+    {
+        LoadLevel();
+        try
+        {
+            var menu = Object.FindObjectOfType<UIObjectInGameMenu>();
+            var panel = menu.tweenConfigs[0].rectTransform;
+            Start.Clicks.Click("menu");
+            EngineLoop.Run(30);
+            Assert.True(menu.IsActive);
+            Assert.Equal(menu.tweenConfigs[0].showUIPosX, panel.anchoredPosition.x, 3);
+            Start.Clicks.Click("menu");
+            EngineLoop.Run(30);
+            Assert.False(menu.IsActive);
+            Assert.Equal(menu.tweenConfigs[0].hideUIPosX, panel.anchoredPosition.x, 3);
+            Assert.NotNull(VignetteController.instance.vignette);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void CctvCameraRendersOnlyWhileItsScreenIsVisible()
+    {
+        LoadLevel();
+        try
+        {
+            var screen = Object.FindObjectOfType<CCTVScreenController>();
+            screen.OnBecameInvisible();
+            Assert.False(screen.sourceCamera.enabled);
+            screen.OnBecameVisible();
+            Assert.True(screen.sourceCamera.enabled);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void EarlyAccessIntroCountsDownThenItsButtonClosesIt()
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        try
+        {
+            var intro = Object.FindObjectOfType<EarlyAccessIntroController>();
+            EngineLoop.Run(65);
+            Assert.Equal("00:03", intro.countdownText.text);
+            Assert.False(intro.countdownButton.interactable);
+            EngineLoop.Run(130);
+            Assert.Equal("00:01", intro.countdownText.text);
+            Assert.True(intro.countdownButton.interactable);
+            Start.Clicks.Click("intro");
+            EngineLoop.RunFrame();
+            Assert.True(intro == null);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
         }
     }
 }

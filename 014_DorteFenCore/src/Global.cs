@@ -9,6 +9,9 @@ namespace DorteFen.Core
 {
     public class Global : MonoBehaviour
     {
+        public Global() { }
+        public Global(IntPtr pointer) : base(pointer) { }
+
         public static Global Instance { get; private set; }
         /// <summary>
         /// These accessors go through Instance, so they throw until some Global has run Awake.

@@ -155,4 +155,14 @@ public static class NetworkServer
             Destroy(identity.gameObject);
         connection.identity = null;
     }
+
+    /// <summary>Spawns the networked objects of the loaded scenes that are not spawned yet.</summary>
+    public static bool SpawnObjects()
+    {
+        if (!active)
+            return false;
+        foreach (var identity in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>().Where(i => !i.hasSpawned))
+            Spawn(identity.gameObject);
+        return true;
+    }
 }

@@ -15,6 +15,7 @@ namespace DorteFen.Antarctic.Misc
         public Button countdownButton;
         private IEnumerator Start()
         {
+            countdownButton.onClick.AddListener(ButtonClickedListener);
             while (countdownTime > 0)
             {
                 float timer = 1f;

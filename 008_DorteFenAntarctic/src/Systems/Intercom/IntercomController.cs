@@ -27,6 +27,12 @@ namespace DorteFen.Antarctic.Systems.Intercom
         bool waitingForServerResponse = false;
         public bool isPlayingAnimation = false;
 
+        private void Awake()
+        {
+            Instance = this;
+            VoiceHandler = GetComponent<IntercomVoiceHandler>();
+        }
+
         private void Update()
         {
             if (!waitingForServerResponse)
@@ -82,7 +88,8 @@ namespace DorteFen.Antarctic.Systems.Intercom
             VoiceHandler.UpdateSpeakerVisuals();
             if (player == PlayerAntarctic.LocalPlayer)
                 StartCoroutine(PlayerAnimationCoroutine(player, true));
-            StartCoroutine(PlayerAnimationCoroutine(player, false));
+            else
+                StartCoroutine(PlayerAnimationCoroutine(player, false));
         }
 
         IEnumerator PlayerAnimationCoroutine(PlayerAntarctic player, bool entering)
