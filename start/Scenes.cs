@@ -2,6 +2,8 @@
 // repository; what each scene creates is written here from what the game's code needs of it:
 // names, components and the references a scene file would set, nothing more.
 using System.Reflection;
+using DorteFen.Antarctic;
+using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
@@ -48,14 +50,21 @@ public static class Scenes
     }
 
     /// <summary>The boot objects, on one root that the network manager keeps across scene loads:
-    /// Global with the objects its fields name (the global UI, the scene loader with its loading
-    /// screen, the collectibles manager, the input handler), the network manager with its Steam
-    /// transport, the Steam join callbacks and the cursor controller.</summary>
+    /// the game's Global (GlobalAntarctic) with the objects its fields name (the global UI, the
+    /// scene loader with its loading screen, the collectibles manager, the input handler, the audio
+    /// fade, which fades the sound in as the lobby and each level load), the network manager with
+    /// its Steam transport, the Steam join callbacks and the cursor controller.</summary>
     private static void Persistent()
     {
         var root = new GameObject("Global");
         root.SetActive(false);
-        var global = root.AddComponent<Global>();
+        var global = root.AddComponent<GlobalAntarctic>();
+        global.audioFadeController = root.AddComponent<AudioFadeController>();
+        global.audioFadeController.fadeMaxDeltaTime = 0.1f;
+        global.audioFadeController.sceneConfigs = Enumerable.Range(0, LevelLibrary.totalLevels)
+            .Select(i => LevelLibrary.TryGetLevel(i, out var level) ? level.fullPath : null).Prepend(Constants.LOBBY_SCENE_NAME)
+            .Select(scene => new AudioFadeController.SceneConfig { sceneName = scene, fadeInTime = AudioFadeController.DEFAULT_FADE_IN_TIME })
+            .ToArray();
         var transport = root.AddComponent<ExtendedSteamTransport>();
         root.AddComponent<ValneliaNetworkManager>().transport = transport;
         root.AddComponent<SteamworksJoinRequestCallbacks>();

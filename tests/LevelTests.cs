@@ -35,6 +35,7 @@ public class LevelTests
         {
             Start.Boot.Launch();
             EngineLoop.RunFrame();
+            Assert.IsType<DorteFen.Antarctic.GlobalAntarctic>(Global.Instance);
             Assert.Empty(asserts);
             var menu = MainMenuUIController.Instance;
             Assert.True(menu.ServerListUIController.gameObject.activeSelf);

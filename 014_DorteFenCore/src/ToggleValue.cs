@@ -8,8 +8,14 @@ namespace DorteFen.Core
     [Serializable]
     public class ToggleValue<T> : ToggleValue
     {
-        public ToggleValue() { }
-        public ToggleValue(IntPtr pointer) : base(pointer) { }
+        public ToggleValue() : base()
+        {
+        }
+
+        public ToggleValue(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Starts false, so a newly added setting is ignored until switched on.
         /// </summary>
@@ -38,7 +44,12 @@ namespace DorteFen.Core
     /// </summary>
     public class ToggleValue : Il2CppSystem.Object
     {
-        public ToggleValue() { }
-        public ToggleValue(IntPtr pointer) : base(pointer) { }
+        public ToggleValue() : base()
+        {
+        }
+
+        public ToggleValue(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

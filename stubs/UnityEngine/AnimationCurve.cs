@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.AnimationCurve and Gradient, wrapped engine values that the light,
-// rope and noise meter wrappers hold. Curves and gradients are evaluated by native code only.
+// Stand-in for UnityEngine.AnimationCurve, a wrapped engine curve asset. Its keys are authored
+// in scenes and prefabs, which are not here: the audio and item components only name the type.
 namespace UnityEngine;
 
 public class AnimationCurve : Il2CppSystem.Object
@@ -9,6 +9,8 @@ public class AnimationCurve : Il2CppSystem.Object
     }
 }
 
+/// <summary>Stand-in for UnityEngine.Gradient, a wrapped engine colour gradient the noise meter
+/// holds; it is evaluated by native code only.</summary>
 public class Gradient : Il2CppSystem.Object
 {
     public Gradient(IntPtr pointer) : base(pointer)

@@ -1,9 +1,13 @@
-// Stand-in for UnityEngine.Light, a wrapped engine component. Nothing is lit here: the FX classes
-// only hold it.
+// Stand-in for UnityEngine.Light, the engine's light component. Rendering is an engine subsystem
+// that is not here: a light lights nothing.
 namespace UnityEngine;
 
-public sealed class Light : Behaviour
+public class Light : Behaviour
 {
+    public Light() : base()
+    {
+    }
+
     public Light(IntPtr pointer) : base(pointer)
     {
     }

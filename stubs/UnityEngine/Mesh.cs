@@ -1,15 +1,15 @@
-// Stand-in for UnityEngine.Mesh (a wrapped engine asset) and MeshFilter (a wrapped component).
-// Meshes are built and drawn by native code only.
+// Stand-in for UnityEngine.Mesh (a wrapped engine asset) and MeshFilter (the component that holds
+// one). Rendering is not here: the mesh wrappers only name the types.
 namespace UnityEngine;
 
-public sealed class Mesh : Object
+public class Mesh : Object
 {
     public Mesh(IntPtr pointer) : base(pointer)
     {
     }
 }
 
-public sealed class MeshFilter : Component
+public class MeshFilter : Component
 {
     public MeshFilter(IntPtr pointer) : base(pointer)
     {

@@ -1,8 +1,8 @@
-// Stand-in for UnityEngine.VFX.VisualEffect, the visual effect graph's component. Nothing is
-// drawn: the FX classes only hold it.
+// Stand-in for UnityEngine.VFX.VisualEffect, the visual effect graph component. Rendering is not
+// here: an effect shows nothing.
 namespace UnityEngine.VFX;
 
-public sealed class VisualEffect : Behaviour
+public class VisualEffect : Behaviour
 {
     public VisualEffect(IntPtr pointer) : base(pointer)
     {
