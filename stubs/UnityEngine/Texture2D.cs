@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Texture and Texture2D. Images are assets, which are not here; a texture
-// holds the raw data and pixels put into it (nothing is uploaded or drawn).
+// Stand-in for UnityEngine.Texture, Texture2D and RenderTexture. Images are assets, which are not
+// here; a texture holds the raw data and pixels put into it (nothing is uploaded or drawn), and
+// nothing renders into a render texture.
 namespace UnityEngine;
 
 public class Texture : Object
@@ -34,6 +35,13 @@ public sealed class Texture2D : Texture
     }
 
     public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
+    {
+    }
+}
+
+public class RenderTexture : Texture
+{
+    public RenderTexture(IntPtr pointer) : base(pointer)
     {
     }
 }

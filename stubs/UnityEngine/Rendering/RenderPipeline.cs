@@ -12,14 +12,6 @@ public static class GraphicsSettings
     public static RenderPipelineAsset renderPipelineAsset => null;
 }
 
-public class VolumeProfile : ScriptableObject
-{
-}
-
-public abstract class VolumeComponent : ScriptableObject
-{
-}
-
 public class FloatParameter
 {
     public float value;
