@@ -11,4 +11,6 @@ public class Collider : Component
     public Collider(IntPtr pointer) : base(pointer)
     {
     }
+
+    public bool enabled { get; set; } = true;
 }

@@ -23,6 +23,11 @@ public interface IBodyChangeListener
 
 	void OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab);
 
+	/// <summary>
+	/// Tells every body-change listener of a player that is initialising the body it has.
+	/// </summary>
+	static void InitializePlayer(PlayerBase player) => player.TellBodyChangeListeners(false);
+
 	static IBodyChangeListener()
 	{
 		// Every handle below depends on this class pointer. If the assembly, namespace or name

@@ -222,7 +222,7 @@ namespace DorteFen.Core.Players
 
             // This may not only trigger to the local player but also remote players.
             // There may be 0 or 1 instances at this time.
-            bodyParent.GetComponentsInChildren<VRPlayer>(true).ForEach(VRPlayerAdded);
+            System.Array.ForEach(bodyParent.GetComponentsInChildren<VRPlayer>(true), VRPlayerAdded);
 
             // Needs to go accross all (server AND client)
             IBodyChangeListener.InitializePlayer(this);
@@ -269,6 +269,24 @@ namespace DorteFen.Core.Players
         {
         }
 
+        private void VRPlayerAdded(VRPlayer vrPlayer) => VRPlayer = vrPlayer;
+
+        /// <summary>
+        /// A stunned player has no control of its movement.
+        /// </summary>
+        private void SetStunned(bool stunned) => PlayerController.enabled = !stunned;
+
+        /// <summary>
+        /// In no-clip mode the character controller is off, so the player moves through walls.
+        /// </summary>
+        private void OnEnterNoClip() => CharacterController.enabled = false;
+
+        private void OnExitNoClip() => CharacterController.enabled = true;
+
+        protected virtual void OnPlayerIKInitialized()
+        {
+        }
+
         #endregion
 
         #region Movement
@@ -306,10 +324,12 @@ namespace DorteFen.Core.Players
         {
             velocityEstimator.Update();
 
-            SyncData.state = PlayerServerController.GetPlayerState(this);
+            PlayerData syncData = SyncData;
+            syncData.state = PlayerServerController.GetPlayerState(this);
 
-            SyncData.safezoneType = SafezoneType;
-            SyncData.activeHidingSpot = ActiveHidingSpot;
+            syncData.safezoneType = SafezoneType;
+            syncData.activeHidingSpot = ActiveHidingSpot;
+            SyncData = syncData;
         }
 
         /// <summary>

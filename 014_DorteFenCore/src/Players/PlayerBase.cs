@@ -66,11 +66,20 @@ namespace DorteFen.Core.Players
                 var bodySet = playerBodyContainer.bodies[(int)CurrentBody];
                 PlayerObject = Instantiate(usingHeadlessModel ? bodySet.headless : bodySet.normal, transform);
             }
+            TellBodyChangeListeners(playerPrefabChanged);
+            OnCurrentBodyLoaded(PlayerObject, playerPrefabChanged);
+        }
+
+        /// <summary>
+        /// Tells the player's body-change listeners, in their execution order, of the body in
+        /// place (and that it was instantiated, when it was).
+        /// </summary>
+        internal void TellBodyChangeListeners(bool instantiated)
+        {
             var listeners = GetComponentsInChildren<IBodyChangeListener>(true).OrderBy(listener => listener.ExecutionOrder).ToList();
-            if (playerPrefabChanged)
+            if (instantiated)
                 listeners.ForEach(listener => listener.OnBodyInstantiated(this, CurrentBody, PlayerObject));
             listeners.ForEach(listener => listener.OnBodyChanged(this, CurrentBody, PlayerObject));
-            OnCurrentBodyLoaded(PlayerObject, playerPrefabChanged);
         }
 
         /// <summary>

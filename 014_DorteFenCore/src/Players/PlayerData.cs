@@ -110,5 +110,38 @@ namespace DorteFen.Core.Players
             NativeMethodInfoPtr_CheckFlag_Private_Boolean_EPlayerAnimationStateFlag_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerData>.NativeClassPtr, 100665544);
             NativeMethodInfoPtr_SetFlag_Private_Void_EPlayerAnimationStateFlag_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerData>.NativeClassPtr, 100665545);
         }
+
+        /// <summary>
+        /// The plain player code's view of a sync: position and rotation over the native fields (the
+        /// rotation as the body's yaw and the camera's pitch), and the player's state and safe zone
+        /// carried with them.
+        /// </summary>
+        [FieldOffset(0x24)] public EPlayerState state;
+        [FieldOffset(0x28)] public ESafezoneType safezoneType;
+        [FieldOffset(0x2C)] private int activeHidingSpotInstanceID;
+
+        public Vector3 position
+        {
+            get => Position;
+            set => Position = value;
+        }
+
+        public Quaternion rotation
+        {
+            get => Quaternion.Euler(CameraRotationX, BodyRotationY, 0f);
+            set
+            {
+                BodyRotationY = value.eulerAngles.y;
+                CameraRotationX = value.eulerAngles.x;
+            }
+        }
+
+        /// <summary>
+        /// The hiding spot the player is in, carried by its instance ID.
+        /// </summary>
+        public DorteFen.Core.Map.HidingSpotController activeHidingSpot
+        {
+            set => activeHidingSpotInstanceID = value != null ? value.GetInstanceID() : 0;
+        }
     }
 }

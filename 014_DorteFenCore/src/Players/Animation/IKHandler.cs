@@ -537,4 +537,9 @@ public class IKHandler : MonoBehaviour
 		IKHandler.NativeMethodInfoPtr_SetIKEnabled_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IKHandler>.NativeClassPtr, 100666203);
 		IKHandler.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IKHandler>.NativeClassPtr, 100666204);
 	}
+
+	/// <summary>
+	/// Raised once the IK rig is set up for the body.
+	/// </summary>
+	public event Action OnInitialized;
 }
