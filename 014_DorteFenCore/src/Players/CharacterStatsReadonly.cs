@@ -23,12 +23,4 @@ namespace DorteFen.Core.Players
         {
         }
     }
-
-    public partial class Player
-    {
-        /// <summary>
-        /// The kind of character this player is.
-        /// </summary>
-        public ECharacterStatsType CharacterStatsType;
-    }
 }

@@ -122,6 +122,11 @@ namespace DorteFen.Core.Players
 
         public ESafezoneType SafezoneType { get; set; } = ESafezoneType.None;
 
+        /// <summary>
+        /// The kind of character this player is.
+        /// </summary>
+        public ECharacterStatsType CharacterStatsType;
+
         public HidingSpotController ActiveHidingSpot { get; protected set; }
         public bool IsInSafezoneAgainstMonsters => ActiveHidingSpot != null || SafezoneType != ESafezoneType.None;
 
