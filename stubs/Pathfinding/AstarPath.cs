@@ -33,6 +33,25 @@ namespace Pathfinding
     /// <summary>A node of a navigation graph (none exist: no graph is scanned).</summary>
     public class GraphNode
     {
+        public NavGraph Graph { get; }
+    }
+
+    /// <summary>A navigation graph.</summary>
+    public class NavGraph
+    {
+    }
+
+    /// <summary>A graph a line can be cast along.</summary>
+    public interface IRaycastableGraph
+    {
+        bool Linecast(Vector3 start, Vector3 end, out GraphHitInfo hit);
+    }
+
+    /// <summary>Where a line cast along a graph left it.</summary>
+    public struct GraphHitInfo
+    {
+        public Vector3 point;
+        public GraphNode node;
     }
 
     /// <summary>The answer of a nearest-node query: the node and the closest point on it.</summary>
@@ -40,6 +59,9 @@ namespace Pathfinding
     {
         public GraphNode node;
         public Vector3 position;
+
+        /// <summary>Whether the query found a node.</summary>
+        public bool HasValue() => node != null;
     }
 
     /// <summary>Which nodes a nearest-node query may answer with.</summary>

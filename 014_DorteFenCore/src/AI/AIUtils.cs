@@ -9,6 +9,7 @@ using UnityEngine.AI;
 using UnityEngine.Profiling;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.Map;
 using DorteFen.Core.Players;
 using DorteFen.Core.Utilities;
 using Debug = UnityEngine.Debug;
@@ -41,8 +42,8 @@ namespace DorteFen.Core.AI
             if (navMeshAgent == null) return EPathStatus.Invalid;
 
             float distanceToDestination = AKUtils.GetHorizontalDistance(
-                navMeshAgent.nextPosition,
-                navMeshAgent.destination
+                navMeshAgent.transform.position,
+                navMeshAgent.Destination
             );
 
             if (distanceToDestination >= 0.2f) return EPathStatus.Complete;
@@ -69,6 +70,46 @@ namespace DorteFen.Core.AI
         {
             result = AstarPath.active;
             return result != null;
+        }
+
+        private static IRaycastableGraph ClosestRaycastableGraph(AstarPath astarPath, Vector3 position, NearestNodeConstraint constraint)
+        {
+            return astarPath.GetNearest(position, constraint).node?.Graph as IRaycastableGraph;
+        }
+
+        public static bool CalculatePathLength(this Path path, out float length)
+        {
+            length = path.GetTotalLength();
+            return path.vectorPath.Count > 0;
+        }
+
+        public static bool CalculatePathLength(this NavMeshPath path, out float length)
+        {
+            length = 0f;
+            for (int i = 1; i < path.corners.Length; i++) length += Vector3.Distance(path.corners[i - 1], path.corners[i]);
+            return path.status != NavMeshPathStatus.PathInvalid && path.corners.Length > 0;
+        }
+
+        /// <summary>
+        /// Starts a path from the agent to a random point between minDistance and maxDistance
+        /// away on the ground plane.
+        /// </summary>
+        public static ABPath OnStartMoving(CustomNavMeshAgent navMeshAgent, Transform transform, float minDistance, float maxDistance)
+        {
+            Vector3 direction = Quaternion.Euler(0f, UnityEngine.Random.Range(0f, 360f), 0f) * Vector3.forward;
+            Vector3 target = transform.position + direction * UnityEngine.Random.Range(minDistance, maxDistance);
+            ABPath path = ABPath.Construct(transform.position, target);
+            AstarPath.StartPath(path);
+            return path;
+        }
+
+        /// <summary>
+        /// Whether the task's agent can reach the noise's position.
+        /// </summary>
+        public static bool ValidatePlayerNoiseCanReachNavMeshTarget(this BehaviorDesigner.Runtime.Tasks.Task task, Vector3 position, CanReachTargetSettings canReachTargetSettings)
+        {
+            CustomNavMeshAgent navMeshAgent = task.GetComponent<CustomNavMeshAgent>();
+            return navMeshAgent != null && CanReachPosition(navMeshAgent, position, canReachTargetSettings, false, out _);
         }
 
         public static bool LinecastNavMesh(
@@ -185,7 +226,7 @@ namespace DorteFen.Core.AI
 
                 // don't detect the same transform more than once
                 int instanceId = transforms[i].GetInstanceID();
-                if (filteredInstanceIDs.Contains(instanceId)) continue;
+                if (playersInRangeBuffer.Contains(instanceId)) continue;
 
                 // Results go into the shared static buffer, which is never cleared here. Callers
                 // must clear it before a query and read it before the next one.
@@ -302,7 +343,7 @@ namespace DorteFen.Core.AI
                 // Without an active A* instance, this uses Unity's NavMesh. canReachTargetSettings
                 // must be non-null on this branch. distance is reset first so a failed check
                 // reports 0.
-                return SampleNavMesh(position, out NNInfo target_info, (float)canReachTargetSettings!.maxNavMeshPointDistance)
+                return SampleNavMesh(position, out NNInfo target_info, canReachTargetSettings!.maxNavmeshPointDistance.Value)
                        && navMeshAgent.CalculatePath(target_info.position, navMeshAgent.navMeshPath)
                        && navMeshAgent.navMeshPath.CalculatePathLength(out distance);
             }
@@ -318,9 +359,9 @@ namespace DorteFen.Core.AI
                 constrainToWalkable: true,
                 fallbackOnNonWalkableArea: false
             );
-            // Vent traversal needs both the settings flag and the caller flag. Null settings means
-            // no vents.
-            if ((canReachTargetSettings?.shouldUseVents ?? false) && canUseVents) path.traversalProvider = VentTraversalProvider.Create(path.traversalProvider);
+            // Vent traversal needs both the settings and the caller flag. Null settings means no
+            // vents.
+            if (canReachTargetSettings != null && canUseVents) path.traversalProvider = VentTraversalProvider.Create(path.traversalProvider);
 
             path.CalculatePath();
 
@@ -366,7 +407,7 @@ namespace DorteFen.Core.AI
                 fallbackOnNonWalkableArea: false
             );
 
-            if (canReachTargetSettings.shouldUseVents && canUseVents) path.traversalProvider = VentTraversalProvider.Create(path.traversalProvider);
+            if (canUseVents) path.traversalProvider = VentTraversalProvider.Create(path.traversalProvider);
 
             // The path is queued for A* and awaited across frames, unlike the synchronous
             // CanReachPosition.
@@ -375,11 +416,11 @@ namespace DorteFen.Core.AI
             yield return path.WaitForPath();
 
             // Status starts as Success, so when the gateway check is skipped the path passes.
-            var outStatus = new ValueContainer<EPathValidationStatus>(EPathValidationStatus.Success);
+            var outStatus = new ValueContainer<EPathValidationStatus> { value = EPathValidationStatus.Success };
 
-            // Gateway validation runs only when the settings ask for it. It may span several
-            // frames.
-            if (canReachTargetSettings.checkForGateways) yield return IsPathValidCoroutine(path, PathValidationHandler_NoGateway, outStatus);
+            // Gateway validation runs only when the agent cannot open gateways. It may span
+            // several frames.
+            if (!canReachTargetSettings.canOpenGateways.Value) yield return IsPathValidCoroutine(path, PathValidationHandler_NoGateway, outStatus);
 
             if (outStatus.value == EPathValidationStatus.Fail)
             {
@@ -606,23 +647,13 @@ namespace DorteFen.Core.AI
         {
             // Being in a safezone does not protect a player from a monster that is in vision
             // range.
-            return player.isInSafezone && !(monster?.isInVisionRange == true);
+            return player.SafezoneType != ESafezoneType.None && !(monster?.isInVisionRange == true);
         }
 
-        public static bool IsInSafezone(this Player player, ESafezoneType safezoneType = ESafezoneType.Any)
+        public static bool IsInSafezone(this Player player, ESafezoneType safezoneType = ESafezoneType.Lightzone | ESafezoneType.Firezone)
         {
-            switch (safezoneType)
-            {
-                case ESafezoneType.Any:
-                    return player.isInSafezone;
-                case ESafezoneType.Throne:
-                    return player.isInThroneSafezone;
-                case ESafezoneType.Enchantment:
-                    return player.isInEnchantmentSafezone;
-                default:
-                    // Unknown values fall back to the Any check.
-                    return IsInSafezone(player);
-            }
+            // The safezone types are flags: the player is in one of the given types.
+            return (player.SafezoneType & safezoneType) != ESafezoneType.None;
         }
 
         public static void RotateTowardsTarget(Transform transform, Transform target, bool onlyLateral, bool isLocalSpace)
@@ -654,29 +685,23 @@ namespace DorteFen.Core.AI
         public static bool IsValidTarget(this Player player, Monster? monster = null)
         {
             // player must be alive
-            if (!player.alive) return false;
-
-            if (player.isInvulnerable) return false;
+            if (player.SyncData.state == EPlayerState.Dead) return false;
 
             // monster shouldn't target the player when the player is in a regular safezone
             if (monster != null && player.IsInSafezone(monster)) return false;
-
-            // Players on vents are excluded only when a monster is given and it cannot use vents.
-            // With no monster, this check passes.
-            if (player.isOnVent && monster?.canUseVents == false) return false;
 
             return true;
         }
 
         public static bool IsInHidingSpot(Player player, out HidingSpotController? hidingSpotController)
         {
-            if (player.currentHidingSpot == null)
+            if (player.ActiveHidingSpot == null)
             {
                 hidingSpotController = null;
                 return false;
             }
 
-            hidingSpotController = player.currentHidingSpot;
+            hidingSpotController = player.ActiveHidingSpot;
             return true;
         }
 
@@ -708,6 +733,20 @@ namespace DorteFen.Core.AI
             return player.CanSeeObject(gameObject.transform.position, layerMask, detectionRange, lookDirection: lookDirection, ignoreFov: ignoreFov, checkRadius: checkRadius);
         }
 
+        /// <summary>
+        /// Whether the player sees the point: within range, ahead of where it looks (unless the
+        /// field of view is ignored) and with nothing of the layers in between.
+        /// </summary>
+        public static bool CanSeeObject(this Player player, Vector3 position, LayerMask layerMask, float detectionRange, Vector3 lookDirection = default, bool ignoreFov = false, float checkRadius = 0f)
+        {
+            Vector3 origin = player.transform.position;
+            Vector3 toTarget = position - origin;
+            if (toTarget.magnitude > detectionRange + checkRadius) return false;
+            Vector3 forward = lookDirection == default ? player.transform.forward : lookDirection;
+            if (!ignoreFov && Vector3.Dot(forward, toTarget) <= 0f) return false;
+            return !Physics.Linecast(origin, position - toTarget.normalized * checkRadius, out _, layerMask);
+        }
+
         public delegate bool CanSeeObjectValidator(Vector3 point, RaycastHit hit, Transform transform);
 
         public static bool CanSeeObject(
@@ -729,26 +768,23 @@ namespace DorteFen.Core.AI
                 return false;
             }
 
-            Vector3 origin = visionCheckData.GetDetectionPoint();
-            Vector3 relativeOrigin = visionCheckData.GetTransform().InverseTransformPoint(origin);
-            Vector3 relativeTargetPosition = targetTransform.position;
+            Vector3 origin = visionCheckData.OriginPosition;
 
-            Vector3 lookDirection = visionCheckData.InterFieldOfView *
-                                    visionCheckData.GetTransform().TransformDirection(relativeTargetPosition - relativeOrigin).normalized;
+            // The look direction runs from the detection point to the target, both in world space.
+            Vector3 lookDirection = (targetTransform.position - origin).normalized;
             // LookRotation needs a non-zero vector, so a zero-length direction falls back to
             // forward.
             lookDirection = lookDirection.magnitude > 0 ? lookDirection.normalized : Vector3.forward;
 
-            // FieldOfView must have a value here. layerMask must be non-null whenever a ray is
-            // cast.
-            float fieldOfView = visionCheckData.FieldOfView!.Value;
-            float range = visionCheckData.Range;
+            // layerMask must be non-null whenever a ray is cast.
+            float fieldOfView = visionCheckData.FieldOfView;
+            float range = visionCheckData.MaxDistance;
 
             // A non-positive field of view uses a single straight raycast instead of the fan.
             if (fieldOfView <= 0)
             {
                 // if the field of view is 0, raycast in the direction of the look direction
-                if (Physics.Raycast(origin, visionCheckData.InterFieldOfView * lookDirection, out RaycastHit hit, range, layerMask!.Value,
+                if (Physics.Raycast(origin, lookDirection, out RaycastHit hit, range, layerMask!.Value,
                         queryTriggerInteraction) &&
                     validator(origin, hit, targetTransform))
                 {
@@ -783,15 +819,13 @@ namespace DorteFen.Core.AI
 
                 Vector3 rayDirection = point.normalized;
 
-                // Loop count by quality: High casts up to 8 rays, Medium 4, Low 1 and SingleRay 0.
-                // So with a positive field of view, SingleRay casts nothing and the method returns
-                // false.
+                // Loop count by quality: High casts up to 8 rays, Medium 4, Low 1 and SingleRay 1.
                 for (int i = 0; i < quality switch
                     {
                         EVisionCheckQuality.High => 8,
                         EVisionCheckQuality.Medium => 4,
                         EVisionCheckQuality.Low => 1,
-                        EVisionCheckQuality.SingleRay => 0,
+                        EVisionCheckQuality.SingleRay => 1,
                         _ => throw new ArgumentOutOfRangeException(nameof(quality), quality, default)
                     }; i++)
                 {
@@ -801,7 +835,7 @@ namespace DorteFen.Core.AI
                         up.y * rayDirection.x + rayDirection.y, up.z * rayDirection.x + right.z * rayDirection.z);
                     Vector3 normalized = vector.normalized;
 
-                    if (Physics.Raycast(origin, visionCheckData.InterFieldOfView * normalized,
+                    if (Physics.Raycast(origin, normalized,
                             out RaycastHit raycastHit, range, layerMask!.Value, queryTriggerInteraction) &&
                         validator(normalized, raycastHit, targetTransform))
                     {

@@ -11,12 +11,15 @@ namespace DorteFen.Core.AI;
 /// </summary>
 public class Monster : NetworkBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_isInVisionRange;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static Monster()
 	{
 		Il2CppClassPointerStore<Monster>.NativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.AI", "Monster");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster>.NativeClassPtr);
+		NativeFieldInfoPtr_isInVisionRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "isInVisionRange");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -31,5 +34,15 @@ public class Monster : NetworkBehaviour
 	public Monster(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// Whether a player is within the monster's vision range; a safezone does not hide a player
+	/// from it then.
+	/// </summary>
+	public unsafe bool isInVisionRange
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInVisionRange));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInVisionRange)) = value;
 	}
 }

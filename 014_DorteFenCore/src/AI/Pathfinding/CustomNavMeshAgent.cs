@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Mirror;
 using Pathfinding;
 using UnityEngine;
+using UnityEngine.AI;
 using UnityEngine.SceneManagement;
 
 namespace DorteFen.Core.AI.Pathfinding;
@@ -105,6 +106,19 @@ public partial class CustomNavMeshAgent : MonoBehaviour
     }
 
     public NearestNodeConstraint Constraint => _constraint;
+
+    /// <summary>
+    /// Path the navigation-mesh reachability checks fill.
+    /// </summary>
+    public NavMeshPath navMeshPath = new();
+
+    /// <summary>
+    /// Calculates a path on the navigation mesh from the agent to the target.
+    /// </summary>
+    public bool CalculatePath(Vector3 targetPosition, NavMeshPath path)
+    {
+        return NavMesh.CalculatePath(transform.position, targetPosition, NavMesh.AllAreas, path);
+    }
 
     void Initialize()
     {

@@ -125,7 +125,7 @@ public class DestroyDistractorInstant : BehaviorDesigner.Runtime.Tasks.Action
         // a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[1]
         {
-            IL2CPP.Il2CppObjectBaseToPtr(distractor)
+            IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)distractor)
         };
         // Called directly by its handle with no virtual lookup, unlike the overridable methods
         // above.
