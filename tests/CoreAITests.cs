@@ -2,6 +2,7 @@
 // emergency waypoints, and the monster's tasks, run as a level runs them.
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
+using DorteFen.Core.AI;
 using DorteFen.Core.AI.Components;
 using DorteFen.Core.AI.Director;
 using DorteFen.Core.AI.Pathfinding;
@@ -134,9 +135,11 @@ public class CoreAITests
         UnityEngine.Object.DestroyImmediate(waypoint.gameObject);
     }
 
-    private static BehaviorTree Run(params Task[] tasks)
+    private static BehaviorTree Run(params Task[] tasks) => Run(new GameObject("Monster"), tasks);
+
+    private static BehaviorTree Run(GameObject monster, params Task[] tasks)
     {
-        var tree = new GameObject("Monster").AddComponent<BehaviorTree>();
+        var tree = monster.AddComponent<BehaviorTree>();
         foreach (var task in tasks)
             tree.AddTask(task);
         EngineLoop.Run(tasks.Length + 2);
@@ -159,5 +162,26 @@ public class CoreAITests
         Assert.Equal(new[] { 3f }, started);
         Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
         UnityEngine.Object.DestroyImmediate(tree.gameObject);
+    }
+
+    [Fact]
+    public unsafe void DestroyDistractorTaskTakesItsMonstersAgentAndRunsAsTheNativeTaskAnswers()
+    {
+        var agent = Agent(Vector3.zero);
+        var monster = agent.gameObject.AddComponent<Monster>();
+        var task = new DestroyDistractor();
+        BehaviorTree tree = null;
+        var update = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyDistractor>.NativeClassPtr, 100668507);
+        WithNative(update, (obj, _) =>
+        {
+            var box = IL2CPP.NewObject(IntPtr.Zero);
+            *(TaskStatus*)IL2CPP.il2cpp_object_unbox(box) = obj == task.Pointer ? TaskStatus.Success : TaskStatus.Failure;
+            return box;
+        }, () => tree = Run(agent.gameObject, task));
+
+        Assert.Same(agent, task.navMeshAgent);
+        Assert.Same(monster, task.monster);
+        Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        UnityEngine.Object.DestroyImmediate(agent.gameObject);
     }
 }

@@ -13,6 +13,14 @@ public static class PlayerDataExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_WriteMonsterInteractionData_Public_Static_Void_NetworkWriter_MonsterInteractionData_0;
     private static readonly IntPtr NativeMethodInfoPtr_ReadMonsterInteractionData_Public_Static_MonsterInteractionData_NetworkReader_0;
+
+    static PlayerDataExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.AI", "PlayerDataExtensions");
+        NativeMethodInfoPtr_WriteMonsterInteractionData_Public_Static_Void_NetworkWriter_MonsterInteractionData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteMonsterInteractionData", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.AI.MonsterInteractionData");
+        NativeMethodInfoPtr_ReadMonsterInteractionData_Public_Static_MonsterInteractionData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadMonsterInteractionData", "DorteFen.Core.AI.MonsterInteractionData", "Mirror.NetworkReader");
+    }
+
     public static unsafe void WriteMonsterInteractionData(this NetworkWriter writer, MonsterInteractionData value)
     {
         // Two argument slots, one pointer each: the writer, then the record.
