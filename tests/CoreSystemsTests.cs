@@ -4,6 +4,7 @@
 // engine loop.
 using DorteFen.Core;
 using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.Systems.Save;
 using DorteFen.Core.UI.Settings;
 using FMODUnity;
 using TMPro;
@@ -106,4 +107,65 @@ public class CoreSystemsTests
         Assert.Equal(LocalisationManager.MISSING_LOCALISATION, new LocalisedString("no such key").ToString());
         UnityEngine.Object.DestroyImmediate(label);
     }));
+
+    [Fact]
+    public void PlayerSaveAndStatsAreSavedLoadedAndBackedUp() => WithDataFolder(folder =>
+    {
+        PlayerSave.Init();
+        Stats.Init();
+        PlayerSave.unlockedNotes = new Il2CppSystem.Collections.Generic.List<ushort>();
+        PlayerSave.unlockedNotes.Add(3);
+        PlayerSave.unlockedNotes.Add(7);
+        PlayerSave.prefs = new Il2CppSystem.Collections.Generic.List<PlayerSave.PrefsItem>();
+        PlayerSave.prefs.Add(new PlayerSave.PrefsItem { key = "subtitles", value = 1 });
+        PlayerSave.Save();
+        Stats.Save();
+        Assert.True(File.Exists(Path.Combine(folder, "Stats.sav")));
+
+        // A new run loads what was saved.
+        PlayerSave.unlockedNotes = null;
+        PlayerSave.prefs = null;
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+        Assert.Equal(("subtitles", 1), (PlayerSave.prefs[0].key, PlayerSave.prefs[0].value));
+
+        // An unreadable save falls back to the one before it.
+        PlayerSave.unlockedNotes.Add(9);
+        PlayerSave.Save();
+        File.WriteAllText(Path.Combine(folder, "PlayerSave.sav"), "unlockedNotes=[broken");
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+
+        // The game's start backs the data folder up, keeping the newest five.
+        for (var i = 0; i < 7; i++)
+            BackupManager.Init();
+        var backups = Directory.GetDirectories(Path.Combine(folder, "Backups"));
+        Assert.Equal(5, backups.Length);
+        Assert.All(backups, b => Assert.True(File.Exists(Path.Combine(b, "PlayerSave.sav"))));
+    });
+
+    private sealed class Progress
+    {
+        private int level;
+        private List<string> notes = new();
+        [NonSerialized] private int session;
+
+        public Progress(int level, int session, params string[] notes) => (this.level, this.session, this.notes) = (level, session, notes.ToList());
+
+        public (int, int, string[]) State => (level, session, notes.ToArray());
+    }
+
+    [Fact]
+    public void FieldSerializerWritesAndReadsAnObjectsOwnFields()
+    {
+        var dict = new Dictionary<string, string>();
+        FieldSerializer.WriteAllFields(typeof(Progress), new Progress(4, 9, "a", "b"), dict);
+        Assert.Equal(new[] { "level", "notes" }, dict.Keys.OrderBy(k => k));
+        var (level, session, notes) = ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(0, 1), dict)).State;
+        // The field marked not serialized keeps its value.
+        Assert.Equal((4, 1, "a,b"), (level, session, string.Join(",", notes)));
+        // A value that is not of the field's type keeps the field as it was.
+        dict["level"] = "\"four\"";
+        Assert.Equal(4, ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(4, 1), dict)).State.Item1);
+    }
 }

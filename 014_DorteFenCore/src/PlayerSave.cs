@@ -163,6 +163,7 @@ public abstract class PlayerSave : Il2CppSystem.Object
 	}
 
 	// Methods
+	[UnityEngine.RuntimeInitializeOnLoadMethod(UnityEngine.RuntimeInitializeLoadType.BeforeSceneLoad)]
 	public static unsafe void Init() => InvokeStatic(initMethod, null);
 	public static unsafe void OnSaveLoaded() => InvokeStatic(onSaveLoadedMethod, null);
 	public static unsafe void Save() => InvokeStatic(saveMethod, null);

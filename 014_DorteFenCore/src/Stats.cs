@@ -37,6 +37,7 @@ public abstract class Stats : Il2CppSystem.Object
     }
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 564460, XrefRangeEnd = 564481, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.BeforeSceneLoad)]
     public unsafe static void Init()
     {
         // Loading runs natively. A native failure surfaces here as a managed exception.

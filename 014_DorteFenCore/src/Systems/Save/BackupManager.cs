@@ -24,6 +24,7 @@ namespace DorteFen.Core.Systems.Save
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571310, XrefRangeEnd = 571315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
+        [UnityEngine.RuntimeInitializeOnLoadMethod(UnityEngine.RuntimeInitializeLoadType.AfterAssembliesLoaded)]
         public unsafe static void Init()
         {
             IntPtr exception;

@@ -1,13 +1,22 @@
-// The game's native code behind the save system's wrappers (IOSystem, SettingsIO), which is not
-// here: each method the settings need gets its managed body (IL2CPP.SetMethodBody) when the
-// assembly loads. An IO file is a text file in the game's data folder
-// (Application.persistentDataPath) named by its Filename: one "field=value" line a field. A file
-// that is missing, a field it lacks or a value that does not parse leaves that field at the
-// default its constructor set; comment lines (IOSystem.COMMENT_PREFIX) and unknown fields are
-// skipped.
+// The game's native code behind the save system's wrappers, which is not here: each method the
+// settings and saves need gets its managed body (IL2CPP.SetMethodBody) when the assembly loads.
+// - An IO file (IOSystem, SettingsIO) is a text file in the game's data folder
+//   (Application.persistentDataPath) named by its Filename: one "field=value" line a field. A
+//   file that is missing, a field it lacks or a value that does not parse leaves that field at the
+//   default its constructor set; comment lines (IOSystem.COMMENT_PREFIX) and unknown fields are
+//   skipped.
+// - A static save (StaticSaveIO, made by PlayerSave.Init and Stats.Init) keeps the static fields
+//   of its save type that hold objects (lists and their items) in a text file in the data folder,
+//   one "field=JSON" line a field; saving first keeps the previous file beside it (".prev"), which
+//   is loaded when the file is missing or unreadable.
+// - BackupManager copies the data folder's files into Backups/<time> when the game starts, keeping
+//   the newest five backups.
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using DorteFen.Core.Systems.Save.Static;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -31,6 +40,131 @@ internal static unsafe class SaveNative
             settings.masterVolume = settings.musicVolume = settings.voiceInputVolume = 1f;
             settings.headbob = settings.mouseSensitivityLevel = 1f;
         });
+        StaticSaves();
+        IL2CPP.SetMethodBody(typeof(BackupManager), "NativeMethodInfoPtr_Init_Private_Static_Void_0", (o, a) => Void(() => BackupManager.BackupDirectory(Application.persistentDataPath)));
+        IL2CPP.SetMethodBody(typeof(BackupManager), "NativeMethodInfoPtr_BackupDirectory_Public_Static_Void_String_0", (o, a) => Void(() => Backup(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]))));
+    }
+
+    private const int BackupsKept = 5;
+
+    private static IntPtr Void(Action action)
+    {
+        action();
+        return IntPtr.Zero;
+    }
+
+    private static void StaticSaves()
+    {
+        var save = typeof(StaticSaveIO);
+        IL2CPP.SetMethodBody(save, "NativeMethodInfoPtr__ctor_Public_Void_Type_String_ShouldUseOldSave_SaveUpdate_SaveUpdate_SaveUpdate_0", (o, a) => Void(() =>
+        {
+            var io = Il2CppObjectPool.Get<StaticSaveIO>(o);
+            io.saveType = Il2CppObjectPool.Get<Il2CppSystem.Type>((IntPtr)a[0]);
+            io.path = Path.Combine(Application.persistentDataPath, IL2CPP.Il2CppStringToManaged((IntPtr)a[1]));
+            io.Load(null);
+        }));
+        IL2CPP.SetMethodBody(save, "NativeMethodInfoPtr_Load_Private_Void_ShouldUseOldSave_0", (o, a) => Void(() => LoadStatics(Il2CppObjectPool.Get<StaticSaveIO>(o))));
+        IL2CPP.SetMethodBody(save, "NativeMethodInfoPtr_Save_Public_Boolean_0", (o, a) =>
+        {
+            var saved = SaveStatics(Il2CppObjectPool.Get<StaticSaveIO>(o));
+            return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&saved));
+        });
+        foreach (var (type, file) in new[] { (typeof(PlayerSave), "PlayerSave.sav"), (typeof(Stats), "Stats.sav") })
+        {
+            IL2CPP.SetMethodBody(type, type == typeof(Stats) ? "NativeMethodInfoPtr_Init_Private_Static_Void_0" : "initMethod", (o, a) => Void(() =>
+            {
+                var io = new StaticSaveIO(Il2CppSystem.Type.internal_from_handle(ClassOf(type)), file, null);
+                type.GetProperty("saveIO").SetValue(null, io);
+            }));
+            IL2CPP.SetMethodBody(type, type == typeof(Stats) ? "NativeMethodInfoPtr_Save_Public_Static_Void_0" : "saveMethod", (o, a) =>
+                Void(() => ((StaticSaveIO)type.GetProperty("saveIO").GetValue(null)).Save()));
+        }
+    }
+
+    private static IntPtr ClassOf(System.Type type) =>
+        (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+
+    /// <summary>The static fields a save keeps: the save type's settable static objects.</summary>
+    private static IEnumerable<PropertyInfo> Statics(StaticSaveIO io) =>
+        Il2CppObjectPool.ManagedTypeOf(io.saveType.TypeHandle.value)
+            .GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
+            .Where(p => p.CanRead && p.CanWrite && typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(StaticSaveIO));
+
+    private static bool SaveStatics(StaticSaveIO io)
+    {
+        if (File.Exists(io.path))
+            File.Copy(io.path, io.path + ".prev", true);
+        File.WriteAllLines(io.path, Statics(io).Select(p => p.Name + Separator + (ToJson(p.GetValue(null))?.ToJsonString() ?? "null")));
+        return true;
+    }
+
+    private static void LoadStatics(StaticSaveIO io)
+    {
+        var statics = Statics(io).ToDictionary(p => p.Name);
+        foreach (var path in new[] { io.path, io.path + ".prev" })
+        {
+            try
+            {
+                if (!File.Exists(path))
+                    continue;
+                var values = File.ReadAllLines(path).Select(l => l.Split(Separator, 2))
+                    .Where(kv => kv.Length == 2 && statics.ContainsKey(kv[0]))
+                    .ToDictionary(kv => kv[0], kv => FromJson(JsonNode.Parse(kv[1]), statics[kv[0]].PropertyType));
+                foreach (var (name, value) in values)
+                    statics[name].SetValue(null, value);
+                return;
+            }
+            catch (JsonException)
+            {
+                Debug.LogWarning($"{Path.GetFileName(path)} is unreadable, the previous save is tried");
+            }
+        }
+    }
+
+    /// <summary>A list as an array of its items, an object as its fields, a value as itself.</summary>
+    private static JsonNode ToJson(object value) => value switch
+    {
+        null => null,
+        System.Collections.IEnumerable items and not string => new JsonArray(items.Cast<object>().Select(ToJson).ToArray()),
+        Il2CppObjectBase obj => new JsonObject(ValueFields(obj.GetType()).Select(p => KeyValuePair.Create(p.Name, ToJson(p.GetValue(obj))))),
+        _ => JsonValue.Create(JsonSerializer.SerializeToElement(value)),
+    };
+
+    private static object FromJson(JsonNode node, System.Type type)
+    {
+        if (node == null)
+            return null;
+        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Il2CppSystem.Collections.Generic.List<>))
+        {
+            var list = Activator.CreateInstance(type);
+            var item = type.GetGenericArguments()[0];
+            foreach (var element in node.AsArray())
+                type.GetMethod("Add").Invoke(list, new[] { FromJson(element, item) });
+            return list;
+        }
+        if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
+        {
+            var obj = Activator.CreateInstance(type);
+            foreach (var field in ValueFields(type).Where(f => node[f.Name] != null))
+                field.SetValue(obj, FromJson(node[field.Name], field.PropertyType));
+            return obj;
+        }
+        return node.Deserialize(type);
+    }
+
+    private static IEnumerable<PropertyInfo> ValueFields(System.Type type) =>
+        type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+            .Where(p => p.CanWrite && (p.PropertyType.IsPrimitive || p.PropertyType.IsEnum || p.PropertyType == typeof(string)));
+
+    private static void Backup(string sourcePath)
+    {
+        var backups = Path.Combine(sourcePath, "Backups");
+        var target = Path.Combine(backups, DateTime.Now.ToString("yyyyMMdd-HHmmss-fffffff", CultureInfo.InvariantCulture));
+        Directory.CreateDirectory(target);
+        foreach (var file in Directory.GetFiles(sourcePath))
+            File.Copy(file, Path.Combine(target, Path.GetFileName(file)), true);
+        foreach (var old in Directory.GetDirectories(backups).OrderByDescending(d => d, StringComparer.Ordinal).Skip(BackupsKept))
+            Directory.Delete(old, true);
     }
 
     /// <summary>An IO file type: its file name, its constructor's defaults, and IOSystem's
