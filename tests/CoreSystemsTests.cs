@@ -5,6 +5,7 @@
 using DorteFen.Core;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.Save;
+using DorteFen.Core.Systems.Transforms;
 using DorteFen.Core.UI.Settings;
 using FMODUnity;
 using TMPro;
@@ -167,5 +168,65 @@ public class CoreSystemsTests
         // A value that is not of the field's type keeps the field as it was.
         dict["level"] = "\"four\"";
         Assert.Equal(4, ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(4, 1), dict)).State.Item1);
+    }
+
+    private static T Child<T>(GameObject parent, string name, Vector3 localPosition) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        go.transform.localPosition = localPosition;
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void TransformModifiersFollowTheirTargetsEachFrameWithinTheirLimits()
+    {
+        var body = new GameObject("Body");
+        var head = Child<Animation>(body, "Head", Vector3.zero).transform;
+        // The neck turns with the head about the vertical axis only, kept within a unit sideways.
+        var neck = Child<CopyLocalEuler>(body, "Neck", new Vector3(5, 0, 0));
+        neck.target = head;
+        neck.constrainedAxes = new Unity.Mathematics.bool3(false, true, false);
+        var sideways = neck.gameObject.AddComponent<TransformLocalPositionLimit>();
+        sideways.clampX = new ToggleFloatRange { enabled = true, value = new FloatRange { min = -1, max = 1 } };
+        sideways.clampY = sideways.clampZ = new ToggleFloatRange();
+        // The eye also turns with the head while it stays within 30 degrees seen from the body.
+        var eye = Child<CopyLocalEuler>(body, "Eye", new Vector3(0, 0, 1));
+        eye.target = head;
+        eye.constrainedAxes = neck.constrainedAxes;
+        var angle = eye.gameObject.AddComponent<TransformAngleLimit>();
+        angle.angleCheckOrigin = body.transform;
+        angle.maxAngle = 30;
+        var controller = body.AddComponent<TransformModifiersController>();
+        controller.transformModifiers = new Il2CppSystem.Collections.Generic.List<TransformModifier>();
+        controller.transformModifiers.Add(neck);
+        controller.transformModifiers.Add(eye);
+        try
+        {
+            head.localEulerAngles = new Vector3(20, 10, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(10f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(0f, neck.transform.localEulerAngles.x, 3);
+            Assert.Equal(0.9999f, neck.transform.localPosition.x, 4);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Past the eye's limit the eye keeps its last rotation; the neck follows on.
+            head.localEulerAngles = new Vector3(0, 70, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Updated by hand only, the modifiers wait for the call.
+            controller.manualUpdateOnly = true;
+            head.localEulerAngles = new Vector3(0, 45, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            controller.UpdateTransforms();
+            Assert.Equal(45f, neck.transform.localEulerAngles.y, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(body);
+        }
     }
 }
