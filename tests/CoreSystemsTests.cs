@@ -3,7 +3,9 @@
 // the localisation it reloads, and the other systems' components on GameObjects stepped by the
 // engine loop.
 using DorteFen.Core;
+using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
 using DorteFen.Core.Systems.Transforms;
 using DorteFen.Core.UI.Settings;
@@ -228,5 +230,50 @@ public class CoreSystemsTests
         {
             UnityEngine.Object.DestroyImmediate(body);
         }
+    }
+
+    [Fact]
+    public void ObjectivesAreAddedProgressedAndCompletedOverTheHostSession()
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var level = new GameObject("Objectives");
+        var manager = level.AddComponent<ObjectiveManager>();
+        EngineLoop.RunFrame();
+        var events = new List<string>();
+        manager.add_ObjectiveAdded((Action<Objective>)(o => events.Add("added " + o.Key)));
+        manager.add_ObjectiveProgressed((Action<Objective>)(o => events.Add($"progressed {o.CurrentProgress}")));
+        manager.add_ObjectiveCompleted((Action<Objective>)(o => events.Add("completed " + o.Key)));
+        manager.add_ObjectivesUpdated((Action)(() => events.Add("updated")));
+        try
+        {
+            // Only the server changes objectives: a client alone has no one to ask.
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            Assert.Empty(manager.Objectives);
+
+            ValneliaNetworkManager.Instance.StartHost();
+            Assert.Same(manager, ObjectiveManager.Instance);
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 2, true);
+            var samples = manager.Objectives["samples"];
+            Assert.Equal((2, false), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.EndsWith("(2/3)", samples.DisplayString);
+            // Progress past the end completes it, once.
+            ObjectiveManager.SetObjectiveProgress("samples", 9, true);
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 1, true);
+            Assert.Equal((3, true), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.Equal(new[] { "added samples", "updated", "progressed 2", "updated", "progressed 3", "completed samples", "updated" }, events);
+
+            ObjectiveManager.RemoveObjectiveSync("samples");
+            Assert.Empty(manager.Objectives);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level);
+            CoreStartTests.EndBoot();
+        }
+        Assert.Null(ObjectiveManager.Instance);
     }
 }

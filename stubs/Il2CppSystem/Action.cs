@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem.Action and Predicate<T>, the wrapped native delegates; one is made
-// from a managed delegate and hands it on by pointer.
+// from a managed delegate, hands it on by pointer, and an Action calls it.
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
@@ -11,6 +11,9 @@ public sealed class Action : MulticastDelegate
     }
 
     public static implicit operator Action(System.Action a) => DelegateSupport.ConvertDelegate<Action>(a);
+
+    /// <summary>Calls the managed delegate the native one was made from.</summary>
+    public void Invoke() => DelegateSupport.ManagedTarget(Pointer)?.DynamicInvoke();
 }
 
 public sealed class Predicate<T> : MulticastDelegate

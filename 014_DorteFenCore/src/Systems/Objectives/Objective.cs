@@ -172,6 +172,23 @@ namespace DorteFen.Core.Systems.Objectives
 		}
 
 		/// <summary>
+		/// A new objective: its key, the localisation key of its text, the progress that completes
+		/// it and the progress made so far.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe Objective(string key, string localisationKey, int maxProgress, int currentProgress) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Objective>.NativeClassPtr))
+		{
+			IntPtr* args = stackalloc IntPtr[4];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(localisationKey);
+			args[2] = (IntPtr)(&maxProgress);
+			args[3] = (IntPtr)(&currentProgress);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(Objective.NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
 		/// Wraps an existing native objective without running a native constructor.
 		/// </summary>
 		public Objective(IntPtr pointer) : base(pointer)

@@ -697,6 +697,36 @@ namespace DorteFen.Core.Systems.Objectives
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         /// <summary>
+        /// Sets an objective's progress, synced over the network when asked.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe static void SetObjectiveProgress(string key, int progress, bool sync)
+        {
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[3];
+            ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+            ptr[1] = &progress;
+            ptr[2] = &sync;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetObjectiveProgress_Public_Static_Void_String_Int32_Boolean_0, IntPtr.Zero, ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Adds to an objective's progress, synced over the network when asked.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe static void IncreaseObjectiveProgress(string key, int amount, bool sync)
+        {
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[3];
+            ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+            ptr[1] = &amount;
+            ptr[2] = &sync;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncreaseObjectiveProgress_Public_Static_Void_String_Int32_Boolean_0, IntPtr.Zero, ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
         /// Static entry point that adds an objective and syncs it over the network; there is no
         /// instance pointer, so the native code finds the manager itself.
         /// </summary>
