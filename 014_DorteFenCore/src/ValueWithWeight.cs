@@ -1,6 +1,6 @@
 namespace DorteFen.Core;
 
-public class ValueWithWeight<T> : IWeighted
+public class ValueWithWeight<T> : Il2CppSystem.Object, IWeighted
 {
     public float Weight { get; private set; }
     public T Value;
@@ -13,6 +13,8 @@ public class ValueWithWeight<T> : IWeighted
         Value = default!;
         Weight = 1;
     }
+
+    public ValueWithWeight(IntPtr pointer) : base(pointer) { }
 
     public ValueWithWeight(T value, float weight)
     {

@@ -4,9 +4,11 @@ using Random = System.Random;
 
 namespace DorteFen.Core;
 
-public class WeightedRandom
+public class WeightedRandom : Il2CppSystem.Object
 {
     public Random Random { get; private set; }
+
+    public WeightedRandom(IntPtr pointer) : base(pointer) { }
 
     public WeightedRandom(Random random)
     {

@@ -5,15 +5,16 @@ using System.Linq;
 using Mirror;
 using UnityEngine;
 using DorteFen.Core;
+using DorteFen.Core.Players;
 
 namespace DorteFen.Antarctic.AI;
 
 public class AISpawningManager : NetworkBehaviour
 {
-    [Il2CppSerializeField]
+    [SerializeField]
     private Transform[] spawnpoints = null!;
 
-    [Il2CppSerializeField]
+    [SerializeField]
     private MonsterConfigWithWeight[] monsters = null!;
 
     public static string SPAWN_PREF_KEY = "AISpawningManager-HasSpawnedMonstersBefore";
@@ -25,7 +26,7 @@ public class AISpawningManager : NetworkBehaviour
     {
         base.OnStartServer();
         List<MonsterConfigWithWeight> list = new List<MonsterConfigWithWeight>(monsters);
-        List<MonsterConfigWithWeight> list2 = list.Where((MonsterConfigWithWeight x) => x.value.monsterPrefab.spawningPropertyType == AntarcticLevelMonsterSpawningPropertyType.GivenInitially).ToList();
+        List<MonsterConfigWithWeight> list2 = list.Where((MonsterConfigWithWeight x) => x.Value.monsterPrefab.spawningPropertyType == AntarcticLevelMonsterSpawningPropertyType.GivenInitially).ToList();
         // PlayerPrefs.GetInt returns 0 for a missing key, so this branch runs until the key has
         // been saved on this machine.
         if (PlayerPrefs.GetInt(SPAWN_PREF_KEY) == 0)
@@ -39,16 +40,13 @@ public class AISpawningManager : NetworkBehaviour
                     list.Remove(item);
                 }
             }
-            WeightedRandom weightedRandom = new WeightedRandom(list.Cast<ValueWithWeight<MonsterConfig>>().ToList());
-
             // Five picks are made from the same pool, each with its own staggered spawn delay.
             for (int i = 0; i < 5; i++)
             {
-                MonsterConfig monsterConfig = HandleInitialUniqueMonstersSpawning(weightedRandom);
+                MonsterConfig monsterConfig = HandleInitialUniqueMonstersSpawning(list);
                 // With i = 0 the delay is always 7 s. With i = 4 it falls between 7 + 4*5.5 = 29 s
                 // and 7 + 4*10 = 47 s.
-                monsterConfig.spawnDelay = 7f + (float)i * UnityEngine.Random.Range(5.5f, 10f);
-                StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig));
+                StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig, 7f + (float)i * UnityEngine.Random.Range(5.5f, 10f)));
             }
             // The flag is written only after the scene is ready plus SPAWN_PREF_SAVE_DELAY_S, so a
             // session that ends sooner repeats the first-game sequence.
@@ -59,28 +57,27 @@ public class AISpawningManager : NetworkBehaviour
         // nothing is spawned.
         if (list2.Count() > 0)
         {
-            MonsterConfig monsterConfig2 = HandleInitialUniqueMonstersSpawning(new WeightedRandom(list2.Cast<ValueWithWeight<MonsterConfig>>().ToList()));
-            monsterConfig2.spawnDelay = 7f;
-            StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig2));
+            MonsterConfig monsterConfig2 = HandleInitialUniqueMonstersSpawning(list2);
+            StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig2, 7f));
         }
     }
 
     [ServerCallback]
-    private MonsterConfig HandleInitialUniqueMonstersSpawning(WeightedRandom weightedRandom)
+    private MonsterConfig HandleInitialUniqueMonstersSpawning(List<MonsterConfigWithWeight> monsterConfigs)
     {
-        MonsterConfigWithWeight monsterConfigWithWeight = (MonsterConfigWithWeight)weightedRandom.PickWithoutWeightChange();
-        return monsterConfigWithWeight.value;
+        MonsterConfigWithWeight monsterConfigWithWeight = new WeightedRandom(new System.Random()).PickRandom(monsterConfigs);
+        return monsterConfigWithWeight.Value;
     }
 
     [ServerCallback]
-    private IEnumerator ServerSpawnMonsterCoroutine(MonsterConfig monsterConfig)
+    private IEnumerator ServerSpawnMonsterCoroutine(MonsterConfig monsterConfig, float spawnDelay)
     {
-        while (!AntarcticNetworkManagerGame.isGameSceneReady)
+        while (!Global.SceneLoader.areAllPlayersReady)
         {
             yield return null;
         }
         // The delay counts from when the game scene becomes ready, not from server start.
-        yield return new WaitForSeconds(monsterConfig.spawnDelay);
+        yield return new WaitForSeconds(spawnDelay);
         Transform spawnpoint = GetSpawnpoint();
         GameObject monsterObj = UnityEngine.Object.Instantiate(monsterConfig.monsterPrefab.gameObject, spawnpoint.position, spawnpoint.rotation);
         NetworkServer.Spawn(monsterObj);
@@ -94,10 +91,10 @@ public class AISpawningManager : NetworkBehaviour
         foreach (Transform val in list)
         {
             bool flag = false;
-            ICollection<PlayerControlManager> values = CharacterManager.instance.gamePlayers.Values;
+            ICollection<Player> values = Player.AllPlayers;
             if (values is not null)
             {
-                foreach (PlayerControlManager item in values)
+                foreach (Player item in values)
                 {
                     // A spawnpoint within 15 units of any player is excluded.
                     if (item is not null && Vector3.Distance(val.position, item.transform.position) < 15f)
@@ -125,7 +122,7 @@ public class AISpawningManager : NetworkBehaviour
     [ServerCallback]
     private IEnumerator SaveFirstGamesPrefValueCoroutine(int value)
     {
-        while (!AntarcticNetworkManagerGame.isGameSceneReady)
+        while (!Global.SceneLoader.areAllPlayersReady)
         {
             yield return null;
         }

@@ -6,10 +6,10 @@ using UnityEngine.Serialization;
 using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.Map;
 using Random = UnityEngine.Random;
-using DorteFen.Antarctic.Player;
 using DorteFen.Extensions;
 using DorteFen.Core;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
 
 namespace DorteFen.Antarctic.AI
 {
@@ -28,7 +28,7 @@ namespace DorteFen.Antarctic.AI
         [SerializeField] private WeightedEmitter[] ambientSounds;
 
         [FormerlySerializedAs("allowedMapZones")]
-        [SerializeField] private EMapZoneTypeFlag allowedMapZonesFlag = EMapZoneTypeFlag.FlashLightDisabled;
+        [SerializeField] private EMapZoneTypeFlag allowedMapZonesFlag = EMapZoneTypeFlag.All;
 
         private Timer serverPlaySoundTimer;
 
@@ -55,7 +55,7 @@ namespace DorteFen.Antarctic.AI
                 return;
             }
 
-            if (serverPlaySoundTimer.TryUpdateAndComplete(Time.deltaTime)) {
+            if (serverPlaySoundTimer.IsCompleted) {
                 ServerTryToPlayAmbientSound();
             }
         }
@@ -64,38 +64,38 @@ namespace DorteFen.Antarctic.AI
             // The timer is rescheduled before any check, so a failed check still waits a fresh
             // random interval instead of retrying every frame. Example: range 10 to 30 gives a
             // delay such as 17.4 seconds.
-            serverPlaySoundTimer = Timer.FromSeconds(Random.Range(playSoundIntervalMin, playSoundIntervalMax));
+            serverPlaySoundTimer = new Timer(Random.Range(playSoundIntervalMin, playSoundIntervalMax));
 
             if (!IsDistanceToPlayersValid()) {
                 return;
             }
 
             // play sounds on all clients
-            ValueWithWeight<StudioEventEmitter> playback =  ambientSounds.RandomByWeight();
+            ValueWithWeight<StudioEventEmitter> playback =  new WeightedRandom(new System.Random()).PickRandom(ambientSounds);
             // The index goes over the network as a byte, so checked throws on more than 256
             // emitters rather than wrapping to a wrong sound.
-            byte index = checked((byte)ambientSounds.IndexOf(playback));
+            byte index = checked((byte)Array.IndexOf(ambientSounds, playback));
 
             RpcPlaySound(index);
         }
 
         [ClientRpc]
         private void RpcPlaySound(byte ambientSoundIndex) {
-            ambientSounds[ambientSoundIndex].value.Play();
+            ambientSounds[ambientSoundIndex].Value.Play();
         }
 
         private bool IsDistanceToPlayersValid()
         {
             // make sure this monster is in correct zone
             if (!TryGetMapZoneAtPosition(transform.position, out MapZone mapZone)
-                || ((int)mapZone.rooms & (int)allowedMapZonesFlag) == 0)
+                || !allowedMapZonesFlag.HasFlag(mapZone.ZoneTypeFlag))
             {
                 return false;
             }
               
             // One qualifying player is enough; players in other zones are skipped regardless of
             // distance.
-            foreach (AntarcticPlayerState player in AntarcticPlayerState.All)
+            foreach (Player player in Player.AllPlayers)
             {
                 // make sure this player is in corrent zone
                 if (!TryGetMapZoneAtPosition(player.transform.position, out MapZone playerMapZone)
@@ -114,6 +114,14 @@ namespace DorteFen.Antarctic.AI
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// The level's map zone at a position, as its zones manager maps them.
+        /// </summary>
+        private bool TryGetMapZoneAtPosition(Vector3 position, out MapZone mapZone)
+        {
+            return LevelManagerAntarctic.Instance.MapZonesManager.TryGetClosestObject(position, out mapZone);
         }
     }
 }

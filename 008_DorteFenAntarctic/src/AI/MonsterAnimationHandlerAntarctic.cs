@@ -150,7 +150,7 @@ public class MonsterAnimationHandlerAntarctic : MonsterAnimationHandler
 		set => *FieldAddress<UnityEngine.Quaternion>(lastAnimatorRotationField) = value;
 	}
 
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		Invoke(startMethod, true, null);
 	}

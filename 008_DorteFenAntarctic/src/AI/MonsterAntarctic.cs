@@ -727,4 +727,9 @@ public partial class MonsterAntarctic : Monster
 		NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterAntarctic>.NativeClassPtr, 100667666);
 		NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterAntarctic>.NativeClassPtr, 100667667);
 	}
+
+	/// <summary>
+	/// Set on the monster's prefab; read by AISpawningManager when it picks the level's monsters.
+	/// </summary>
+	public AntarcticLevelMonsterSpawningPropertyType spawningPropertyType;
 }

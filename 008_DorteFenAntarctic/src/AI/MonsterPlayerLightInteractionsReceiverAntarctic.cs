@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AntarcticCore.Manager;
-using Core;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Mirror;
@@ -12,12 +10,7 @@ using DorteFen.Antarctic.AI;
 using DorteFen.Core.AI;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Interactions.Light;
-using DorteFen.Core.Logic;
-using DorteFen.Core.Manager;
 using DorteFen.Core.Misc;
-using DorteFen.Core.Player;
-using DorteFen.Core.Settings;
-using DorteFen.Core.Utility;
 using Object = UnityEngine.Object;
 
 namespace DorteFen.Antarctic.AI;

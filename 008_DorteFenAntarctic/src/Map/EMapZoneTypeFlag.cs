@@ -110,5 +110,19 @@ namespace DorteFen.Antarctic.Map
                 return *(EMapZoneTypeFlag*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
+
+        /// <summary>
+        /// Whether this flag shares a zone type with the given one (the native HasFlag).
+        /// </summary>
+        public unsafe bool HasFlag(EMapZoneTypeFlag flag)
+        {
+            EMapZoneTypeFlag self = this;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&flag);
+            IntPtr obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<EMapZoneTypeFlag>.NativeClassPtr, (IntPtr)(&self));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0, obj, (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Dirichlet.Numerics;
 using UnityEngine;
 using DorteFen;
 using DorteFen.Antarctic.AI;
@@ -20,7 +19,7 @@ public class MonsterAnimationHandlerDave : MonsterAnimationHandlerAntarctic
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 831058, XrefRangeEnd = 831080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Start()
+	protected unsafe override void Start()
 	{
 		// Start is virtual on the native side, so the call dispatches through the object's runtime
 		// type rather than calling the method pointer directly.

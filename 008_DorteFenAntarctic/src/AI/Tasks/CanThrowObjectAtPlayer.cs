@@ -9,24 +9,10 @@ using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.DissonanceExtensions;
-using DorteFen.Antarctic.Player;
-using DorteFen.Antarctic.PropThrowingInteraction;
-using DorteFen.Antarctic.Roles.Murderer;
-using DorteFen.Antarctic.Throwables;
-using DorteFen.Antarctic.Throwables.Behaviors;
 using DorteFen.Core;
 using DorteFen.Core.AI.Variables;
-using DorteFen.Core.Equipment;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
-using DorteFen.Core.Roles.VisualRoleGuesser;
-using DorteFen.Core.ThrowableSurface.Craters;
-using DorteFen.Core.Throwables;
-using DorteFen.Core.Throwables.ThrowingController;
-using DorteFen.Core.ThrowableSurface;
-using DorteFen.Core.Throwables.ThrowableSurface;
-using DorteFen.Dirichlet.Utility;
-using DorteFen.Utility.Types.UnityEvents;
 
 namespace DorteFen.Antarctic.AI.Tasks;
 

@@ -16,7 +16,7 @@ namespace DorteFen.Antarctic.AI.Tasks;
 /// Behaviour-tree action whose members all forward to the native task; state lives in the native
 /// object, so two wrappers over one pointer see the same values.
 /// </summary>
-public class FindPositionAwayFromPlayers : Action
+public class FindPositionAwayFromPlayers : BehaviorDesigner.Runtime.Tasks.Action
 {
     /// <summary>
     /// Output shared variable that receives the chosen position.

@@ -18,24 +18,9 @@ using @DorteFen.Antarctic.Audio;
 using @DorteFen.Core.AI;
 using @DorteFen.Core.AI.Variables;
 using @DorteFen.Core.Players;
-using @DorteFen.Antarctic.DataGathering.Survival;
-using @DorteFen.Antarctic.GameResults;
-using @DorteFen.Antarctic.Interactions;
-using @DorteFen.Antarctic.Managers;
 using @DorteFen.Antarctic.Map;
-using @DorteFen.Antarctic.Narrative;
-using @DorteFen.Antarctic.Network;
-using @DorteFen.Antarctic.Network.SurgicalNavigation;
-using @DorteFen.Antarctic.PlayerComponents;
-using @DorteFen.Antarctic.Room;
 using @DorteFen.Antarctic.UI;
-using @DorteFen.Antarctic.Utility;
 using @DorteFen;
-using @DorteFen.Antarctic.Debugging;
-using @DorteFen.Antarctic.Flashlight;
-using @DorteFen.Antarctic.Network.InGameParty;
-using @DorteFen.Antarctic.Network.MatchmakingFSB;
-using @DorteFen.Antarctic.Shaders;
 
 namespace DorteFen.Antarctic.AI.Tasks
 {

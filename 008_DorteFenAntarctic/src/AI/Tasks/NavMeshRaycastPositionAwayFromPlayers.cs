@@ -377,7 +377,7 @@ public class NavMeshRaycastPositionAwayFromPlayers : BehaviorDesigner.Runtime.Ta
         /// Returns the value from the last MoveNext. It is null when the native iterator yielded
         /// null.
         /// </summary>
-        public Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
+        public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(25)]
             [CachedScanResults(RefRangeStart = 19719, RefRangeEnd = 19744, XrefRangeStart = 19719, XrefRangeEnd = 19744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -391,7 +391,7 @@ public class NavMeshRaycastPositionAwayFromPlayers : BehaviorDesigner.Runtime.Ta
             }
         }
 
-        public Il2CppSystem.Object System_Collections_IEnumerator_Current
+        public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(25)]
             [CachedScanResults(RefRangeStart = 19719, RefRangeEnd = 19744, XrefRangeStart = 19719, XrefRangeEnd = 19744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -5,7 +5,6 @@ using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Core;
 using DorteFen.Core.AI;
-using DorteFen.Core.AI.Behaviour;
 using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
@@ -20,7 +19,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
-using DorteFen.Core.AI.Stalker;
 
 namespace DorteFen.Antarctic.AI.Tasks;
 
@@ -243,19 +241,19 @@ public class StalkerAmbush : AINavMeshMovement
 	/// This is the runtime's own generic list type, not System.Collections.Generic.List, so it
 	/// cannot be passed where a managed list is expected.
 	/// </summary>
-	public unsafe List<global::DorteFen.Core.Players.Player> playersInsideBounds
+	public unsafe Il2CppSystem.Collections.Generic.List<global::DorteFen.Core.Players.Player> playersInsideBounds
 	{
 		get
 		{
 			global::System.IntPtr num = *(global::System.IntPtr*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playersInsideBounds));
-			List<global::DorteFen.Core.Players.Player> result;
+			Il2CppSystem.Collections.Generic.List<global::DorteFen.Core.Players.Player> result;
 			if (num == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				List<global::DorteFen.Core.Players.Player> list = Il2CppObjectPool.Get<List<global::DorteFen.Core.Players.Player>>(num);
+				Il2CppSystem.Collections.Generic.List<global::DorteFen.Core.Players.Player> list = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::DorteFen.Core.Players.Player>>(num);
 				result = list;
 			}
 			return result;
