@@ -61,9 +61,10 @@ public class MonsterPlayerLightInteractionsReceiverAntarctic(IntPtr pointer) : M
     }
 
     /// <summary>
-    /// Empty override, so the base Start never runs for this receiver.
+    /// Starts the receiver as the base does (the native Start).
     /// </summary>
     public override void Start()
     {
+        base.Start();
     }
 }
