@@ -96,6 +96,9 @@ namespace DorteFen.Antarctic.Lobby
             // The current synced value is the fallback when nothing has been saved yet.
             selectedDifficulty = PlayerPrefs.GetInt(PREFS_SELECTED_DIFFICULTY, selectedDifficulty);
 
+            // The levels the host's save has unlocked.
+            unlockedLevel = PlayerSave.UnlockedLevel;
+
             NetworkServer.RegisterHandler<LobbyLevelSelectionMessage>(ServerLevelSelectionMessageReceived);
         }
 
