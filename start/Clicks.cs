@@ -70,7 +70,7 @@ public static class Clicks
                 break;
             case "menu":
                 // Escape opens the in-game menu through PlayerUIAntarctic's input listener, which is
-                // not built yet (it waits on the map's intro skip): in its place the menu is toggled.
+                // not built (see README, "Left out"): in its place the menu is toggled.
                 Object.FindObjectOfType<UIObjectInGameMenu>().Toggle();
                 break;
             default:

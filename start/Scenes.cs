@@ -164,11 +164,17 @@ public static class Scenes
         root.SetActive(true);
     }
 
-    /// <summary>A level, which the server loads when the host starts it: the playtest recording,
+    /// <summary>A level, which the server loads when the host starts it: the map generator, the
+    /// cloth collision controller, the objective manager, the playtest recording,
     /// the player's HUD (in-game menu, ping, stamina, notifications, player list), a CCTV camera
     /// with its screen and the post-processing volume with its vignette.</summary>
     private static void Level()
     {
+        new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
+        new GameObject("Cloth Collision").AddComponent<DorteFen.Antarctic.Map.ClothCollisionController>();
+        var objectives = new GameObject("Objectives");
+        objectives.AddComponent<NetworkIdentity>();
+        objectives.AddComponent<DorteFen.Antarctic.Objectives.ObjectiveManager>();
         new GameObject("Playtest Recording").AddComponent<PlaytestRecordingController>();
         var hud = new GameObject("Player UI");
         hud.SetActive(false);
