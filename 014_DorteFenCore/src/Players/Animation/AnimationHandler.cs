@@ -5,8 +5,6 @@ using UnityEngine.AI;
 using UnityEngine.Animations;
 using UnityEngine.Events;
 using DorteFen.Core.AI;
-using DorteFen.Core.Entity;
-using DorteFen.Core.Entity.Spectate;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Transforms;
@@ -35,7 +33,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     }
 
     [Serializable]
-    public partial class LookDirectionPivot
+    public partial class LookDirectionPivot : Il2CppSystem.Object
     {
         public Transform transform;
         public float limitMin;
@@ -43,7 +41,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     }
 
     [Serializable]
-    public class HeadbobInfo
+    public class HeadbobInfo : Il2CppSystem.Object
     {
         public Transform target;
         public ReleativeMovementInfo movementInfo;
@@ -155,6 +153,22 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     public bool IsFadingInKillAnimation => killAnimationFadeInTimer.Enabled;
 
     int IBodyChangeListener.ExecutionOrder => -1;
+
+    void IBodyChangeListener.OnBodyInstantiated(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab) { }
+
+    /// <summary>
+    /// The animator, its look pivots and head-bobs come from the body now in place.
+    /// </summary>
+    void IBodyChangeListener.OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab)
+    {
+        this.player = (Player)player;
+        if (playerPrefab is not PlayerPrefab prefab)
+            return;
+        Animator = prefab.Animator;
+        SpectateTarget = prefab.SpectateTarget;
+        lookDirectionPivots = prefab.LookDirectionPivots;
+        headbobs = prefab.Headbobs;
+    }
 
     public IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.Animation;
 
