@@ -16,7 +16,7 @@ public class SettingsUIControllerAntarctic : SettingsUIController
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 798877, XrefRangeEnd = 798905, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void RefreshDevices()
+	protected unsafe override void RefreshDevices()
 	{
 		// Throws before any native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
