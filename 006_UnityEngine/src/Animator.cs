@@ -535,6 +535,10 @@ public unsafe partial class Animator : Behaviour
         NativeMethodInfoPtr_StopRecording_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StopRecording", "System.Void");
         NativeMethodInfoPtr_get_runtimeAnimatorController_Public_get_RuntimeAnimatorController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "get_runtimeAnimatorController", "UnityEngine.RuntimeAnimatorController");
         NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetInteger", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.Int32", "System.Boolean");
+        NativeMethodInfoPtr_SetFloat_Public_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetFloat", "System.Void", "System.Int32", "System.Single");
+        NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StringToHash", "System.Int32", "System.String");
+        NativeMethodInfoPtr_CrossFade_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "CrossFade", "System.Void", "System.String", "System.Single");
         set_updateMode_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, AnimatorUpdateMode>>("UnityEngine.Animator::set_updateMode_Injected");
         set_runtimeAnimatorController_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, IntPtr>>("UnityEngine.Animator::set_runtimeAnimatorController_Injected");
     }
@@ -555,6 +559,63 @@ public unsafe partial class Animator : Behaviour
         __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(name);
         __params[1] = &value;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetFloat_Public_Void_Int32_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CrossFade_Public_Void_String_Single_0;
+
+    /// <summary>
+    ///   <para>Sets the value of a bool parameter, named by its hash.</para>
+    /// </summary>
+    public void SetBool(int id, bool value)
+    {
+        nint ret = default;
+        var __params = stackalloc void*[2];
+        __params[0] = &id;
+        __params[1] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    /// <summary>
+    ///   <para>Sets the value of a float parameter, named by its hash.</para>
+    /// </summary>
+    public void SetFloat(int id, float value)
+    {
+        nint ret = default;
+        var __params = stackalloc void*[2];
+        __params[0] = &id;
+        __params[1] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloat_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    /// <summary>
+    ///   <para>The hash a parameter or state name is known by.</para>
+    /// </summary>
+    public static int StringToHash(string name)
+    {
+        nint ret = default;
+        var __params = stackalloc void*[1];
+        __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(name);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0, IntPtr.Zero, (void**)__params, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+        return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
+    }
+
+    /// <summary>
+    ///   <para>Blends to a state by name over a normalised time.</para>
+    /// </summary>
+    public void CrossFade(string stateName, float normalizedTransitionDuration)
+    {
+        nint ret = default;
+        var __params = stackalloc void*[2];
+        __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(stateName);
+        __params[1] = &normalizedTransitionDuration;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrossFade_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 }

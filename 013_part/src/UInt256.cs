@@ -1371,6 +1371,25 @@ using BigInteger = Il2CppSystem.Numerics.BigInteger;
 						return *(UInt128*)IL2CPP.il2cpp_object_unbox(result);
 					}
 
+					// Comparisons and conversions the game's item IDs use, done on the two words
+					// (S0 the low one), as the native ones would.
+					public static bool operator ==(UInt128 a, UInt128 b) => a.S0 == b.S0 && a.S1 == b.S1;
+
+					public static bool operator !=(UInt128 a, UInt128 b) => !(a == b);
+
+					public static bool operator >(UInt128 a, UInt128 b) => a.S1 > b.S1 || (a.S1 == b.S1 && a.S0 > b.S0);
+
+					public static bool operator <(UInt128 a, UInt128 b) => b > a;
+
+					public static implicit operator UInt128(ulong a) => new UInt128 { S0 = a };
+
+					public static explicit operator ushort(UInt128 a) => (ushort)a.S0;
+
+					public override bool Equals(object obj) => obj is UInt128 other && this == other;
+
+					public override int GetHashCode() => HashCode.Combine(S0, S1);
+
+
 
 					/// <summary>
 					/// Reads the native static field straight into a local, with no method invoke.

@@ -7,7 +7,7 @@ namespace DorteFen.Core
     /// min at or below max.
     /// </summary>
     [Serializable]
-    public class IntRange
+    public class IntRange : Il2CppSystem.Object
     {
         public int min;
         public int max;

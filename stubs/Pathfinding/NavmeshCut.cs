@@ -8,6 +8,7 @@ namespace Pathfinding
 {
     public class NavmeshCut : MonoBehaviour
     {
+        public bool updateGraph { get; set; } = true;
     }
 
     public class FunnelModifier : MonoBehaviour

@@ -39,6 +39,8 @@ public class InputAction : Il2CppSystem.Object
         bindingList[bindingIndex] = binding;
     }
 
+    public bool triggered => false;
+
     /// <summary>The callback data handed to action listeners, boxed natively.</summary>
     public class CallbackContext : Il2CppSystem.ValueType
     {

@@ -24,7 +24,8 @@ public class AnimatorControllerParameter : Il2CppSystem.Object
 }
 
 /// <summary>The legacy Animation component. Animation playback is not here: Play starts nothing,
-/// so nothing is ever playing.</summary>
+/// so nothing is ever playing. The clips are art that is not here either: each name gives a blank
+/// state, kept so its speed and time read back, and the default clip is a blank one.</summary>
 public class Animation : Behaviour
 {
     public Animation() : base()
@@ -38,4 +39,46 @@ public class Animation : Behaviour
     public bool isPlaying => false;
 
     public bool Play() => false;
+
+    private readonly Dictionary<string, AnimationState> states = new();
+
+    public AnimationState this[string name] => states.TryGetValue(name, out var state) ? state : states[name] = new AnimationState { name = name };
+
+    public bool Play(string animation) => false;
+
+    public AnimationClip clip { get; set; } = new AnimationClip();
+
+    public void Blend(string animation)
+    {
+    }
+}
+
+public class AnimationState
+{
+    public string name { get; set; }
+
+    public float speed { get; set; } = 1f;
+
+    public float time { get; set; }
+}
+
+public class AnimationClip : Object
+{
+    public AnimationClip() : base()
+    {
+    }
+
+    public AnimationClip(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public AnimationEvent[] events { get; set; } = Array.Empty<AnimationEvent>();
+
+    public void SampleAnimation(GameObject go, float time)
+    {
+    }
+}
+
+public class AnimationEvent
+{
 }

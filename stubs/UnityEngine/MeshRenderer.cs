@@ -1,4 +1,4 @@
-// Stand-in for the engine's mesh and line renderers and MaterialPropertyBlock (per-renderer
+// Stand-in for the engine's mesh and line renderers, the 3D text mesh and MaterialPropertyBlock (per-renderer
 // material values). Rendering is not here: they draw nothing; a mesh renderer keeps the property
 // block set on it, which keeps its textures.
 namespace UnityEngine;
@@ -17,6 +17,13 @@ public class MeshRenderer : Renderer
 public class LineRenderer : Renderer
 {
     public LineRenderer(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class TextMesh : Component
+{
+    public TextMesh(IntPtr pointer) : base(pointer)
     {
     }
 }

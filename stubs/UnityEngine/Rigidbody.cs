@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Rigidbody, a wrapped engine component, and ForceMode. Physics is not simulated here:
+// Stand-in for UnityEngine.Rigidbody, a wrapped engine component, ForceMode, RigidbodyInterpolation and
+// CollisionDetectionMode. Physics is not simulated here:
 // the network sync wrappers only name the type; a body keeps its kinematic flag.
 namespace UnityEngine;
 
@@ -17,4 +18,14 @@ public enum ForceMode
     Acceleration = 5,
     Impulse = 1,
     VelocityChange = 2
+}
+
+public enum RigidbodyInterpolation
+{
+    None
+}
+
+public enum CollisionDetectionMode
+{
+    Discrete
 }

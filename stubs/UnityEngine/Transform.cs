@@ -130,4 +130,10 @@ public class Transform : Component, IEnumerable
     internal IEnumerable<Transform> SelfAndDescendants() => new[] { this }.Concat(children.SelectMany(c => c.SelfAndDescendants()));
 
     public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
+
+    public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
+    {
+        this.localPosition = localPosition;
+        this.localRotation = localRotation;
+    }
 }

@@ -34,4 +34,5 @@ public struct Vector2 : IEquatable<Vector2>
     public override bool Equals(object other) => other is Vector2 v && Equals(v);
     public override int GetHashCode() => HashCode.Combine(x, y);
     public override string ToString() => $"({x:F2}, {y:F2})";
+    public static Vector2 operator *(Vector2 a, Vector2 b) => new(a.x * b.x, a.y * b.y);
 }

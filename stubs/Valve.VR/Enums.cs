@@ -28,4 +28,9 @@ namespace Valve.VR.InteractionSystem
     public enum GrabTypes
     {
     }
+
+    public enum SkeletalMotionRangeChange
+    {
+        None,
+    }
 }

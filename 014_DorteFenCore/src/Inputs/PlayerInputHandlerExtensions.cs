@@ -32,4 +32,15 @@ public static class PlayerInputHandlerExtensions
             : // We assume a singular Keyboard binding
             null;
     }
+
+    /// <summary>
+    /// Whether one of the item slot actions was pressed this frame.
+    /// </summary>
+    public static bool ItemSelectionTriggered(this InputConfig.GameActions actions) => actions.ItemSelectionIndex() >= 0;
+
+    /// <summary>
+    /// The slot whose action was pressed this frame, or -1.
+    /// </summary>
+    public static int ItemSelectionIndex(this InputConfig.GameActions actions) =>
+        Array.FindIndex(new[] { actions.SelectItem1, actions.SelectItem2, actions.SelectItem3, actions.SelectItem4, actions.SelectItem5 }, action => action.triggered);
 }

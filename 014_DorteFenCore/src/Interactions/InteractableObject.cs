@@ -47,10 +47,10 @@ public class InteractableObject : MonoBehaviour, IInteractable
 	public ECursorType CustomCantInteractCursor => ECursorType.CantInteract;
 
 	/// <summary>
-	/// True whenever the cooldown timer has not expired, so a timer that was never started or reset
-	/// reads as cooling down as long as Expired stays false.
+	/// True whenever the cooldown timer has not completed, so a timer that was never started or
+	/// reset reads as cooling down as long as IsCompleted stays false.
 	/// </summary>
-	public bool IsOnCooldown => !cooldownTimer.Expired;
+	public bool IsOnCooldown => !cooldownTimer.IsCompleted;
 	
 	[Obsolete("Deprecated: This is old and now unused")]
 	protected int RequiredValue
@@ -134,7 +134,11 @@ public class InteractableObject : MonoBehaviour, IInteractable
 	protected Timer cooldownTimer;
 
 	[Obsolete("Deprecated: This is an old system and to not require you to copy-paste mirror code in your own project, this code is ran by the game directly.")]
-	protected virtual void Awake() { }
+	protected virtual void Awake() => cooldownTimer = new Timer(interactionCooldown);
+
+	public InteractableObject() { }
+
+	public InteractableObject(IntPtr pointer) : base(pointer) { }
 
 	/// <summary>
 	/// Empty by default, so nothing extra is written to the writer unless a subclass overrides

@@ -91,7 +91,7 @@ namespace DorteFen.Core.Interactions
             // Argument block for il2cpp_runtime_invoke: slot 0 holds the sender, slot 1 the
             // writer, each one pointer wide.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)interactionSender);
             *(IntPtr*)((ulong)((long)ptr) + (ulong)((long)((uint)sizeof(IntPtr))) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Resolved through il2cpp_object_get_virtual_method so a native subclass override
             // runs, matching the managed override.

@@ -128,6 +128,24 @@ namespace DorteFen.Core.Inventory
             Il2CppException.RaiseExceptionIfNecessary(_OnInteractionInterrupted_Virtual());
         }
 
+        public virtual unsafe void OnItemSyncDataReceived(double serverTime, Mirror.NetworkReaderPooled reader)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&serverTime);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Abstract_Virtual_New_Void_Double_NetworkReaderPooled_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// A module's own data for its item's sync: a module without any has none to write.
+        /// </summary>
+        public virtual void OnSerializeDataOnClient() { }
+
+        public virtual ArraySegment<byte> GetNetworkSerializedData() => new ArraySegment<byte>(Array.Empty<byte>());
+
+        public virtual uint NetworkSyncDataSize => 0;
+
         #region Virtual Method Invokers
 
         /// <summary>

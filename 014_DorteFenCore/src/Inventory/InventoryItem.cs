@@ -8,6 +8,7 @@ using DorteFen.Core.Players;
 using DorteFen.Core.Players.Animation;
 using DorteFen.Core.UI.InGame;
 using DorteFen.Core.VR.Interactions;
+using DorteFen.Shared;
 
 namespace DorteFen.Core.Inventory
 {
@@ -64,7 +65,7 @@ namespace DorteFen.Core.Inventory
         {
             get
             {
-                return (ushort)this.Item.ItemTypeId;
+                return this.Item.ItemTypeID;
             }
         }
 
@@ -110,7 +111,7 @@ namespace DorteFen.Core.Inventory
             this.ItemAnimConfig = base.GetComponent<ItemAnimConfig>();
             // Cached once at load, so colliders added under this object later are not in this
             // array.
-            this.colliders = new Il2CppReferenceArray<Collider>(base.gameObject.GetComponentsInChildren<Collider>().Pointer);
+            this.colliders = new Il2CppReferenceArray<Collider>(base.gameObject.GetComponentsInChildren<Collider>());
             this.Rigidbody = base.GetComponent<Rigidbody>();
         }
 
@@ -118,7 +119,7 @@ namespace DorteFen.Core.Inventory
         {
             get
             {
-                return this.ItemState == EInventoryItemState.OnHand;
+                return this.ItemState == EInventoryItemState.InHand;
             }
         }
 
@@ -127,7 +128,7 @@ namespace DorteFen.Core.Inventory
             get
             {
                 // Only items on the ground whose GameObject is inactive can be picked up.
-                return this.ItemState == EInventoryItemState.OnGround && !base.gameObject.activeSelf;
+                return this.ItemState == EInventoryItemState.Pickup && !base.gameObject.activeSelf;
             }
         }
 
@@ -153,7 +154,7 @@ namespace DorteFen.Core.Inventory
                 VRSendDropItemMessage messagePacket = default(VRSendDropItemMessage);
                 // The message carries the owner's in-game ID, not the item's, so Owner must still
                 // be set here.
-                messagePacket.userHandID = this.Owner.InGameID;
+                messagePacket.userHandID = this.Owner.netId;
                 // Without an override, the drop is reported at the item's current world position,
                 // which the server uses for ground placement.
                 messagePacket.dropPosition = dropPositionOverride ?? base.transform.position;
@@ -167,10 +168,10 @@ namespace DorteFen.Core.Inventory
         protected virtual void OnPickup()
         {
             // Items without an ItemAnimConfig leave the holder's IK pose unchanged on pickup.
-            if (this.ItemAnimConfig)
+            if (this.ItemAnimConfig != null)
             {
-                this.Owner.PlayerIK.SetItemAnimConfig(this.ItemAnimConfig);
-                this.Owner.PlayerIK.SetItemAnimationState(this.Item.animationState);
+                this.Owner.IKHandler.SetIKActive(this.ItemAnimConfig.IKConfigName, true);
+                this.Owner.AnimationHandler.itemAnimationState = this.ItemAnimConfig.ItemAnimationState;
             }
         }
 
@@ -179,21 +180,21 @@ namespace DorteFen.Core.Inventory
         /// </summary>
         protected virtual void OnDrop(Transform prevParent)
         {
-            if (this.ItemAnimConfig)
+            if (this.ItemAnimConfig != null)
             {
                 Player owner = this.Owner;
                 if (owner != null)
                 {
                     // The config is reset first, then the pose is set to BIND; both are skipped
                     // when there is no owner.
-                    owner.PlayerIK.ResetAnimConfig();
+                    owner.IKHandler.SetIKActive(this.ItemAnimConfig.IKConfigName, false);
                 }
                 Player currentOwner = this.Owner;
                 if (currentOwner == null)
                 {
                     return;
                 }
-                currentOwner.PlayerIK.SetItemAnimationState(EItemAnimationState.BIND);
+                currentOwner.AnimationHandler.itemAnimationState = EItemAnimationState.None;
             }
         }
 
@@ -245,14 +246,79 @@ namespace DorteFen.Core.Inventory
         /// </summary>
         public bool ShouldLockPlayerItemUpdates()
         {
-            // The world connection setting overrides the item's own lock flag.
-            return !DataHandler.WorldConnExt.IgnoreLockPlayerUpdates && this.Item.needPlayerUpdateLock;
+            // The item's input modules say whether they lock the player's inputs.
+            return Array.Exists(this.inputModules.ToArray(), module => module.LockItemInputs);
         }
 
         public bool ShouldLockLocalPlayerItemSwitching()
         {
-            // Only installed items that are marked uninstallable block switching.
-            return this.ItemState == EInventoryItemState.Installed && this.Item.itemUninstallable;
+            // Only an item in hand whose input modules lock switching blocks it.
+            return this.ItemState == EInventoryItemState.InHand && Array.Exists(this.inputModules.ToArray(), module => module.LockItemSwitching);
         }
-    }
+    
+        /// <summary>
+        /// An item the owner drops over a position of its own rather than being hidden.
+        /// </summary>
+        public bool useCustomDrop;
+
+        /// <summary>
+        /// Whether the owner's client also takes its own sync data for this item.
+        /// </summary>
+        public bool AcceptSyncDataFromAuthorityClient { get; private set; }
+
+        /// <summary>
+        /// Whether the item can be taken in hand.
+        /// </summary>
+        public bool CanBeSelected { get; set; } = true;
+
+        /// <summary>
+        /// The player takes the item into its inventory, under its hand items.
+        /// </summary>
+        public void PickUp(Player player)
+        {
+            this.Owner = player;
+            this.ItemState = EInventoryItemState.InInventory;
+            this.SetParent(player.Inventory.HandItemsParent);
+            this.OnPickup();
+        }
+
+        /// <summary>
+        /// The item leaves the player's inventory and is hidden, left to be picked up again.
+        /// </summary>
+        public void DisableItem(Player player)
+        {
+            this.RemoveFromInventory(false);
+            base.gameObject.SetActive(false);
+        }
+
+        /// <summary>
+        /// The item leaves its owner's hands: it lies in the world again (or is gone).
+        /// </summary>
+        private void RemoveFromInventory(bool destroyed)
+        {
+            this.ItemState = destroyed ? EInventoryItemState.Destroyed : EInventoryItemState.Pickup;
+            Transform prevParent = this.transform.parent;
+            this.SetParent(null);
+            this.OnDrop(prevParent);
+        }
+
+        private bool TryToFindInputModuleIndex(IInventoryItemInputModule inputModule, out byte index)
+        {
+            int found = Array.IndexOf(this.inputModules.ToArray(), inputModule);
+            index = (byte)Math.Max(found, 0);
+            return found >= 0;
+        }
+
+        /// <summary>
+        /// Sync data from the item's owner, laid out as GetNetworkWriter writes it: the input
+        /// module it is for reads the rest.
+        /// </summary>
+        public void ReceiveSyncData(double serverTime, ArraySegment<byte> data)
+        {
+            NetworkReaderPooled reader = NetworkReaderPool.Get((Il2CppSystem.ArraySegment<byte>)data);
+            reader.ReadUInt16();
+            this.inputModules[reader.ReadInt32()].OnItemSyncDataReceived(serverTime, reader);
+            NetworkReaderPool.Return(reader);
+        }
+}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -44,4 +45,9 @@ public interface IPlayerComponent
 	}
 
 	IPlayerComponent.EComponentType ComponentType { get; }
+
+	/// <summary>
+	/// The components with one more at the end: a new array, as the serialized arrays start empty.
+	/// </summary>
+	public static T[] GetComponentsAdded<T>(T[] components, T component) => (components ?? System.Array.Empty<T>()).Append(component).ToArray();
 }

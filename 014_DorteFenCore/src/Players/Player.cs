@@ -72,6 +72,12 @@ namespace DorteFen.Core.Players
 
         public Vector3 Velocity { get; private set; }
 
+        /// <summary>
+        /// The look angles: the camera's pitch (x) and the body's yaw (y). The animation handler
+        /// reads them, and eases a remote player's toward its sync data.
+        /// </summary>
+        public Vector3 eulerAngles { get; set; }
+
         public bool IsGrounded => GroundCheck.IsGrounded;
         public bool IsOnSlope => GroundCheck.IsOnSlope;
 

@@ -64,10 +64,10 @@ public class PlayerCollider : MonoBehaviour
 
     private void Update()
     {
-        // Only the initialized local player resizes here, and only once its movement model exists.
-        if (!player || !player.isLocalPlayer || !player.playerInitialized || !player.ecmModel) return;
+        // Only the local player resizes here.
+        if (!player || !player.isLocalPlayer) return;
 
-        if (player.ecmModel.state == EPlayerState.Crouched || player.ecmModel.state == EPlayerState.Crawling ||
+        if (player.PlayerState == EPlayerState.Crouched || player.PlayerState == EPlayerState.Crawling ||
             colliderType == EColliderType.Crouching || colliderType == EColliderType.Crawling)
         {
             // While a crouched or crawling player overlaps the check layers within 0.5 units of

@@ -137,6 +137,25 @@ namespace DorteFen.Core.Players
         }
 
         /// <summary>
+        /// The look angles: the camera's pitch (x) and the body's yaw (y).
+        /// </summary>
+        public Vector3 EulerAngles
+        {
+            get => new Vector3(CameraRotationX, BodyRotationY, 0f);
+            set
+            {
+                CameraRotationX = value.x;
+                BodyRotationY = value.y;
+            }
+        }
+
+        public float YDirection
+        {
+            get => BodyRotationY;
+            set => BodyRotationY = value;
+        }
+
+        /// <summary>
         /// The hiding spot the player is in, carried by its instance ID.
         /// </summary>
         public DorteFen.Core.Map.HidingSpotController activeHidingSpot

@@ -4,6 +4,7 @@ using System;
 using UnityEngine;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Inputs;
 
 namespace DorteFen.Core.Players;
 
@@ -39,6 +40,11 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     /// </summary>
     public int slotCount = 4;
 
+    /// <summary>
+    /// Pitch added to the held item's look pivot, so the item sits lower or higher in the hand.
+    /// </summary>
+    public float holsterAngleX;
+
     void IBodyChangeListener.OnBodyInstantiated(PlayerBase player, EPlayerBody body, PlayerPrefabBase playerPrefab) { }
 
     /// <summary>
@@ -66,8 +72,8 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     private void Update()
     {
         if (!isLocalPlayer) return;
-        itemInputDelayTimer?.CountSeconds(TimeProvider.DeltaTime);
-        if (itemInputDelayTimer is { IsReady: true }) HandleItemSwitchingInput();
+        // The wrapped timer counts down by itself.
+        if (itemInputDelayTimer is { IsCompleted: true }) HandleItemSwitchingInput();
     }
 
     private void LateUpdate()
@@ -94,8 +100,8 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     {
         if (CanLocalPlayerSwitchItems() is false) return;
 
-        bool selectionTriggered = Player.Input.ItemSelectionTriggered();
-        int selectionInput = Player.Input.ItemSelectionIndex();
+        bool selectionTriggered = PlayerInputHandler.GameActions.ItemSelectionTriggered();
+        int selectionInput = PlayerInputHandler.GameActions.ItemSelectionIndex();
 
         if (selectionTriggered)
         {
@@ -135,6 +141,8 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
         }
         return false;
     }
+    private bool HasAnyEmptyInventorySlot() => Array.Exists(AvailableItems, item => item == null);
+
     public bool HasItemWithItemTypeID(ushort itemTypeID)
     {
         if (AvailableItems == null) return false;
@@ -224,11 +232,11 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
                 {
                     if (!AvailableItems[index].useCustomDrop)
                         AvailableItems[index].DisableItem(Player);
-                    else AvailableItems[index].Drop(Player, dropPositionOverride.Value);
+                    else AvailableItems[index].Drop(dropPositionOverride.Value);
                 }
                 else if (isServer || hasAuthority)
                 {
-                    AvailableItems[index].Drop(Player, Player.ServerProxy.GetItemDropPosition(ServerProxy.EItemDropType.InventoryDrop));
+                    AvailableItems[index].Drop(PlayerServerController.GetItemDropPosition(Player));
                 }
             }
         }
@@ -272,6 +280,18 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
             StartCoroutine(ItemSwitchingAnimationCoroutine(oldItem));
         if (!isLocalPlayer) return;
         CmdSetSelectedItemID(newItem?.InGameID ?? 0);
+    }
+
+    /// <summary>
+    /// The old item is put away and the new one shown in hand; switching is blocked meanwhile.
+    /// </summary>
+    private System.Collections.IEnumerator ItemSwitchingAnimationCoroutine(InventoryItem oldItem)
+    {
+        isSwitchingItems = true;
+        if (oldItem) oldItem.gameObject.SetActive(false);
+        if (SelectedItem) SelectedItem.gameObject.SetActive(true);
+        yield return null;
+        isSwitchingItems = false;
     }
 
     [Command]
@@ -396,7 +416,7 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
         if (isSwitchingItems) return false;
         if (GameReferences.GetGameState() is not GameReferences.EGameState.Gameplay) return false;
         foreach (var blocker in inventoryItemSwitchingBlockers)
-            if (blocker != null && blocker.IsBlocked)
+            if (blocker != null && blocker.ShouldBlockItemSwitching())
                 return false;
         return true;
     }
@@ -409,9 +429,9 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
         customSlotsBuffer.Clear();
         // Add all the custom interfaces
         foreach (var avail in AvailableItems)
-            if (avail && avail is IInventoryItemWithCustomUISlot customSlot)
+            if (avail && (object)avail is IInventoryItemWithCustomUISlot customSlot)
                 customSlotsBuffer.Add(customSlot);
-        customSlotsBuffer.Sort((x, y) => x.IndexOfCustomSlot.CompareTo(y.IndexOfCustomSlot));
+        customSlotsBuffer.Sort((x, y) => x.UIRectTransform.GetSiblingIndex().CompareTo(y.UIRectTransform.GetSiblingIndex()));
     }
 
     internal List<IInventoryItemWithCustomUISlot> customSlotsBuffer = new();

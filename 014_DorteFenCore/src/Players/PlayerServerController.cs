@@ -9,6 +9,11 @@ namespace DorteFen.Core.Players
     {
         public static EPlayerState GetPlayerState(Player player) =>
             player.PlayerHealth != null ? player.PlayerHealth.playerState : EPlayerState.Alive;
+
+        /// <summary>
+        /// Where an item the player drops from its inventory lands: just in front of it.
+        /// </summary>
+        public static Vector3 GetItemDropPosition(Player player) => player.transform.position + player.transform.forward * 0.5f;
     }
 
     /// <summary>

@@ -264,13 +264,14 @@ public partial class VRPlayerHand : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Bit flags that can be combined with bitwise OR; the values skip 2 and 4, so SnapOnAttach |
-	/// ParentToHand is 9.
+	/// Bit flags that can be combined with bitwise OR, so SnapOnAttach | ParentToHand is 9.
 	/// </summary>
 	[Flags]
 	public enum AttachmentFlags
 	{
 		SnapOnAttach = 1,
+		DetachOthers = 2,
+		DetachFromOtherHand = 4,
 		ParentToHand = 8,
 		VelocityMovement = 0x10,
 		TurnOnKinematic = 0x20,

@@ -216,7 +216,7 @@ namespace DorteFen.Core.Interactions.Gateways
             // Argument array with a single slot. Reference arguments are passed as object
             // pointers, and a null sender is passed through as a null pointer.
             IntPtr* value = stackalloc IntPtr[1];
-            *(IntPtr*)value = IL2CPP.Il2CppObjectBaseToPtr(sender);
+            *(IntPtr*)value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)sender);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMonsterInteractionStarted_Public_Abstract_Virtual_New_Void_IInteractionSender_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

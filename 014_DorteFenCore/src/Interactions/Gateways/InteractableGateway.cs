@@ -122,9 +122,9 @@ namespace DorteFen.Core.Interactions.Gateways
         {
             base.Awake();
 
-            // Runs after base.Awake so that destinationTransform is available as the fallback when
-            // no direction transform was assigned.
-            GatewayDirectionTransform ??= destinationTransform;
+            // Without an assigned direction transform, the gateway's own transform gives the
+            // direction.
+            GatewayDirectionTransform ??= transform;
         }
 
         /// <summary>
@@ -156,10 +156,9 @@ namespace DorteFen.Core.Interactions.Gateways
 
         public bool IsLocked()
         {
-            // Unlocked when no lock object is set. Otherwise locked while the lockable reports
-            // locked or the door handle object is active, so an active handle alone counts as
+            // Unlocked when no lock object is set. Otherwise locked while the lock object reports
             // locked.
-            return lockObject != null && (LockObjectLockable.IsLocked(lockObject.Lockable) || lockObject.DoorHandle.activeSelf);
+            return lockObject != null && lockObject.IsLocked();
         }
 
         /// <summary>

@@ -46,8 +46,8 @@ namespace DorteFen.Core.Interactions.Light
             RaycastHit hit;
 
             // Because this controller is on the player, we need to offset the origin a bit so its not clipping inside us.
-            var raycastOffset = player.mFirstPersonCamera.transform.position +
-                                Vector3.ProjectOnPlane(lightSource.transform.position - player.mFirstPersonCamera.Origin.position,
+            var raycastOffset = player.CameraController.m_Camera.transform.position +
+                                Vector3.ProjectOnPlane(lightSource.transform.position - player.CameraController.m_Camera.transform.position,
                                     player.transform.up);
 
             // Linecast returns true when something on the mask blocks the segment, so false means
@@ -57,23 +57,14 @@ namespace DorteFen.Core.Interactions.Light
             {
                 // If nothing blocks the line to the light source, then the player has line of sight
                 if (Vector3.Distance(lightSource.transform.position,
-                        player.mFirstPersonCamera.Light.transform.position) <= lightSource.Range)
+                        player.CameraController.m_Camera.transform.position) <= lightSource.VisionSettings.MaxDistance)
                 {
                     // Let the light source know that the player sees it.
-                    // Uses the distance from the light source as the fear value.
                     if (!lightSource.playersWithLOS.Contains(player))
                     {
                         lightSource.playersWithLOS.Add(player);
                     }
 
-                    // Fear equals the distance, so within range a farther light adds more fear;
-                    // with Range 10 and a distance of 4, AddFear(4).
-                    float fear = Vector3.Distance(lightSource.transform.position,
-                        player.mFirstPersonCamera.Light.transform.position);
-
-                    player.mPlayerState.AddFear(fear);
-                    player.mPlayerState.lastObservedLightSourceType = lightSource.type;
-                    player.mPlayerState.lastObservedLightSourceScale = lightSource.transform.localScale.magnitude;
                     Debug.Log("Player has line of sight with light source.");
 
                     // Only the host applies light effects to receivers; clients only update line
@@ -129,10 +120,6 @@ namespace DorteFen.Core.Interactions.Light
 
         void HandleDefaultLightInteraction(PlayerLightSource lightSource)
         {
-            // Cleared again for every light source handled, so after a frame with several visible
-            // sources this list holds only the receivers of the last one.
-            LastInteractionReceivers.Clear();
-
             // Only server calculates the interaction
             // Iterate through all interaction receivers and apply influence based on range
             foreach (var receiver in lightInteractionsReceivers)
@@ -150,12 +137,12 @@ namespace DorteFen.Core.Interactions.Light
                 {
                     // Determine the distance between the player's light source and the light source being checked
                     float distanceToPlayerLightSource = Vector3.Distance(lightSource.transform.position,
-                        player.mFirstPersonCamera.Light.transform.position);
+                        player.CameraController.m_Camera.transform.position);
 
                     // If the light source being checked is equal to the player's light source and the distance between them is greater than the threshold
                     // Or if the player is not alive, prevent the interaction from triggering
                     // Check the player's distance from the light source so they won't receive their own interaction
-                    if (distanceToPlayerLightSource > 1f || !receiver.Alive)
+                    if (distanceToPlayerLightSource > 1f || player.SyncData.state == EPlayerState.Dead)
                     {
                         canTriggerInteraction = false;
                     }
@@ -166,7 +153,7 @@ namespace DorteFen.Core.Interactions.Light
 
                     // Check for line of sight. If there is a hit and the hit object isn't the light source, then the receiver doesn't have line of sight
                     if (Physics.Linecast(lightSource.transform.position, receiverComponent.transform.position,
-                            out hit, player.lightInteractionsController.VisionCheckLayerMask))
+                            out hit, player.LightInteractionsController.VisionCheckLayerMask))
                     {
                         // A hit on the light source's own object still counts as line of sight.
                         if (hit.transform.gameObject != lightSource.gameObject)
@@ -182,21 +169,19 @@ namespace DorteFen.Core.Interactions.Light
                         Vector3.Distance(lightSource.transform.position, receiverComponent.transform.position);
 
                     // Only apply interaction if within trigger range
-                    if (distance <= lightSource.Range)
+                    if (distance <= lightSource.VisionSettings.MaxDistance)
                     {
-                        // Receivers get the source's full Range, not their actual distance from
-                        // it.
-                        receiver.ReceiveLightInteraction(lightSource.type, lightSource.Range);
+                        // Receivers get the source's full range, not their actual distance from
+                        // it, and how near the light's centre they are.
+                        receiver.OnLightInteraction(lightSource.LightType, player, lightSource.VisionSettings.MaxDistance,
+                            Vector3.Dot(lightSource.transform.forward, (receiverComponent.transform.position - lightSource.transform.position).normalized));
                         LastInteractionReceivers.Add(receiver);
 
                         Debug.DrawLine(lightSource.transform.position, receiverComponent.transform.position,
-                            lightSource.type.GetColor(), 1f);
+                            Color.yellow, 1f);
                     }
                 }
             }
-
-            // Call Rpc to handle client side interaction events
-            PlayerLightInteractionRpcManager.inst.CallDefaultLightInteractionRpc(this, lightSource.type);
         }
 
         private void CallLightListenerAction(EPlayerLightType actionLightType, Transform sourceTransform,

@@ -16,26 +16,31 @@ namespace DorteFen.Core.Interactions.Light
 
         public VisionCheckSettings VisionSettings { get; private set; }
 
+        /// <summary>
+        /// The players that see this light.
+        /// </summary>
+        public System.Collections.Generic.List<DorteFen.Core.Players.Player> playersWithLOS = new();
+
         #region Mono
 
         private void OnEnable()
         {
             // Runs every time the component is enabled, including the first activation.
             // lightInteractionsController must already be assigned by then, or this throws.
-            lightInteractionsController.InvokeOnEnable();
+            lightInteractionsController.RegisterLightSource(this);
         }
 
         private void OnDisable()
         {
             // Mirrors OnEnable so the controller sees each switch-off. It also runs when the
             // object is destroyed or deactivated.
-            lightInteractionsController.InvokeOnDisable();
+            lightInteractionsController.UnregisterLightSource(this);
         }
 
         #endregion
 
         [Serializable]
-        public class VisionCheckSettings : AIUtils.IVisionAICheckTarget
+        public class VisionCheckSettings : IAIVisionCheckSettings
         {
             public AIUtils.EVisionCheckQuality VisionCheckQuality { get; private set; }
 

@@ -23,7 +23,7 @@ namespace DorteFen.Core.Interactions.Monsters
         /// <summary>
         /// ID and SetID are bytes, so each holds only values from 0 to 255.
         /// </summary>
-        public byte ID { get; private set; }
+        public byte ID { get; set; }
 
         public byte SetID { get; private set; }
 
@@ -52,5 +52,10 @@ namespace DorteFen.Core.Interactions.Monsters
         /// Listeners on this event run when the interaction is raised.
         /// </summary>
         public UnityEventMonster interacted;
+
+        /// <summary>
+        /// The monsters these settings are for.
+        /// </summary>
+        public DorteFen.Core.AI.EMonsterType monsters;
     }
 }

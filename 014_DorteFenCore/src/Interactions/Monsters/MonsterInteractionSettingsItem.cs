@@ -37,7 +37,7 @@ namespace DorteFen.Core.Interactions.Monsters
             foundInteractionSettings = null;
             foreach (MonsterInteractionSettings interactionConfig in interactionConfigs)
             {
-                if (id == interactionConfig.interactionID)
+                if (id == interactionConfig.ID)
                 {
                     foundInteractionSettings = interactionConfig;
                     // This casts the entry's whole mask, so an entry covering several monster
@@ -60,7 +60,7 @@ namespace DorteFen.Core.Interactions.Monsters
             lastID = startID;
             for (int i = 0; i < interactionConfigs.Length; i++)
             {
-                interactionConfigs[i].interactionID = lastID;
+                interactionConfigs[i].ID = lastID;
                 settingsIDDictionary.Add(lastID, interactionConfigs[i]);
                 lastID++;
             }
@@ -68,7 +68,7 @@ namespace DorteFen.Core.Interactions.Monsters
     }
 
     [System.Serializable]
-    public class MonsterInteractionSettingsSet
+    public class MonsterInteractionSettingsSet : Il2CppSystem.Object
     {
         public MonsterInteractionSettingsItem[] items;
 

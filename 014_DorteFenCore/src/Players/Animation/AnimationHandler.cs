@@ -38,6 +38,11 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
         public Transform transform;
         public float limitMin;
         public float limitMax;
+
+        /// <summary>
+        /// Turns the pivot to the look pitch, kept within its limits, and the body's yaw.
+        /// </summary>
+        public void Apply(float eulerX, float eulerY) => transform.rotation = Quaternion.Euler(Mathf.Clamp(eulerX, limitMin, limitMax), eulerY, 0f);
     }
 
     [Serializable]
@@ -51,7 +56,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
         public void Init()
         {
             movementInfo = new ReleativeMovementInfo();
-            movementInfo.Init();
+            movementInfo.Start();
         }
 
         public void Update()
@@ -67,7 +72,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
             movementInfo.Update();
 
-            Vector3 movement = movementInfo.Velocity;
+            Vector3 movement = movementInfo.MoveDelta;
             movement *= strength;
             movement.z = 0;
 
@@ -80,7 +85,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
             // The blend factor grows with acceleration, for example an acceleration magnitude of 1
             // at 60 fps gives 0.3 + 0.083 = 0.383. Above 1 the target is reached instantly.
             target.localPosition = Vector3.Lerp(target.localPosition, targetPosition,
-                movementInfo.Acceleration.magnitude * 0.3f + Time.deltaTime * 5);
+                movementInfo.MoveDelta.magnitude * 0.3f + Time.deltaTime * 5);
         }
     }
 
@@ -135,8 +140,8 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
         protected set;
     }
 
-    protected PlayerData SyncData => interpolator.Current;
-    protected PlayerData LastSyncData => interpolator.Previous;
+    protected PlayerData SyncData => player.SyncData;
+    protected PlayerData LastSyncData => player.LastSyncData;
 
     public LookDirectionPivot[] lookDirectionPivots;
     public HeadbobInfo[] headbobs;
@@ -147,10 +152,10 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     public bool IsMoving
     {
-        get => player.movement.Velocity.magnitude > movementVelocityTreshold;
+        get => player.Velocity.magnitude > movementVelocityTreshold;
     }
 
-    public bool IsFadingInKillAnimation => killAnimationFadeInTimer.Enabled;
+    public bool IsFadingInKillAnimation => killAnimationFadeInTimer.IsStarted && !killAnimationFadeInTimer.IsCompleted;
 
     int IBodyChangeListener.ExecutionOrder => -1;
 
@@ -197,15 +202,17 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     [SerializeField] private Timer killAnimationFadeInTimer;
 
+    public AnimationHandler(IntPtr pointer) : base(pointer) { }
+
     private void Update()
     {
-        Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsCrouching], player.movement.IsCrouching);
+        Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsCrouching], player.PlayerController.IsCrouching);
         Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsJumping],
-            !player.movement.IsGrounded && player.movement.Velocity.y > 0);
+            !player.IsGrounded && player.Velocity.y > 0);
         Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsFalling],
-            !player.movement.IsGrounded && player.movement.Velocity.y < 0);
+            !player.IsGrounded && player.Velocity.y < 0);
         Animator.SetFloat(ANIMATOR_HASHES[(int) EAnimatorParameter.CrouchSpeed], crouchAnimationSpeed);
-        if (player.itemController.EquippedItem)
+        if (player.Inventory.SelectedItem)
         {
             // Only written while an item is equipped, so the animator keeps the last item state
             // after the item is removed.
@@ -214,8 +221,8 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
         // Sprinting means running with the move direction within about 25 degrees of straight
         // forward, since the dot product must exceed 0.9.
-        bool isSprinting = player.movement.IsRunning &&
-                                  Vector3.Dot(player.movement.MoveVector.Calculated.normalized, Vector3.forward) > 0.9f;
+        bool isSprinting = player.PlayerController.IsRunning &&
+                                  Vector3.Dot(player.PlayerController.lastMoveVector.normalized, Vector3.forward) > 0.9f;
 
         // Evaluated before the look and walking handlers run, so the flag reflects the driving
         // state at the start of this frame.
@@ -230,14 +237,14 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
         {
             Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsSprinting], isSprinting);
 
-            Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsRunning], player.movement.IsRunning);
+            Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsRunning], player.PlayerController.IsRunning);
             
             // Backpedaling flips the forward component so the animator gets a negative forward
             // value.
-            Vector2 directedMoveVector = player.movement.MoveVector.Calculated * new Vector2(1, player.movement.IsBackpedaling ? -1 : 1); 
+            Vector2 directedMoveVector = (Vector2)player.PlayerController.lastMoveVector * new Vector2(1, player.PlayerController.inputData.vertical < 0 ? -1 : 1); 
             // Normalized by run speed, so moving at run speed gives a magnitude of about 1 for the
             // blend parameters.
-            targetMoveVector = directedMoveVector / player.movement.RunSpeed;
+            targetMoveVector = directedMoveVector / player.PlayerController.runSpeed;
         }
 
         UpdateAnimatorValues();
@@ -246,9 +253,9 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
         InterpolateTransformValues();
 
-        // Impostors that are driving have their animator values zeroed after the normal update, so
+        // A player in a hiding spot has its animator values zeroed after the normal update, so
         // any value set earlier in this frame is overridden.
-        if (player.IsImpostor && player.playerState.driveState.IsDriving)
+        if (player.ActiveHidingSpot != null)
         {
             ResetAnimatorValues();
         }
@@ -256,7 +263,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     protected virtual bool ShouldUpdateBodyRotation()
     {
-        return !player.IsImpostor || !player.playerState.driveState.IsDriving;
+        return player.ActiveHidingSpot == null;
     }
 
     private void HandleLookAnim()
@@ -270,7 +277,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
             // by the holster angle, while all other pivots use the negated camera pitch.
             if (i == lookDirectionPivots.Length - 1)
             {
-                float holsterAngleX = player.itemController.holsterAngleX;
+                float holsterAngleX = player.Inventory.holsterAngleX;
 
                 lookDirectionPivots[i].Apply(MathUtils.ClampEulerAngle(-(currentCameraEulerX + 180) + holsterAngleX, -viewAngle, viewAngle),
                     currentBodyEulerY);
@@ -284,13 +291,13 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     private void HandleBodyAnimWalking()
     {
-        bool isSprinting = player.movement.IsRunning &&
-                           Vector3.Dot(player.movement.MoveVector.Calculated.normalized, Vector3.forward) > 0.9f;
+        bool isSprinting = player.PlayerController.IsRunning &&
+                           Vector3.Dot(player.PlayerController.lastMoveVector.normalized, Vector3.forward) > 0.9f;
 
         // Damping factors are reset to 1 whenever the matching movement stops, so a reduced factor
         // only lasts while sprinting or running continues.
         if (!isSprinting) rotationDampingX = 1;
-        if (!player.movement.IsRunning) rotationDampingY = 1;
+        if (!player.PlayerController.IsRunning) rotationDampingY = 1;
 
         // A smooth time of 0.25 seconds means the blend values trail the target by roughly a
         // quarter second.
@@ -302,7 +309,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
     {
     }
 
-    protected virtual void UpdateAnimatorValues()
+    public virtual void UpdateAnimatorValues()
     {
         Animator.SetFloat(ANIMATOR_HASHES[(int) EAnimatorParameter.MoveX], currentMoveVector.x);
         Animator.SetFloat(ANIMATOR_HASHES[(int) EAnimatorParameter.MoveZ], currentMoveVector.y);
@@ -310,7 +317,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     private void HandleTimers()
     {
-        killAnimationFadeInTimer.Update();
+        // The wrapped timer counts down by itself.
     }
 
     private void InterpolateTransformValues()
@@ -342,7 +349,7 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     public void AnimatorForceInstantIdle()
     {
-        CrossFadeAnimation(idleAnimatorStateName, 0.1f);
+        Animator.CrossFade(idleAnimatorStateName, 0.1f);
     }
 
     public virtual void OnDeathSequenceKill(DeathSequenceConfig config)

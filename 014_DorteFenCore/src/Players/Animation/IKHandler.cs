@@ -481,6 +481,18 @@ public class IKHandler : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Turns the named IK config on or off.
+	/// </summary>
+	public unsafe void SetIKActive(string name, bool active)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		args[1] = (IntPtr)(&active);
+		IL2CPP.il2cpp_runtime_invoke(IKHandler.NativeMethodInfoPtr_SetIKActive_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586451, XrefRangeEnd = 586452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe IKHandler()

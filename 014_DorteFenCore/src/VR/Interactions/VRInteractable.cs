@@ -100,5 +100,14 @@ namespace DorteFen.Core.VR.Interactions
         /// </summary>
         RigidbodyInterpolation hadInterpolation = RigidbodyInterpolation.None;
         Rigidbody rigidbody;
+
+        public VRInteractable(System.IntPtr pointer) : base(pointer) { }
+
+        // Hooks a hand calls on the item it hovers or holds; the wrapped items override them.
+        public virtual void Start() { }
+        public virtual void OnAttachedToHand(VRPlayerHand hand) { }
+        public virtual void OnDetachedFromHand(VRPlayerHand hand) { }
+        public virtual void HandHoverUpdate(VRPlayerHand hand) { }
+        public virtual void HandAttachedUpdate(VRPlayerHand hand) { }
     }
 }

@@ -44,6 +44,14 @@ public class IVRSync : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe virtual void ApplyClientData(float timestampOffset)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IVRSync.NativeMethodInfoPtr_ApplyClientData_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&timestampOffset), out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public IVRSync(IntPtr pointer) : base(pointer)
 	{
 	}

@@ -10,7 +10,7 @@ namespace DorteFen.Core.VR.Players
     /// </summary>
     public class VRPlayer : MonoBehaviour, IPlayerComponent
     {
-        public IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.VRPlayer;
+        public IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.LocalAndRemote;
 
         /// <summary>
         /// Singleton accessor
@@ -229,7 +229,7 @@ namespace DorteFen.Core.VR.Players
         private void InGameMenuToggledListener(bool isInGameMenu)
         {
             // The in-game menu freezes movement while it is open and releases it when it closes.
-            VRPlayerController.FreezeMovement = isInGameMenu;
+            VRPlayerController._CanControl_k__BackingField = !isInGameMenu;
         }
 
         private void LateUpdate()

@@ -1,8 +1,4 @@
-using DorteFen.Core.DI;
 using DorteFen.Core.Players;
-using DorteFen.Core.Players.Sync;
-using DorteFen.Core.SE;
-using DorteFen.Core.VR.Players.Sync;
 using Mirror;
 using System.Collections.Generic;
 using UnityEngine;
@@ -15,7 +11,7 @@ namespace DorteFen.Core.VR.Players {
     public class VRPlayerSync : NetworkBehaviour, //vr sync
     IPlayerComponent, IBodyChangeListener {
 
-        public EComponentType ComponentType => EComponentType.Neck;
+        public IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.LocalAndRemote;
 
         public GameObject[] serializedSyncComponentsLocal;
         public IVRSync[] syncComponentsLocal;
@@ -37,18 +33,12 @@ namespace DorteFen.Core.VR.Players {
 
         }
         public void OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase prefab) {
-            var vrPlayer = (VRPlayer)player;
+            var vrPlayer = player;
             var isLocal = vrPlayer.isLocalPlayer;
             // The local player never receives its own sync data, so only remote avatars collect
             // receive modules.
             if (isLocal) return;
-            var playerBody = (VRPlayerPrefabBase)prefab;
-            List<VRSyncSequence> syncList = new();
-            for (int i = 0; i < playerBody.syncsUsed.Count; i++) {
-                var useSync = playerBody.syncsUsed[i];
-                if (useSync.use) syncList.Add(useSync);
-            }
-            var syncs = syncList.ToArray();
+            var syncs = ((VRPlayerPrefab)prefab).GetSyncComponentsRemote();
 
             // Entries are appended on every body change, and the list is never cleared here.
             foreach (var serializedSyncComponent in syncs) {
@@ -60,7 +50,7 @@ namespace DorteFen.Core.VR.Players {
             if (syncComponentsLocal == null) return;
             foreach (var sync in syncComponentsLocal) {
                 if(sync != null)
-                    sync.OnPackData(writer);
+                    sync.WriteSyncData(writer);
             }
         }
         public void ReadSyncData(NetworkReaderPooled reader) {
@@ -69,7 +59,7 @@ namespace DorteFen.Core.VR.Players {
             // order the sender wrote in.
             foreach (var sync in syncComponentsRemote) {
                 if(sync != null)
-                    sync.OnReceiveData(reader);
+                    sync.ReadSyncData(reader);
             }
         }
 
@@ -78,7 +68,7 @@ namespace DorteFen.Core.VR.Players {
             // Runs after ReadSyncData.
             foreach (var sync in syncComponentsRemote) {
                 if(sync != null)
-                    sync.OnApplyDataLate(timestampOffset);
+                    sync.ApplyClientData(timestampOffset);
             }
         }
     }

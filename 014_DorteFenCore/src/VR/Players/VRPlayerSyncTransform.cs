@@ -38,6 +38,8 @@ namespace DorteFen.Core.VR.Players
                 
             }
 
+            public TransformSyncData(System.IntPtr pointer) : base(pointer) { }
+
             public Transform transform;
             public Transform root;
 

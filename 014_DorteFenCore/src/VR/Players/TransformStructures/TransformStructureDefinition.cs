@@ -15,7 +15,7 @@ namespace DorteFen.Core.VR.Players.TransformStructures
 			return ToArray();	
 		}
 
-		protected abstract Il2CppReferenceArray<Transform> ToArray();
+		public abstract Il2CppReferenceArray<Transform> ToArray();
 	}
 
 }
