@@ -4,6 +4,7 @@
 // engine loop.
 using DorteFen.Core;
 using DorteFen.Core.Network;
+using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
@@ -275,5 +276,26 @@ public class CoreSystemsTests
             CoreStartTests.EndBoot();
         }
         Assert.Null(ObjectiveManager.Instance);
+    }
+
+    [Fact]
+    public void AnalyticsEventsAreSentWithTheirData()
+    {
+        var logged = new List<string>();
+        Application.LogCallback log = (condition, _, _) => logged.Add(condition);
+        Application.logMessageReceived += log;
+        try
+        {
+            var data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            data.Add("map", new LocalisedString("no such key", "Station"));
+            Assert.Equal(UnityEngine.Analytics.AnalyticsResult.Ok, AnalyticsManager.SendEvent("level_started", data));
+            Assert.Equal(UnityEngine.Analytics.AnalyticsResult.Ok, AnalyticsManager.SendEvent("quit"));
+            Assert.Equal("map: Station", AnalyticsManager.EventDataToString(data));
+        }
+        finally
+        {
+            Application.logMessageReceived -= log;
+        }
+        Assert.Equal(new[] { "[Analytics] level_started map=Station", "[Analytics] quit" }, logged.Where(l => l.StartsWith("[Analytics]")));
     }
 }
