@@ -1,8 +1,15 @@
-// Stand-in for Il2CppSystem.Action and Predicate<T>, the wrapped native delegates; one is made
-// from a managed delegate, hands it on by pointer, and an Action calls it.
+// Stand-in for Il2CppSystem.Action, Action<T> and Predicate<T>, the wrapped native delegates; one is
+// made from a managed delegate, hands it on by pointer, and an Action calls it.
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem;
+
+public class Action<T> : MulticastDelegate
+{
+    public Action(IntPtr pointer) : base(pointer)
+    {
+    }
+}
 
 public sealed class Action : MulticastDelegate
 {

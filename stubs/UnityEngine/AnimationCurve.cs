@@ -8,3 +8,12 @@ public class AnimationCurve : Il2CppSystem.Object
     {
     }
 }
+
+/// <summary>Stand-in for UnityEngine.Gradient, a wrapped engine colour gradient the noise meter
+/// holds; it is evaluated by native code only.</summary>
+public class Gradient : Il2CppSystem.Object
+{
+    public Gradient(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -66,10 +66,55 @@ namespace DorteFen.Core.Players
                 var bodySet = playerBodyContainer.bodies[(int)CurrentBody];
                 PlayerObject = Instantiate(usingHeadlessModel ? bodySet.headless : bodySet.normal, transform);
             }
+            TellBodyChangeListeners(playerPrefabChanged);
+            OnCurrentBodyLoaded(PlayerObject, playerPrefabChanged);
+        }
+
+        /// <summary>
+        /// Tells the player's body-change listeners, in their execution order, of the body in
+        /// place (and that it was instantiated, when it was).
+        /// </summary>
+        internal void TellBodyChangeListeners(bool instantiated)
+        {
             var listeners = GetComponentsInChildren<IBodyChangeListener>(true).OrderBy(listener => listener.ExecutionOrder).ToList();
-            if (playerPrefabChanged)
+            if (instantiated)
                 listeners.ForEach(listener => listener.OnBodyInstantiated(this, CurrentBody, PlayerObject));
             listeners.ForEach(listener => listener.OnBodyChanged(this, CurrentBody, PlayerObject));
+        }
+
+        /// <summary>
+        /// Called once the current body is in place and its listeners are told.
+        /// </summary>
+        protected virtual void OnCurrentBodyLoaded(PlayerPrefabBase body, bool playerPrefabChanged)
+        {
+        }
+
+        public virtual void OnBodyInstantiated(PlayerBase player, EPlayerBody playerBody, PlayerPrefabBase body)
+        {
+        }
+
+        public virtual void OnBodyChanged(PlayerBase player, EPlayerBody playerBody, PlayerPrefabBase body)
+        {
+        }
+
+        /// <summary>
+        /// The transform the body is placed under.
+        /// </summary>
+        protected Transform bodyParent => transform;
+
+        /// <summary>
+        /// The character controller that moves this player.
+        /// </summary>
+        public CharacterController CharacterController => GetComponentInChildren<CharacterController>();
+
+        public virtual void SetPosition(Vector3 position)
+        {
+            transform.position = position;
+        }
+
+        public virtual void SetRotation(Quaternion rotation)
+        {
+            transform.rotation = rotation;
         }
 
         /// <summary>
