@@ -6,6 +6,8 @@ using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.Systems.MapEditor;
+using DorteFen.Core.Systems.MapEditor.Saves;
 using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
 using DorteFen.Core.Systems.Transforms;
@@ -298,4 +300,72 @@ public class CoreSystemsTests
         }
         Assert.Equal(new[] { "[Analytics] level_started map=Station", "[Analytics] quit" }, logged.Where(l => l.StartsWith("[Analytics]")));
     }
+
+    [Fact]
+    public void MapEditorCreatesSavesLoadsAndDeletesMaps() => WithDataFolder(folder =>
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        ValneliaNetworkManager.Instance.StartHost();
+        // The editor's scene: a crate prefab in the collection, the controller with its save
+        // manager, the networked save texts and the options menu.
+        var prefab = new GameObject("Crate");
+        prefab.AddComponent<Mirror.NetworkIdentity>();
+        prefab.AddComponent<MapEditorObject>()._AssetID_k__BackingField = 7;
+        var editor = new GameObject("Map Editor");
+        editor.SetActive(false);
+        var controller = editor.AddComponent<MapEditorController>();
+        controller.collection = new MapEditorCollectionSO { objects = new Il2CppSystem.Collections.Generic.List<MapEditorObject>() };
+        controller.collection.objects.Add(prefab.GetComponent<MapEditorObject>());
+        controller.optionsMenu = Child<UnityEngine.UI.Image>(editor, "Options", Vector3.zero).gameObject.AddComponent<DorteFen.Core.UI.UIObject>();
+        var saves = editor.AddComponent<MapEditorMapSaveManager>();
+        saves.mapEditorController = controller;
+        var texts = editor.AddComponent<MapEditorNetworkUIManager>();
+        texts.selectedSaveNameText = Child<TMP_Text>(editor, "Selected", Vector3.zero);
+        texts.loadSaveNameText = Child<TMP_Text>(editor, "Load", Vector3.zero);
+        texts.deleteSaveNameText = Child<TMP_Text>(editor, "Delete", Vector3.zero);
+        editor.SetActive(true);
+        EngineLoop.RunFrame();
+        MapEditorObject[] Crates() => UnityEngine.Object.FindObjectsOfType<MapEditorObject>().Where(c => c.gameObject != prefab).ToArray();
+        try
+        {
+            Assert.True(saves.ServerCreateNewSave("Outpost", false));
+            var path = Path.Combine(folder, "MapEditorMapSaves", "Outpost.json");
+            Assert.True(File.Exists(path));
+            Assert.Equal(("Outpost", "Outpost"), (texts.selectedSaveNameText.text, texts.deleteSaveNameText.text));
+            // Taken names and names too short are refused.
+            Assert.False(saves.ServerCreateNewSave("Outpost", false));
+            Assert.False(saves.ServerCreateNewSave("ab", true));
+
+            // A crate placed in the map and moved is saved where it stands.
+            var objects = new Il2CppSystem.Collections.Generic.List<MapEditorObjectData>();
+            objects.Add(new MapEditorObjectData(prefab.GetComponent<MapEditorObject>()) { inGameID = 5, position = new Vector3(1, 2, 3) });
+            controller.LoadMapOnServer(new MapEditorMapSave("Outpost", objects));
+            Assert.Equal(new Vector3(1, 2, 3), Assert.Single(Crates()).transform.position);
+            Crates()[0].transform.position = new Vector3(4, 0, 0);
+            controller.optionsMenu.Show();
+            saves.ServerSave();
+            Assert.False(controller.optionsMenu.IsActive);
+
+            // Loading puts the saved map back in place of what stands.
+            Crates()[0].transform.position = Vector3.zero;
+            saves.ServerLoad();
+            EngineLoop.RunFrame();
+            var crate = Assert.Single(Crates());
+            Assert.Equal((new Vector3(4, 0, 0), 5UL, (ushort)7), (crate.transform.position, crate.InGameID, crate.AssetID));
+
+            // A save outside the saves folder is not deleted; the map's own is.
+            Assert.False(saves.ServerDeleteSave("../settings"));
+            Assert.True(saves.ServerDeleteSave("Outpost"));
+            Assert.False(File.Exists(path));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(editor);
+            UnityEngine.Object.DestroyImmediate(prefab);
+            CoreStartTests.EndBoot();
+        }
+    });
 }

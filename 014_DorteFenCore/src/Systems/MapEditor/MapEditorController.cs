@@ -13,7 +13,7 @@ namespace DorteFen.Core.Systems.MapEditor
     /// Networked coordinator for the shared map editor; spawned object data lives in Mirror sync
     /// collections so every client sees the same level.
     /// </summary>
-    public class MapEditorController : NetworkBehaviour
+    public partial class MapEditorController : NetworkBehaviour
     {
         public MapEditorCollectionSO Collection { get; private set; }
 

@@ -18,6 +18,13 @@ public static class MapEditorObjectDataExtensions
     private static readonly IntPtr NativeMethodInfoPtr_WriteMapEditorObjectData_Public_Static_Void_NetworkWriter_MapEditorObjectData_0;
     
     private static readonly IntPtr NativeMethodInfoPtr_ReadMapEditorObjectData_Public_Static_MapEditorObjectData_NetworkReader_0;
+
+    static MapEditorObjectDataExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Systems.MapEditor", "MapEditorObjectDataExtensions");
+        NativeMethodInfoPtr_WriteMapEditorObjectData_Public_Static_Void_NetworkWriter_MapEditorObjectData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteMapEditorObjectData", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Systems.MapEditor.MapEditorObjectData");
+        NativeMethodInfoPtr_ReadMapEditorObjectData_Public_Static_MapEditorObjectData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadMapEditorObjectData", "DorteFen.Core.Systems.MapEditor.MapEditorObjectData", "Mirror.NetworkReader");
+    }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 574470, XrefRangeEnd = 574488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -19,6 +19,13 @@ public static class MapEditorObjectDataSyncContainerExtensions
     private static readonly IntPtr NativeMethodInfoPtr_WriteMapEditorObjectDataSyncContainer_Public_Static_Void_NetworkWriter_MapEditorObjectDataSyncContainer_0;
     
     private static readonly IntPtr NativeMethodInfoPtr_ReadMapEditorObjectDataSyncContainer_Public_Static_MapEditorObjectDataSyncContainer_NetworkReader_0;
+
+    static MapEditorObjectDataSyncContainerExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Systems.MapEditor", "MapEditorObjectDataSyncContainerExtensions");
+        NativeMethodInfoPtr_WriteMapEditorObjectDataSyncContainer_Public_Static_Void_NetworkWriter_MapEditorObjectDataSyncContainer_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteMapEditorObjectDataSyncContainer", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Systems.MapEditor.MapEditorObjectDataSyncContainer");
+        NativeMethodInfoPtr_ReadMapEditorObjectDataSyncContainer_Public_Static_MapEditorObjectDataSyncContainer_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadMapEditorObjectDataSyncContainer", "DorteFen.Core.Systems.MapEditor.MapEditorObjectDataSyncContainer", "Mirror.NetworkReader");
+    }
     
     [CallerCount(4)]
     [CachedScanResults(RefRangeStart = 574535, RefRangeEnd = 574539, XrefRangeStart = 574514, XrefRangeEnd = 574535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

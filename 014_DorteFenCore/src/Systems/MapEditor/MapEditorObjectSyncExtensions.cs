@@ -54,5 +54,13 @@ namespace DorteFen.Core.Systems.MapEditor
         private static readonly IntPtr NativeMethodInfoPtr_WriteMapEditorObjectSync_Public_Static_Void_NetworkWriter_MapEditorObjectSync_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_ReadMapEditorObjectSync_Public_Static_MapEditorObjectSync_NetworkReader_0;
+
+        static MapEditorObjectSyncExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Core.dll", "DorteFen.Core.Systems.MapEditor", "MapEditorObjectSyncExtensions");
+            NativeMethodInfoPtr_IsValid_Public_Static_Boolean_MapEditorObjectSync_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsValid", "System.Boolean", "DorteFen.Core.Systems.MapEditor.MapEditorObjectSync");
+            NativeMethodInfoPtr_WriteMapEditorObjectSync_Public_Static_Void_NetworkWriter_MapEditorObjectSync_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteMapEditorObjectSync", "System.Void", "Mirror.NetworkWriter", "DorteFen.Core.Systems.MapEditor.MapEditorObjectSync");
+            NativeMethodInfoPtr_ReadMapEditorObjectSync_Public_Static_MapEditorObjectSync_NetworkReader_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadMapEditorObjectSync", "DorteFen.Core.Systems.MapEditor.MapEditorObjectSync", "Mirror.NetworkReader");
+        }
     }
 }

@@ -55,6 +55,11 @@ public class MapEditorPlayer : NetworkBehaviour
     /// <summary>
     /// Manages initialization of local instance of this player.
     /// </summary>
+    private void Awake()
+    {
+        Input = GetComponent<MapEditorPlayerInput>();
+    }
+
     public override void OnStartClient()
     {
         if (!isLocalPlayer) return; //Make sure only this client gets his own instance

@@ -20,7 +20,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
         private List<string> availableSaves = new List<string>();
         public List<string> AvailableSaves => availableSaves;
 
-        private List<MapEditorObjectData> saveDataBuffer;
+        private Il2CppSystem.Collections.Generic.List<MapEditorObjectData> saveDataBuffer;
         private Task saveFileTask;
 
         private void Awake()
@@ -43,7 +43,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
                 return false;
             }
 
-            FileManager.Save(new MapEditorMapSave(new(), new(), new()), GetSavePath(saveName));
+            FileManager.Save(new MapEditorMapSave(saveName), GetSavePath(saveName));
 
             // Selecting happens after the file is written, so clients are told only about a save
             // that exists on disk.
@@ -79,22 +79,23 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
             if (!File.Exists(path))
             {
                 // Writing an empty save first means the load below always has a file to read.
-                FileManager.Save(new MapEditorMapSave(), path);
+                FileManager.Save(new MapEditorMapSave(SelectedSaveName), path);
             }
 
             // load save file, starts with no data, then grab data
             MapEditorMapSave mapSaveToSave = FileManager.Load(path) as MapEditorMapSave;
 
             //save data to be shared with all clients
-            mapEditorController.PopulateMapSaveBuffer();
+            saveDataBuffer = mapEditorController.PopulateMapSaveBuffer();
 
             // The stored name follows the current selection, so the file's contents and its file
             // name stay in step.
-            mapSaveToSave.saveName = SelectedSaveName;
+            mapSaveToSave.name = SelectedSaveName;
+            mapSaveToSave.mapEditorObjects = saveDataBuffer;
 
             FileManager.Save(mapSaveToSave, path);
 
-            mapEditorController.optionsMenu.ExitScreen();
+            mapEditorController.optionsMenu.Hide();
         }
 
         [Server]
@@ -116,7 +117,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
 
             // The selection is taken from the name stored inside the file, not from the file name
             // that was looked up.
-            ServerSetSelectedSaveName(mapSave.saveName);
+            ServerSetSelectedSaveName(mapSave.name);
 
             mapEditorController.LoadMapOnServer(mapSave);
         }
@@ -197,7 +198,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
         #region File Saving
         public async void SaveFile(MapEditorMapSave save)
         {
-            await FileManager.SaveAsync(save, save.guid);
+            await FileManager.SaveAsync(save, GetSavePath(save.name));
         }
 
         private MapEditorMapSave LoadFile(string name)
