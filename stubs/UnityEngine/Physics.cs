@@ -20,6 +20,11 @@ public struct RaycastHit
     public Transform transform => collider?.transform;
 }
 
+/// <summary>A scene's physics world (none is simulated here).</summary>
+public struct PhysicsScene
+{
+}
+
 public static class Physics
 {
     public static bool Raycast(Vector3 origin, Vector3 direction) => false;
@@ -61,6 +66,8 @@ public static class Physics
         hitInfo = default;
         return false;
     }
+
+    public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, Collider[] results, Quaternion orientation, int mask, QueryTriggerInteraction queryTriggerInteraction) => 0;
 }
 
 public struct Ray

@@ -89,10 +89,9 @@ namespace DorteFen.Core.Systems.Navigation3D
         {
             //If this is deserialized, we can recreate the pathfinding map.
             NavigationMap = new NativeArray<NavigationNode>(navMap, Allocator.Persistent);
-            // The last baked node is taken as the tile count on each axis, so the map must be
-            // ordered by index and that node must already hold the counts; an empty navMap throws
-            // here.
-            volumeSize = navMap[^1].tilePosition;
+            // The last baked node holds the last tile's 0-based position on each axis, so the tile
+            // count is one more; the map must be ordered by index, and an empty navMap throws here.
+            volumeSize = new int3(navMap[^1].x, navMap[^1].y, navMap[^1].z) + new int3(1);
             
             // maxPos is the world position of the last tile on each axis, e.g. 100 tiles of 0.1
             // gives 9.9, so bounds checks use tile positions rather than tile edges.
@@ -176,11 +175,10 @@ namespace DorteFen.Core.Systems.Navigation3D
             pos.x += xPosition * tileSize.x;
             pos.y += yPosition * tileSize.y;
             pos.z += zPosition * tileSize.z;
-            node.worldPos = pos;
             //use for navigation mapping.
-            node.tilePosition.x = xPosition;
-            node.tilePosition.y = yPosition;
-            node.tilePosition.z = zPosition;
+            node.x = (ushort)xPosition;
+            node.y = (ushort)yPosition;
+            node.z = (ushort)zPosition;
 
             // The overlap box is the tile plus collisionCheckSize on every axis, e.g. a 0.1 tile
             // with a 0.5 margin tests a 0.6 wide box.
@@ -193,7 +191,7 @@ namespace DorteFen.Core.Systems.Navigation3D
             // still marks the node.
             if (Physics.OverlapBoxNonAlloc(pos, box * 0.5f, physicsBuffer,
                     Quaternion.identity, collisionLayermask, queryTriggerInteraction) > 0)
-                node.SetOccupied(NavTraversal.OnlyGateway);
+                node.tileType = ENavigationTileType.Gateway;
                 
             return node;
         }

@@ -104,7 +104,7 @@ public class MapEditorUIMapSaveController : MonoBehaviour
     public void CreateNewSave(bool makeCopyOfCurrent)
     {
         duplicateNextNewSave = makeCopyOfCurrent;
-        mapEditorController.RequestTextInput("Map Name", 1);
+        mapEditorController.RequestTextInput("Map Name", CreateNewSaveInputPopupCallback);
     }
 
     [HideFromIl2Cpp]

@@ -12,14 +12,14 @@ namespace DorteFen.Core.Systems.MapEditor.Undo
 			this.objectData = objectData;
 		}
 
-		public virtual bool IsValid()
+		public override bool IsValid()
 		{
 			// The implicit bool conversion is false once the object is null or destroyed, which
 			// marks the step invalid.
 			return objectData;
 		}
 
-		public virtual void Redo()
+		public override void Redo()
 		{
 			// The removal callback runs before Remove while the object still exists; Undo mirrors
 			// this order.
@@ -27,13 +27,13 @@ namespace DorteFen.Core.Systems.MapEditor.Undo
 			objectData.Remove();
 		}
 
-		public virtual void Undo()
+		public override void Undo()
 		{
 			objectData.Re_Create();
 			objectData.OnObjectCreated();
 		}
 
-		public virtual string EditorGetName()
+		public override string EditorGetName()
 		{
 			return $"Remove Object {objectData.name}";
 		}

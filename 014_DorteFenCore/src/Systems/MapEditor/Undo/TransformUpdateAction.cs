@@ -11,24 +11,24 @@ namespace DorteFen.Core.Systems.MapEditor.Undo
 			this.newData = newData;
 		}
 
-		public virtual bool IsValid()
+		public override bool IsValid()
 		{
 			// Both objects must still exist; if either is destroyed, the step is invalid.
 			return oldData && newData;
 		}
 
-		public virtual void Redo()
+		public override void Redo()
 		{
 			// Redo copies newData's transform onto oldData, and Undo copies it back the other way.
 			oldData.TransformFrom(newData);
 		}
 
-		public virtual void Undo()
+		public override void Undo()
 		{
 			newData.TransformFrom(oldData);
 		}
 
-		public virtual string EditorGetName()
+		public override string EditorGetName()
 		{
 			return $"Transform Object {oldData.name}";
 		}
