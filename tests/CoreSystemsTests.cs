@@ -356,6 +356,21 @@ public class CoreSystemsTests
             var crate = Assert.Single(Crates());
             Assert.Equal((new Vector3(4, 0, 0), 5UL, (ushort)7), (crate.transform.position, crate.InGameID, crate.AssetID));
 
+            // The host's editor player: its own objects shown, its input off until it is active.
+            var player = new GameObject("Editor Player");
+            player.AddComponent<Mirror.NetworkIdentity>();
+            var input = player.AddComponent<MapEditorPlayerInput>();
+            var editorPlayer = player.AddComponent<MapEditorPlayer>();
+            var own = new GameObject("Own Gizmo");
+            own.SetActive(false);
+            editorPlayer.localOnlyObjects = new[] { own };
+            Mirror.NetworkServer.AddPlayerForConnection(Mirror.NetworkServer.localConnection, player);
+            Assert.Same(editorPlayer, MapEditorPlayer.Local);
+            Assert.Equal((false, true), (input.enabled, own.activeSelf));
+            editorPlayer.SetActive(true);
+            Assert.True(editorPlayer.IsActive);
+            UnityEngine.Object.DestroyImmediate(own);
+
             // A save outside the saves folder is not deleted; the map's own is.
             Assert.False(saves.ServerDeleteSave("../settings"));
             Assert.True(saves.ServerDeleteSave("Outpost"));
