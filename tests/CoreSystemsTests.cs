@@ -7,6 +7,7 @@ using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.MapEditor;
+using DorteFen.Core.Systems.Navigation3D;
 using DorteFen.Core.Systems.MapEditor.Saves;
 using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
@@ -383,4 +384,27 @@ public class CoreSystemsTests
             CoreStartTests.EndBoot();
         }
     });
+
+    [Fact]
+    public void NavigationPathIsSetUpToItsLengthAndCleared()
+    {
+        var path = new NavigationPath(2, NavigationPath.EVolumeSelectionMode.Both);
+        var ready = 0;
+        path.add_OnPathReady((Action)(() => ready++));
+        var nodes = new Unity.Collections.NativeList<NavigationNodeWorldSpace>(Unity.Collections.Allocator.Temp);
+        foreach (var position in new[] { Vector3.zero, new Vector3(3, 4, 0), new Vector3(3, 4, 12) })
+        {
+            var node = default(NavigationNodeWorldSpace);
+            System.Runtime.CompilerServices.Unsafe.AsRef(in node.position) = position;
+            nodes.Add(node);
+        }
+        Assert.True(path.IsEmpty);
+        path.SetPath(nodes);
+        // The path keeps the nodes it has room for and tells its listeners.
+        Assert.Equal((2, false, 1), (path.Length, path.IsEmpty, ready));
+        Assert.Equal(new Vector3(3, 4, 0), path.Path[1].position);
+        Assert.Equal(5f, path.CalculateDistance(), 4);
+        path.ClearPath();
+        Assert.Equal((true, 0f), (path.IsEmpty, path.CalculateDistance()));
+    }
 }

@@ -302,4 +302,8 @@ public static unsafe class IL2CPP
 
     /// <summary>The same lookup for callers that write the token unsigned.</summary>
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
+    /// <summary>The boxed object whose value data il2cpp_object_unbox answered (a value type
+    /// handed to a native method as its data).</summary>
+    public static IntPtr BoxOf(IntPtr unboxed) => unboxed - HeaderSize;
 }

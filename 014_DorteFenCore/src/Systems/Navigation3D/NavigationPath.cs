@@ -81,6 +81,19 @@ namespace DorteFen.Core.Systems.Navigation3D
 		}
 
 		/// <summary>
+		/// A new path of at most maxLength nodes, taking its volume as the mode says.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe NavigationPath(int maxLength, EVolumeSelectionMode volumeSelectionMode) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NavigationPath>.NativeClassPtr))
+		{
+			void** args = stackalloc void*[2];
+			args[0] = &maxLength;
+			args[1] = &volumeSelectionMode;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_EVolumeSelectionMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+			if (exc != IntPtr.Zero) throw new Il2CppException(exc);
+		}
+
+		/// <summary>
 		/// Wraps an existing native object by pointer; no native constructor runs here.
 		/// </summary>
 		public NavigationPath(IntPtr pointer) : base(pointer)
