@@ -32,9 +32,10 @@ namespace DorteFen.Core.AI
 
         public bool InKillSequence { get; protected set; } = false;
 
-        protected virtual void Start()
+        public virtual void Start()
         {
-
+            Animator = GetComponentInChildren<Animator>();
+            monster = GetComponent<Monster>();
         }
 
         /// <summary>
@@ -59,7 +60,7 @@ namespace DorteFen.Core.AI
             // runs.
             while (timer < config.exitDuration)
             {
-                player.transform.position = Vector3.Lerp(playerStartPosition, playerPosition, timer / config.exitDuration);
+                player.transform.position = Vector3.Lerp(playerStartPosition, config.playerPosition, timer / config.exitDuration);
                 player.transform.rotation = Quaternion.Lerp(playerStartRotation, monsterTargetRotation, timer / config.exitDuration);
 
                 transform.position = Vector3.Lerp(monsterStartPosition, config.monsterPosition, timer / config.exitDuration);
@@ -244,14 +245,16 @@ namespace DorteFen.Core.AI
                 return defaultKillAnimationConfig;
             }
 
-            // An index out of range falls back to the default config instead of throwing.
-            if (index < 0 || index >= deathSequenceConfigs.Length)
+            // Picks among the configs of the kill type; an index out of range falls back to the
+            // default config instead of throwing.
+            DeathSequenceConfig[] configs = deathSequenceConfigs.Where(config => config.killAnimationType == target).ToArray();
+            if (index < 0 || index >= configs.Length)
             {
                 return defaultKillAnimationConfig;
             }
             else
             {
-                return deathSequenceConfigs[index];
+                return configs[index];
             }
         }
 

@@ -69,10 +69,6 @@ namespace DorteFen.Core.AI
         [ClientRpc]
         private void RpcInteractWith(MonsterInteractionData interactionData)
         {
-            // Set on every client and on a host, but never cleared in this class, so after the
-            // first interaction ServerInteractWith refuses further ones on that instance.
-            interacionInProgress = true;
-
             InteractWithLogic(interactionData);
         }
 
@@ -167,6 +163,7 @@ namespace DorteFen.Core.AI
             }
             else
             {
+                interacionInProgress = true;
                 StartCoroutine(HandleInteractionReceiverInteractionCoroutine(interactionData));
             }
         }
@@ -217,6 +214,10 @@ namespace DorteFen.Core.AI
             // Reached only after the timer stops, so the enter animation and sound start on
             // clients once the monster has had the whole interaction duration to settle in place.
             ServerOnInteractionFinished(interactionData.interactionReceiver, interactionData.interactionSettings);
+
+            // The interaction lasts until its enter animation has played.
+            yield return new WaitForSeconds(interactionSettings.AnimationDuration);
+            interacionInProgress = false;
         }
 
         public bool ServerStartDestroyingDistractor(IAIDistractor distractor)

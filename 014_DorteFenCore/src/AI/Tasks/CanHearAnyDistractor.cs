@@ -42,6 +42,7 @@ namespace DorteFen.Core.AI.Tasks
 
         public override void OnAwake()
         {
+            monster = GetComponent<Monster>();
 #if UNITY_RELEASE
             var labelAttribute = GetType()
                 .GetCustomAttributes( typeof( TaskDescriptionAttribute ), false )

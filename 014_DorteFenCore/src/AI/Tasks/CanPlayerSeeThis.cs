@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,6 +32,7 @@ namespace DorteFen.Core.AI.Tasks
 
         public override void OnAwake()
         {
+            this.monster = GetComponent<Monster>();
             DebugUtils.Assert(this.monster != null, "[CanPlayerSeeMonster] No monster set! Task is broken!", DebugUtils.DebugLogType.Warnings, null);
             // A failure building the settings is logged, not rethrown, so the nav path and vision
             // mask below are still set up.

@@ -2,7 +2,6 @@ using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Variables;
 using DorteFen.Core.Players;
 using System;
-using System.Threading.Tasks;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Runtime = BehaviorDesigner.Runtime;
@@ -72,7 +71,7 @@ namespace DorteFen.Core.AI.Tasks
             if (returnedVisionCheckData is null || player is null
                 || player.HasZeroHealth || player.IsGone)
             {
-                returnPlayer = null;
+                returnedPlayer.Value = null;
                 return false;
             }
 
@@ -84,14 +83,14 @@ namespace DorteFen.Core.AI.Tasks
                 // Time.time is seconds since the game started, so later checks can measure how
                 // long ago the player was last seen.
                 timePlayerWasLastSeen.Value = Time.time;
-                returnPlayer = player;
+                returnedPlayer.Value = player;
                 positionPlayerWasLastSeenAt.Value = player.transform.position;
                 return true;
             }
             else
             {
                 // On a failed check the stored time and position keep their earlier values.
-                returnPlayer = null;
+                returnedPlayer.Value = null;
                 return false;
             }
         }

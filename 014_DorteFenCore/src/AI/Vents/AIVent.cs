@@ -16,8 +16,8 @@ namespace DorteFen.Core.AI.Vents
         /// <summary>
         /// Getter-only with no initializer, so this stays at its default value.
         /// </summary>
-        public Vector3 EntranceANavMeshPosition { get; }
-        public Vector3 EntranceBNavMeshPosition { get; }
+        public Vector3 EntranceANavMeshPosition { get; private set; }
+        public Vector3 EntranceBNavMeshPosition { get; private set; }
 
         public RoomController ConnectedRoomA { get; private set; }
         public RoomController ConnectedRoomB { get; private set; }
@@ -29,6 +29,15 @@ namespace DorteFen.Core.AI.Vents
             // Returns false without touching the room links when the transform is gone.
             if (transform == null)
                 return false;
+
+            // The vent's two entrances are its children; the connection runs between their points
+            // inside the vent.
+            AIVentEntrance[] entrances = GetComponentsInChildren<AIVentEntrance>();
+            EntranceA = entrances[0];
+            EntranceB = entrances[1];
+            EntranceANavMeshPosition = EntranceA.PointOnNavMesh.position;
+            EntranceBNavMeshPosition = EntranceB.PointOnNavMesh.position;
+            ConnectionLength = Vector3.Distance(EntranceA.PointInVent.position, EntranceB.PointInVent.position);
 
             if (ConnectedRoomA != null)
             {
