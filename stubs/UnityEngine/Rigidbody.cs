@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Rigidbody, a wrapped engine component. Physics is not simulated here:
+// Stand-in for UnityEngine.Rigidbody, a wrapped engine component, and ForceMode. Physics is not simulated here:
 // the network sync wrappers only name the type; a body keeps its kinematic flag.
 namespace UnityEngine;
 
@@ -9,4 +9,12 @@ public class Rigidbody : Component
     }
 
     public bool isKinematic { get; set; }
+}
+
+public enum ForceMode
+{
+    Force = 0,
+    Acceleration = 5,
+    Impulse = 1,
+    VelocityChange = 2
 }

@@ -14,6 +14,7 @@ public class Monster : NetworkBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_isInVisionRange;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_state;
 
 	static Monster()
 	{
@@ -21,6 +22,7 @@ public class Monster : NetworkBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster>.NativeClassPtr);
 		NativeFieldInfoPtr_isInVisionRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "isInVisionRange");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "state");
 	}
 
 	public unsafe Monster()
@@ -36,6 +38,7 @@ public class Monster : NetworkBehaviour
 	{
 	}
 
+	public unsafe EMonsterState state => *(EMonsterState*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
 	/// <summary>
 	/// Whether a player is within the monster's vision range; a safezone does not hide a player
 	/// from it then.

@@ -1,5 +1,5 @@
 // Stand-in for Unity's Animation Rigging package (UnityEngine.Animations.Rigging): the rig builder,
-// its layers and rigs, as wrapped objects the IK wrapper holds. Animation is not evaluated here.
+// its layers and rigs, as wrapped objects the IK wrapper and the transform modifiers hold. Animation is not evaluated here.
 namespace UnityEngine.Animations.Rigging;
 
 public class RigBuilder : MonoBehaviour

@@ -1,0 +1,279 @@
+// Core's systems, run through the game's classes as the start joins them: the settings screen the
+// boot objects hold (its settings file in the game's data folder, here a folder of the test's own),
+// the localisation it reloads, and the other systems' components on GameObjects stepped by the
+// engine loop.
+using DorteFen.Core;
+using DorteFen.Core.Network;
+using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.Systems.Objectives;
+using DorteFen.Core.Systems.Save;
+using DorteFen.Core.Systems.Transforms;
+using DorteFen.Core.UI.Settings;
+using FMODUnity;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+public class CoreSystemsTests
+{
+    /// <summary>Runs the body with the game's data folder pointed at a new empty folder.</summary>
+    private static void WithDataFolder(Action<string> body)
+    {
+        var folder = Directory.CreateTempSubdirectory("game-data-").FullName;
+        var previous = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", folder);
+        try
+        {
+            body(folder);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("GAME_DATA_PATH", previous);
+            Directory.Delete(folder, true);
+        }
+    }
+
+    /// <summary>Boots the game (its settings screen loads and applies the settings file) and runs
+    /// the body with the settings screen, ending the boot objects after.</summary>
+    private static void Booted(Action<SettingsUIController> body)
+    {
+        if (DorteFen.Core.Network.ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        try
+        {
+            body(Global.UI.GetComponentInChildren<SettingsUIController>());
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    private static float BusVolume(string path)
+    {
+        RuntimeManager.GetBus(path).getVolume(out var volume);
+        return volume;
+    }
+
+    [Fact]
+    public void SettingsAreLoadedVerifiedAppliedAtBootAndSavedWhenTheScreenCloses() => WithDataFolder(folder =>
+    {
+        var file = Path.Combine(folder, "settings.cfg");
+        File.WriteAllLines(file, new[]
+        {
+            "# saved by an earlier run", "masterVolume=0.25", "language=FR", "mouseInverted=1",
+            "screenMode=3", "quality=0", "headbob=loud", "fov=95",
+        });
+        Booted(settings =>
+        {
+            // Applied: the master bus, screen mode, the Low preset's vertical sync, mouse, language.
+            Assert.Equal(0.25f, BusVolume(settings.masterVolume.busPath));
+            Assert.Equal(FullScreenMode.Windowed, Screen.fullScreenMode);
+            Assert.Equal(1, QualitySettings.vSyncCount);
+            Assert.True(settings.mouseInvertToggle.isOn);
+            Assert.Equal((int)ELanguage.FR, settings.languageDropdown.value);
+            Assert.Equal(ELanguage.FR, LocalisationManager.Language);
+            Assert.Equal(95f, settings.fovSlider.value);
+            // A value that does not parse keeps the default.
+            Assert.Equal(1f, settings.headbobSlider.value);
+
+            // The handlers store what the player changes; closing the screen saves it.
+            settings.mouseSensitivitySlider.value = 2.5f;
+            settings.musicVolume.volumeSlider.value = 0.5f;
+            settings.SetActive(false);
+            Assert.Equal(0.5f, BusVolume(settings.musicVolume.busPath));
+            var saved = File.ReadAllLines(file);
+            Assert.Contains("mouseSensitivityLevel=2.5", saved);
+            Assert.Contains("musicVolume=0.5", saved);
+            Assert.Contains("language=FR", saved);
+        });
+    });
+
+    [Fact]
+    public void UITextShowsTheChosenLanguage() => WithDataFolder(_ => Booted(settings =>
+    {
+        var label = new GameObject("Label");
+        var text = label.AddComponent<TMP_Text>();
+        label.AddComponent<LocalisedText>().key = "language";
+        label.GetComponent<LocalisedText>().OnEnable();
+        Assert.Equal("English", text.text);
+
+        settings.languageDropdown.value = (int)ELanguage.DE;
+        Assert.Equal("Deutsch", text.text);
+        Assert.Equal("Deutsch", new LocalisedString("language").ToString());
+        // A key the table lacks shows its default value, or the missing-text marker.
+        Assert.Equal("Fallback", (string)new LocalisedString("no such key", "Fallback"));
+        Assert.Equal(LocalisationManager.MISSING_LOCALISATION, new LocalisedString("no such key").ToString());
+        UnityEngine.Object.DestroyImmediate(label);
+    }));
+
+    [Fact]
+    public void PlayerSaveAndStatsAreSavedLoadedAndBackedUp() => WithDataFolder(folder =>
+    {
+        PlayerSave.Init();
+        Stats.Init();
+        PlayerSave.unlockedNotes = new Il2CppSystem.Collections.Generic.List<ushort>();
+        PlayerSave.unlockedNotes.Add(3);
+        PlayerSave.unlockedNotes.Add(7);
+        PlayerSave.prefs = new Il2CppSystem.Collections.Generic.List<PlayerSave.PrefsItem>();
+        PlayerSave.prefs.Add(new PlayerSave.PrefsItem { key = "subtitles", value = 1 });
+        PlayerSave.Save();
+        Stats.Save();
+        Assert.True(File.Exists(Path.Combine(folder, "Stats.sav")));
+
+        // A new run loads what was saved.
+        PlayerSave.unlockedNotes = null;
+        PlayerSave.prefs = null;
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+        Assert.Equal(("subtitles", 1), (PlayerSave.prefs[0].key, PlayerSave.prefs[0].value));
+
+        // An unreadable save falls back to the one before it.
+        PlayerSave.unlockedNotes.Add(9);
+        PlayerSave.Save();
+        File.WriteAllText(Path.Combine(folder, "PlayerSave.sav"), "unlockedNotes=[broken");
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+
+        // The game's start backs the data folder up, keeping the newest five.
+        for (var i = 0; i < 7; i++)
+            BackupManager.Init();
+        var backups = Directory.GetDirectories(Path.Combine(folder, "Backups"));
+        Assert.Equal(5, backups.Length);
+        Assert.All(backups, b => Assert.True(File.Exists(Path.Combine(b, "PlayerSave.sav"))));
+    });
+
+    private sealed class Progress
+    {
+        private int level;
+        private List<string> notes = new();
+        [NonSerialized] private int session;
+
+        public Progress(int level, int session, params string[] notes) => (this.level, this.session, this.notes) = (level, session, notes.ToList());
+
+        public (int, int, string[]) State => (level, session, notes.ToArray());
+    }
+
+    [Fact]
+    public void FieldSerializerWritesAndReadsAnObjectsOwnFields()
+    {
+        var dict = new Dictionary<string, string>();
+        FieldSerializer.WriteAllFields(typeof(Progress), new Progress(4, 9, "a", "b"), dict);
+        Assert.Equal(new[] { "level", "notes" }, dict.Keys.OrderBy(k => k));
+        var (level, session, notes) = ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(0, 1), dict)).State;
+        // The field marked not serialized keeps its value.
+        Assert.Equal((4, 1, "a,b"), (level, session, string.Join(",", notes)));
+        // A value that is not of the field's type keeps the field as it was.
+        dict["level"] = "\"four\"";
+        Assert.Equal(4, ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(4, 1), dict)).State.Item1);
+    }
+
+    private static T Child<T>(GameObject parent, string name, Vector3 localPosition) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        go.transform.localPosition = localPosition;
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void TransformModifiersFollowTheirTargetsEachFrameWithinTheirLimits()
+    {
+        var body = new GameObject("Body");
+        var head = Child<Animation>(body, "Head", Vector3.zero).transform;
+        // The neck turns with the head about the vertical axis only, kept within a unit sideways.
+        var neck = Child<CopyLocalEuler>(body, "Neck", new Vector3(5, 0, 0));
+        neck.target = head;
+        neck.constrainedAxes = new Unity.Mathematics.bool3(false, true, false);
+        var sideways = neck.gameObject.AddComponent<TransformLocalPositionLimit>();
+        sideways.clampX = new ToggleFloatRange { enabled = true, value = new FloatRange { min = -1, max = 1 } };
+        sideways.clampY = sideways.clampZ = new ToggleFloatRange();
+        // The eye also turns with the head while it stays within 30 degrees seen from the body.
+        var eye = Child<CopyLocalEuler>(body, "Eye", new Vector3(0, 0, 1));
+        eye.target = head;
+        eye.constrainedAxes = neck.constrainedAxes;
+        var angle = eye.gameObject.AddComponent<TransformAngleLimit>();
+        angle.angleCheckOrigin = body.transform;
+        angle.maxAngle = 30;
+        var controller = body.AddComponent<TransformModifiersController>();
+        controller.transformModifiers = new Il2CppSystem.Collections.Generic.List<TransformModifier>();
+        controller.transformModifiers.Add(neck);
+        controller.transformModifiers.Add(eye);
+        try
+        {
+            head.localEulerAngles = new Vector3(20, 10, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(10f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(0f, neck.transform.localEulerAngles.x, 3);
+            Assert.Equal(0.9999f, neck.transform.localPosition.x, 4);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Past the eye's limit the eye keeps its last rotation; the neck follows on.
+            head.localEulerAngles = new Vector3(0, 70, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Updated by hand only, the modifiers wait for the call.
+            controller.manualUpdateOnly = true;
+            head.localEulerAngles = new Vector3(0, 45, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            controller.UpdateTransforms();
+            Assert.Equal(45f, neck.transform.localEulerAngles.y, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(body);
+        }
+    }
+
+    [Fact]
+    public void ObjectivesAreAddedProgressedAndCompletedOverTheHostSession()
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var level = new GameObject("Objectives");
+        var manager = level.AddComponent<ObjectiveManager>();
+        EngineLoop.RunFrame();
+        var events = new List<string>();
+        manager.add_ObjectiveAdded((Action<Objective>)(o => events.Add("added " + o.Key)));
+        manager.add_ObjectiveProgressed((Action<Objective>)(o => events.Add($"progressed {o.CurrentProgress}")));
+        manager.add_ObjectiveCompleted((Action<Objective>)(o => events.Add("completed " + o.Key)));
+        manager.add_ObjectivesUpdated((Action)(() => events.Add("updated")));
+        try
+        {
+            // Only the server changes objectives: a client alone has no one to ask.
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            Assert.Empty(manager.Objectives);
+
+            ValneliaNetworkManager.Instance.StartHost();
+            Assert.Same(manager, ObjectiveManager.Instance);
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 2, true);
+            var samples = manager.Objectives["samples"];
+            Assert.Equal((2, false), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.EndsWith("(2/3)", samples.DisplayString);
+            // Progress past the end completes it, once.
+            ObjectiveManager.SetObjectiveProgress("samples", 9, true);
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 1, true);
+            Assert.Equal((3, true), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.Equal(new[] { "added samples", "updated", "progressed 2", "updated", "progressed 3", "completed samples", "updated" }, events);
+
+            ObjectiveManager.RemoveObjectiveSync("samples");
+            Assert.Empty(manager.Objectives);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level);
+            CoreStartTests.EndBoot();
+        }
+        Assert.Null(ObjectiveManager.Instance);
+    }
+}
