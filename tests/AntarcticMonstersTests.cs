@@ -39,14 +39,14 @@ public class AntarcticMonstersTests
     /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
     private static unsafe void WithNative(IntPtr method, IL2CPP.MethodBody body, System.Action action)
     {
-        IL2CPP.SetMethodBody(method, body);
+        var previous = IL2CPP.SetMethodBody(method, body);
         try
         {
             action();
         }
         finally
         {
-            IL2CPP.SetMethodBody(method, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
+            IL2CPP.SetMethodBody(method, previous);
         }
     }
 

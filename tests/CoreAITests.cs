@@ -20,30 +20,19 @@ namespace Game.Tests;
 
 public class CoreAITests
 {
-    private static IntPtr TimerMethod(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Timer>.NativeClassPtr, token);
-
     /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
     private static unsafe void WithNative(IntPtr method, IL2CPP.MethodBody body, System.Action action)
     {
-        IL2CPP.SetMethodBody(method, body);
+        var previous = IL2CPP.SetMethodBody(method, body);
         try
         {
             action();
         }
         finally
         {
-            IL2CPP.SetMethodBody(method, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
+            IL2CPP.SetMethodBody(method, previous);
         }
     }
-
-    /// <summary>While the action runs, every timer reports itself completed.</summary>
-    private static unsafe void WithTimersCompleted(System.Action action) =>
-        WithNative(TimerMethod(100666278), (_, _) =>
-        {
-            var box = IL2CPP.NewObject(IntPtr.Zero);
-            *(bool*)IL2CPP.il2cpp_object_unbox(box) = true;
-            return box;
-        }, action);
 
     [Fact]
     public void MenaceGaugesRisePerSourceReadNormalisedAndDecayOnceTheirTimerEnds()
@@ -59,13 +48,16 @@ public class CoreAITests
         Assert.Equal(1f, gauges.GetValue(chased, normalized: true));
         Assert.Equal(0.125f, gauges.GetValue(other, normalized: true));
 
-        // Before the delay's timer ends nothing decays; after, each gauge loses its speed a second.
+        // Before the delay has passed nothing decays; after, each gauge loses its speed a second.
+        gauges.Update(0.5f);
+        EngineLoop.Run(60);
         gauges.Update(0.5f);
         Assert.Equal(8f, gauges.GetValue(chased));
-        WithTimersCompleted(() => gauges.Update(0.5f));
+        EngineLoop.Run(61);
+        gauges.Update(0.5f);
         Assert.Equal(7.5f, gauges.GetValue(chased));
         Assert.Equal(0.5f, gauges.GetValue(other));
-        WithTimersCompleted(() => gauges.Update(1f));
+        gauges.Update(1f);
         Assert.Equal(0f, gauges.GetValue(other));
 
         // A third source takes over the lowest gauge.
@@ -147,20 +139,16 @@ public class CoreAITests
     }
 
     [Fact]
-    public unsafe void StartTimerTaskStartsItsTimerForTheGivenTime()
+    public void StartTimerTaskStartsItsTimerForTheGivenTime()
     {
-        var started = new List<float>();
         var timer = new Timer();
-        BehaviorTree tree = null;
-        WithNative(TimerMethod(100666284), (obj, args) =>
-        {
-            if (obj == timer.Pointer)
-                started.Add(*(float*)args[0]);
-            return IntPtr.Zero;
-        }, () => tree = Run(new StartTimer { timer = new SharedTimer { Value = timer }, timeValue = 3f }));
+        var tree = Run(new StartTimer { timer = new SharedTimer { Value = timer }, timeValue = 3f });
 
-        Assert.Equal(new[] { 3f }, started);
         Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        Assert.True(timer.IsStarted);
+        Assert.InRange(timer.RemainingTime, 2.9f, 3f);
+        EngineLoop.Run(180);
+        Assert.True(timer.IsCompleted);
         UnityEngine.Object.DestroyImmediate(tree.gameObject);
     }
 
@@ -183,5 +171,35 @@ public class CoreAITests
         Assert.Same(monster, task.monster);
         Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
         UnityEngine.Object.DestroyImmediate(agent.gameObject);
+    }
+
+    [Fact]
+    public void StuckMonsterIsTeleportedToTheClosestEmergencyWaypoint()
+    {
+        var far = new GameObject("Far waypoint").AddComponent<AIEmergencyWaypoint>();
+        far.transform.position = new Vector3(20f, 0f, 0f);
+        var near = new GameObject("Near waypoint").AddComponent<AIEmergencyWaypoint>();
+        near.transform.position = new Vector3(0f, 0f, 6f);
+        var agent = Agent(Vector3.zero);
+        var detector = agent.gameObject.AddComponent<AIStuckDetector>();
+        detector.movementDistanceThreshold = 0.1f;
+        detector.activationTime = 1f;
+        var path = ABPath.FakePath(Vector3.zero, new Vector3(10f, 0f, 0f));
+        path.vectorPath.Add(Vector3.zero);
+        path.vectorPath.Add(new Vector3(10f, 0f, 0f));
+        agent.SetPath(path);
+
+        // Moving along its path it is not stuck.
+        EngineLoop.Run(90);
+        Assert.InRange(agent.transform.position.x, 4f, 5f);
+        // Held in place with a path left to follow, it is moved after the activation time.
+        agent.IsStopped = true;
+        EngineLoop.Run(50);
+        Assert.InRange(agent.transform.position.x, 4f, 5f);
+        EngineLoop.Run(20);
+        Assert.Equal(near.transform.position, agent.transform.position);
+        Assert.False(agent.HasPath);
+        foreach (var o in new Component[] { far, near, agent })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
     }
 }

@@ -181,9 +181,18 @@ public static unsafe class IL2CPP
 
     private static readonly ConcurrentDictionary<IntPtr, MethodBody> Bodies = new();
 
-    /// <summary>Gives a native method a managed body: a stand-in for a library whose classes the
-    /// parts wrap plays that library's native code this way.</summary>
-    public static void SetMethodBody(IntPtr method, MethodBody body) => Bodies[method] = body;
+    /// <summary>Gives a native method a managed body (none takes it away): a stand-in for a library
+    /// whose classes the parts wrap plays that library's native code this way. Answers the body it
+    /// had.</summary>
+    public static MethodBody SetMethodBody(IntPtr method, MethodBody body)
+    {
+        Bodies.TryGetValue(method, out var previous);
+        if (body == null)
+            Bodies.TryRemove(method, out _);
+        else
+            Bodies[method] = body;
+        return previous;
+    }
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
 

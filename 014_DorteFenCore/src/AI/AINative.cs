@@ -1,0 +1,110 @@
+// The game's native code behind the wrappers the AI's jobs run through, which is not here: each
+// method the jobs need gets its managed body (IL2CPP.SetMethodBody) when the assembly loads.
+// - Timer (Misc), which the AI counts its delays with: started for a time, it ends once the
+//   game's time reaches the start plus that time; reset, it is neither started nor ended; time can
+//   be added to a running timer.
+// - AIStuckDetector: from its Start it watches its monster; while the monster's agent has a path
+//   it has not reached and the monster has moved less than the movement threshold for the
+//   activation time, the monster is teleported to the best point: the emergency waypoint closest
+//   to it, else where it started.
+using System.Runtime.CompilerServices;
+using DorteFen.Core.AI.Components;
+using DorteFen.Core.AI.Pathfinding;
+using DorteFen.Core.Misc;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace DorteFen.Core.AI;
+
+internal static unsafe class AINative
+{
+#pragma warning disable CA2255 // the native code is there once the assembly is
+    [ModuleInitializer]
+#pragma warning restore CA2255
+    internal static void Load()
+    {
+        var t = typeof(Timer);
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr__ctor_Public_Void_Single_0", (self, a) => Void(() => Start(Timer(self), *(float*)a[0])));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_Start_Public_Void_Single_0", (self, a) => Void(() => Start(Timer(self), *(float*)a[0])));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_AddTime_Public_Void_Single_0", (self, a) => Void(() => Timer(self).targetTime += *(float*)a[0]));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_Reset_Public_Void_0", (self, a) => Void(() =>
+        {
+            Timer(self).targetTime = 0f;
+            Timer(self)._isCompleted = false;
+        }));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_IsStarted_Public_get_Boolean_0", (self, a) => Box(Timer(self).targetTime > 0f));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0", (self, a) =>
+        {
+            var timer = Timer(self);
+            if (!timer._isCompleted && timer.targetTime > 0f && Time.time >= timer.targetTime)
+                timer._isCompleted = true;
+            return Box(timer._isCompleted);
+        });
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_RemainingTimeRaw_Public_get_Single_0", (self, a) => Box(Timer(self).targetTime - Time.time));
+        IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_RemainingTime_Public_get_Single_0", (self, a) => Box(Mathf.Max(0f, Timer(self).targetTime - Time.time)));
+
+        var s = typeof(AIStuckDetector);
+        IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() =>
+        {
+            var detector = Detector(self);
+            detector.monster = detector.GetComponent<Monster>();
+            detector.startPosition = detector.lastPosition = detector.transform.position;
+            detector.timeOfLastPosition = Time.time;
+        }));
+        IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => Update(Detector(self))));
+        IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_GetBestAITeleportationPoint_Private_Vector3_0", (self, a) => Box(BestTeleportationPoint(Detector(self))));
+    }
+
+    private static Timer Timer(IntPtr self) => Il2CppObjectPool.Get<Timer>(self);
+
+    private static void Start(Timer timer, float time)
+    {
+        timer.targetTime = Time.time + time;
+        timer._isCompleted = false;
+    }
+
+    private static AIStuckDetector Detector(IntPtr self) => Il2CppObjectPool.Get<AIStuckDetector>(self);
+
+    private static void Update(AIStuckDetector detector)
+    {
+        var position = detector.transform.position;
+        var agent = detector.GetComponent<CustomNavMeshAgent>();
+        if (detector.fixingInProgress || agent == null || !agent.HasPath || agent.ReachedEndOfPath
+            || Vector3.Distance(position, detector.lastPosition) > detector.movementDistanceThreshold)
+        {
+            detector.lastPosition = position;
+            detector.timeOfLastPosition = Time.time;
+            return;
+        }
+        if (Time.time - detector.timeOfLastPosition < detector.activationTime)
+            return;
+
+        detector.fixingInProgress = true;
+        var point = detector.GetBestAITeleportationPoint();
+        agent.ResetPath();
+        detector.transform.position = point;
+        detector.lastPosition = point;
+        detector.timeOfLastPosition = Time.time;
+        detector.fixingInProgress = false;
+    }
+
+    private static Vector3 BestTeleportationPoint(AIStuckDetector detector)
+    {
+        var position = detector.transform.position;
+        AIEmergencyWaypoint best = null;
+        if (AIEmergencyWaypoint.Waypoints != null)
+            foreach (var waypoint in AIEmergencyWaypoint.Waypoints)
+                if (best == null || Vector3.Distance(position, waypoint.transform.position) < Vector3.Distance(position, best.transform.position))
+                    best = waypoint;
+        return best != null ? best.transform.position : detector.startPosition;
+    }
+
+    private static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+    private static IntPtr Void(System.Action action)
+    {
+        action();
+        return IntPtr.Zero;
+    }
+}
