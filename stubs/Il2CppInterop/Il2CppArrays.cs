@@ -50,7 +50,7 @@ public abstract class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
     public static implicit operator T[](Il2CppArrayBase<T> array) => array?.Items;
 }
 
-public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : struct
 {
     public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
