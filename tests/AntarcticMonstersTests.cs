@@ -2,7 +2,9 @@
 // components are given their serialized fields before they wake, and the frame loop runs them.
 // Where the monster's logic is the game's native code (not here), a test plays that code.
 using System.Reflection;
+using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Core.AI;
 using Il2CppInterop.Runtime;
 using Mirror;
@@ -10,6 +12,8 @@ using Mirror.FizzySteam;
 using UnityEngine;
 using Xunit;
 using Timer = DorteFen.Core.Misc.Timer;
+using Task = BehaviorDesigner.Runtime.Tasks.Task;
+using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
 namespace Game.Tests;
 
@@ -112,6 +116,42 @@ public class AntarcticMonstersTests
         {
             UnityEngine.Object.DestroyImmediate(go);
             Stop(manager);
+        }
+    }
+
+    /// <summary>The native method behind a wrapper's handle field whose name starts so.</summary>
+    private static IntPtr Handle(Type wrapper, string prefix) =>
+        (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
+
+    [Fact]
+    public unsafe void AntarcticTasksRunTheirNativeBodiesInTheMonstersTree()
+    {
+        var tasks = new Task[] { new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers() };
+        var updated = new List<IntPtr>();
+        var bodies = tasks.Select(t => Handle(t.GetType(), "NativeMethodInfoPtr_OnUpdate")).Distinct().ToList();
+        foreach (var update in bodies)
+            IL2CPP.SetMethodBody(update, (obj, _) =>
+            {
+                updated.Add(obj);
+                var box = IL2CPP.NewObject(IntPtr.Zero);
+                *(TaskStatus*)IL2CPP.il2cpp_object_unbox(box) = TaskStatus.Success;
+                return box;
+            });
+        var monster = new GameObject("Monster");
+        try
+        {
+            var tree = monster.AddComponent<BehaviorTree>();
+            foreach (var task in tasks)
+                tree.AddTask(task);
+            EngineLoop.Run(tasks.Length + 2);
+            Assert.Equal(tasks.Select(t => t.Pointer), updated);
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        }
+        finally
+        {
+            foreach (var update in bodies)
+                IL2CPP.SetMethodBody(update, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
+            UnityEngine.Object.DestroyImmediate(monster);
         }
     }
 }

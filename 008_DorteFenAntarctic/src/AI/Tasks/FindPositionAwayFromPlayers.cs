@@ -692,10 +692,9 @@ public class FindPositionAwayFromPlayers : BehaviorDesigner.Runtime.Tasks.Action
             get
             {
                 nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hit_5__4);
-                // The struct is boxed from the field's address, so the returned value is a
-                // separate object; changes to it never reach the stored field, and no setter is
-                // offered.
-                return new global::Pathfinding.NNInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Pathfinding.NNInfo>.NativeClassPtr, fieldPointer));
+                // The struct is copied from the field's address, so changes to the returned value
+                // never reach the stored field, and no setter is offered.
+                return IL2CPP.PointerToValueGeneric<global::Pathfinding.NNInfo>(fieldPointer, true, false);
             }
         }
 
