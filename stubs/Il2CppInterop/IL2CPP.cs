@@ -302,4 +302,7 @@ public static unsafe class IL2CPP
 
     /// <summary>The same lookup for callers that write the token unsigned.</summary>
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
+    /// <summary>The same store for callers that give the field's address as a pointer.</summary>
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, void* target, IntPtr value) => il2cpp_gc_wbarrier_set_field(obj, (IntPtr)target, value);
 }

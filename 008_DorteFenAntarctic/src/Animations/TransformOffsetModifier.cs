@@ -172,8 +172,8 @@ public class TransformOffsetModifier : TransformModifier
 		{
 			// Field address is the object pointer plus the field's native offset; the slot holds a
 			// native string pointer.
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
 		}
 		set
 		{
@@ -190,8 +190,8 @@ public class TransformOffsetModifier : TransformModifier
 		{
 			// Reads the raw object pointer stored in the backing field slot, without calling the
 			// native getter.
-			nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OffsetSource_k__BackingField));
-			nint value = *(nint*)field;
+			nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OffsetSource_k__BackingField));
+			nint value = *(nint*)@field;
 			TransformOffsetModifierSource result;
 			// An empty slot reads as zero and is returned as null.
 			if (value == 0)

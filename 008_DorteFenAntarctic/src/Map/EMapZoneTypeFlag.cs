@@ -110,5 +110,67 @@ namespace DorteFen.Antarctic.Map
                 return *(EMapZoneTypeFlag*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
+    
+
+        public unsafe EMapZoneTypeFlag(EMapZoneType zoneType)
+        {
+            this = default;
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = (IntPtr)(&zoneType);
+            fixed (EMapZoneTypeFlag* self = &this)
+            {
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EMapZoneType_0, (IntPtr)self, (void**)arguments, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        public unsafe bool HasFlag(EMapZoneType zoneType)
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = (IntPtr)(&zoneType);
+            fixed (EMapZoneTypeFlag* self = &this)
+            {
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneType_0, (IntPtr)self, (void**)arguments, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe bool HasFlag(EMapZoneTypeFlag flag)
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = (IntPtr)(&flag);
+            fixed (EMapZoneTypeFlag* self = &this)
+            {
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0, (IntPtr)self, (void**)arguments, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public static unsafe bool operator ==(EMapZoneTypeFlag a, EMapZoneTypeFlag b)
+        {
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = (IntPtr)(&a);
+            arguments[1] = (IntPtr)(&b);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0, IntPtr.Zero, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public static unsafe bool operator !=(EMapZoneTypeFlag a, EMapZoneTypeFlag b)
+        {
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = (IntPtr)(&a);
+            arguments[1] = (IntPtr)(&b);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0, IntPtr.Zero, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }

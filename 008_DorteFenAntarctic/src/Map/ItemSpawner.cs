@@ -215,5 +215,10 @@ namespace DorteFen.Antarctic.Map
 		private static readonly IntPtr NativeMethodInfoPtr_SetAllItemsActive_Public_Void_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		/// <summary>
+		/// The item room the spawner lies in, as the items spawning controller finds it.
+		/// </summary>
+		public MapItemsSpawningRoom insideRoom;
 	}
 }

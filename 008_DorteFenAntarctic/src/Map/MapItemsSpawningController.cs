@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Mirror;
-using Shared;
+using DorteFen.Shared;
 using UnityEngine;
 
 // Spawns items around the map.
@@ -56,6 +56,18 @@ public partial class MapItemsSpawningController : UnityEngine.MonoBehaviour
             // With no zone configs the required sum stays 0, so this returns true.
             return spawned >= spawnCountRequired;
         }
+
+        /// <summary>
+        /// The number spawned in the zones of the given flag.
+        /// </summary>
+        public int GetNumberOfSpawned(EMapZoneTypeFlag zonesFlag)
+        {
+            var number = 0;
+            foreach (var zoneConfig in zoneConfigs)
+                if (zoneConfig.zonesFlag == zonesFlag)
+                    number += zoneConfig.Spawned;
+            return number;
+        }
     }
 
     [Serializable]
@@ -99,14 +111,14 @@ public partial class MapItemsSpawningController : UnityEngine.MonoBehaviour
         {
             var item = configs[i];
             var numberOfSpawnedInElevator = item.RequiredSpawnCount > 0
-                ? item.GetNumberOfSpawned(EMapZoneTypeFlag.Elevator)
+                ? item.GetNumberOfSpawned(EMapZoneTypeFlag.Default)
                 : 0;
             // One row per network connection, and row j reads zone bit 1 << j and zoneConfigs[j].
             // That needs at least as many zone configs as connections.
             for (var j = 0; j < NetworkServer.connections.Count; j++)
             {
-                // j = 0 gives bit 1, j = 2 gives bit 4.
-                var zonesFlag = (EMapZoneTypeFlag) (1 << j);
+                // j = 0 gives the first zone type's flag, j = 2 the third's.
+                var zonesFlag = new EMapZoneTypeFlag((EMapZoneType) j);
                 // Items with no required count report zeros for every figure and are labelled as
                 // outside items.
                 var required = item.RequiredSpawnCount > 0 ? item.zoneConfigs[j].RequiredSpawnCount : 0;
@@ -137,7 +149,7 @@ public partial class MapItemsSpawningController : UnityEngine.MonoBehaviour
                     ? $"Is Outside item"
                     : item.validZonesFlag == zonesFlag
                         ? "Is Cupboard item"
-                        : item.validZonesFlag == EMapZoneTypeFlag.Elevator
+                        : item.validZonesFlag == EMapZoneTypeFlag.Default
                             ? "Is Cupboard with Extra Elevator item"
                             : $"Is inside yes, item has extra spawned from {item.validZonesFlag}";
 

@@ -70,7 +70,7 @@ public partial class MapObjectSpawner : ScriptableObject
 
 	[CallerCount(417)]
 	[CachedScanResults(RefRangeStart = 22146, RefRangeEnd = 22563, XrefRangeStart = 22146, XrefRangeEnd = 22563, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe MapObject SpawnObject(MapGenerator mapGenerator, List<MapObject> existingObjects)
+	public virtual unsafe MapObject SpawnObject(MapGenerator mapGenerator, Il2CppSystem.Collections.Generic.List<MapObject> existingObjects)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
