@@ -160,11 +160,8 @@ public class HeatmapLayer : Il2CppSystem.Object
                 hotspots.Clear();
 
                 // Move native hotspots into hotspots.
-                foreach (var native in heatmapHotspotsTempNative)
+                foreach (var native in heatmapHotspotsNative)
                 {
-                    // Native hotspots come from the temp list; the job writes
-                    // heatmapHotspotsNative, so this list is empty unless something outside this
-                    // method fills it.
                     hotspots.Add(new HeatmapHotspot(this, native));
                 }
                 heatmapHotspotsTempNative.Clear();
