@@ -1,9 +1,12 @@
 // The Antarctic map's, interactables', objectives' and weather's jobs (008 Map, Interatables,
 // Objectives, Animations, Weather), run through the game's classes as a level's scene holds
 // them: components added to GameObjects and frames run by the engine loop.
+using System.Reflection;
 using DorteFen.Antarctic.Animations;
+using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Map.Animations;
 using DorteFen.Antarctic.Map.Generation;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
@@ -31,6 +34,36 @@ public class AntarcticMapTests
         Assert.Same(generator, copy.mapGenerationGrid);
         Assert.Equal(new Vector3(3f, 5f, 0f), copy.transform.localPosition);
         Assert.Equal(Quaternion.Euler(0f, 270f, 0f).eulerAngles, copy.transform.localRotation.eulerAngles);
+    }
+
+    [Fact]
+    public void ItemsControllerFindsTheSpawnersRoomsAndHidesTheirItems()
+    {
+        var room = new GameObject("Storage Room").AddComponent<MapItemsSpawningRoom>();
+        room.textCenter = new Vector3(10f, 0f, 0f);
+        room.radius = 5f;
+        var inside = new GameObject("Shelf").AddComponent<ItemSpawner>();
+        inside.transform.position = new Vector3(13f, 0f, 4f);
+        var outside = new GameObject("Crate").AddComponent<ItemSpawner>();
+        outside.transform.position = new Vector3(30f, 0f, 0f);
+        var item = new GameObject("Flare").AddComponent<ItemSpawnSettings>();
+        inside.items = new Il2CppReferenceArray<ItemSpawnSettings>(new[] { item });
+        outside.items = new Il2CppReferenceArray<ItemSpawnSettings>(Array.Empty<ItemSpawnSettings>());
+        var controller = new GameObject("Items Spawning").AddComponent<MapItemsSpawningController>();
+        typeof(MapItemsSpawningController).GetField("deactivateAllItemsOnSceneReferencesRefresh", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(controller, true);
+        try
+        {
+            Assert.True(controller.RefreshSceneReferences());
+            Assert.Contains(inside, controller.allItemSpawners);
+            Assert.Same(room, inside.insideRoom);
+            Assert.Null(outside.insideRoom);
+            Assert.False(item.gameObject.activeSelf);
+        }
+        finally
+        {
+            foreach (var component in new Component[] { room, inside, outside, item, controller })
+                UnityEngine.Object.DestroyImmediate(component.gameObject);
+        }
     }
 
     [Fact]
