@@ -3,7 +3,14 @@
 // the localisation it reloads, and the other systems' components on GameObjects stepped by the
 // engine loop.
 using DorteFen.Core;
+using DorteFen.Core.Network;
+using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.Systems.MapEditor;
+using DorteFen.Core.Systems.MapEditor.Saves;
+using DorteFen.Core.Systems.Objectives;
+using DorteFen.Core.Systems.Save;
+using DorteFen.Core.Systems.Transforms;
 using DorteFen.Core.UI.Settings;
 using FMODUnity;
 using TMPro;
@@ -106,4 +113,259 @@ public class CoreSystemsTests
         Assert.Equal(LocalisationManager.MISSING_LOCALISATION, new LocalisedString("no such key").ToString());
         UnityEngine.Object.DestroyImmediate(label);
     }));
+
+    [Fact]
+    public void PlayerSaveAndStatsAreSavedLoadedAndBackedUp() => WithDataFolder(folder =>
+    {
+        PlayerSave.Init();
+        Stats.Init();
+        PlayerSave.unlockedNotes = new Il2CppSystem.Collections.Generic.List<ushort>();
+        PlayerSave.unlockedNotes.Add(3);
+        PlayerSave.unlockedNotes.Add(7);
+        PlayerSave.prefs = new Il2CppSystem.Collections.Generic.List<PlayerSave.PrefsItem>();
+        PlayerSave.prefs.Add(new PlayerSave.PrefsItem { key = "subtitles", value = 1 });
+        PlayerSave.Save();
+        Stats.Save();
+        Assert.True(File.Exists(Path.Combine(folder, "Stats.sav")));
+
+        // A new run loads what was saved.
+        PlayerSave.unlockedNotes = null;
+        PlayerSave.prefs = null;
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+        Assert.Equal(("subtitles", 1), (PlayerSave.prefs[0].key, PlayerSave.prefs[0].value));
+
+        // An unreadable save falls back to the one before it.
+        PlayerSave.unlockedNotes.Add(9);
+        PlayerSave.Save();
+        File.WriteAllText(Path.Combine(folder, "PlayerSave.sav"), "unlockedNotes=[broken");
+        PlayerSave.Init();
+        Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+
+        // The game's start backs the data folder up, keeping the newest five.
+        for (var i = 0; i < 7; i++)
+            BackupManager.Init();
+        var backups = Directory.GetDirectories(Path.Combine(folder, "Backups"));
+        Assert.Equal(5, backups.Length);
+        Assert.All(backups, b => Assert.True(File.Exists(Path.Combine(b, "PlayerSave.sav"))));
+    });
+
+    private sealed class Progress
+    {
+        private int level;
+        private List<string> notes = new();
+        [NonSerialized] private int session;
+
+        public Progress(int level, int session, params string[] notes) => (this.level, this.session, this.notes) = (level, session, notes.ToList());
+
+        public (int, int, string[]) State => (level, session, notes.ToArray());
+    }
+
+    [Fact]
+    public void FieldSerializerWritesAndReadsAnObjectsOwnFields()
+    {
+        var dict = new Dictionary<string, string>();
+        FieldSerializer.WriteAllFields(typeof(Progress), new Progress(4, 9, "a", "b"), dict);
+        Assert.Equal(new[] { "level", "notes" }, dict.Keys.OrderBy(k => k));
+        var (level, session, notes) = ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(0, 1), dict)).State;
+        // The field marked not serialized keeps its value.
+        Assert.Equal((4, 1, "a,b"), (level, session, string.Join(",", notes)));
+        // A value that is not of the field's type keeps the field as it was.
+        dict["level"] = "\"four\"";
+        Assert.Equal(4, ((Progress)FieldSerializer.ReadAllFields(typeof(Progress), new Progress(4, 1), dict)).State.Item1);
+    }
+
+    private static T Child<T>(GameObject parent, string name, Vector3 localPosition) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        go.transform.localPosition = localPosition;
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void TransformModifiersFollowTheirTargetsEachFrameWithinTheirLimits()
+    {
+        var body = new GameObject("Body");
+        var head = Child<Animation>(body, "Head", Vector3.zero).transform;
+        // The neck turns with the head about the vertical axis only, kept within a unit sideways.
+        var neck = Child<CopyLocalEuler>(body, "Neck", new Vector3(5, 0, 0));
+        neck.target = head;
+        neck.constrainedAxes = new Unity.Mathematics.bool3(false, true, false);
+        var sideways = neck.gameObject.AddComponent<TransformLocalPositionLimit>();
+        sideways.clampX = new ToggleFloatRange { enabled = true, value = new FloatRange { min = -1, max = 1 } };
+        sideways.clampY = sideways.clampZ = new ToggleFloatRange();
+        // The eye also turns with the head while it stays within 30 degrees seen from the body.
+        var eye = Child<CopyLocalEuler>(body, "Eye", new Vector3(0, 0, 1));
+        eye.target = head;
+        eye.constrainedAxes = neck.constrainedAxes;
+        var angle = eye.gameObject.AddComponent<TransformAngleLimit>();
+        angle.angleCheckOrigin = body.transform;
+        angle.maxAngle = 30;
+        var controller = body.AddComponent<TransformModifiersController>();
+        controller.transformModifiers = new Il2CppSystem.Collections.Generic.List<TransformModifier>();
+        controller.transformModifiers.Add(neck);
+        controller.transformModifiers.Add(eye);
+        try
+        {
+            head.localEulerAngles = new Vector3(20, 10, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(10f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(0f, neck.transform.localEulerAngles.x, 3);
+            Assert.Equal(0.9999f, neck.transform.localPosition.x, 4);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Past the eye's limit the eye keeps its last rotation; the neck follows on.
+            head.localEulerAngles = new Vector3(0, 70, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            Assert.Equal(10f, eye.transform.localEulerAngles.y, 3);
+
+            // Updated by hand only, the modifiers wait for the call.
+            controller.manualUpdateOnly = true;
+            head.localEulerAngles = new Vector3(0, 45, 0);
+            EngineLoop.RunFrame();
+            Assert.Equal(70f, neck.transform.localEulerAngles.y, 3);
+            controller.UpdateTransforms();
+            Assert.Equal(45f, neck.transform.localEulerAngles.y, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(body);
+        }
+    }
+
+    [Fact]
+    public void ObjectivesAreAddedProgressedAndCompletedOverTheHostSession()
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var level = new GameObject("Objectives");
+        var manager = level.AddComponent<ObjectiveManager>();
+        EngineLoop.RunFrame();
+        var events = new List<string>();
+        manager.add_ObjectiveAdded((Action<Objective>)(o => events.Add("added " + o.Key)));
+        manager.add_ObjectiveProgressed((Action<Objective>)(o => events.Add($"progressed {o.CurrentProgress}")));
+        manager.add_ObjectiveCompleted((Action<Objective>)(o => events.Add("completed " + o.Key)));
+        manager.add_ObjectivesUpdated((Action)(() => events.Add("updated")));
+        try
+        {
+            // Only the server changes objectives: a client alone has no one to ask.
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            Assert.Empty(manager.Objectives);
+
+            ValneliaNetworkManager.Instance.StartHost();
+            Assert.Same(manager, ObjectiveManager.Instance);
+            ObjectiveManager.AddObjectiveSync(new Objective("samples", "objective.samples", 3, 0));
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 2, true);
+            var samples = manager.Objectives["samples"];
+            Assert.Equal((2, false), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.EndsWith("(2/3)", samples.DisplayString);
+            // Progress past the end completes it, once.
+            ObjectiveManager.SetObjectiveProgress("samples", 9, true);
+            ObjectiveManager.IncreaseObjectiveProgress("samples", 1, true);
+            Assert.Equal((3, true), (samples.CurrentProgress, samples.IsCompleted));
+            Assert.Equal(new[] { "added samples", "updated", "progressed 2", "updated", "progressed 3", "completed samples", "updated" }, events);
+
+            ObjectiveManager.RemoveObjectiveSync("samples");
+            Assert.Empty(manager.Objectives);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level);
+            CoreStartTests.EndBoot();
+        }
+        Assert.Null(ObjectiveManager.Instance);
+    }
+
+    [Fact]
+    public void AnalyticsEventsAreSentWithTheirData()
+    {
+        var logged = new List<string>();
+        Application.LogCallback log = (condition, _, _) => logged.Add(condition);
+        Application.logMessageReceived += log;
+        try
+        {
+            var data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            data.Add("map", new LocalisedString("no such key", "Station"));
+            Assert.Equal(UnityEngine.Analytics.AnalyticsResult.Ok, AnalyticsManager.SendEvent("level_started", data));
+            Assert.Equal(UnityEngine.Analytics.AnalyticsResult.Ok, AnalyticsManager.SendEvent("quit"));
+            Assert.Equal("map: Station", AnalyticsManager.EventDataToString(data));
+        }
+        finally
+        {
+            Application.logMessageReceived -= log;
+        }
+        Assert.Equal(new[] { "[Analytics] level_started map=Station", "[Analytics] quit" }, logged.Where(l => l.StartsWith("[Analytics]")));
+    }
+
+    [Fact]
+    public void MapEditorCreatesSavesLoadsAndDeletesMaps() => WithDataFolder(folder =>
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        ValneliaNetworkManager.Instance.StartHost();
+        // The editor's scene: a crate prefab in the collection, the controller with its save
+        // manager, the networked save texts and the options menu.
+        var prefab = new GameObject("Crate");
+        prefab.AddComponent<Mirror.NetworkIdentity>();
+        prefab.AddComponent<MapEditorObject>()._AssetID_k__BackingField = 7;
+        var editor = new GameObject("Map Editor");
+        editor.SetActive(false);
+        var controller = editor.AddComponent<MapEditorController>();
+        controller.collection = new MapEditorCollectionSO { objects = new Il2CppSystem.Collections.Generic.List<MapEditorObject>() };
+        controller.collection.objects.Add(prefab.GetComponent<MapEditorObject>());
+        controller.optionsMenu = Child<UnityEngine.UI.Image>(editor, "Options", Vector3.zero).gameObject.AddComponent<DorteFen.Core.UI.UIObject>();
+        var saves = editor.AddComponent<MapEditorMapSaveManager>();
+        saves.mapEditorController = controller;
+        var texts = editor.AddComponent<MapEditorNetworkUIManager>();
+        texts.selectedSaveNameText = Child<TMP_Text>(editor, "Selected", Vector3.zero);
+        texts.loadSaveNameText = Child<TMP_Text>(editor, "Load", Vector3.zero);
+        texts.deleteSaveNameText = Child<TMP_Text>(editor, "Delete", Vector3.zero);
+        editor.SetActive(true);
+        EngineLoop.RunFrame();
+        MapEditorObject[] Crates() => UnityEngine.Object.FindObjectsOfType<MapEditorObject>().Where(c => c.gameObject != prefab).ToArray();
+        try
+        {
+            Assert.True(saves.ServerCreateNewSave("Outpost", false));
+            var path = Path.Combine(folder, "MapEditorMapSaves", "Outpost.json");
+            Assert.True(File.Exists(path));
+            Assert.Equal(("Outpost", "Outpost"), (texts.selectedSaveNameText.text, texts.deleteSaveNameText.text));
+            // Taken names and names too short are refused.
+            Assert.False(saves.ServerCreateNewSave("Outpost", false));
+            Assert.False(saves.ServerCreateNewSave("ab", true));
+
+            // A crate placed in the map and moved is saved where it stands.
+            var objects = new Il2CppSystem.Collections.Generic.List<MapEditorObjectData>();
+            objects.Add(new MapEditorObjectData(prefab.GetComponent<MapEditorObject>()) { inGameID = 5, position = new Vector3(1, 2, 3) });
+            controller.LoadMapOnServer(new MapEditorMapSave("Outpost", objects));
+            Assert.Equal(new Vector3(1, 2, 3), Assert.Single(Crates()).transform.position);
+            Crates()[0].transform.position = new Vector3(4, 0, 0);
+            controller.optionsMenu.Show();
+            saves.ServerSave();
+            Assert.False(controller.optionsMenu.IsActive);
+
+            // Loading puts the saved map back in place of what stands.
+            Crates()[0].transform.position = Vector3.zero;
+            saves.ServerLoad();
+            EngineLoop.RunFrame();
+            var crate = Assert.Single(Crates());
+            Assert.Equal((new Vector3(4, 0, 0), 5UL, (ushort)7), (crate.transform.position, crate.InGameID, crate.AssetID));
+
+            // A save outside the saves folder is not deleted; the map's own is.
+            Assert.False(saves.ServerDeleteSave("../settings"));
+            Assert.True(saves.ServerDeleteSave("Outpost"));
+            Assert.False(File.Exists(path));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(editor);
+            UnityEngine.Object.DestroyImmediate(prefab);
+            CoreStartTests.EndBoot();
+        }
+    });
 }
