@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.Pool;
 using UnityEngine.Rendering.HighDefinition;
 using DorteFen.Core.AI;
-using DorteFen.Core.AI.AIUtils;
+using static DorteFen.Core.AI.AIUtils;
 using DorteFen.Core.Map;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Systems.Heatmaps;

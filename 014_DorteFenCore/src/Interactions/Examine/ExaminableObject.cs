@@ -12,6 +12,8 @@ namespace DorteFen.Core.Interactions.Examine;
 /// </remarks>
 public class ExaminableObject : MonoBehaviour
 {
+    public ExaminableObject(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// The game-wide unique ID that identifies this object and determines which item can be picked up.
     /// </summary>

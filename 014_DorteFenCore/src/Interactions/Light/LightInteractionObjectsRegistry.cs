@@ -63,7 +63,7 @@ public class LightInteractionObjectsRegistry : UnityEngine.MonoBehaviour
 		// Unlike the receiver pointer for this, the argument uses the conversion that allows null,
 		// so a null receiver reaches native code as a zero pointer. Whatever native code does with
 		// it decides the outcome.
-		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(receiver);
+		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)receiver);
 		IL2CPP.il2cpp_runtime_invoke(LightInteractionObjectsRegistry.NativeMethodInfoPtr_Register_Public_Void_ILightInteractionsReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -75,7 +75,7 @@ public class LightInteractionObjectsRegistry : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		void** __args = stackalloc void*[1];
-		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(receiver);
+		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)receiver);
 		IL2CPP.il2cpp_runtime_invoke(LightInteractionObjectsRegistry.NativeMethodInfoPtr_Unregister_Public_Void_ILightInteractionsReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -89,7 +89,7 @@ public class LightInteractionObjectsRegistry : UnityEngine.MonoBehaviour
 		void** __args = stackalloc void*[1];
 		// A null item entry is passed through as a zero pointer, the same as the receiver
 		// overloads.
-		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemInteractions);
+		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInteractions);
 		IL2CPP.il2cpp_runtime_invoke(LightInteractionObjectsRegistry.NativeMethodInfoPtr_Register_Public_Void_ItemLightSourceInteractions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -101,7 +101,7 @@ public class LightInteractionObjectsRegistry : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		void** __args = stackalloc void*[1];
-		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemInteractions);
+		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInteractions);
 		IL2CPP.il2cpp_runtime_invoke(LightInteractionObjectsRegistry.NativeMethodInfoPtr_Unregister_Public_Void_ItemLightSourceInteractions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

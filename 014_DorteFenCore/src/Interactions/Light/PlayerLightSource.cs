@@ -10,6 +10,10 @@ namespace DorteFen.Core.Interactions.Light
 
         public PlayerLightInteractionsController lightInteractionsController;
 
+        public PlayerLightSource() { }
+
+        public PlayerLightSource(IntPtr pointer) : base(pointer) { }
+
         #endregion
 
         public EPlayerLightType LightType { get; private set; }

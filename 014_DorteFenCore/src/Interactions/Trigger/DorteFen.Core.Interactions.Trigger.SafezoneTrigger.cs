@@ -47,14 +47,14 @@ namespace DorteFen.Core.Interactions.Trigger
                 // The field sits at a runtime-reported byte offset from the native object base, so
                 // the address is recomputed on each access; a null native pointer throws instead
                 // of being dereferenced.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_safezoneType);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_safezoneType);
                 // Read in place as the enum type, so its size must match the native field's size.
-                return *(DorteFen.Core.Players.ESafezoneType*)field;
+                return *(DorteFen.Core.Players.ESafezoneType*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_safezoneType);
-                *(DorteFen.Core.Players.ESafezoneType*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_safezoneType);
+                *(DorteFen.Core.Players.ESafezoneType*)@field = value;
             }
         }
 

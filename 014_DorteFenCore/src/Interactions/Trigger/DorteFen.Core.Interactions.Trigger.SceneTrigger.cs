@@ -77,19 +77,19 @@ namespace DorteFen.Core.Interactions.Trigger
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName);
                 // Stored as a native string reference; it is converted to a new managed string on
                 // every read.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {
                 // Setter converts the managed string into a native string before storing it.
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr field = (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName));
+                IntPtr @field = (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName));
                 // A reference field is written through the GC write barrier so the native
                 // collector tracks the new string; a plain pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, field, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, @field, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

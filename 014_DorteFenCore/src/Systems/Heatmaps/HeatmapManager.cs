@@ -4,12 +4,13 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections;
-using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using DorteFen.Core.Map;
 
 namespace DorteFen.Core.Systems.Heatmaps;
+
+using Il2CppSystem.Collections;
+using Il2CppSystem.Collections.Generic;
 
 public class HeatmapManager : MonoBehaviour
 {
