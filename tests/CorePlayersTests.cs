@@ -6,6 +6,10 @@ using DorteFen.Core.Data;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
+using DorteFen.Core;
+using DorteFen.Core.Interactions.Light;
+using DorteFen.Core.Players.Animation;
+using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
 using UnityEngine;
@@ -13,7 +17,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-public class CorePlayersTests
+public unsafe class CorePlayersTests
 {
     private static NetworkManager StartHost()
     {
@@ -46,26 +50,79 @@ public class CorePlayersTests
     }
 
     /// <summary>
-    /// The player prefab: the player with its body container, its local and remote object parents
-    /// and velocity estimator, and its components; spawned for the host's own connection.
+    /// The player prefab: the player with its body container (a body holding the animator and the
+    /// hand items' parent), its local and remote object parents and velocity estimator, and its
+    /// components; spawned for the host's own connection.
     /// </summary>
     private static Player SpawnLocalPlayer()
     {
         var body = new GameObject("Body").AddComponent<PlayerPrefab>();
         body.gameObject.SetActive(false);
+        Serialize(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
+        Serialize(body, "<HandItemsParent>k__BackingField", new GameObject("Hand").transform);
+        Serialize(body, "<LookDirectionPivots>k__BackingField", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
         var go = new GameObject("Player");
         go.SetActive(false);
         go.AddComponent<NetworkIdentity>();
         var player = go.AddComponent<Player>();
         player.ClientData = go.AddComponent<ClientData>();
-        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { new PlayerBodyContainer.BodySet { normal = body, headless = body }, new PlayerBodyContainer.BodySet { normal = body, headless = body } } };
+        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
         Serialize(player, "localObjectsParent", new GameObject("Local"));
         Serialize(player, "remoteObjectsParent", new GameObject("Remote"));
         Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
+        go.AddComponent<CharacterController>();
         Child<PlayerInventory>(go, "Inventory");
+        var controller = Child<PlayerController>(go, "Controller");
+        controller.inputData = new PlayerController.InputData();
+        controller.runSpeed = 4f;
+        Child<AnimationHandler>(go, "Animation");
+        var collider = Child<PlayerCollider>(go, "Collider");
+        collider.player = player;
+        collider.capsuleCollider = collider.gameObject.AddComponent<CapsuleCollider>();
+        collider.capsuleCollider.height = 1.8f;
+        collider.capsuleCollider.radius = 0.4f;
+        collider.characterController = go.GetComponent<CharacterController>();
+        collider.colliderConfigs = new[] { 1f, 0.5f, 1.8f, 0.5f }.Select(h => new PlayerCollider.ColliderConfig { height = h, radius = 0.4f }).ToArray();
+        Child<PlayerStunController>(go, "Stun");
+        Child<PlayerGroundCheck>(go, "Ground");
+        Child<PlayerHealth>(go, "Health");
+        Child<PlayerCameraController>(go, "Camera").m_Camera = Child<Camera>(go, "Eyes");
+        Child<PlayerLightInteractionsController>(go, "Light").player = player;
         go.SetActive(true);
         NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, go);
         return player;
+    }
+
+    private static IntPtr Handle(Type wrapper, string prefix) =>
+        (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
+
+    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
+    private static void WithNative(IntPtr method, IL2CPP.MethodBody body, Action action)
+    {
+        var previous = IL2CPP.SetMethodBody(method, body);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(method, previous);
+        }
+    }
+
+    private static unsafe IntPtr Boxed<T>(T value) where T : unmanaged
+    {
+        var box = IL2CPP.NewObject(IntPtr.Zero);
+        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
+        return box;
+    }
+
+    private static void RunFor(float seconds)
+    {
+        var start = Time.time;
+        while (Time.time - start < seconds)
+            EngineLoop.RunFrame();
     }
 
     [Fact]
@@ -82,12 +139,9 @@ public class CorePlayersTests
 
             // The movement state goes out once the sync interval has passed, not before.
             player.transform.position = new Vector3(1f, 0f, 2f);
-            var start = Time.time;
-            while (Time.time - start < player.PlayerSyncInterval * 0.5f)
-                EngineLoop.RunFrame();
+            RunFor(player.PlayerSyncInterval * 0.5f);
             Assert.False(player.AnySyncDataReceived);
-            while (Time.time - start < player.PlayerSyncInterval * 1.5f)
-                EngineLoop.RunFrame();
+            RunFor(player.PlayerSyncInterval);
             Assert.True(player.AnySyncDataReceived);
             Assert.Equal(new Vector3(1f, 0f, 2f), player.SyncData.position);
         }
@@ -96,5 +150,184 @@ public class CorePlayersTests
             Stop(manager);
         }
         Assert.Empty(Player.AllPlayers);
+    }
+
+    [Fact]
+    public void CrouchingAndCrawlingSetTheColliderAndTheStandUpCheckUsesItsDefaults()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            EngineLoop.RunFrame();
+            var collider = player.PlayerCollider;
+            Assert.Equal((1.8f, 0.4f), (collider.DefaultColliderHeight, collider.DefaultColliderRadius));
+            var crouching = Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrouching");
+            var crawling = Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrawling");
+            WithNative(crouching, (_, _) => Boxed(true), () => EngineLoop.RunFrame());
+            Assert.Equal(PlayerCollider.EColliderType.Crouching, collider.colliderType);
+            // Nothing is above the player, so it can stand up.
+            Assert.True(collider.CanStandUpFromCrouching());
+            EngineLoop.RunFrame();
+            Assert.Equal(PlayerCollider.EColliderType.Default, collider.colliderType);
+            WithNative(crawling, (_, _) => Boxed(true), () => EngineLoop.RunFrame());
+            Assert.Equal(PlayerCollider.EColliderType.Crawling, collider.colliderType);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void HealthStateGoesIntoTheSyncAndAStunLastsItsConfiguredTime()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            player.PlayerHealth.playerState = EPlayerState.Bleedout;
+            RunFor(0.05f);
+            Assert.Equal(EPlayerState.Bleedout, player.SyncData.state);
+            Assert.True(Player.IsAnyPlayerAlive());
+            player.PlayerHealth.playerState = EPlayerState.Dead;
+            RunFor(0.05f);
+            Assert.False(Player.IsAnyPlayerAlive());
+
+            var config = new PlayerStunConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerStunConfig>.NativeClassPtr));
+            WithNative(Handle(typeof(PlayerStunConfig), "NativeMethodInfoPtr_get_Duration"), (_, _) => Boxed(0.5f), () =>
+            {
+                Assert.True(player.StunController.Stun(config));
+                Assert.False(player.StunController.Stun(config));
+                RunFor(0.25f);
+                Assert.True(player.StunController.IsStunned);
+                Assert.False(player.PlayerController.enabled);
+                RunFor(0.35f);
+                Assert.False(player.StunController.IsStunned);
+                Assert.True(player.PlayerController.enabled);
+            });
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    private static InventoryItem Item(ulong id)
+    {
+        var item = new GameObject("Item " + id).AddComponent<InventoryItem>();
+        item.InGameID = id;
+        return item;
+    }
+
+    [Fact]
+    public void ItemsArePickedUpSelectedAndAllDropped()
+    {
+        var manager = StartHost();
+        var level = new GameObject("Level").AddComponent<LevelManager>();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            EngineLoop.RunFrame();
+            var inventory = player.Inventory;
+            var first = Item(5);
+            var second = Item(6);
+            first.PickUp(player);
+            Assert.True(inventory.AddItem(first));
+            Assert.Same(player, first.Owner);
+            Assert.Same(inventory.HandItemsParent, first.transform.parent);
+            Assert.True(inventory.AddItem(second));
+            Assert.Equal(new[] { first, second, null, null }, inventory.AvailableItems);
+
+            inventory.SetSelectedItemIndex(1);
+            Assert.Same(second, inventory.SelectedItem);
+            Assert.True(inventory.selectedItemInGameIDSync == 6UL);
+            EngineLoop.RunFrame();
+            Assert.True(second.gameObject.activeSelf);
+
+            inventory.DropAllItems(new Vector3(0f, 0f, 3f));
+            Assert.All(inventory.AvailableItems, Assert.Null);
+            Assert.Null(inventory.SelectedItem);
+            Assert.True(first.CanPickup && second.CanPickup);
+            Assert.Null(first.transform.parent);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level.gameObject);
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void MovementStateDrivesTheAnimationAndItsChangesAreTold()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            EngineLoop.RunFrame();
+            var running = new List<bool>();
+            player.AnimationHandler.RunningStateChanged += running.Add;
+            player.PlayerController.lastMoveVector = new Vector3(2f, 4f, 0f);
+            WithNative(Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsRunning"), (_, _) => Boxed(true), () => EngineLoop.RunFrame());
+            // The move vector over the run speed.
+            Assert.Equal(new Vector2(0.5f, 1f), player.AnimationHandler.targetMoveVector);
+            // Backpedalling turns the forward part.
+            player.PlayerController.inputData.vertical = -1f;
+            EngineLoop.RunFrame();
+            Assert.Equal(new Vector2(0.5f, -1f), player.AnimationHandler.targetMoveVector);
+            Assert.Equal(new[] { true, false }, running);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    private class LightReceiver : MonoBehaviour, ILightInteractionsReceiver
+    {
+        public readonly List<(EPlayerLightType, Player, float)> received = new();
+
+        public void OnLightInteraction(EPlayerLightType playerLightType, Player player, float lifeRate, float dotFlashCenter) =>
+            received.Add((playerLightType, player, lifeRate));
+    }
+
+    [Fact]
+    public void PlayersLightSourceRegistersAndItsReceiversGetTheInteraction()
+    {
+        var manager = StartHost();
+        var light = new GameObject("Flashlight");
+        var receiver = new GameObject("Monster").AddComponent<LightReceiver>();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            var controller = player.LightInteractionsController;
+            controller.lightInteractionsReceivers.Add(receiver);
+            receiver.transform.position = new Vector3(0f, 0f, 4f);
+            light.SetActive(false);
+            var source = light.AddComponent<PlayerLightSource>();
+            source.lightInteractionsController = controller;
+            var settings = new PlayerLightSource.VisionCheckSettings();
+            Serialize(settings, "<MaxDistance>k__BackingField", 10f);
+            Serialize(source, "<VisionSettings>k__BackingField", settings);
+            Serialize(source, "<LightType>k__BackingField", EPlayerLightType.Flashlight);
+            light.SetActive(true);
+            Assert.Contains(source, controller.activeLightSources);
+
+            EngineLoop.RunFrame();
+            Assert.Contains(player, source.playersWithLOS);
+            Assert.Equal((EPlayerLightType.Flashlight, player, 10f), receiver.received.Last());
+            Assert.Equal(new ILightInteractionsReceiver[] { receiver }, controller.LastInteractionReceivers);
+
+            light.SetActive(false);
+            Assert.DoesNotContain(source, controller.activeLightSources);
+            Assert.DoesNotContain(player, source.playersWithLOS);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(light);
+            UnityEngine.Object.DestroyImmediate(receiver.gameObject);
+            Stop(manager);
+        }
     }
 }

@@ -57,6 +57,19 @@ public class PlayerCollider : MonoBehaviour
     public float centerChangeTargetValueZ;
     public bool centerChangeTransitionRunning;
 
+    private void Awake()
+    {
+        DefaultColliderHeight = capsuleCollider.height;
+        DefaultColliderRadius = capsuleCollider.radius;
+        DefaultColliderCenter = capsuleCollider.center;
+    }
+
+    private void Start()
+    {
+        player.AnimationHandler.CrouchingStateChanged += CrouchingStateChangeListener;
+        player.AnimationHandler.CrawlingStateChanged += CrawlingStateChangeListener;
+    }
+
 
 
 
@@ -162,7 +175,7 @@ public class PlayerCollider : MonoBehaviour
     public bool CanStandUpFromCrouching()
     {
         Vector3 defaultCenter =
-            new Vector3(0, DefaultColliderHeight / 2 + player.transform.localPosition.x, 0);
+            new Vector3(0, DefaultColliderHeight / 2, 0);
         // The ray starts at the default capsule's mid-height, scaled by the player's x scale.
         Vector3 rayCastOrigin = transform.position + defaultCenter * player.transform.localScale.x;
 

@@ -204,8 +204,21 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
 
     public AnimationHandler(IntPtr pointer) : base(pointer) { }
 
+    private bool wasCrouching;
+    private bool wasRunning;
+    private bool wasCrawling;
+
     private void Update()
     {
+        // The movement flags' changes are told to the listeners (the player's collider).
+        if (player.PlayerController.IsCrouching != wasCrouching) CrouchingStateChanged?.Invoke(wasCrouching = !wasCrouching);
+        if (player.PlayerController.IsRunning != wasRunning) RunningStateChanged?.Invoke(wasRunning = !wasRunning);
+        if (player.PlayerController.IsCrawling != wasCrawling) CrawlingStateChanged?.Invoke(wasCrawling = !wasCrawling);
+
+        // Crouched and crawling steps play faster while running or sprinting, eased toward.
+        float crouchSpeedTarget = player.PlayerController.IsSprinting ? (wasCrawling ? crawlAnimSpeedWhenSprinting : crouchAnimSpeedWhenSprinting) : wasRunning ? crouchAnimSpeedWhenRunning : 1f;
+        crouchAnimationSpeed = Mathf.Lerp(crouchAnimationSpeed, crouchSpeedTarget, Time.deltaTime * crouchAnimSpeedSmoothingSpeed);
+
         Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsCrouching], player.PlayerController.IsCrouching);
         Animator.SetBool(ANIMATOR_HASHES[(int) EAnimatorParameter.IsJumping],
             !player.IsGrounded && player.Velocity.y > 0);
