@@ -9,7 +9,7 @@ namespace DorteFen.Core.AI.Director;
 /// Holds a fixed number of gauges; an unknown source takes over the lowest gauge's slot, so the
 /// count never changes.
 /// </summary>
-public class MenaceGaugeSet
+public class MenaceGaugeSet : Il2CppSystem.Object
 {
     public List<MenaceGauge> Gauges { get; }
     public float MaxValue { get; private set; }
