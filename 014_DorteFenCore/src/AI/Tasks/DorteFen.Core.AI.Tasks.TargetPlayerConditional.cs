@@ -98,13 +98,13 @@ public class TargetPlayerConditional : Conditional
 		}
 	}
 
-	public unsafe List<TargetPlayerConditional.Target> validTargetsBuffer
+	public unsafe Il2CppSystem.Collections.Generic.List<TargetPlayerConditional.Target> validTargetsBuffer
 	{
 		get
 		{
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_validTargetsBuffer));
 			IntPtr objectPtr = *(IntPtr*)fieldPtr;
-			return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<TargetPlayerConditional.Target>>(objectPtr);
+			return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TargetPlayerConditional.Target>>(objectPtr);
 		}
 		set
 		{
@@ -161,7 +161,7 @@ public class TargetPlayerConditional : Conditional
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 604187, RefRangeEnd = 604188, XrefRangeStart = 604148, XrefRangeEnd = 604187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe List<TargetPlayerConditional.Target> GetValidTargets()
+	public unsafe Il2CppSystem.Collections.Generic.List<TargetPlayerConditional.Target> GetValidTargets()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Non-virtual call: the method pointer is invoked directly, so a native override of
@@ -170,7 +170,7 @@ public class TargetPlayerConditional : Conditional
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer maps to null; any other pointer is wrapped through the object pool, so
 		// callers must handle a null list.
-		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<TargetPlayerConditional.Target>>(intPtr);
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TargetPlayerConditional.Target>>(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -227,7 +227,7 @@ public class TargetPlayerConditional : Conditional
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 604240, RefRangeEnd = 604241, XrefRangeStart = 604217, XrefRangeEnd = 604240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SortValidTargetsBuffer(List<TargetPlayerConditional.Target> buffer)
+	public unsafe void SortValidTargetsBuffer(Il2CppSystem.Collections.Generic.List<TargetPlayerConditional.Target> buffer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];

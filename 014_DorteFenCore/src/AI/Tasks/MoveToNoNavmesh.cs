@@ -1,5 +1,4 @@
 using BehaviorDesigner.Runtime.Tasks;
-using DorteFen.Core.Player;
 using UnityEngine;
 using BehaviorDesigner.Runtime;
 using DorteFen.Core.AI.Variables;
@@ -10,7 +9,7 @@ namespace DorteFen.Core.AI.Tasks
     /// <summary>
     /// Move towards the specified target without using Unity's NavMesh system. 
     /// </summary>
-    public class MoveToNoNavmesh : Action
+    public class MoveToNoNavmesh : BehaviorDesigner.Runtime.Tasks.Action
     {
         public SharedGameObject target;
         public SharedVector3 targetPosition;
