@@ -3,7 +3,6 @@ using BehaviorDesigner.Runtime.Tasks;
 using Pathfinding;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using AIUtils = Selrafen.Core.Utils.AIRoamUtils;
 using DorteFen.Core.AI.Variables;
 
 namespace DorteFen.Core.AI.Tasks;
@@ -54,14 +53,14 @@ public class AIRandomWander : AINavMeshMovement
         
         lookingForDestination = true;
         pathValidationProgress = 0;
-        path = AIUtils.OnStartMoving(agent, transform, pointDistanceMin.Value, pointDistanceMax.Value);
+        path = AIUtils.OnStartMoving(navMeshAgent, transform, pointDistanceMin.Value, pointDistanceMax.Value);
         
         // Held in a field so the delegate stays referenced while the pathfinder holds it.
         pathReadyCallback = (OnPathDelegate)PathReadyCallback;
         path.callback = pathReadyCallback;
     }
 
-    public void PathReadyCallback(Pathfinding.Path p)
+    public void PathReadyCallback(global::Pathfinding.Path p)
     {
         // Checks the field, not the argument p; both refer to the same request only when p is the
         // path set at line 57.
@@ -71,20 +70,20 @@ public class AIRandomWander : AINavMeshMovement
             
             switch (result)
             {
-                case AIUtils.EPathValidationStatus.Valid:
+                case AIUtils.EPathValidationStatus.Success:
                     path = ((ABPath)p);
                     pathValidationProgress = 1;
                     break;
                 
-                case AIUtils.EPathValidationStatus.TooMuchProgress:
+                case AIUtils.EPathValidationStatus.Fail:
                     // Clearing the path makes the next update request a new random point.
                     path = null;
                     break;
-                case AIUtils.EPathValidationStatus.InsufficientProgress:
+                case AIUtils.EPathValidationStatus.InProgress:
                 {
                     // Retries from a fresh random point toward the rejected path's end point; the
                     // field path is left unchanged here.
-                    var newPath = AIUtils.OnStartMoving(agent, transform, pointDistanceMin.Value, pointDistanceMax.Value);               
+                    var newPath = AIUtils.OnStartMoving(navMeshAgent, transform, pointDistanceMin.Value, pointDistanceMax.Value);               
 
                     newPath.CalculatePathRaw(((ABPath)p).endPoint);
                     pathReadyCallback = (OnPathDelegate)PathReadyCallback;
@@ -93,13 +92,13 @@ public class AIRandomWander : AINavMeshMovement
                     break;
                 }
                 default:
-                    SpiceDebug.LogError($"IsPathValid(ABPath path) result was unhandled. was {result}");
+                    Debug.LogError($"IsPathValid(ABPath path) result was unhandled. was {result}");
                     break;
             }
         }
         else
         {
-            SpiceDebug.LogProblemWarning("Path state is not `Ready`. Problem could be state stayed as pending.");
+            Debug.LogWarning("Path state is not `Ready`. Problem could be state stayed as pending.");
         }
             
         // Reset in every branch so a later update may request again.
@@ -111,6 +110,6 @@ public class AIRandomWander : AINavMeshMovement
     /// </summary>
     public virtual AIUtils.EPathValidationStatus IsPathValid(Il2CppSystem.Collections.Generic.List<Vector3> path)
     {
-        return AIUtils.EPathValidationStatus.Valid;
+        return AIUtils.EPathValidationStatus.Success;
     }
 }

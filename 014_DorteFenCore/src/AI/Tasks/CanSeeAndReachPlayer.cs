@@ -6,16 +6,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Runtime = BehaviorDesigner.Runtime;
 using UnityEngine;
-using DorteFen.Core.GOModules;
-using DorteFen.Core.GOModules.Events;
-using DorteFen.Dirichlet.Numerics.Core.Spatial.NullAlloc;
-using DorteFen.Core.AI.Utility;
-
-using DVector3 = DorteFen.Dirichlet.Numerics.Vector3d;
-using DVector2 = DorteFen.Dirichlet.Numerics.Vector2d;
-using DMathd = DorteFen.Dirichlet.Numerics.Mathd;
-using DMath = DorteFen.Dirichlet.Numerics.Math;
-using DorteFen.Core.AI.Utility.TaskGUI;
 
 namespace DorteFen.Core.AI.Tasks
 {
@@ -66,18 +56,19 @@ namespace DorteFen.Core.AI.Tasks
         {
             VisionCheckSettings returnedVisionCheckData = GetVisionSettings(player);
 
-            // Null settings, a missing player, zero health or a player who is gone all count as
+            // Null settings, a missing player, a dead player or one who is gone all count as
             // unseen, and no time or position is recorded for them.
             if (returnedVisionCheckData is null || player is null
-                || player.HasZeroHealth || player.IsGone)
+                || player.SyncData.state == EPlayerState.Dead || player == null)
             {
                 returnedPlayer.Value = null;
                 return false;
             }
 
-            // The ray runs from the settings' start position to the player's transform position,
-            // so the sighting is judged against that single point.
-            bool hasLineOfSight = Utils.HasLineOfSight(returnedVisionCheckData.startPosition.Value, player.transform.position);
+            // The line runs from the settings' vision origin to the player's transform position,
+            // so the sighting is judged against that single point; anything on the settings'
+            // layers in between blocks it.
+            bool hasLineOfSight = !Physics.Linecast(returnedVisionCheckData.visionOrigin.Value.position, player.transform.position, out _, returnedVisionCheckData.layerMask.Value);
             if (hasLineOfSight)
             {
                 // Time.time is seconds since the game started, so later checks can measure how

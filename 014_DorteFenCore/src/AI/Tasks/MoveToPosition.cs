@@ -1,5 +1,5 @@
 using BehaviorDesigner.Runtime.Tasks;
-using DorteFen.Core.Player;
+using DorteFen.Core.Players;
 using UnityEngine;
 using BehaviorDesigner.Runtime;
 using DorteFen.Core.AI.Variables;
@@ -28,9 +28,7 @@ namespace DorteFen.Core.AI.Tasks
         {
             if (targetPlayer.Value != null)
             {
-                // For a player, the destination is the body origin transform's position, not the
-                // player object's own position.
-                return targetPlayer.Value.BodyOriginTransform.position;
+                return targetPlayer.Value.transform.position;
             }
             else if (targetGameObject.Value != null)
             {
@@ -41,6 +39,19 @@ namespace DorteFen.Core.AI.Tasks
                 // Used only when both the player and the object are null.
                 return targetPosition.Value;
             }
+        }
+
+        public override TaskStatus OnUpdate()
+        {
+            // Asks for a path again once the target has moved further than
+            // updateDestinationDistance from the last destination.
+            Vector3 destination = GetTargetDestination();
+            if (!navMeshAgent.HasPath || Vector3.Distance(destination, lastSetDestination) > updateDestinationDistance.Value)
+            {
+                SetDestination(destination);
+            }
+
+            return HasArrived() ? TaskStatus.Success : TaskStatus.Running;
         }
 
         
