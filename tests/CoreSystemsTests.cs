@@ -5,6 +5,7 @@
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
+using DorteFen.Core.Systems.Checkpoints;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.MapEditor;
 using DorteFen.Core.Systems.Navigation3D;
@@ -14,6 +15,7 @@ using DorteFen.Core.Systems.Save;
 using DorteFen.Core.Systems.Transforms;
 using DorteFen.Core.UI.Settings;
 using FMODUnity;
+using Il2CppInterop.Runtime;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -125,6 +127,9 @@ public class CoreSystemsTests
         PlayerSave.unlockedNotes.Add(7);
         PlayerSave.prefs = new Il2CppSystem.Collections.Generic.List<PlayerSave.PrefsItem>();
         PlayerSave.prefs.Add(new PlayerSave.PrefsItem { key = "subtitles", value = 1 });
+        // The game's native code sets the value fields the wrapper only reads.
+        var height = 1.72f;
+        unsafe { IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSave>.NativeClassPtr, "VRHeight"), &height); }
         PlayerSave.Save();
         Stats.Save();
         Assert.True(File.Exists(Path.Combine(folder, "Stats.sav")));
@@ -132,8 +137,11 @@ public class CoreSystemsTests
         // A new run loads what was saved.
         PlayerSave.unlockedNotes = null;
         PlayerSave.prefs = null;
+        height = 0;
+        unsafe { IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSave>.NativeClassPtr, "VRHeight"), &height); }
         PlayerSave.Init();
         Assert.Equal(new ushort[] { 3, 7 }, PlayerSave.unlockedNotes.ToArray());
+        Assert.Equal(1.72f, PlayerSave.VRHeight);
         Assert.Equal(("subtitles", 1), (PlayerSave.prefs[0].key, PlayerSave.prefs[0].value));
 
         // An unreadable save falls back to the one before it.
@@ -149,6 +157,37 @@ public class CoreSystemsTests
         var backups = Directory.GetDirectories(Path.Combine(folder, "Backups"));
         Assert.Equal(5, backups.Length);
         Assert.All(backups, b => Assert.True(File.Exists(Path.Combine(b, "PlayerSave.sav"))));
+    });
+
+    [Fact]
+    public void CheckpointsAreSavedAndLoaded() => WithDataFolder(folder =>
+    {
+        CheckpointSave.saveIO = null;
+        CheckpointSave.CreateNew("Lodging", 4);
+        CheckpointSave.SavedInteractions.Add(12, new byte[] { 1, 2 });
+        CheckpointSave.Save();
+        var sent = CheckpointSave.GetBytes();
+        void AssertLoaded()
+        {
+            Assert.True(CheckpointSave.ShouldBeLoaded);
+            Assert.Equal(("Lodging", 4), (CheckpointSave.SceneName, CheckpointSave.SpawnpointID));
+            Assert.Equal(new byte[] { 1, 2 }, (byte[])CheckpointSave.SavedInteractions[12]);
+        }
+
+        // The next run loads the saved checkpoint, as does a client sent its bytes.
+        CheckpointSave.CreateNew("Other", 0);
+        CheckpointSave.saveIO = null;
+        CheckpointSave.LoadSave();
+        AssertLoaded();
+        CheckpointSave.CreateNew("Other", 0);
+        CheckpointSave.LoadFromBytes(sent);
+        AssertLoaded();
+
+        // A checkpoint saved by another version of the game is not loaded.
+        var file = Path.Combine(folder, "Checkpoint.sav");
+        File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.StartsWith("VersionHash=") ? "VersionHash=1" : l));
+        CheckpointSave.LoadSave();
+        Assert.False(CheckpointSave.ShouldBeLoaded);
     });
 
     private sealed class Progress

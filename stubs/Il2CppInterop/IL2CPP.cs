@@ -2,7 +2,8 @@
 // The native runtime and the game's compiled code are not here, so this file plays the runtime:
 // classes, fields and methods resolve to distinct non-zero handles (the same name or token gives
 // the same handle every time); an object is zeroed memory in which every field handle has a
-// slot of its own; static fields keep their value per handle; strings and boxed values
+// slot of its own; static fields keep their value per handle (a value type's bytes, learnt from the
+// wrapper property over the field, an object's pointer); strings and boxed values
 // round-trip; il2cpp_runtime_invoke runs no game code and answers a zeroed boxed result, unless
 // a library stand-in gave the method a body (SetMethodBody).
 using System.Collections.Concurrent;
@@ -31,7 +32,9 @@ public static unsafe class IL2CPP
     private static readonly Dictionary<string, IntPtr> Handles = new();
     private static readonly Dictionary<IntPtr, string> HandleNames = new();
     private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
-    private static readonly ConcurrentDictionary<IntPtr, IntPtr> StaticValues = new();
+    private static readonly Dictionary<IntPtr, (IntPtr Class, string Name)> FieldOwners = new();
+    private static readonly ConcurrentDictionary<IntPtr, byte[]> StaticValues = new();
+    private static readonly ConcurrentDictionary<IntPtr, int> StaticSizes = new();
     private static readonly ConcurrentDictionary<IntPtr, IntPtr> ObjectClasses = new();
     private static readonly ConcurrentDictionary<IntPtr, string> Strings = new();
     private static readonly ConcurrentDictionary<IntPtr, string> Exceptions = new();
@@ -102,6 +105,7 @@ public static unsafe class IL2CPP
                 if (nextSlot >= MaxSlots)
                     throw new InvalidOperationException("the runtime stand-in has no object slot left for " + fieldName);
                 FieldOffsets[field] = (uint)(HeaderSize + nextSlot++ * SlotSize);
+                FieldOwners[field] = (clazz, fieldName);
             }
         }
         return field;
@@ -127,13 +131,28 @@ public static unsafe class IL2CPP
         RequireHandle(field, "static field");
         // Only what was set is written back; a field never set reads as the zeroed local it lands in.
         if (StaticValues.TryGetValue(field, out var stored))
-            *(IntPtr*)value = stored;
+            stored.CopyTo(new Span<byte>(value, stored.Length));
     }
 
+    /// <summary>An object field is handed its object's pointer, a value field the address of its value.</summary>
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         RequireHandle(field, "static field");
-        StaticValues[field] = (IntPtr)value;
+        var size = StaticSizes.GetOrAdd(field, StaticSize);
+        StaticValues[field] = size == 0 ? BitConverter.GetBytes((long)value) : new ReadOnlySpan<byte>(value, size).ToArray();
+    }
+
+    /// <summary>The size of a static value field, or 0 for an object field (or one whose type is
+    /// unknown): the type of the property its wrapper class has under the field's name.</summary>
+    private static int StaticSize(IntPtr field)
+    {
+        (IntPtr Class, string Name) owner;
+        lock (Gate)
+            if (!FieldOwners.TryGetValue(field, out owner))
+                return 0;
+        var name = string.Concat(owner.Name.Select(c => char.IsLetterOrDigit(c) ? c : '_'));
+        var type = Il2CppObjectPool.ManagedTypeOf(owner.Class)?.GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.PropertyType;
+        return type is { IsValueType: true } ? System.Runtime.CompilerServices.RuntimeHelpers.SizeOf(type.TypeHandle) : 0;
     }
 
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr target, IntPtr value) =>
@@ -318,4 +337,10 @@ public static unsafe class IL2CPP
 
     /// <summary>The same store for callers that give the field's address as a pointer.</summary>
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, void* target, IntPtr value) => il2cpp_gc_wbarrier_set_field(obj, (IntPtr)target, value);
+
+    /// <summary>The field of that name that the class's wrapper resolved, or zero.</summary>
+    public static IntPtr il2cpp_class_get_field_from_name(IntPtr klass, string name)
+    {
+        lock (Gate) return Handles.TryGetValue("field " + klass + "|" + name, out var field) ? field : IntPtr.Zero;
+    }
 }

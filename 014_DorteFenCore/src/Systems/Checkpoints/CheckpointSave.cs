@@ -46,6 +46,16 @@ public abstract class CheckpointSave : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public static unsafe void CreateNew(string sceneName, int spawnpointID)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(sceneName);
+		ptr[1] = (IntPtr)(&spawnpointID);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CheckpointSave.NativeMethodInfoPtr_CreateNew_Public_Static_Void_String_Int32_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 578085, XrefRangeEnd = 578094, RefRangeStart = 0, RefRangeEnd = 0)]
 	public static unsafe void Save()

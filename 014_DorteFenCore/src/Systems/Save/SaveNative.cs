@@ -6,9 +6,9 @@
 //   default its constructor set; comment lines (IOSystem.COMMENT_PREFIX) and unknown fields are
 //   skipped.
 // - A static save (StaticSaveIO, made by PlayerSave.Init and Stats.Init) keeps the static fields
-//   of its save type that hold objects (lists and their items) in a text file in the data folder,
-//   one "field=JSON" line a field; saving first keeps the previous file beside it (".prev"), which
-//   is loaded when the file is missing or unreadable.
+//   of its save type (values, strings, and objects: lists, dictionaries and arrays and their
+//   items) in a text file in the data folder, one "field=JSON" line a field; saving first keeps
+//   the previous file beside it (".prev"), which is loaded when the file is missing or unreadable.
 // - BackupManager copies the data folder's files into Backups/<time> when the game starts, keeping
 //   the newest five backups.
 using System.Globalization;
@@ -84,11 +84,28 @@ internal static unsafe class SaveNative
     private static IntPtr ClassOf(System.Type type) =>
         (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
 
-    /// <summary>The static fields a save keeps: the save type's settable static objects.</summary>
-    private static IEnumerable<PropertyInfo> Statics(StaticSaveIO io) =>
-        Il2CppObjectPool.ManagedTypeOf(io.saveType.TypeHandle.value)
+    /// <summary>The static fields a save keeps: the save type's properties over a native static
+    /// field (a value, or a settable string or object) but its save.</summary>
+    private static IEnumerable<PropertyInfo> Statics(StaticSaveIO io)
+    {
+        var klass = io.saveType.TypeHandle.value;
+        return Il2CppObjectPool.ManagedTypeOf(klass)
             .GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
-            .Where(p => p.CanRead && p.CanWrite && typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(StaticSaveIO));
+            .Where(p => IL2CPP.il2cpp_class_get_field_from_name(klass, p.Name) != IntPtr.Zero && (p.CanWrite || p.PropertyType.IsValueType) && p.PropertyType != typeof(StaticSaveIO));
+    }
+
+    /// <summary>Sets a static field: through its property, or a value field (which the wrappers
+    /// only read) through its native field.</summary>
+    private static void SetStatic(PropertyInfo field, object value)
+    {
+        if (field.CanWrite)
+            field.SetValue(null, value);
+        else
+            typeof(SaveNative).GetMethod(nameof(SetStaticValue), BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(field.PropertyType)
+                .Invoke(null, new[] { IL2CPP.il2cpp_class_get_field_from_name(ClassOf(field.DeclaringType), field.Name), value });
+    }
+
+    internal static void SetStaticValue<T>(IntPtr field, T value) where T : unmanaged => IL2CPP.il2cpp_field_static_set_value(field, &value);
 
     private static bool SaveStatics(StaticSaveIO io)
     {
@@ -111,7 +128,7 @@ internal static unsafe class SaveNative
                     .Where(kv => kv.Length == 2 && statics.ContainsKey(kv[0]))
                     .ToDictionary(kv => kv[0], kv => FromJson(JsonNode.Parse(kv[1]), statics[kv[0]].PropertyType));
                 foreach (var (name, value) in values)
-                    statics[name].SetValue(null, value);
+                    SetStatic(statics[name], value);
                 return;
             }
             catch (JsonException)
@@ -121,13 +138,18 @@ internal static unsafe class SaveNative
         }
     }
 
-    /// <summary>A list as an array of its items, an object as its fields, a value as itself.</summary>
+    private static readonly JsonSerializerOptions ValueOptions = new() { IncludeFields = true };
+
+    /// <summary>A list, array or dictionary as an array of its items (a dictionary's as key and
+    /// value pairs), an object as its fields, a value as itself.</summary>
     private static JsonNode ToJson(object value) => value switch
     {
         null => null,
         System.Collections.IEnumerable items and not string => new JsonArray(items.Cast<object>().Select(ToJson).ToArray()),
         Il2CppObjectBase obj => new JsonObject(ValueFields(obj.GetType()).Select(p => KeyValuePair.Create(p.Name, ToJson(p.GetValue(obj))))),
-        _ => JsonValue.Create(JsonSerializer.SerializeToElement(value)),
+        _ when value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(KeyValuePair<,>) =>
+            new JsonArray(ToJson(value.GetType().GetProperty("Key").GetValue(value)), ToJson(value.GetType().GetProperty("Value").GetValue(value))),
+        _ => JsonSerializer.SerializeToNode(value, value.GetType(), ValueOptions),
     };
 
     private static object FromJson(JsonNode node, System.Type type)
@@ -142,6 +164,21 @@ internal static unsafe class SaveNative
                 type.GetMethod("Add").Invoke(list, new[] { FromJson(element, item) });
             return list;
         }
+        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Il2CppSystem.Collections.Generic.Dictionary<,>))
+        {
+            var dictionary = Activator.CreateInstance(type);
+            var (key, value) = (type.GetGenericArguments()[0], type.GetGenericArguments()[1]);
+            foreach (var pair in node.AsArray())
+                type.GetMethod("Add").Invoke(dictionary, new[] { FromJson(pair[0], key), FromJson(pair[1], value) });
+            return dictionary;
+        }
+        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<>))
+        {
+            var items = node.AsArray().Select(e => FromJson(e, type.GetGenericArguments()[0])).ToArray();
+            var array = Array.CreateInstance(type.GetGenericArguments()[0], items.Length);
+            Array.Copy(items, array, items.Length);
+            return Activator.CreateInstance(type, array);
+        }
         if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
         {
             var obj = Activator.CreateInstance(type);
@@ -149,7 +186,7 @@ internal static unsafe class SaveNative
                 field.SetValue(obj, FromJson(node[field.Name], field.PropertyType));
             return obj;
         }
-        return node.Deserialize(type);
+        return node.Deserialize(type, ValueOptions);
     }
 
     private static IEnumerable<PropertyInfo> ValueFields(System.Type type) =>
