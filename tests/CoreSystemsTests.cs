@@ -10,6 +10,7 @@ using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.MapEditor;
 using DorteFen.Core.Systems.Navigation3D;
 using DorteFen.Core.Systems.MapEditor.Saves;
+using DorteFen.Core.Systems.MapEditor.Undo;
 using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
 using DorteFen.Core.Systems.Transforms;
@@ -366,6 +367,7 @@ public class CoreSystemsTests
         texts.selectedSaveNameText = Child<TMP_Text>(editor, "Selected", Vector3.zero);
         texts.loadSaveNameText = Child<TMP_Text>(editor, "Load", Vector3.zero);
         texts.deleteSaveNameText = Child<TMP_Text>(editor, "Delete", Vector3.zero);
+        editor.AddComponent<MapEditorUndoController>();
         editor.SetActive(true);
         EngineLoop.RunFrame();
         MapEditorObject[] Crates() => UnityEngine.Object.FindObjectsOfType<MapEditorObject>().Where(c => c.gameObject != prefab).ToArray();
@@ -395,6 +397,31 @@ public class CoreSystemsTests
             EngineLoop.RunFrame();
             var crate = Assert.Single(Crates());
             Assert.Equal((new Vector3(4, 0, 0), 5UL, (ushort)7), (crate.transform.position, crate.InGameID, crate.AssetID));
+
+            // The editor's steps undone and redone: a move, then the crate's removal.
+            var undo = controller.UndoController;
+            var before = new MapEditorObjectData(crate);
+            crate.transform.position = new Vector3(6, 0, 0);
+            undo.RegisterAction(new TransformUpdateAction(before, new MapEditorObjectData(crate)));
+            undo.Undo();
+            Assert.Equal(new Vector3(4, 0, 0), crate.transform.position);
+            undo.Redo();
+            Assert.Equal(new Vector3(6, 0, 0), crate.transform.position);
+            var removal = new RemoveObjectAction(new MapEditorObjectData(crate));
+            removal.Redo();
+            undo.RegisterAction(removal);
+            EngineLoop.RunFrame();
+            Assert.Empty(Crates());
+            undo.Undo();
+            Assert.Equal(new Vector3(6, 0, 0), Assert.Single(Crates()).transform.position);
+            undo.Redo();
+            EngineLoop.RunFrame();
+            Assert.Equal(0, controller.PopulateMapSaveBuffer().Count);
+            // Undoing both puts the crate back where it was before the move.
+            undo.Undo();
+            undo.Undo();
+            crate = Assert.Single(Crates());
+            Assert.Equal(new Vector3(4, 0, 0), crate.transform.position);
 
             // The host's editor player: its own objects shown, its input off until it is active.
             var player = new GameObject("Editor Player");

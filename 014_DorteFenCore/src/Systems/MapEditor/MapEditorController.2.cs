@@ -48,13 +48,25 @@ namespace DorteFen.Core.Systems.MapEditor
             serverNextObjectInGameID = 0;
             foreach (var data in mapSave.mapEditorObjects)
             {
-                var mapEditorObject = data.InstantiatePrefab(Collection);
-                mapEditorObject.ApplyData(data, Collection);
-                NetworkServer.Spawn(mapEditorObject.gameObject);
-                spawnedObjectsComponents[data.InGameID] = mapEditorObject;
+                NetworkServer.Spawn(CreateObject(data).gameObject);
                 serverNextObjectInGameID = System.Math.Max(serverNextObjectInGameID, data.InGameID + 1);
             }
             serverIsLoadingSave = false;
         }
+
+        /// <summary>
+        /// Makes the object of the data from its prefab in the collection, placed as the data
+        /// says, among the map's objects.
+        /// </summary>
+        public MapEditorObject CreateObject(MapEditorObjectData data)
+        {
+            var mapEditorObject = data.InstantiatePrefab(Collection);
+            mapEditorObject.ApplyData(data, Collection);
+            return spawnedObjectsComponents[data.InGameID] = mapEditorObject;
+        }
+
+        public MapEditorObject GetSpawnedObject(ulong inGameID) => spawnedObjectsComponents[inGameID];
+
+        public void RemoveObject(ulong inGameID) => spawnedObjectsComponents.Remove(inGameID);
     }
 }

@@ -3,10 +3,14 @@
 // needs gets its managed body (IL2CPP.SetMethodBody) when the assembly loads. An object's data is
 // its asset and in-game IDs, material and transform; a map save is its name and its objects' data,
 // as JSON; an object is made again from the collection's prefab of its asset and takes its data.
+// The undo controller keeps the steps registered (up to its capacity, when it has one) to undo;
+// a step undone can be redone until a new step is registered, and steps no longer valid are
+// dropped.
 using System.Runtime.CompilerServices;
 using System.Text.Json.Nodes;
 using DorteFen.Core.Players;
 using DorteFen.Core.Systems.MapEditor.Saves;
+using DorteFen.Core.Systems.MapEditor.Undo;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -69,6 +73,56 @@ internal static unsafe class MapEditorNative
             self.transform.localScale = objectData.scale;
             return IntPtr.Zero;
         });
+
+        var undo = typeof(MapEditorUndoController);
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_Awake_Private_Void_0", (o, a) =>
+        {
+            var self = Get<MapEditorUndoController>(o);
+            self.undoActions = new Il2CppSystem.Collections.Generic.List<IUndoAction>();
+            self.redoActions = new Il2CppSystem.Collections.Generic.List<IUndoAction>();
+            return IntPtr.Zero;
+        });
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_RegisterAction_Public_Void_IUndoAction_0", (o, a) =>
+        {
+            var self = Get<MapEditorUndoController>(o);
+            var action = Get<IUndoAction>((IntPtr)a[0]);
+            if (self.ContainsUndoAction(self.undoActions, action))
+                return IntPtr.Zero;
+            self.undoActions.Add(action);
+            if (self.undoCapacity > 0 && self.undoActions.Count > self.undoCapacity)
+                self.undoActions.RemoveAt(0);
+            self.redoActions.Clear();
+            return IntPtr.Zero;
+        });
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_ContainsUndoAction_Private_Boolean_List_1_IUndoAction_IUndoAction_0", (o, a) =>
+            Box(Get<Il2CppSystem.Collections.Generic.List<IUndoAction>>((IntPtr)a[0]).Contains(Get<IUndoAction>((IntPtr)a[1]))));
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_Undo_Public_Void_0", (o, a) =>
+            Step(Get<MapEditorUndoController>(o).undoActions, Get<MapEditorUndoController>(o).redoActions, action => action.Undo()));
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_Redo_Public_Void_0", (o, a) =>
+            Step(Get<MapEditorUndoController>(o).redoActions, Get<MapEditorUndoController>(o).undoActions, action => action.Redo()));
+        IL2CPP.SetMethodBody(undo, "NativeMethodInfoPtr_Clear_Public_Void_0", (o, a) =>
+        {
+            Get<MapEditorUndoController>(o).undoActions.Clear();
+            Get<MapEditorUndoController>(o).redoActions.Clear();
+            return IntPtr.Zero;
+        });
+    }
+
+    /// <summary>Takes the last valid step of one list (dropping the invalid ones after it), runs
+    /// it and puts it on the other.</summary>
+    private static IntPtr Step(Il2CppSystem.Collections.Generic.List<IUndoAction> from, Il2CppSystem.Collections.Generic.List<IUndoAction> to, Action<IUndoAction> run)
+    {
+        while (from.Count > 0)
+        {
+            var action = from[from.Count - 1];
+            from.RemoveAt(from.Count - 1);
+            if (!action.IsValid())
+                continue;
+            run(action);
+            to.Add(action);
+            break;
+        }
+        return IntPtr.Zero;
     }
 
     private static T Get<T>(IntPtr pointer) => Il2CppObjectPool.Get<T>(pointer);

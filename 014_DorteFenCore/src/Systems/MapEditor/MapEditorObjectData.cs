@@ -379,5 +379,30 @@ public class MapEditorObjectData : Il2CppSystem.Object
             IL2CPP.il2cpp_gc_wbarrier_set_field(@object, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    // What the editor's undo steps (RemoveObjectAction, TransformUpdateAction) call: through an
+    // object's data they act on the map's object of its in-game ID, in the scene's map editor.
+    private static MapEditorController MapEditor => UnityEngine.Object.FindObjectOfType<MapEditorController>();
+
+    /// <summary>The name of the object's prefab in the editor's collection.</summary>
+    public string name => MapEditor.Collection.objects.ToArray().First(o => o.AssetID == AssetID).name;
+
+    /// <summary>Whether there is data: a step over none is not valid.</summary>
+    public static implicit operator bool(MapEditorObjectData? data) => data is not null;
+
+    /// <summary>Makes the object again, among the map's objects, from its prefab, placed as the data says.</summary>
+    public void Re_Create() => MapEditor.CreateObject(this);
+
+    /// <summary>Spawns the made object on the network.</summary>
+    public void OnObjectCreated() => Mirror.NetworkServer.Spawn(MapEditor.GetSpawnedObject(InGameID).gameObject);
+
+    /// <summary>Destroys the object on the network, while the map still holds it.</summary>
+    public void OnObjectRemoved() => Mirror.NetworkServer.Destroy(MapEditor.GetSpawnedObject(InGameID).gameObject);
+
+    /// <summary>Takes the object out of the map's objects.</summary>
+    public void Remove() => MapEditor.RemoveObject(InGameID);
+
+    /// <summary>Moves, turns and scales the object as the other data says.</summary>
+    public void TransformFrom(MapEditorObjectData other) => MapEditor.GetSpawnedObject(InGameID).ApplyData(other, MapEditor.Collection);
 }
 #nullable disable

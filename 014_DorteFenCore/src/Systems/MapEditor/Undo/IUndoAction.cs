@@ -82,4 +82,12 @@ public class IUndoAction : Il2CppObjectBase
 		NativeMethodInfoPtr_Redo_Public_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IUndoAction>.NativeClassPtr, 100664795);
 		NativeMethodInfoPtr_EditorGetName_Public_Abstract_Virtual_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IUndoAction>.NativeClassPtr, 100664796);
 	}
+
+	/// <summary>
+	/// A new native object for an undo step written in managed code (RemoveObjectAction,
+	/// TransformUpdateAction), whose overrides are what the undo controller calls.
+	/// </summary>
+	protected IUndoAction() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IUndoAction>.NativeClassPtr))
+	{
+	}
 }
