@@ -9,6 +9,10 @@ public class Renderer : Component
     }
 
     public bool enabled { get; set; } = true;
+
+    public Rendering.ShadowCastingMode shadowCastingMode { get; set; }
+
+    public Material material { get; set; }
 }
 
 public class Material : Object

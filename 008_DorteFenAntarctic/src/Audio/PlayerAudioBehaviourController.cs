@@ -1,13 +1,11 @@
 using System;
 using FMOD.Studio;
 using FMODUnity;
-using Steamworks;
-using Unity.Mathematics;
 using UnityEngine;
 using DorteFen.Antarctic.Players;
+using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
-using DorteFen.Core.Utility;
 
 namespace DorteFen.Antarctic.Audio;
 
@@ -61,6 +59,10 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 		this.HandlePanicStateUpdate();
 	}
 
+	/// <summary>
+	/// The freezing voice plays while the player's synced freeze value is above zero, with the
+	/// value as its parameter.
+	/// </summary>
 	private void HandleFreezingStateUpdate()
 	{
 		if (!this.freezingSound.IsPlaying())
@@ -68,39 +70,9 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 			this.wasFreezingSoundActive = false;
 		}
 
-		var num = 0f;
-		var islands = UnderwaterIslandInfo.Islands;
-		for (int i = 0; i < islands.Count; i++)
+		if (!this.wasFreezingSoundActive && this.player.FreezeValue > 0f)
 		{
-			var underwaterIslandInfo = islands[i];
-			var maxSeparationForFreezing = underwaterIslandInfo.MaxSeparationForFreezing;
-			var num2 = Mathf.Max(0f, UnderwaterIslandInfo.DistanceCalculator.Distance(
-				new float3(underwaterIslandInfo.transform.position),
-				new float3(this.player.transform.position))
-				- underwaterIslandInfo.MinSeparation);
-			// Closeness falls from 1 at MinSeparation to 0 at MaxSeparationForFreezing. Example:
-			// min 5, max 25, distance 15 gives num2 10 and closeness 0.5.
-			var num3 = Mathf.Max(0f,
-				1f - num2 / (maxSeparationForFreezing - underwaterIslandInfo.MinSeparation));
-
-			if (this.freezingSound.IsPlaying())
-			{
-				var num4 = underwaterIslandInfo.FreezingTempAtMinSeperation -
-					underwaterIslandInfo.FreezingTempAtMaxSeperation;
-				// Temperature is interpolated from the min-separation value toward the
-				// max-separation value by closeness, and contributions from all islands are
-				// summed.
-				var num5 = underwaterIslandInfo.FreezingTempAtMinSeperation - num4 * num3;
-
-				num += num5;
-			}
-
-			// Once any island is within range the sound is marked active for this frame; it is
-			// cleared at the top of the next call only if the emitter stopped.
-			if (!this.wasFreezingSoundActive && num2 < maxSeparationForFreezing)
-			{
-				this.wasFreezingSoundActive = true;
-			}
+			this.wasFreezingSoundActive = true;
 		}
 
 		if (this.wasFreezingSoundActive)
@@ -108,7 +80,7 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 			if (!this.freezingSound.IsPlaying())
 				this.freezingSound.Play();
 
-			this.freezingSound.SetParameter(this.freezingParameterID, num);
+			this.freezingSound.SetParameter(this.freezingParameterID, this.player.FreezeValue);
 		}
 		else if (this.freezingSound.IsPlaying())
 		{
@@ -118,117 +90,103 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 
 	private void HandlePanicStateUpdate()
 	{
-		if (this.updateStateTimer.CheckTimer())
-			this.UpdatePanicState();
+		if (this.updateStateTimer != null && !this.updateStateTimer.IsCompleted)
+			return;
+
+		(this.updateStateTimer ??= new Timer()).Start(this.updateStateInterval);
+		var panicState = this.UpdatePanicState();
+		if (panicState != EPlayerAudioBehaviourState.Default)
+			this.SetState(panicState, 0);
 	}
 
 	private EPlayerAudioBehaviourState UpdatePanicState()
 	{
-		if (this.player.GameState.GameType != EGameType.EGT_SwimForIt)
-			return EPlayerAudioBehaviourState.NONE;
+		var monsters = FindObjectsOfType<Monster>();
 
-		// While safe, panic is only considered if the phantom conscience tracks the local player.
-		if (this.player.IsSafe)
-		{
-			LevelManager.TryGetPhantomConscience(out var phantomConscience);
-			if (!phantomConscience.IsPlayerTracked(SteamClient.SteamId.Value))
-				return EPlayerAudioBehaviourState.NONE;
-		}
-
-		var monsters = LevelManager.Monsters;
-
-		for (int i = 0; i < monsters.Count; i++)
+		for (int i = 0; i < monsters.Length; i++)
 		{
 			var monster = monsters[i];
 
-			// Panic needs the monster moving faster than a tenth of the higher of its target and
-			// original speeds, which filters out near-stationary monsters.
-			var target = 0.1f * Math.Max(monster.SpeedController.TargetSpeed, monster.SpeedController.OriginalSpeed);
+			var distance = this.player.IsInSafezoneAgainstMonsters ? this.panicDistanceInLocker : this.panicDistanceRegular;
 
-			var distance = this.player.IsSafe ? this.panicDistanceInLocker : this.panicDistanceRegular;
-
-			// GetAttackTimerPercentage at or below zero is required, so monsters in an attack
-			// cooldown never cause panic.
-			if (monster.GetAttackTimerPercentage() <= 0f && monster.CurrentSpeed > target &&
+			// Panic needs a monster running or charging, which filters out idle and searching
+			// monsters.
+			if ((monster.state == EMonsterState.Run || monster.state == EMonsterState.Charge) &&
 				this.IsMonsterInPanicRange(monster, distance))
 			{
-				return EPlayerAudioBehaviourState.PANIC_MONSTER_HUNTING_PLAYER;
+				return this.player.IsInSafezoneAgainstMonsters ? EPlayerAudioBehaviourState.PanicLocker : EPlayerAudioBehaviourState.Panic;
 			}
 		}
 
-		return EPlayerAudioBehaviourState.NONE;
+		return EPlayerAudioBehaviourState.Default;
 	}
 
-	public void OnStartedRunning(PlayerData player)
+	/// <summary>
+	/// Stamina on the 0 to 100 scale the thresholds above use.
+	/// </summary>
+	private float CurrentStamina => 100f * this.player.PlayerController.StaminaLeft01;
+
+	public void OnStartedRunning()
 	{
-		// Running events arrive for every player, so only the local Steam user's events drive this
-		// controller.
-		if (player.SteamID == SteamClient.SteamId.Value)
+		// Only the local player's own running drives this controller.
+		if (this.player.isLocalPlayer)
 		{
-			this.staminaWhenStartedRunning = this.player.CurrentStamina;
-			if (this.player.CurrentStamina < this.maxStaminaForBreathlessSound)
+			this.staminaWhenStartedRunning = this.CurrentStamina;
+			if (this.CurrentStamina < this.maxStaminaForBreathlessSound)
 			{
-				this.SetState(EPlayerAudioBehaviourState.RUNNING_TO_BREATHLESS, 0);
+				this.SetState(EPlayerAudioBehaviourState.RunningSprint, 0);
 			}
 			else
 			{
-				this.SetState(EPlayerAudioBehaviourState.RUNNING, 0);
+				this.SetState(EPlayerAudioBehaviourState.Running, 0);
 			}
 		}
 	}
 
-	public void OnStoppedRunning(PlayerData player)
+	public void OnStoppedRunning()
 	{
-		if (player.SteamID != SteamClient.SteamId.Value)
+		if (!this.player.isLocalPlayer)
 			return;
 
-		if (this.CurrentState == EPlayerAudioBehaviourState.RUNNING_TO_BREATHLESS ||
-			this.CurrentState == EPlayerAudioBehaviourState.RUNNING_TO_VERY_BREATHLESS ||
-			this.CurrentState == EPlayerAudioBehaviourState.RUNNING ||
-			this.CurrentState == EPlayerAudioBehaviourState.RUNNING_COLD ||
-			this.CurrentState == EPlayerAudioBehaviourState.RUNNING_WET ||
-			this.CurrentState == EPlayerAudioBehaviourState.RUNNING_WET_COLD)
+		if (this.CurrentState == EPlayerAudioBehaviourState.RunningSprint ||
+			this.CurrentState == EPlayerAudioBehaviourState.Running)
 		{
 			// This is used for stopping the running audio and not playing breathing if the player is no longer
 			// breathless/running.
-			this.StopAllLowerPrioritySounds(EPlayerAudioBehaviourState.STOPPED_RUNNING, this.stopRunningEventsPriority);
+			this.StopAllLowerPrioritySounds(EPlayerAudioBehaviourState.Breathless, this.stopRunningEventsPriority);
 		}
 
-		if (this.player.CurrentStamina < this.maxStaminaForBreathlessSound)
+		if (this.CurrentStamina < this.maxStaminaForBreathlessSound)
 		{
-			// Below half of the breathless threshold the very-breathless variant is used. Example:
+			// Below half of the breathless threshold the long breathless sound is used. Example:
 			// threshold 25, stamina 10 is below 12.5.
 			this.SetState(
-				this.player.CurrentStamina < 0.5f * this.maxStaminaForBreathlessSound
-					? EPlayerAudioBehaviourState.STOPPED_RUNNING_VERY_BREATHLESS
-					: EPlayerAudioBehaviourState.STOPPED_RUNNING_BREATHLESS, 0);
-		}
-		else
-		{
-			this.SetState(EPlayerAudioBehaviourState.STOPPED_RUNNING, 0);
+				this.CurrentStamina < 0.5f * this.maxStaminaForBreathlessSound
+					? EPlayerAudioBehaviourState.Breathless
+					: EPlayerAudioBehaviourState.BreathlessShort, 0);
 		}
 	}
 
 	public void OnJumped()
 	{
-		this.SetState(EPlayerAudioBehaviourState.JUMPED, 0);
+		this.SetState(EPlayerAudioBehaviourState.Jump, 0);
 	}
 
 	public void OnLanded()
 	{
-		this.SetState(EPlayerAudioBehaviourState.LANDED, 0);
+		this.SetState(EPlayerAudioBehaviourState.LandSoft, 0);
 	}
 
 	public int GetCurrentStatePriority()
 	{
 		var currentState = this.CurrentState;
 
-		if (currentState == EPlayerAudioBehaviourState.NONE)
+		if (currentState == EPlayerAudioBehaviourState.Default)
 		{
 			return 0;
 		}
 
-		// NONE is treated as priority 0, so any configured state with a positive priority can
+		// Default is treated as priority 0, so any configured state with a positive priority can
 		// replace it.
 		return this.stateConfigs[(int)currentState - 1].priority;
 	}
@@ -244,8 +202,8 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 
 	public bool PlaySound(EPlayerAudioBehaviourState state, int priorityDecreaseAmount)
 	{
-		// States index stateConfigs at (int)state - 1, so NONE has no entry and stateConfigs must
-		// list every other state in enum order; passing NONE reads index -1 and throws.
+		// States index stateConfigs at (int)state - 1, so Default has no entry and stateConfigs
+		// must list every other state in enum order; passing Default reads index -1 and throws.
 		var stateConfig = this.stateConfigs[(int)(state - 1)];
 
 		var currentStatePriority = this.GetCurrentStatePriority();
@@ -278,7 +236,7 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 
 			// The cooldown starts even when the picked emitter is null, so the state still counts
 			// as played and SetState still switches to it.
-			stateConfig.cooldownTimer.StartTimer(stateConfig.cooldown);
+			(stateConfig.cooldownTimer ??= new Timer()).Start(stateConfig.cooldown);
 			return true;
 		}
 
@@ -320,15 +278,6 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 
 	private bool IsMonsterInPanicRange(Monster monster, float minDistance)
 	{
-		if (LevelManager.TryGetNearestPhantomConscience(this.player.transform.position,
-				out var nearestPhantomConscience))
-		{
-			// Near a phantom conscience the radius is never smaller than panicDistanceRegular, but
-			// the larger locker radius is kept.
-			minDistance = Math.Max(minDistance
-				, this.panicDistanceRegular);
-		}
-
 		// Squared distances avoid a square root; both sides stay non-negative so the comparison
 		// matches the plain distance check.
 		return (monster.transform.position - this.player.transform.position).sqrMagnitude <=
@@ -338,7 +287,7 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 	[Serializable]
 	public class StateConfig
 	{
-		public bool IsPlaying() => this.cooldownTimer.IsActive();
+		public bool IsPlaying() => this.cooldownTimer != null && this.cooldownTimer.IsStarted && !this.cooldownTimer.IsCompleted;
 		public float cooldown;
 		public int priority;
 		public StudioEventEmitter[] emitters;
@@ -363,7 +312,7 @@ public class PlayerAudioBehaviourController : MonoBehaviour
 			if (emitter != null)
 				emitter.Play();
 
-			this.cooldownTimer.StartTimer(this.cooldown);
+			(this.cooldownTimer ??= new Timer()).Start(this.cooldown);
 		}
 	}
 }

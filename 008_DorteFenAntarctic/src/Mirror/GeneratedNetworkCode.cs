@@ -460,6 +460,14 @@ public static unsafe DorteFen.Core.AI.MonsterInteractionData _Read_DorteFen_Core
             // returned.
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DorteFen.Core.AI.MonsterInteractionData>(result);
         }
+/// <summary>
+/// The readers of the two primitive command arguments PlayerAntarctic's invokers read; the
+/// networking library reads them itself.
+/// </summary>
+public static float _Read_System_Single(Mirror.NetworkReader reader) => reader.ReadFloat();
+
+public static bool _Read_System_Boolean(Mirror.NetworkReader reader) => reader.ReadBoolean();
+
 [CallerCount(0)]
 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 831274, XrefRangeEnd = 833219, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 public static unsafe void InitReadWriters()

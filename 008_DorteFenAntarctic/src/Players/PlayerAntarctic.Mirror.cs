@@ -79,4 +79,43 @@ public partial class PlayerAntarctic
     private void MirrorProcessed()
     {
     }
+
+    /// <summary>
+    /// The SyncVar's hook: tells the listeners (the body light) the new state.
+    /// </summary>
+    private void OnBodyLightStateChanged(bool oldValue, bool newValue)
+    {
+        BodyLightStateChanged?.Invoke(newValue);
+    }
+
+    [Command]
+    public void CmdSetFreezeValue(float value)
+    {
+        UserCode_CmdSetFreezeValue__Single(value);
+    }
+
+    [Command]
+    public void CmdSetBodyLightActive(bool isActive)
+    {
+        UserCode_CmdSetBodyLightActive__Boolean(isActive);
+    }
+
+    protected void UserCode_CmdSetFreezeValue__Single(float value)
+    {
+        freezeValue = value;
+    }
+
+    /// <summary>
+    /// Sets the synced state on the server; a change runs the hook, as the SyncVar's setter does on
+    /// a host.
+    /// </summary>
+    protected void UserCode_CmdSetBodyLightActive__Boolean(bool isActive)
+    {
+        bool oldValue = isBodyLightActive;
+        isBodyLightActive = isActive;
+        if (oldValue != isActive)
+        {
+            OnBodyLightStateChanged(oldValue, isActive);
+        }
+    }
 }

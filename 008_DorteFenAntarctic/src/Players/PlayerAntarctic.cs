@@ -4,28 +4,19 @@ using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Linq;
-using DorteFen.Antarctic.AI.Behavior;
-using DorteFen.Antarctic.AI.Behavior.Halloween;
 using DorteFen.Antarctic.Animations;
 using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Audio.NoiseMeter;
-using DorteFen.Antarctic.Colors;
-using DorteFen.Antarctic.Extensions;
-using DorteFen.Antarctic.Extensions.Child;
-using DorteFen.Antarctic.Map.Doors;
-using DorteFen.Antarctic.Map.Vehicles;
-using DorteFen.Antarctic.Objects.SalvageObjects;
+using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Players.Misc;
-using DorteFen.Antarctic.Players.Structs;
 using DorteFen.Antarctic.Players.Tablet;
 using DorteFen.Core;
 using DorteFen.Core.AI;
-using DorteFen.Core.Extensions;
 using DorteFen.Core.Interactions;
-using DorteFen.Core.Interactions.Interfaces;
 using DorteFen.Core.Map;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
+using DorteFen.Core.Systems.Transforms;
 
 namespace DorteFen.Antarctic.Players;
 
@@ -41,7 +32,7 @@ public partial class PlayerAntarctic : Player
     public PlayerFreezeController FreezeController { get; private set; }
     public PlayerPositionData PositionData { get; private set; }
     public PlayerObjectiveTabletController ObjectiveTabletController { get; private set; }
-    public TransformOffsetModifiersController TransformOffsetModifiersController { get; private set; }
+    public TransformModifiersController TransformOffsetModifiersController { get; private set; }
     public PlayerVehicleInteractions VehicleInteractions { get; private set; }
     public PlayerInteractionAnimations InteractionAnimations { get; private set; }
     public PlayerNoiseMeter NoiseMeter { get; private set; }
@@ -50,13 +41,34 @@ public partial class PlayerAntarctic : Player
     public PlayerCrawlingDetector CrawlingDetector { get; private set; }
     public FmodReverbController FmodReverbController { get; private set; }
     public PlayerAudioBehaviourController AudioBehaviourController { get; private set; }
-    public PlayerControllerAntarctic PlayerController => Effigy.TryCast<PlayerControllerAntarctic>();
+    public PlayerControllerAntarctic PlayerController => base.PlayerController?.TryCast<PlayerControllerAntarctic>();
     public float FreezeValue => freezeValue;
     public bool IsBodyLightActive => isBodyLightActive;
     public bool Escaped { get; private set; }
     #endregion
 
     #region Initialization
+    /// <summary>
+    /// Finds this level's player components on the player, as the base finds its own.
+    /// </summary>
+    protected override void InitializePlayer()
+    {
+        base.InitializePlayer();
+
+        FreezeController = GetComponentInChildren<PlayerFreezeController>();
+        PositionData = GetComponentInChildren<PlayerPositionData>();
+        ObjectiveTabletController = GetComponentInChildren<PlayerObjectiveTabletController>();
+        TransformOffsetModifiersController = GetComponentInChildren<TransformModifiersController>();
+        VehicleInteractions = GetComponentInChildren<PlayerVehicleInteractions>();
+        InteractionAnimations = GetComponentInChildren<PlayerInteractionAnimations>();
+        NoiseMeter = GetComponentInChildren<PlayerNoiseMeter>();
+        TripAnimationController = GetComponentInChildren<PlayerTripAnimationController>();
+        AudioOcclusionController = GetComponentInChildren<PlayerAudioOcclusionController>();
+        CrawlingDetector = GetComponentInChildren<PlayerCrawlingDetector>();
+        FmodReverbController = GetComponentInChildren<FmodReverbController>();
+        AudioBehaviourController = GetComponentInChildren<PlayerAudioBehaviourController>();
+    }
+
     public override void OnStartAuthority()
     {
         base.OnStartAuthority();
@@ -70,26 +82,33 @@ public partial class PlayerAntarctic : Player
 
     #region Update Loops
     /// <summary>
-    /// Audio helpers may not be created yet, so each is null-checked before its per-frame update.
+    /// The audio helpers are components with their own per-frame updates, which the engine runs.
     /// </summary>
     protected override void Update()
     {
         base.Update();
 
-        if (AudioOcclusionController != null)
-        {
-            AudioOcclusionController.Update();
-        }
-
-        if (AudioBehaviourController != null)
-        {
-            AudioBehaviourController.Update();
-        }
-
         HandleBodyLightInput();
         HandleIKConfigTypeUpdate();
-        // The freeze sync timer is only advanced once it exists.
-        freezeSyncTimer?.Update(Time.deltaTime);
+        HandleFreezeValueSync();
+    }
+
+    /// <summary>
+    /// The local player sends its freeze value to the server once every freezeValueSyncInterval,
+    /// when it changed since the last send.
+    /// </summary>
+    private void HandleFreezeValueSync()
+    {
+        if (!isLocalPlayer || FreezeController == null || (freezeSyncTimer != null && !freezeSyncTimer.IsCompleted))
+            return;
+
+        freezeSyncTimer ??= new Timer();
+        freezeSyncTimer.Start(freezeValueSyncInterval);
+        if (FreezeController.FreezeValue != lastFreezeValue)
+        {
+            lastFreezeValue = FreezeController.FreezeValue;
+            CmdSetFreezeValue(lastFreezeValue);
+        }
     }
     #endregion
 
@@ -100,6 +119,10 @@ public partial class PlayerAntarctic : Player
     /// </summary>
     private void HandleBodyLightInput()
     {
+        // Only the local player's input drives its light; other copies follow the synced state.
+        if (!isLocalPlayer)
+            return;
+
         // While tripping, input is ignored and the light keeps its current state.
         if (ShouldIgnoreBodyFlahlightInput())
             return;
@@ -115,15 +138,15 @@ public partial class PlayerAntarctic : Player
 
     private bool ShouldIgnoreBodyFlahlightInput()
     {
-        return EffigyAntarctic.TripAnimationController.IsTripping;
+        return TripAnimationController != null && TripAnimationController.IsTripActive;
     }
 
     /// <summary>
-    /// True in a vehicle, on any non-local instance, or while the local player works a generator.
+    /// True in a vehicle.
     /// </summary>
     private bool ShouldForceBodyFlahlightOff()
     {
-        return EffigyAntarctic.Vehicle != null || !IsLocalPlayer || GeneratorTaskHolder.LocalPlayerInteractingWithGenerator;
+        return VehicleInteractions != null && VehicleInteractions.IsInsideOfVehicle;
     }
     #endregion
 
@@ -144,74 +167,59 @@ public partial class PlayerAntarctic : Player
     public override void OnEnteredHidingSpot(HidingSpotController hidingSpotController)
     {
         base.OnEnteredHidingSpot(hidingSpotController);
-        // The crosshair goes to the invalid state for every instance, before the local-only early
-        // return.
-        PlayerCrosshair.CurrentState = PlayerCrosshair.InvalidState.NameToLower();
-        if (!IsLocalPlayer)
+        if (!isLocalPlayer)
         {
             return;
         }
-        // Door interaction aberration is switched off while hidden and turned back on when
-        // leaving, only if a door is still selected.
-        if (EffigyAntarctic.TabletController.SelectedInteractable != null && EffigyAntarctic.TabletController.SelectedInteractable.TryCast<InteractableDoor>() != null)
-        {
-            CameraEffects.InteractionChromaticAberration.active = false;
-        }
 
-        VignetteEffect.active = true;
-        EffigyAntarctic.PlayerVision.EnableVisionWhileHiding();
-        // Players whose job name contains "astronomer" (any case) get no hiding freeze target. The
-        // dictionary lookup throws if PlayerID has no entry.
-        if (FreezeController != null &&
-            !GameManager.Instance.PlayerClassJobDictionary[PlayerID].Job.Name.ToLower().Contains("astronomer"))
+        SetVignetteActive(true);
+        if (AudioOcclusionController != null)
         {
-            FreezeController.SetFreezeTargetValue(EFreezeType.IsHiding, PlayerFreezeController.freezeIsHidingTarget);
+            AudioOcclusionController.PlayEnterHidingSpotTransition(hidingSpotController);
         }
     }
 
     /// <summary>
-    /// Runs when the exit starts, not when it ends, so vignette and vision return right away.
+    /// Runs when the exit starts, not when it ends, so the vignette goes right away.
     /// </summary>
     public override void OnStartedExitingHidingSpot(HidingSpotController hidingSpotController)
     {
         base.OnStartedExitingHidingSpot(hidingSpotController);
-        if (!IsLocalPlayer)
+        if (!isLocalPlayer)
         {
             return;
         }
 
-
-        if (EffigyAntarctic.TabletController.SelectedInteractable != null)
+        SetVignetteActive(false);
+        if (AudioOcclusionController != null)
         {
-            if (EffigyAntarctic.TabletController.SelectedInteractable.TryCast<InteractableDoor>() != null)
-            {
-                CameraEffects.InteractionChromaticAberration.active = true;
-            }
-        }
-
-        VignetteEffect.active = false;
-        EffigyAntarctic.PlayerVision.EnableVisionWhileNotHiding();
-        if (FreezeController != null)
-        {
-            // Clears the hiding freeze target set on entry. A zero target has no effect for
-            // astronomers, who never had one set.
-            FreezeController.SetFreezeTargetValue(EFreezeType.IsHiding, 0f);
+            AudioOcclusionController.PlayExitHidingSpotTransition(hidingSpotController);
         }
     }
 
     /// <summary>
-    /// Base is not called here. Only the hiding freeze target is cleared; vignette and vision are
-    /// left to the exit path.
+    /// Base is not called here: the vignette is left to the exit path.
     /// </summary>
     public override void OnActiveHidingSpotOpenedByMonster(HidingSpotController hidingSpotController, Monster monster)
     {
-        if (!IsLocalPlayer)
+        if (!isLocalPlayer)
         {
             return;
         }
-        if (FreezeController != null)
+        if (AudioOcclusionController != null)
         {
-            FreezeController.SetFreezeTargetValue(EFreezeType.IsHiding, 0f);
+            AudioOcclusionController.PlayMonsterOpenedHidingSpotTransition(hidingSpotController, monster);
+        }
+    }
+
+    /// <summary>
+    /// The level's vignette (the post-processing volume's) shows while the local player hides.
+    /// </summary>
+    private static void SetVignetteActive(bool active)
+    {
+        if (VignetteController.instance != null && VignetteController.instance.vignette != null)
+        {
+            VignetteController.instance.vignette.active = active;
         }
     }
 
@@ -220,8 +228,6 @@ public partial class PlayerAntarctic : Player
     /// so this returns false rather than throwing.
     /// </summary>
     public static bool IsLocalPlayerObjectiveTabletActive() => Local &&
-        Local.CurrentBody &&
-        Local.CurrentBody.PlayerController &&
-        Local.CurrentBody.PlayerController.TabletController &&
-        Local.CurrentBody.PlayerController.TabletController.IsTabletActive();
+        Local.ObjectiveTabletController &&
+        Local.ObjectiveTabletController.IsActive;
 }

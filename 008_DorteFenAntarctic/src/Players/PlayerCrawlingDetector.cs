@@ -1,8 +1,6 @@
 using UnityEngine;
 using DorteFen.Antarctic.Map;
 using DorteFen.Core.Players;
-using DorteFen.Utility;
-using DorteFen.Utility.Extensions;
 
 namespace DorteFen.Antarctic.Players
 {
@@ -29,18 +27,14 @@ namespace DorteFen.Antarctic.Players
 
         public bool CheckIfShouldBeCrawling()
         {
-            // Cutscenes always cancel crawling, even at a tunnel entrance.
-            if (player.IsInvolvedInCutscene())
+            // An animated interaction always cancels crawling, even at a tunnel entrance.
+            if (player.InteractionAnimations != null && player.InteractionAnimations.IsPlayingAnimation)
             {
                 return false;
             }
             bool num = IsPlayerAboutToEnterTunnels();
-            // True when pitch is 80 degrees or more either way while the enter-tunnel prompt
-            // shows, for example looking straight down at a hatch.
-            bool flag = !(player.PlayerFaceRotation.x < 80f && 0f - player.PlayerFaceRotation.x < 80f) && player.IsEnterMaintenanceTunnelPromptVisible();
-            // Heading into the tunnels forces crawling regardless of walking state, held items or
-            // the steep-look check.
-            if (!num && ((player.WalkingState != PlayerAntarctic.EWalkingState.Walking && player.WalkingState != PlayerAntarctic.EWalkingState.Crouching) || player.interactive.hands.primaryLeftItemInstance != null || player.interactive.hands.primaryRightItemInstance != null || flag))
+            // Heading into the tunnels forces crawling regardless of running or a held item.
+            if (!num && (player.PlayerController.IsRunning || player.PlayerController.IsSprinting || player.Inventory.SelectedItem != null))
             {
                 return false;
             }
@@ -52,18 +46,15 @@ namespace DorteFen.Antarctic.Players
 
         public bool IsPlayerAboutToEnterTunnels()
         {
-            // Counts entrances targeting the player's position; a missing mapper or side counts as
-            // none.
+            // Counts the mapped entrances within entranceMaxDistance that the player faces at least
+            // entranceMinDotValue toward; a missing mapper counts as none.
             int num = 0;
             if (entrancePositionMapper != null)
             {
-                if (entrancePositionMapper.left != null)
+                foreach (var entrance in entrancePositionMapper.Map.Values)
                 {
-                    num += (entrancePositionMapper.left.maintenanceTunnelEntrance.EntranceIsPlayerTargetingPosition ? 1 : 0);
-                }
-                if (entrancePositionMapper.right != null)
-                {
-                    num += (entrancePositionMapper.right.maintenanceTunnelEntrance.EntranceIsPlayerTargetingPosition ? 1 : 0);
+                    Vector3 toEntrance = entrance.EntrancePoint.position - player.transform.position;
+                    num += (toEntrance.magnitude <= entranceMaxDistance && Vector3.Dot(player.transform.forward, toEntrance.normalized) >= entranceMinDotValue ? 1 : 0);
                 }
             }
             return num > 0;

@@ -10,7 +10,7 @@ using DorteFen.Core.Players;
 
 namespace DorteFen.Antarctic.Players;
 
-public partial class PlayerFreezeController : MonoBehaviour
+public partial class PlayerFreezeController : MonoBehaviour, DorteFen.Antarctic.Audio.LowPass.ILowPassValueProvider
 {
 	private static readonly IntPtr NativeFieldInfoPtr_fadePropertyName;
 	private static readonly IntPtr NativeFieldInfoPtr_vignetteActivationValue;

@@ -17,7 +17,7 @@ using DorteFen.Core.Players.Animation;
 
 namespace DorteFen.Antarctic.Players;
 
-public partial class PlayerHealthAntarctic : PlayerHealth
+public partial class PlayerHealthAntarctic : PlayerHealth, ILowPassValueProvider
 {
     private static readonly nint NativeFieldInfoPtr_bleedoutStateSound;
 
@@ -136,7 +136,7 @@ public partial class PlayerHealthAntarctic : PlayerHealth
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802290, XrefRangeEnd = 802292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool ShouldInstantlyKillPlayersInBleedoutState()
+    public virtual unsafe bool ShouldInstantlyKillPlayersInBleedoutState()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatched virtually like the other overrides here; the boxed bool result is read only
@@ -148,7 +148,7 @@ public partial class PlayerHealthAntarctic : PlayerHealth
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802292, XrefRangeEnd = 802296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool IsItemValidForSelfRevive(InventoryItem inventoryItem)
+    public virtual unsafe bool IsItemValidForSelfRevive(InventoryItem inventoryItem)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native invoke takes an array of argument pointers; one stack slot carries the single

@@ -60,6 +60,11 @@ namespace DorteFen.Antarctic.Players
 
         #region Public Methods
 
+        private void Awake()
+        {
+            player = GetComponentInParent<PlayerAntarctic>();
+        }
+
         /// <inheritdoc/>
         public virtual IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.Essential;
 
@@ -92,16 +97,7 @@ namespace DorteFen.Antarctic.Players
                 return;
             }
 
-            player.Controller.inputDisabled = false;
-
-            // In the case of a continous interaction, reset the player's head when
-            // idle
-            if (player.Controller.IsAnimatedPlayerIdle)
-            {
-                // Head reset is enabled only when the animated player is already idle, so a
-                // continuous interaction does not snap the camera mid-motion.
-                GameManager.Instance.PlayerCamera.EnableMouseLookReset();
-            }
+            player.PlayerController.enabled = true;
         }
 
         /// <summary>
@@ -154,16 +150,25 @@ namespace DorteFen.Antarctic.Players
         /// <returns></returns>
         public IEnumerator MovePlayerToAnimationStartingPositionCoroutine(Player player, Transform target) => MovePlayerToAnimationStartingPositionCoroutine(player, target.position, target.rotation, groundPositionLerpTime);
 
+        /// <summary>
+        /// Moves a player toward a position and rotation by lerpTime of the remaining gap a frame,
+        /// snapping once within 0.01 units.
+        /// </summary>
+        public IEnumerator MovePlayerToAnimationStartingPositionCoroutine(Player player, Vector3 position, Quaternion rotation, float lerpTime)
+        {
+            while ((player.transform.position - position).magnitude > 0.01f)
+            {
+                player.transform.position = Vector3.Lerp(player.transform.position, position, lerpTime);
+                player.transform.rotation = Quaternion.Slerp(player.transform.rotation, rotation, lerpTime);
+                yield return null;
+            }
+
+            player.transform.position = position;
+            player.transform.rotation = rotation;
+        }
+
         private void UpdateHeatmapAfterLockedDoorInteraction()
         {
-            // The kick sound also adds a heatmap entry using the radius, intensity and lifetime
-            // configured above.
-            GameManager.Instance.audioManager.FMODManager.PlayOneShotWithHeatmap(
-                FMODAudioManager.SFXAudioModel.SFX.Heavy_Kick,
-                heamapEntryRadius,
-                heamapEntryIntensity,
-                heamapEntryLifetime
-            );
         }
 
         /// <inheritdoc/>

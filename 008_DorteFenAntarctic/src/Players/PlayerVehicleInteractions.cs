@@ -12,7 +12,7 @@ using DorteFen.Core.Players;
 namespace DorteFen.Antarctic.Players;
 
 // DorteFen.Antarctic.Players.PlayerVehicleInteractions
-public class PlayerVehicleInteractions : NetworkBehaviour
+public class PlayerVehicleInteractions : NetworkBehaviour, DorteFen.Antarctic.Audio.LowPass.ILowPassValueProvider
 {
 	/// <summary>
 	/// Wraps the native iterator object behind the SeatInteractionCoroutine method, so mods can

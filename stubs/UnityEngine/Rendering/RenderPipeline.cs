@@ -25,6 +25,7 @@ public class VolumeProfile : ScriptableObject
 
 public abstract class VolumeComponent : ScriptableObject
 {
+    public bool active = true;
 }
 
 public class FloatParameter

@@ -8,7 +8,7 @@ using DorteFen.Core.Map;
 using FMODUnity;
 using System.Collections;
 using DorteFen.Core.Players;
-using DorteFen.Audio.Events.FMOD;
+using DorteFen.Core.Audio;
 using System.Diagnostics.CodeAnalysis;
 using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Audio.LowPass;
@@ -56,6 +56,14 @@ namespace DorteFen.Antarctic.Players.Misc
 					break;
 				}
 			}
+
+			LowPassFilterController.Instance.RegisterLowPassValueProvider(ELowPassType.Lockers, this);
+		}
+
+		private void OnDestroy()
+		{
+			if (LowPassFilterController.Instance != null)
+				LowPassFilterController.Instance.UnregisterLowPassValueProvider(ELowPassType.Lockers, this);
 		}
 
 		public void AddEventEmitters(StudioEventEmitter[] emitters) {
@@ -76,22 +84,13 @@ namespace DorteFen.Antarctic.Players.Misc
 		public void PlayEnterHidingSpotTransition(HidingSpotController hidingSpotController)
 		{
 			if (this.TryGetHidingSpotTransitionConfigs(hidingSpotController, out var config)) {
-				// Stop the config's VCA snapshot first, unless its path contains "persistent" in
-				// any case. Those snapshots are left running.
-				if (this.audioOcclusion != null
-					&& this.audioOcclusion.enabled
-					// Stopping a snapshot requires a VCA's address.
-					&& config.LowPassTransitionVca.Path != null
-					&& !config.LowPassTransitionVca.Path.ToString().ToLower().Contains("persistent"))
-					this.audioOcclusion.Controller.StopSnapshot(config.LowPassTransitionVca);
-
 				this.HandleTransition(
-					delay: config.EnterHidingSpotDelay,
+					delay: config.DelayPlayerEnter,
 					config: config
 				);
 			} else
 			{
-				Antarctic.Logger.LogWarning($"No hiding spot transition provided for \"{hidingSpotController.name}\", the sound will play but without occlusion effects");
+				Debug.LogWarning($"No hiding spot transition provided for \"{hidingSpotController.name}\", the sound will play but without occlusion effects");
 			}
         }
 
@@ -100,32 +99,21 @@ namespace DorteFen.Antarctic.Players.Misc
             // spot has no config.
             this.StopAllSnapshots();
             if (this.TryGetHidingSpotTransitionConfigs(hidingSpotController, out var config)) {
-                // Paths containing "persistent-" in any case are left running here. Every other
-                // path with an address is stopped.
-                if (this.audioOcclusion != null && this.audioOcclusion.enabled && config.LowPassTransitionVca.Path != null && !config.LowPassTransitionVca.Path.ToString().ToLower().Contains("persistent-")) {
-                    this.audioOcclusion.Controller.StopSnapshot(config.LowPassTransitionVca);
-                }
-                this.HandleTransition(delay: config.ExitHidingSpotDelay, config: config);
+                // Leaving the spot transitions back to no low-pass.
+                this.HandleTransition(delay: config.DelayPlayerExit, config: null);
             } else {
-                Antarctic.Logger.LogWarning(message: "No hiding spot transition provided for \"" + hidingSpotController.name + "\", the sound will play but without occlusion effects");
+                Debug.LogWarning(message: "No hiding spot transition provided for \"" + hidingSpotController.name + "\", the sound will play but without occlusion effects");
             }
         }
 
         public void PlayMonsterOpenedHidingSpotTransition(HidingSpotController hidingSpotController, Monster monster) {
             if (this.TryGetHidingSpotTransitionConfigs(hidingSpotController, out HidingSpotLowPassTransitionConfigs config)) {
-                if (this.audioOcclusion != null
-                    && this.audioOcclusion.enabled
-                    // Stopping a snapshot requires a VCA's address.
-                    && config.LowPassTransitionVca.Path != null
-                    && !config.LowPassTransitionVca.Path.ToString().ToLower().Contains("persistent"))
-                    this.audioOcclusion.Controller.StopSnapshot(config.LowPassTransitionVca);
-
                 // A monster opening the spot uses a fixed 0.1 s delay instead of a delay from the
                 // config.
                 this.HandleTransition(0.1f, config);
                 return;
             }
-            Antarctic.Logger.LogWarning($"No hiding spot transition provided for \"{hidingSpotController.name}\", the sound will play but without occlusion effects");
+            Debug.LogWarning($"No hiding spot transition provided for \"{hidingSpotController.name}\", the sound will play but without occlusion effects");
 		}
 
         /// <summary>
@@ -146,11 +134,10 @@ namespace DorteFen.Antarctic.Players.Misc
 			}
             yield return new WaitForSeconds(delay);
 
-            if (this.audioOcclusion == null) {
-                Antarctic.Logger.LogWarning(message: "Did not find AudioOcclusionController, so we could not transition to a specific snapshot.");
-            } else if ((config != null) && (config.LowPassTransitionVca.Path != null)) {
-                this.audioOcclusion.Controller.Transition(90, true, config.LowPassTransitionVca, RuntimeManager.StudioSystem, 0f, 0.5f);
-            }
+            // The spot's low-pass (none once out of it) is what this provider gives the mixer.
+            this.lowPassValue = config != null ? config.LowPass : 0f;
+            if (config != null)
+                this.ActivateSnapshot(config.SnapshotType);
         }
 
         private void ActivateSnapshot(EPlayerAudioSnapshotType type) {
@@ -162,9 +149,9 @@ namespace DorteFen.Antarctic.Players.Misc
         private bool TryGetHidingSpotTransitionConfigs(HidingSpotController controller, out global::DorteFen.Antarctic.Audio.HidingSpotLowPassTransitionConfigs config) {
             // False on a null controller or missing audio data. Callers then log a warning and
             // skip occlusion.
-            if (controller != null && controller.HidingSpotAudioData != null) {
-				// Only the first transition config (index 0) of the spot's audio data is used.
-				config = controller.HidingSpotAudioData.GetTransitionConfigsAtIndex(index: 0);
+            if (controller != null && controller.GetComponentInChildren<HidingSpotLowPassTransitionConfigs>() != null) {
+				// The first transition config the spot holds is used.
+				config = controller.GetComponentInChildren<HidingSpotLowPassTransitionConfigs>();
                 return true;
 			} else {
                 config = null;

@@ -2,31 +2,22 @@ using System;
 using UnityEngine;
 using UnityEngine.Assertions;
 using DorteFen.Antarctic.Audio;
-using DorteFen.Antarctic.FSM;
 using Mirror;
 using Vector3 = UnityEngine.Vector3;
 using Quaternion = UnityEngine.Quaternion;
 using Object = UnityEngine.Object;
 using UnityEngine.VFX;
-using DorteFen.Antarctic.GameLanguage;
-using DorteFen.Antarctic.Extensions;
-using DorteFen.Antarctic.Saves;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.KillRequests;
-using DorteFen.Antarctic.Views;
-using DorteFen.Antarctic.Tasks;
 using FMODUnity;
 using FMOD;
-using DorteFen.Antarctic.Settings;
 using int8 = System.SByte;
 using Random = UnityEngine.Random;
-using InstanceTracker = DorteFen.Antarctic.Core.InstanceTracker;
 
 namespace DorteFen.Antarctic.Players.Misc
 {
     /// <summary>
     /// Eases a body-worn light back to the local rotation it had at Start, and checks its
-    /// per-difficulty intensities once.
+    /// per-difficulty intensities once; switches it with the player's synced body-light state.
     /// </summary>
     public class PlayerBodyLightController : MonoBehaviour
     {
@@ -53,6 +44,9 @@ namespace DorteFen.Antarctic.Players.Misc
                 // only fails in the editor or development builds.
                 Assert.IsTrue(entry >= 0, $"intensityForDifficulty should be >= 0");
             }
+
+            playerAntarctic.BodyLightStateChanged += BodyLightStateChangedListener;
+            BodyLightStateChangedListener(playerAntarctic.IsBodyLightActive);
         }
 
         private void Update()
@@ -68,11 +62,19 @@ namespace DorteFen.Antarctic.Players.Misc
 
         private void OnDestroy()
         {
-            
+            if (playerAntarctic != null)
+                playerAntarctic.BodyLightStateChanged -= BodyLightStateChangedListener;
         }
 
+        /// <summary>
+        /// Follows the player's synced body-light state: the light, the lamp's material and the
+        /// switch sound.
+        /// </summary>
         private void BodyLightStateChangedListener(bool lightState)
         {
+            lightSource.enabled = lightState;
+            meshRenderer.material = lightState ? materialTurnedOn : materialTurnedOff;
+            switchEventEmitter.Play();
         }
     }
 }

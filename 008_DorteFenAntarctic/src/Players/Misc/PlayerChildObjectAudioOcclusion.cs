@@ -2,25 +2,16 @@ using System;
 using UnityEngine;
 using JetBrains.Annotations;
 using DorteFen.Antarctic.Audio;
-using DorteFen.Antarctic.FSM;
 using Mirror;
 using Vector3 = UnityEngine.Vector3;
 using Quaternion = UnityEngine.Quaternion;
 using Object = UnityEngine.Object;
 using UnityEngine.VFX;
-using DorteFen.Antarctic.GameLanguage;
-using DorteFen.Antarctic.Extensions;
-using DorteFen.Antarctic.Saves;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.KillRequests;
-using DorteFen.Antarctic.Views;
-using DorteFen.Antarctic.Tasks;
 using FMODUnity;
 using FMOD;
-using DorteFen.Antarctic.Settings;
 using int8 = System.SByte;
 using Random = UnityEngine.Random;
-using InstanceTracker = DorteFen.Antarctic.Core.InstanceTracker;
 
 namespace DorteFen.Antarctic.Players.Misc
 {

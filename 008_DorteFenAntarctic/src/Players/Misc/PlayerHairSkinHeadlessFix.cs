@@ -26,4 +26,15 @@ public partial class PlayerHairSkinHeadlessFix : MonoBehaviour
             skinnedMeshRenderers[i].shadowCastingMode = enabled ? ShadowCastingMode.ShadowsOnly : shadowCastingModes[i];
         }
     }
+
+    /// <summary>
+    /// Puts the hair and skin renderers on the given layer.
+    /// </summary>
+    private void SetLayer(int layer)
+    {
+        foreach (var skinnedMeshRenderer in skinnedMeshRenderers)
+        {
+            skinnedMeshRenderer.gameObject.layer = layer;
+        }
+    }
 }

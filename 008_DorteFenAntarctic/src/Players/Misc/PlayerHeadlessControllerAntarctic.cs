@@ -8,17 +8,11 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppMirror;
 using UnityEngine;
 using DorteFen;
 using DorteFen.Antarctic;
-using DorteFen.Antarctic.Chat;
-using DorteFen.Antarctic.Compatibility;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.Players.BodyPartsClothing;
 using DorteFen.Antarctic.Players.Misc;
-using DorteFen.Antarctic.Utility;
-using DorteFen.Antarctic.Voice;
 
 namespace DorteFen.Antarctic.Players.Misc;
 

@@ -1,7 +1,5 @@
 using TMPro;
 using UnityEngine;
-using DorteFen.Antarctic.Game;
-using DorteFen.Antarctic.Privilege;
 using DorteFen.Core;
 using DorteFen.Core.Players;
 
