@@ -6,12 +6,14 @@ namespace DorteFen.Core
     /// Serializable for Unity; min is not forced to be at or below max.
     /// </summary>
     [Serializable]
-    public class FloatRange
+    public class FloatRange : Il2CppSystem.Object
     {
         public float min;
         public float max;
 
         public FloatRange() { }
+
+        public FloatRange(IntPtr pointer) : base(pointer) { }
 
         public FloatRange(float min, float max)
         {

@@ -34,9 +34,7 @@ namespace DorteFen.Antarctic.Players
         [Header("Audio")]
         [SerializeField] Audio.NoiseMeter.NoiseMeterEntry noiseMeterEntry = new Audio.NoiseMeter.NoiseMeterEntry
         {
-            distance = 10f,
-            noiseImpact = 0.75f,
-            noiseRate = 0.25f,
+            intensity = 0.75f,
         };
 
         #endregion

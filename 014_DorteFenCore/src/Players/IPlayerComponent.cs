@@ -26,7 +26,11 @@ public interface IPlayerComponent
 		Health,
 		LightInteractionsController,
 		PlayerInventory,
-		StunController
+		StunController,
+		Audio,
+		AnimationComponent,
+		UI,
+		Essential
 	}
 
 	private static readonly nint NativeMethodInfoPtr_get_ComponentType_Public_Abstract_Virtual_New_get_EComponentType_0;

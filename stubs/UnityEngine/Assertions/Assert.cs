@@ -9,4 +9,10 @@ public static class Assert
         if (value is Object unityObject ? unityObject == null : value == null)
             Debug.LogAssertion("Assertion failure. Value was Null" + (message == null ? "" : "\n" + message));
     }
+
+    public static void IsTrue(bool condition, string message)
+    {
+        if (!condition)
+            Debug.LogAssertion("Assertion failure. Value was False\n" + message);
+    }
 }
