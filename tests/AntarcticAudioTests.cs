@@ -1,6 +1,7 @@
 // The level's audio (008 Audio) as the level sets it up: its controllers are components of the
 // level's objects, given their serialized fields before they wake, and run by the frame loop.
 using DorteFen.Antarctic.Audio;
+using DorteFen.Core;
 using FMODUnity;
 using UnityEngine;
 using Xunit;
@@ -39,6 +40,29 @@ public class AntarcticAudioTests
         finally
         {
             UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void GlobalAudioFadesInOverTheLoadedScenesFadeTime()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var fade = Global.Instance.GetComponent<AudioFadeController>();
+        try
+        {
+            Global.SceneLoader.LoadScene(Constants.LOBBY_SCENE_NAME);
+            // Half the lobby's fade time (1.5 s) in: the sound is half way up.
+            EngineLoop.Run(45);
+            Assert.True(fade.isFadeCoroutineActive);
+            Assert.Equal(0.5f, fade.parameterValue, 1);
+            EngineLoop.Run(60);
+            Assert.False(fade.isFadeCoroutineActive);
+            Assert.Equal(1f, fade.parameterValue);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
         }
     }
 }
