@@ -5,7 +5,9 @@ using System.Reflection;
 using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.AI.Tasks;
+using DorteFen.Antarctic.Map;
 using DorteFen.Core.AI;
+using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
@@ -40,34 +42,50 @@ public class AntarcticMonstersTests
     private static void Serialize(object component, string field, object value) =>
         component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
 
-    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
-    private static unsafe void WithNative(IntPtr method, IL2CPP.MethodBody body, System.Action action)
+    /// <summary>Plays native methods of the game (their code is not here) for one test, then puts
+    /// back what was there.</summary>
+    private sealed class Played : IDisposable
     {
-        var previous = IL2CPP.SetMethodBody(method, body);
-        try
+        private readonly List<(IntPtr, IL2CPP.MethodBody)> previous = new();
+
+        public Played Play(IntPtr method, IL2CPP.MethodBody body)
         {
-            action();
+            previous.Add((method, IL2CPP.SetMethodBody(method, body)));
+            return this;
         }
-        finally
+
+        public Played Play(Type wrapper, string handle, IL2CPP.MethodBody body) => Play(Handle(wrapper, handle), body);
+
+        public void Dispose()
         {
-            IL2CPP.SetMethodBody(method, previous);
+            for (var i = previous.Count - 1; i >= 0; i--)
+                IL2CPP.SetMethodBody(previous[i].Item1, previous[i].Item2);
         }
     }
 
-    private static unsafe IntPtr Boxed(bool value)
+    /// <summary>The native method behind a wrapper's handle field whose name starts so.</summary>
+    private static IntPtr Handle(Type wrapper, string prefix) =>
+        (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
+
+    private static unsafe IntPtr Box<T>(T value) where T : unmanaged
     {
         var box = IL2CPP.NewObject(IntPtr.Zero);
-        *(bool*)IL2CPP.il2cpp_object_unbox(box) = value;
+        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
         return box;
     }
-
-    private static IntPtr TimerMethod(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Timer>.NativeClassPtr, token);
 
     [Fact]
     public unsafe void RandomIdleAnimationIsSetOnClientsForOneFrameWhenItsStatesTimerEnds()
     {
         var manager = StartHost();
         var go = new GameObject("Monster");
+        var set = new List<(string, int)>();
+        var setInteger = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetInteger", "System.Void", "System.String", "System.Int32");
+        using var played = new Played().Play(setInteger, (_, args) =>
+        {
+            set.Add((IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), *(int*)args[1]));
+            return IntPtr.Zero;
+        });
         try
         {
             go.SetActive(false);
@@ -81,36 +99,26 @@ public class AntarcticMonstersTests
             Serialize(controller, "monster", monster);
             Serialize(controller, "configs", new[]
             {
-                new MonsterRandomAnimationsController.AnimationConfig { monsterState = EMonsterState.Idle, valueMin = 1, valueMax = 3, intervalMin = 2f, intervalMax = 4f },
-                new MonsterRandomAnimationsController.AnimationConfig { monsterState = EMonsterState.Walk, valueMin = 5, valueMax = 5, intervalMin = 2f, intervalMax = 4f },
+                new MonsterRandomAnimationsController.AnimationConfig { monsterState = EMonsterState.Idle, valueMin = 1, valueMax = 3, intervalMin = 2f, intervalMax = 2f },
+                new MonsterRandomAnimationsController.AnimationConfig { monsterState = EMonsterState.Walk, valueMin = 5, valueMax = 5, intervalMin = 3f, intervalMax = 3f },
             });
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
 
-            var timers = new List<float>();
-            var set = new List<(string, int)>();
-            var setInteger = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetInteger", "System.Void", "System.String", "System.Int32");
-            WithNative(TimerMethod(100666283), (_, args) => { timers.Add(*(float*)args[0]); return IntPtr.Zero; }, () =>
-            WithNative(TimerMethod(100666279), (_, _) => Boxed(true), () =>
-            WithNative(setInteger, (_, args) => { set.Add((IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), *(int*)args[1])); return IntPtr.Zero; }, () =>
-            {
-                go.SetActive(true);
-                NetworkServer.Spawn(go);
-                EngineLoop.Run(3);
-                // Each state's timer is started at a random interval; none has ended yet.
-                Assert.Equal(2, timers.Count);
-                Assert.All(timers, t => Assert.InRange(t, 2f, 4f));
-                Assert.Empty(set);
-
-                // The timers end: the monster is idle, so only the idle variant plays, for one frame,
-                // and both timers start again.
-                WithNative(TimerMethod(100666278), (_, _) => Boxed(true), () => EngineLoop.Run(1));
-                Assert.Single(set);
-                Assert.Equal("IdleVariant", set[0].Item1);
-                Assert.InRange(set[0].Item2, 1, 3);
-                Assert.Equal(4, timers.Count);
-                EngineLoop.Run(2);
-                Assert.Equal(("IdleVariant", 0), set[1]);
-                Assert.Equal(2, set.Count);
-            })));
+            // The idle monster's timer ends after 2 s: a variant plays for one frame.
+            EngineLoop.Run(115);
+            Assert.Empty(set);
+            EngineLoop.Run(10);
+            Assert.Equal(2, set.Count);
+            Assert.Equal("IdleVariant", set[0].Item1);
+            Assert.InRange(set[0].Item2, 1, 3);
+            Assert.Equal(("IdleVariant", 0), set[1]);
+            // The walking state's timer ends at 3 s, but the monster is idle; the idle timer,
+            // started again, ends at 4 s.
+            EngineLoop.Run(60);
+            Assert.Equal(2, set.Count);
+            EngineLoop.Run(60);
+            Assert.Equal(4, set.Count);
         }
         finally
         {
@@ -119,23 +127,17 @@ public class AntarcticMonstersTests
         }
     }
 
-    /// <summary>The native method behind a wrapper's handle field whose name starts so.</summary>
-    private static IntPtr Handle(Type wrapper, string prefix) =>
-        (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
-
     [Fact]
     public unsafe void AntarcticTasksRunTheirNativeBodiesInTheMonstersTree()
     {
-        var tasks = new Task[] { new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers() };
+        var tasks = new Task[] { new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers(), new FindPositionAwayFromPlayers() };
         var updated = new List<IntPtr>();
-        var bodies = tasks.Select(t => Handle(t.GetType(), "NativeMethodInfoPtr_OnUpdate")).Distinct().ToList();
-        foreach (var update in bodies)
-            IL2CPP.SetMethodBody(update, (obj, _) =>
+        using var played = new Played();
+        foreach (var type in tasks.Select(t => t.GetType()).Distinct())
+            played.Play(type, "NativeMethodInfoPtr_OnUpdate", (obj, _) =>
             {
                 updated.Add(obj);
-                var box = IL2CPP.NewObject(IntPtr.Zero);
-                *(TaskStatus*)IL2CPP.il2cpp_object_unbox(box) = TaskStatus.Success;
-                return box;
+                return Box(TaskStatus.Success);
             });
         var monster = new GameObject("Monster");
         try
@@ -149,9 +151,65 @@ public class AntarcticMonstersTests
         }
         finally
         {
-            foreach (var update in bodies)
-                IL2CPP.SetMethodBody(update, (_, _) => IL2CPP.NewObject(IntPtr.Zero));
             UnityEngine.Object.DestroyImmediate(monster);
+        }
+    }
+
+    [Fact]
+    public unsafe void MonsterTracksItsMapZoneAndVelocity()
+    {
+        var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
+        var room = new GameObject("Room").AddComponent<MapZone>();
+        var roomFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+        // The map's own native code: its zones manager is up, and the room covers x below 1.5.
+        using var played = new Played()
+            .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
+            {
+                *(IntPtr*)a[0] = zones.Pointer;
+                return Box(true);
+            })
+            .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
+            {
+                var inside = ((Vector3*)a[0])->x < 1.5f;
+                *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
+                return Box(inside);
+            })
+            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag));
+        var go = new GameObject("Monster");
+        try
+        {
+            go.SetActive(false);
+            var data = go.AddComponent<MonsterPositionData>();
+            data.updateInterval = 0.1f;
+            data.velocityEstimator = new VelocityEstimator { velocitySamples = 5, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+            var changes = new List<(MapZone, MapZone)>();
+            data.add_ActiveMapZoneChanged((System.Action<MapZone, MapZone>)((from, to) => changes.Add((from, to))));
+            go.SetActive(true);
+
+            // The zone is looked up every updateInterval.
+            EngineLoop.Run(4);
+            Assert.Empty(changes);
+            EngineLoop.Run(4);
+            Assert.Equal(new[] { ((MapZone)null, room) }, changes);
+            Assert.Same(room, data.ActiveZone);
+            Assert.False(data.IsOutside);
+            Assert.Equal(4ul, data.ActiveZoneType.value.S0);
+
+            // Walking out at 3 units a second, the monster leaves the room and is outside.
+            for (var frame = 0; frame < 60; frame++)
+            {
+                go.transform.position += new Vector3(3f / 60f, 0f, 0f);
+                EngineLoop.RunFrame();
+            }
+            Assert.Equal(((MapZone)room, (MapZone)null), changes.Last());
+            Assert.True(data.IsOutside);
+            Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
+            Assert.InRange(data.Velocity.x, 2.5f, 3.5f);
+        }
+        finally
+        {
+            foreach (var o in new[] { go, zones.gameObject, room.gameObject })
+                UnityEngine.Object.DestroyImmediate(o);
         }
     }
 }

@@ -121,7 +121,8 @@ namespace DorteFen.Antarctic.AI
         /// </summary>
         private bool TryGetMapZoneAtPosition(Vector3 position, out MapZone mapZone)
         {
-            return LevelManagerAntarctic.Instance.MapZonesManager.TryGetClosestObject(position, out mapZone);
+            mapZone = null;
+            return MapZonesManager.TryGetInstance(out MapZonesManager zones) && zones.TryGetZoneAtPosition(position, out mapZone);
         }
     }
 }

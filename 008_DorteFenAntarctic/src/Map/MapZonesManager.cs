@@ -91,6 +91,35 @@ public class MapZonesManager : ObjectGridPositionMapper<MapZone>
         return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IComparer<MapZone>>(ptr);
     }
 
+    /// <summary>
+    /// The level's zones manager, where one is up.
+    /// </summary>
+    public static unsafe bool TryGetInstance(out MapZonesManager instance)
+    {
+        IntPtr found = IntPtr.Zero;
+        var args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&found);
+        var result = IL2CPP.il2cpp_runtime_invoke(TryGetInstanceMethod, IntPtr.Zero, (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        instance = found == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapZonesManager>(found);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// The map zone the position lies in, where there is one.
+    /// </summary>
+    public unsafe bool TryGetZoneAtPosition(Vector3 position, out MapZone zone)
+    {
+        IntPtr found = IntPtr.Zero;
+        var args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&position);
+        args[1] = (IntPtr)(&found);
+        var result = IL2CPP.il2cpp_runtime_invoke(TryGetZoneAtPositionMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        zone = found == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapZone>(found);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     public class SortZonesComparer : Il2CppSystem.Object
     {
         private static readonly IntPtr CompareMethod;
