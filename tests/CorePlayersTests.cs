@@ -330,4 +330,35 @@ public unsafe class CorePlayersTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void InteractablesCoolDownAndHidingSpotsShelterThePlayer()
+    {
+        var manager = StartHost();
+        var door = new GameObject("Door").AddComponent<DorteFen.Core.Interactions.InteractableObject>();
+        var locker = new GameObject("Locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
+        var other = new GameObject("Other locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
+        try
+        {
+            // The cooldown lasts until the interactable's timer completes.
+            Assert.True(door.IsOnCooldown);
+            WithNative(Handle(typeof(DorteFen.Core.Misc.Timer), "NativeMethodInfoPtr_get_IsCompleted"), (_, _) => Boxed(true), () => Assert.False(door.IsOnCooldown));
+
+            var player = SpawnLocalPlayer();
+            Assert.False(player.IsInSafezoneAgainstMonsters);
+            player.OnEnteredHidingSpot(locker);
+            Assert.True(player.IsInSafezoneAgainstMonsters);
+            // Only leaving the spot it is in takes the player out.
+            player.OnStartedExitingHidingSpot(other);
+            Assert.Same(locker, player.ActiveHidingSpot);
+            player.OnStartedExitingHidingSpot(locker);
+            Assert.False(player.IsInSafezoneAgainstMonsters);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { door, locker, other })
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+            Stop(manager);
+        }
+    }
 }
