@@ -361,4 +361,31 @@ public unsafe class CorePlayersTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void DevToolPicksUpTheItemsAroundTheSpawnedPlayer()
+    {
+        var manager = StartHost();
+        var tool = new GameObject("Dev").AddComponent<DorteFen.Core.Dev.DevAutoPickupItemOnPlayerSpawn>();
+        var near = Item(7);
+        var far = Item(8);
+        far.transform.position = new Vector3(10f, 0f, 0f);
+        near.gameObject.SetActive(false);
+        far.gameObject.SetActive(false);
+        try
+        {
+            // The tool waits for the local player.
+            EngineLoop.Run(2);
+            var player = SpawnLocalPlayer();
+            EngineLoop.Run(2);
+            Assert.Equal(new[] { near, null, null, null }, player.Inventory.AvailableItems);
+            Assert.Same(player, near.Owner);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { tool, near, far })
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+            Stop(manager);
+        }
+    }
 }

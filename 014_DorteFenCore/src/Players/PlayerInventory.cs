@@ -143,6 +143,26 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     }
     private bool HasAnyEmptyInventorySlot() => Array.Exists(AvailableItems, item => item == null);
 
+    /// <summary>
+    /// How far from the player CmdPickupAllItemsInRange picks items up.
+    /// </summary>
+    public float pickupRange = 2f;
+
+    /// <summary>
+    /// The items that can be picked up within pickupRange of the player go into its free slots.
+    /// </summary>
+    [Command]
+    public void CmdPickupAllItemsInRange()
+    {
+        foreach (var item in FindObjectsOfType<InventoryItem>())
+        {
+            if (!item.CanPickup || !HasAnyEmptyInventorySlot() || Vector3.Distance(item.transform.position, Player.transform.position) > pickupRange)
+                continue;
+            item.PickUp(Player);
+            AddItem(item);
+        }
+    }
+
     public bool HasItemWithItemTypeID(ushort itemTypeID)
     {
         if (AvailableItems == null) return false;
