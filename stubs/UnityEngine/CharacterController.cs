@@ -34,4 +34,8 @@ public class Collision : Il2CppSystem.Object
     public Collision(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Collider collider { get; set; }
+
+    public Vector3 relativeVelocity { get; set; }
 }

@@ -13,4 +13,6 @@ public class Collider : Component
     }
 
     public bool enabled { get; set; } = true;
+
+    public PhysicsMaterial sharedMaterial { get; set; }
 }

@@ -302,4 +302,33 @@ public partial class ItemCollisionSoundsSettings : UnityEngine.MonoBehaviour
 			}
 		}
 	}
+
+	/// <summary>
+	/// Plays an item's impact or pickup on the given surface through the item's emitter, the
+	/// force remapped by the settings.
+	/// </summary>
+	public unsafe void PlaySound(UnityEngine.PhysicsMaterial physicMaterial, FMODUnity.StudioEventEmitter eventEmitter, float force, EItemCollisionSoundAction action)
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(physicMaterial);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventEmitter);
+		args[2] = (IntPtr)(&force);
+		args[3] = (IntPtr)(&action);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySound_Public_Void_PhysicsMaterial_StudioEventEmitter_Single_EItemCollisionSoundAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The level's settings, when the level has them.
+	/// </summary>
+	public static unsafe bool TryGetInstance(out ItemCollisionSoundsSettings instance)
+	{
+		IntPtr instancePointer = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&instancePointer);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_ItemCollisionSoundsSettings_0, IntPtr.Zero, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		instance = instancePointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ItemCollisionSoundsSettings>(instancePointer);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

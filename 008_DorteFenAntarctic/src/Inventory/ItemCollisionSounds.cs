@@ -22,4 +22,15 @@ public partial class ItemCollisionSounds : MonoBehaviour
     /// pass different values.
     /// </summary>
     private void OnCollisionEnter(Collision collision) => OnCollision(collision, 1f);
+
+    /// <summary>
+    /// Plays the impact on the surface hit, the hit's speed times forceMultiplier as its force.
+    /// </summary>
+    protected void OnCollision(Collision collision, float forceMultiplier)
+    {
+        if (DorteFen.Antarctic.Audio.ItemCollisionSoundsSettings.TryGetInstance(out var settings))
+        {
+            settings.PlaySound(collision.collider.sharedMaterial, this.studioEventEmitter, collision.relativeVelocity.magnitude * forceMultiplier, DorteFen.Antarctic.Audio.EItemCollisionSoundAction.Collision);
+        }
+    }
 }
