@@ -38,6 +38,7 @@ namespace DorteFen.Antarctic.Audio
         {
             base.Awake();
             gateway.onOpenedByMonster.AddListener(new Action<Monster>(OpenedByMonsterListener));
+            gateway.AddOnStateChangedListener(ToggledListener);
         }
         
         [HideFromIl2Cpp]
@@ -63,11 +64,10 @@ namespace DorteFen.Antarctic.Audio
         {
             if (!activateWhenOpened)
                 return;
-            // The second condition on its own can start a fade whether or not one is already
-            // running, so both branches may start in one call.
-            if ((gateway.IsOpen && fadeCoroutine == null) || FadeFactor != 1)
+            // A fade starts only when none is running and the factor is not already at its end.
+            if (gateway.IsOpen && fadeCoroutine == null && FadeFactor != 1)
                 fadeCoroutine = StartCoroutine(FadeCoroutine(true).WrapToIl2Cpp());
-            if ((!gateway.IsOpen && fadeCoroutine == null) || FadeFactor != 0)
+            if (!gateway.IsOpen && fadeCoroutine == null && FadeFactor != 0)
                 fadeCoroutine = StartCoroutine(FadeCoroutine(false).WrapToIl2Cpp());
         }
         [HideFromIl2Cpp]
@@ -87,6 +87,8 @@ namespace DorteFen.Antarctic.Audio
                 // slowly than actual elapsed time.
                 yield return new WaitForSeconds(Time.deltaTime);
             }
+
+            fadeCoroutine = null;
         }
     }
 }
