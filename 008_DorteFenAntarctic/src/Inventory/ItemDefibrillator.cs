@@ -78,13 +78,14 @@ namespace DorteFen.Antarctic.Inventory
       float distance = float.MaxValue;
       foreach (ItemDefibrillator.PositionAndRotation preferredPosition in this.preferredRevivePositions)
       {
-        // Candidates are given relative to the target and are measured in world space against this
-        // item's position.
-        float newDistance = Vector3.Distance(target.transform.TransformPoint(preferredPosition.relativePosition), this.transform.position);
-        Vector3 shitFromAbove = new Vector3(target.transform.position.x, 100f, target.transform.position.z);
+        // Candidates are given relative to the target; the navmesh, ground and distance checks are
+        // made at the candidate's world position.
+        Vector3 worldPosition = target.transform.TransformPoint(preferredPosition.relativePosition);
+        float newDistance = Vector3.Distance(worldPosition, this.transform.position);
+        Vector3 shitFromAbove = new Vector3(worldPosition.x, 100f, worldPosition.z);
         // The first candidate passing both checks wins outright and ends the search, even if a
         // later one is closer.
-        if (NavMesh.IsNavMeshPosition(preferredPosition.relativePosition) && Physics.Raycast(shitFromAbove, Vector3.down, shitFromAbove.y - 50f, LayerMask.GetMask("Ground")))
+        if (NavMesh.IsNavMeshPosition(worldPosition) && Physics.Raycast(shitFromAbove, Vector3.down, shitFromAbove.y - 50f, LayerMask.GetMask("Ground")))
         {
           validPosition = preferredPosition;
           distance = 0f;

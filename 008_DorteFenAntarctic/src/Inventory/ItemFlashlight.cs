@@ -61,6 +61,10 @@ namespace DorteFen.Antarctic.Inventory
 
         private void Update()
         {
+            // A lit flashlight drains its battery every frame.
+            if (IsLightSourceActive)
+                ReduceBatteryLevel();
+
             // Runs every frame, so once the battery is empty the light is forced off; the check
             // only applies to the flashlight held in the local player's inventory, so other
             // players' copies are not switched off here.
