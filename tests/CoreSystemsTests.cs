@@ -7,6 +7,7 @@ using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.MapEditor;
+using DorteFen.Core.Systems.Navigation3D;
 using DorteFen.Core.Systems.MapEditor.Saves;
 using DorteFen.Core.Systems.Objectives;
 using DorteFen.Core.Systems.Save;
@@ -356,6 +357,21 @@ public class CoreSystemsTests
             var crate = Assert.Single(Crates());
             Assert.Equal((new Vector3(4, 0, 0), 5UL, (ushort)7), (crate.transform.position, crate.InGameID, crate.AssetID));
 
+            // The host's editor player: its own objects shown, its input off until it is active.
+            var player = new GameObject("Editor Player");
+            player.AddComponent<Mirror.NetworkIdentity>();
+            var input = player.AddComponent<MapEditorPlayerInput>();
+            var editorPlayer = player.AddComponent<MapEditorPlayer>();
+            var own = new GameObject("Own Gizmo");
+            own.SetActive(false);
+            editorPlayer.localOnlyObjects = new[] { own };
+            Mirror.NetworkServer.AddPlayerForConnection(Mirror.NetworkServer.localConnection, player);
+            Assert.Same(editorPlayer, MapEditorPlayer.Local);
+            Assert.Equal((false, true), (input.enabled, own.activeSelf));
+            editorPlayer.SetActive(true);
+            Assert.True(editorPlayer.IsActive);
+            UnityEngine.Object.DestroyImmediate(own);
+
             // A save outside the saves folder is not deleted; the map's own is.
             Assert.False(saves.ServerDeleteSave("../settings"));
             Assert.True(saves.ServerDeleteSave("Outpost"));
@@ -368,4 +384,27 @@ public class CoreSystemsTests
             CoreStartTests.EndBoot();
         }
     });
+
+    [Fact]
+    public void NavigationPathIsSetUpToItsLengthAndCleared()
+    {
+        var path = new NavigationPath(2, NavigationPath.EVolumeSelectionMode.Both);
+        var ready = 0;
+        path.add_OnPathReady((Action)(() => ready++));
+        var nodes = new Unity.Collections.NativeList<NavigationNodeWorldSpace>(Unity.Collections.Allocator.Temp);
+        foreach (var position in new[] { Vector3.zero, new Vector3(3, 4, 0), new Vector3(3, 4, 12) })
+        {
+            var node = default(NavigationNodeWorldSpace);
+            System.Runtime.CompilerServices.Unsafe.AsRef(in node.position) = position;
+            nodes.Add(node);
+        }
+        Assert.True(path.IsEmpty);
+        path.SetPath(nodes);
+        // The path keeps the nodes it has room for and tells its listeners.
+        Assert.Equal((2, false, 1), (path.Length, path.IsEmpty, ready));
+        Assert.Equal(new Vector3(3, 4, 0), path.Path[1].position);
+        Assert.Equal(5f, path.CalculateDistance(), 4);
+        path.ClearPath();
+        Assert.Equal((true, 0f), (path.IsEmpty, path.CalculateDistance()));
+    }
 }
