@@ -6,14 +6,17 @@ using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
+using DorteFen.Core;
+using DorteFen.Core.Network;
 using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
+using FMODUnity;
 using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
 using UnityEngine;
 using Xunit;
-using Timer = DorteFen.Core.Misc.Timer;
 using Task = BehaviorDesigner.Runtime.Tasks.Task;
 using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
@@ -39,8 +42,13 @@ public class AntarcticMonstersTests
     }
 
     /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
-    private static void Serialize(object component, string field, object value) =>
-        component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
+    private static void Serialize(object component, string field, object value)
+    {
+        var type = component.GetType();
+        while (type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)
+            type = type.BaseType;
+        type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
+    }
 
     /// <summary>Plays native methods of the game (their code is not here) for one test, then puts
     /// back what was there.</summary>
@@ -210,6 +218,210 @@ public class AntarcticMonstersTests
         {
             foreach (var o in new[] { go, zones.gameObject, room.gameObject })
                 UnityEngine.Object.DestroyImmediate(o);
+        }
+    }
+
+    [Fact]
+    public void MonsterIsStunnedForItsConfigsDurationThenRecoversAndBroadcastsItsChase()
+    {
+        var manager = StartHost();
+        var go = new GameObject("Monster");
+        var player = new GameObject("Player").AddComponent<Player>();
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var collider = go.AddComponent<CapsuleCollider>();
+            collider.radius = 0.5f;
+            var monster = go.AddComponent<MonsterAntarctic>();
+            monster.colliderSizeMultiplierWhenStunned = 2f;
+            var stunned = new List<bool>();
+            monster.add_StunStateChanged((System.Action<bool>)stunned.Add);
+            var chases = new List<string>();
+            monster.add_ChaseStarted((System.Action<Player>)(p => chases.Add("started " + p.name)));
+            monster.add_ChaseEnded((System.Action<Player>)(p => chases.Add("ended " + p.name)));
+            var config = new MonsterStunConfig();
+            Serialize(config, "<Duration>k__BackingField", 1.5f);
+            var tree = go.AddComponent<BehaviorTree>();
+            tree.AddTask(new StunMonster { stunConfig = new SharedMonsterStunConfig { Value = config } });
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            EngineLoop.Run(2);
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+            Assert.True(monster.IsStunned);
+            Assert.Equal(1f, collider.radius);
+            // A stunned monster is not stunned again.
+            Assert.False(monster.ServerStunMonster(config));
+            EngineLoop.Run(95);
+            Assert.False(monster.IsStunned);
+            Assert.Equal(0.5f, collider.radius);
+            Assert.Equal(new[] { true, false }, stunned);
+
+            monster.ServerOnChaseStarted(player);
+            monster.ServerOnChaseEnded(player);
+            Assert.Equal(new[] { "started Player", "ended Player" }, chases);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(player.gameObject);
+            Stop(manager);
+        }
+    }
+
+    private static MonsterAntarctic MonsterPrefab(string name, AntarcticLevelMonsterSpawningPropertyType property)
+    {
+        var prefab = new GameObject(name);
+        prefab.AddComponent<NetworkIdentity>();
+        var monster = prefab.AddComponent<MonsterAntarctic>();
+        monster.spawningPropertyType = property;
+        return monster;
+    }
+
+    /// <summary>The level's spawning manager, as the level scene holds it, started on the server.</summary>
+    private static AISpawningManager SpawningManager(Transform[] spawnpoints, params MonsterAntarctic[] prefabs)
+    {
+        var go = new GameObject("AI spawning");
+        go.SetActive(false);
+        go.AddComponent<NetworkIdentity>();
+        var spawning = go.AddComponent<AISpawningManager>();
+        Serialize(spawning, "spawnpoints", spawnpoints);
+        Serialize(spawning, "monsters", prefabs.Select(p => new AISpawningManager.MonsterConfigWithWeight { Value = new AISpawningManager.MonsterConfig { monsterPrefab = p } }).ToArray());
+        go.SetActive(true);
+        NetworkServer.Spawn(go);
+        return spawning;
+    }
+
+    private static List<MonsterAntarctic> Spawned() =>
+        NetworkServer.spawned.Values.Select(i => i.GetComponent<MonsterAntarctic>()).Where(m => m != null).ToList();
+
+    [Fact]
+    public void FirstGameSpawnsFiveStaggeredMonstersAwayFromPlayersLaterGamesTheOneGivenInitially()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        ValneliaNetworkManager.Instance.StartHost();
+        // The level is loaded: the scene loader's ready handshake is done.
+        Global.SceneLoader.areAllPlayersReady = true;
+        PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
+        var player = new GameObject("Player").AddComponent<Player>();
+        // A player in the level, listed as a started player lists itself.
+        Player.AllPlayers.Add(player);
+        var near = new GameObject("Near").transform;
+        near.position = new Vector3(10f, 0f, 0f);
+        var far = new GameObject("Far").transform;
+        far.position = new Vector3(40f, 0f, 0f);
+        var feral = MonsterPrefab("Feral", AntarcticLevelMonsterSpawningPropertyType.None);
+        var given = MonsterPrefab("Given", AntarcticLevelMonsterSpawningPropertyType.GivenInitially);
+        try
+        {
+            SpawningManager(new[] { near, far }, feral, given);
+            // The first spawn comes 7 s after the level is ready; each later one 5.5 to 10 s
+            // after the one before, though all five are the same prefab.
+            EngineLoop.Run(410);
+            Assert.Empty(Spawned());
+            EngineLoop.Run(20);
+            Assert.Single(Spawned());
+            Assert.Equal(1, PlayerPrefs.GetInt(AISpawningManager.SPAWN_PREF_KEY));
+            EngineLoop.Run(290);
+            Assert.Single(Spawned());
+            EngineLoop.Run(2220);
+            var first = Spawned();
+            Assert.Equal(5, first.Count);
+            Assert.All(first, m => Assert.Equal(AntarcticLevelMonsterSpawningPropertyType.None, m.spawningPropertyType));
+            Assert.All(first, m => Assert.Equal(far.position, m.transform.position));
+
+            // A later game on this machine spawns only the GivenInitially monster, at 7 s.
+            foreach (var monster in first)
+                NetworkServer.Destroy(monster.gameObject);
+            SpawningManager(new[] { near, far }, feral, given);
+            EngineLoop.Run(430);
+            var later = Assert.Single(Spawned());
+            Assert.Equal(AntarcticLevelMonsterSpawningPropertyType.GivenInitially, later.spawningPropertyType);
+            EngineLoop.Run(1200);
+            Assert.Single(Spawned());
+        }
+        finally
+        {
+            Player.AllPlayers.Remove(player);
+            foreach (var go in new[] { player.gameObject, near.gameObject, far.gameObject, feral.gameObject, given.gameObject })
+                UnityEngine.Object.DestroyImmediate(go);
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    private sealed class RecordingEmitter : StudioEventEmitter
+    {
+        public int Plays;
+
+        public override void Play() => Plays++;
+    }
+
+    /// <summary>The map's own native code for one room: the zones manager is up, every position lies
+    /// in the room, and zone flags share a type when they share a bit.</summary>
+    private static unsafe Played MapWithOneRoom(MapZonesManager zones, MapZone room, EMapZoneTypeFlag roomFlag) => new Played()
+        .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
+        {
+            *(IntPtr*)a[0] = zones.Pointer;
+            return Box(true);
+        })
+        .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
+        {
+            *(IntPtr*)a[1] = room.Pointer;
+            return Box(true);
+        })
+        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag))
+        .Play(typeof(EMapZoneTypeFlag), "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) =>
+            Box((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
+
+    [Fact]
+    public void MonsterPlaysAWeightedAmbientSoundOnClientsWhileAPlayerInItsZoneIsAtItsDistance()
+    {
+        var manager = StartHost();
+        var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
+        var room = new GameObject("Room").AddComponent<MapZone>();
+        using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 5 } });
+        var player = new GameObject("Player").AddComponent<Player>();
+        player.transform.position = new Vector3(20f, 0f, 0f);
+        // A player in the level, listed as a started player lists itself.
+        Player.AllPlayers.Add(player);
+        var go = new GameObject("Monster");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var growl = go.AddComponent<RecordingEmitter>();
+            var never = go.AddComponent<RecordingEmitter>();
+            var sounds = go.AddComponent<MonsterAmbientSoundsController>();
+            var unweighted = new MonsterAmbientSoundsController.WeightedEmitter { Value = never };
+            Serialize(unweighted, "<Weight>k__BackingField", 0f);
+            Serialize(sounds, "ambientSounds", new[] { unweighted, new MonsterAmbientSoundsController.WeightedEmitter { Value = growl } });
+            Serialize(sounds, "maxDistanceToPlayer", 30f);
+            Serialize(sounds, "playSoundIntervalMin", 10f);
+            Serialize(sounds, "playSoundIntervalMax", 10f);
+            Serialize(sounds, "allowedMapZonesFlag", new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } });
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            // The server tries when it starts, then every 10 s.
+            Assert.Equal((1, 0), (growl.Plays, never.Plays));
+            EngineLoop.Run(590);
+            Assert.Equal(1, growl.Plays);
+            EngineLoop.Run(15);
+            Assert.Equal(2, growl.Plays);
+            // Within the minimum distance the monster keeps quiet.
+            player.transform.position = new Vector3(10f, 0f, 0f);
+            EngineLoop.Run(600);
+            Assert.Equal(2, growl.Plays);
+            Assert.Equal(0, never.Plays);
+        }
+        finally
+        {
+            Player.AllPlayers.Remove(player);
+            foreach (var o in new[] { go, player.gameObject, zones.gameObject, room.gameObject })
+                UnityEngine.Object.DestroyImmediate(o);
+            Stop(manager);
         }
     }
 }

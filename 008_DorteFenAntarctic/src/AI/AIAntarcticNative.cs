@@ -5,8 +5,18 @@
 //   monster stands in and, when that changes, raises ActiveMapZoneChanged (old zone, new zone). A
 //   monster in no zone is outside, and its zone type is its zone's (Default outside). Each fixed
 //   step the estimator samples the monster, and Velocity is its estimate.
+// - MonsterAntarctic: on the server it keeps its capsule collider's radius. Stunned with a config
+//   (when not stunned already), its synced stun state is set, StunStateChanged is raised, the
+//   collider grows by colliderSizeMultiplierWhenStunned, and after the config's Duration all is as
+//   before. A chase started or ended on the server goes to the clients (the RPC), where the
+//   ChaseStarted / ChaseEnded event is raised with the player.
+// - StunMonster (task): takes its monster on awake, stuns it with its shared config and succeeds
+//   when the stun took.
 using System.Runtime.CompilerServices;
+using BehaviorDesigner.Runtime.Tasks;
+using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
+using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -49,19 +59,96 @@ internal static unsafe class AIAntarcticNative
 		});
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_get_Velocity_Public_get_Vector3_0", (self, a) => Box(PositionData(self)._Velocity_k__BackingField));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0", (self, a) => Void(() =>
-			PositionData(self).ActiveMapZoneChanged = Il2CppSystem.Delegate.Combine(PositionData(self).ActiveMapZoneChanged, ZoneHandler((IntPtr)a[0]))?.Cast<MonsterPositionData.MapZoneChangeEventHandler>()));
+			PositionData(self).ActiveMapZoneChanged = Join(PositionData(self).ActiveMapZoneChanged, (IntPtr)a[0], false)));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_remove_ActiveMapZoneChanged_Public_rem_Void_MapZoneChangeEventHandler_0", (self, a) => Void(() =>
-			PositionData(self).ActiveMapZoneChanged = Il2CppSystem.Delegate.Remove(PositionData(self).ActiveMapZoneChanged, ZoneHandler((IntPtr)a[0]))?.Cast<MonsterPositionData.MapZoneChangeEventHandler>()));
+			PositionData(self).ActiveMapZoneChanged = Join(PositionData(self).ActiveMapZoneChanged, (IntPtr)a[0], true)));
 		IL2CPP.SetMethodBody(typeof(MonsterPositionData.MapZoneChangeEventHandler), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_MapZone_MapZone_0", (self, a) => Void(() =>
 			(DelegateSupport.ManagedTarget(self) as Action<MapZone, MapZone>)?.Invoke(Zone((IntPtr)a[0]), Zone((IntPtr)a[1]))));
+		var m = typeof(MonsterAntarctic);
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var monster = Monster(self);
+			monster.serverCapsuleCollider = monster.GetComponent<CapsuleCollider>();
+			if (monster.serverCapsuleCollider != null)
+				monster.serverDefaultColliderRadius = monster.serverCapsuleCollider.radius;
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_IsStunned_Public_get_Boolean_0", (self, a) => Box(Monster(self).isStunned));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_NetworkisStunned_Public_get_Boolean_0", (self, a) => Box(Monster(self).isStunned));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_CanBeStunned_Protected_Virtual_New_Boolean_0", (self, a) => Box(!Monster(self).isStunned));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_ServerStunMonster_Public_Boolean_MonsterStunConfig_0", (self, a) =>
+		{
+			var monster = Monster(self);
+			if (!monster.CanBeStunned())
+				return Box(false);
+			monster.StartCoroutine(Stun(monster, Il2CppObjectPool.Get<MonsterStunConfig>((IntPtr)a[0])));
+			return Box(true);
+		});
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_add_StunStateChanged_Public_add_Void_StunStateChangeEventHandler_0", (self, a) => Void(() =>
+			Monster(self).StunStateChanged = Join<MonsterAntarctic.StunStateChangeEventHandler>(Monster(self).StunStateChanged, (IntPtr)a[0], false)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_remove_StunStateChanged_Public_rem_Void_StunStateChangeEventHandler_0", (self, a) => Void(() =>
+			Monster(self).StunStateChanged = Join<MonsterAntarctic.StunStateChangeEventHandler>(Monster(self).StunStateChanged, (IntPtr)a[0], true)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_add_ChaseStarted_Public_add_Void_MonsterChaseEventHandler_0", (self, a) => Void(() =>
+			Monster(self).ChaseStarted = Join<MonsterAntarctic.MonsterChaseEventHandler>(Monster(self).ChaseStarted, (IntPtr)a[0], false)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_remove_ChaseStarted_Public_rem_Void_MonsterChaseEventHandler_0", (self, a) => Void(() =>
+			Monster(self).ChaseStarted = Join<MonsterAntarctic.MonsterChaseEventHandler>(Monster(self).ChaseStarted, (IntPtr)a[0], true)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_add_ChaseEnded_Public_add_Void_MonsterChaseEventHandler_0", (self, a) => Void(() =>
+			Monster(self).ChaseEnded = Join<MonsterAntarctic.MonsterChaseEventHandler>(Monster(self).ChaseEnded, (IntPtr)a[0], false)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_remove_ChaseEnded_Public_rem_Void_MonsterChaseEventHandler_0", (self, a) => Void(() =>
+			Monster(self).ChaseEnded = Join<MonsterAntarctic.MonsterChaseEventHandler>(Monster(self).ChaseEnded, (IntPtr)a[0], true)));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_Void_Player_0", (self, a) => Void(() => Monster(self).RpcOnChaseStarted(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_Void_Player_0", (self, a) => Void(() => Monster(self).RpcOnChaseEnded(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_RpcOnChaseStarted_Private_Void_Player_0", (self, a) => Void(() => Monster(self).UserCode_RpcOnChaseStarted__Player(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_RpcOnChaseEnded_Private_Void_Player_0", (self, a) => Void(() => Monster(self).UserCode_RpcOnChaseEnded__Player(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseStarted__Player_Protected_Void_Player_0", (self, a) => Void(() => Monster(self).ChaseStarted?.Invoke(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseEnded__Player_Protected_Void_Player_0", (self, a) => Void(() => Monster(self).ChaseEnded?.Invoke(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(typeof(MonsterAntarctic.MonsterChaseEventHandler), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Player_0", (self, a) => Void(() =>
+			(DelegateSupport.ManagedTarget(self) as Action<Player>)?.Invoke(Player((IntPtr)a[0]))));
+
+		var s = typeof(StunMonster);
+		IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var task = Il2CppObjectPool.Get<StunMonster>(self);
+			task.monster = task.GetComponent<MonsterAntarctic>();
+		}));
+		IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0", (self, a) =>
+		{
+			var task = Il2CppObjectPool.Get<StunMonster>(self);
+			return Box(task.monster.ServerStunMonster(task.stunConfig.Value) ? TaskStatus.Success : TaskStatus.Failure);
+		});
 	}
 
 	private static MonsterPositionData PositionData(IntPtr self) => Il2CppObjectPool.Get<MonsterPositionData>(self);
 
 	private static MapZone Zone(IntPtr zone) => zone == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapZone>(zone);
 
-	private static MonsterPositionData.MapZoneChangeEventHandler ZoneHandler(IntPtr handler) =>
-		handler == IntPtr.Zero ? null : Il2CppObjectPool.Get<MonsterPositionData.MapZoneChangeEventHandler>(handler);
+	/// <summary>An event's delegate with a handler added or removed, as the event's accessors do.</summary>
+	private static T Join<T>(T current, IntPtr handler, bool remove) where T : Il2CppSystem.Delegate
+	{
+		var other = handler == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(handler);
+		return (remove ? Il2CppSystem.Delegate.Remove(current, other) : Il2CppSystem.Delegate.Combine(current, other))?.Cast<T>();
+	}
+
+	private static MonsterAntarctic Monster(IntPtr self) => Il2CppObjectPool.Get<MonsterAntarctic>(self);
+
+	private static Player Player(IntPtr player) => player == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player>(player);
+
+	private static IEnumerator Stun(MonsterAntarctic monster, MonsterStunConfig config)
+	{
+		SetStunned(monster, true);
+		if (monster.serverCapsuleCollider != null)
+			monster.serverCapsuleCollider.radius = monster.serverDefaultColliderRadius * monster.colliderSizeMultiplierWhenStunned;
+		yield return new WaitForSeconds(config.Duration);
+		if (monster.serverCapsuleCollider != null)
+			monster.serverCapsuleCollider.radius = monster.serverDefaultColliderRadius;
+		SetStunned(monster, false);
+	}
+
+	/// <summary>Sets the synced stun state; its hook raises StunStateChanged on the clients.</summary>
+	private static void SetStunned(MonsterAntarctic monster, bool stunned)
+	{
+		monster.isStunned = stunned;
+		(DelegateSupport.ManagedTarget(IL2CPP.Il2CppObjectBaseToPtr(monster.StunStateChanged)) as Action<bool>)?.Invoke(stunned);
+	}
 
 	private static void UpdateZone(MonsterPositionData data)
 	{

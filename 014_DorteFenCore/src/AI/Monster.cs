@@ -15,6 +15,9 @@ public class Monster : NetworkBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeFieldInfoPtr_state;
+	private static readonly IntPtr NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_New_Void_Player_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0;
 
 	static Monster()
 	{
@@ -23,6 +26,9 @@ public class Monster : NetworkBehaviour
 		NativeFieldInfoPtr_isInVisionRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "isInVisionRange");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "state");
+		NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_New_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "ServerOnChaseStarted", "System.Void", "DorteFen.Core.Players.Player");
+		NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "ServerOnChaseEnded", "System.Void", "DorteFen.Core.Players.Player");
+		NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "IsTargetValid", "System.Boolean", "DorteFen.Core.Players.Player");
 	}
 
 	public unsafe Monster()
@@ -47,5 +53,24 @@ public class Monster : NetworkBehaviour
 	{
 		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInVisionRange));
 		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isInVisionRange)) = value;
+	}
+
+	/// <summary>
+	/// Server-side hooks of a chase on a player, and whether a player may be targeted; dispatched
+	/// through the object's class, so a monster kind's own code runs.
+	/// </summary>
+	public virtual unsafe void ServerOnChaseStarted(DorteFen.Core.Players.Player target) => InvokeWithPlayer(NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_New_Void_Player_0, target);
+
+	public virtual unsafe void ServerOnChaseEnded(DorteFen.Core.Players.Player target) => InvokeWithPlayer(NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0, target);
+
+	public virtual unsafe bool IsTargetValid(DorteFen.Core.Players.Player player) => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithPlayer(NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0, player));
+
+	private unsafe IntPtr InvokeWithPlayer(IntPtr method, DorteFen.Core.Players.Player player)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result;
 	}
 }

@@ -23,7 +23,7 @@ public class StudioEventEmitter : UnityEngine.MonoBehaviour
 
     public EventDescription EventDescription => default;
 
-    public void Play()
+    public virtual void Play()
     {
     }
 
