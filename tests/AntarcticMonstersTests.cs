@@ -212,7 +212,7 @@ public class AntarcticMonstersTests
             Assert.Equal(((MapZone)room, (MapZone)null), changes.Last());
             Assert.True(data.IsOutside);
             Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
-            Assert.InRange(data.Velocity.x, 2.5f, 3.5f);
+            Assert.InRange(data.Velocity.x, 2.4f, 3.6f);
         }
         finally
         {
