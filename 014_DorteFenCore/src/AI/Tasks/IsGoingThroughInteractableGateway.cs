@@ -240,7 +240,7 @@ public class IsGoingThroughInteractableGateway : Conditional
         // first, then the gateway. A null path or gateway is passed as a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(path);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(interactableGateway);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)interactableGateway);
         IntPtr ptr2;
         // Unlike the overrides, this call uses the method handle directly with no virtual lookup,
         // so it always runs this class's own implementation.
