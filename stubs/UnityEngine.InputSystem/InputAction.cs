@@ -41,6 +41,8 @@ public class InputAction : Il2CppSystem.Object
 
     public bool triggered => false;
 
+    public bool WasPerformedThisFrame() => false;
+
     /// <summary>The callback data handed to action listeners, boxed natively.</summary>
     public class CallbackContext : Il2CppSystem.ValueType
     {

@@ -10,4 +10,8 @@ public sealed class Canvas : Behaviour
     public Canvas(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Camera worldCamera { get; set; }
+
+    public float planeDistance { get; set; } = 100f;
 }

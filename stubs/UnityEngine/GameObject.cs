@@ -147,4 +147,10 @@ public sealed class GameObject : Object
         results.Clear();
         results.AddRange(GetComponentsInParent<T>(includeInactive));
     }
+
+    public void SetActiveRecursively(bool state)
+    {
+        foreach (var t in transform.SelfAndDescendants().ToList())
+            t.gameObject.SetActive(state);
+    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's mesh and line renderers, the 3D text mesh and MaterialPropertyBlock (per-renderer
+// Stand-in for the engine's mesh, line and sprite renderers, the 3D text mesh and MaterialPropertyBlock (per-renderer
 // material values). Rendering is not here: they draw nothing; a mesh renderer keeps the property
 // block set on it, which keeps its textures.
 namespace UnityEngine;
@@ -41,4 +41,11 @@ public class MaterialPropertyBlock : Il2CppSystem.Object
     public readonly Dictionary<string, Texture> Textures = new();
 
     public void SetTexture(string name, Texture value) => Textures[name] = value;
+}
+
+public class SpriteRenderer : Renderer
+{
+    public SpriteRenderer(IntPtr pointer) : base(pointer)
+    {
+    }
 }

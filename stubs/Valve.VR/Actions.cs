@@ -1,6 +1,6 @@
 // Stand-in for the VR input plugin's actions: wrappers of the native action objects the generated
-// action set (023) hands out. The project reads no state from them here; with no headset or
-// controllers they would report no input.
+// action set (023) hands out. With no headset or controllers they report no input: a button is
+// never held.
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -13,6 +13,9 @@ public class SteamVR_Action_Boolean : Il2CppSystem.Object
     public SteamVR_Action_Boolean(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>Whether the button is held on the given device: no controller is connected, so never.</summary>
+    public bool GetState(SteamVR_Input_Sources inputSource) => false;
 }
 
 public class SteamVR_Action_Single : Il2CppSystem.Object

@@ -20,4 +20,34 @@ public class HoldInputButtonUI
 	private float timer;
 
 	public event Action Toggled;
+
+	/// <summary>
+	/// Whether the button is offered; only a shown button counts a hold.
+	/// </summary>
+	public bool isShown;
+
+	/// <summary>
+	/// The image is the connected controller's button; with no controller connected there is none to set.
+	/// </summary>
+	public void SetControllerImage()
+	{
+	}
+
+	/// <summary>
+	/// Counts the time the input is held while the button is shown; held for holdTime, the button
+	/// toggles and the count starts over, as it does when the input is let go.
+	/// </summary>
+	public void UpdateHold(bool isHeld)
+	{
+		if (!isShown || !isHeld)
+		{
+			timer = 0f;
+			return;
+		}
+		timer += Time.deltaTime;
+		if (timer < holdTime)
+			return;
+		timer = 0f;
+		Toggled?.Invoke();
+	}
 }

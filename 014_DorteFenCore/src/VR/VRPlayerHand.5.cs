@@ -28,14 +28,14 @@ public partial class VRPlayerHand : MonoBehaviour
     /// This is an Il2CppSystem generic List, not System.Collections.Generic.List. A System list
     /// cannot be assigned here, and neither can the listener lists below.
     /// </summary>
-    public List<VR.Players.VRHandRenderModel> renderModels { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    public Il2CppSystem.Collections.Generic.List<VR.Players.VRHandRenderModel> renderModels { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     public VR.Players.VRHandRenderModel _MainRenderModel_k__BackingField { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     public VR.Players.VRHandRenderModel hoverhighlightRenderModel { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     public bool showDebugText { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     public bool spewDebugText { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     public bool showDebugInteractables { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-    public List<IVRHandEventsListener> handEventListeners { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-    public List<IVRHandFocusListener> handFocusListeners { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    public Il2CppSystem.Collections.Generic.List<IVRHandEventsListener> handEventListeners { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    public Il2CppSystem.Collections.Generic.List<IVRHandFocusListener> handFocusListeners { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     /// <summary>
     /// Like the other _k__BackingField members, this keeps its field-style name. Callers should go
     /// through it under that name.

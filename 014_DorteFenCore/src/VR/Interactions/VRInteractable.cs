@@ -101,6 +101,7 @@ namespace DorteFen.Core.VR.Interactions
         RigidbodyInterpolation hadInterpolation = RigidbodyInterpolation.None;
         Rigidbody rigidbody;
 
+        public VRInteractable() { }
         public VRInteractable(System.IntPtr pointer) : base(pointer) { }
 
         // Hooks a hand calls on the item it hovers or holds; the wrapped items override them.
@@ -109,5 +110,6 @@ namespace DorteFen.Core.VR.Interactions
         public virtual void OnDetachedFromHand(VRPlayerHand hand) { }
         public virtual void HandHoverUpdate(VRPlayerHand hand) { }
         public virtual void HandAttachedUpdate(VRPlayerHand hand) { }
+        public virtual bool CanInteractWithHand(VRPlayerHand hand) => CanInteract;
     }
 }

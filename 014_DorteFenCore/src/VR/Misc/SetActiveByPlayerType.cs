@@ -10,9 +10,9 @@ namespace DorteFen.Core.VR.Misc
 		public GameObject targetObject;
 		void Start()
 		{
-			NetworkManager networkManager = DorteFen.ExtensionMethods.GetNetworkManager();
-			// Server-only or host counts as VR. A client or offline manager counts as Flatscreen.
-			EPlayerType currentPlayerType = networkManager.mode is NetworkManagerMode.ServerOnly or NetworkManagerMode.Host ? EPlayerType.VR : EPlayerType.Flatscreen;
+			NetworkManager networkManager = NetworkManager.singleton;
+			// Server-only or host counts as VR. A client or offline manager counts as flat-screen (Default).
+			EPlayerType currentPlayerType = networkManager.mode is NetworkManagerMode.ServerOnly or NetworkManagerMode.Host ? EPlayerType.VR : EPlayerType.Default;
 			bool isMatch = currentPlayerType == playerType;
 			targetObject.SetActiveRecursively(isMatch);
 		}

@@ -1,5 +1,6 @@
 using DorteFen.Core.Players;
 using DorteFen.Core.Players.Customization;
+using DorteFen.Core.VR.UI;
 using UnityEngine;
 using Valve.VR;
 
@@ -224,6 +225,7 @@ namespace DorteFen.Core.VR.Players
 
         private void Start()
         {
+            VRInGameUIController.Instance.InGameMenuToggled += InGameMenuToggledListener;
         }
 
         private void InGameMenuToggledListener(bool isInGameMenu)

@@ -26,6 +26,9 @@ namespace DorteFen.Core.VR.Players
 
         private VRPlayerHand hoveringHand;
 
+        public VRPlayerBeltSlot() { }
+        public VRPlayerBeltSlot(System.IntPtr pointer) : base(pointer) { }
+
         public void AddItem(InventoryItem item)
         {
 
@@ -61,6 +64,7 @@ namespace DorteFen.Core.VR.Players
         public override void HandHoverUpdate(VRPlayerHand hand)
         {
             base.HandHoverUpdate(hand);
+            hoveringHand = hand;
 
             if (!IsEmpty)
             {

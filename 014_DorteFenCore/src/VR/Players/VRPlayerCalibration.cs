@@ -4,8 +4,8 @@ using DorteFen.Core.Data;
 namespace DorteFen.Core.VR.Players;
 
 /// <summary>
-/// Holds calibration state and scene references only; the logic that sets VRCalibrationValue and
-/// VRHeadHeight lives outside this file.
+/// Holds calibration state and scene references; Calibrate sets VRCalibrationValue and
+/// VRHeadHeight.
 /// </summary>
 public class VRPlayerCalibration : MonoBehaviour
 {
@@ -29,4 +29,17 @@ public class VRPlayerCalibration : MonoBehaviour
     public Valve.VR.SteamVR_CameraHelper vrCameraHelper;
 
     #endregion
+
+    /// <summary>
+    /// Takes the tracked head height as the player's: the camera parent is moved by the difference
+    /// to the body's height, so the head sits at the body's height, and the height is synced.
+    /// </summary>
+    public void Calibrate(float headHeight)
+    {
+        VRHeadHeight = headHeight;
+        VRCalibrationValue = playerHeight.Value - headHeight;
+        var position = cameraParentTransform.localPosition;
+        cameraParentTransform.localPosition = new Vector3(position.x, VRCalibrationValue, position.z);
+        calibrationSync.SyncVRHeadHeight(headHeight);
+    }
 }

@@ -110,6 +110,15 @@ public class VRPlayerCalibrationSync : NetworkBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void SyncVRHeadHeight(float height)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc;
+		void* args = &height;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncVRHeadHeight_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing runtime object without running its constructor. This is the path the
 	/// object pool uses.

@@ -169,7 +169,7 @@ public class VRPlayerDeath : PlayerHealth
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 568734, XrefRangeEnd = 568736, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool GetGiveUpInput()
+    public virtual unsafe bool GetGiveUpInput()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;

@@ -8,7 +8,7 @@ namespace DorteFen.Core.VR.Players
     /// <summary>
     /// Anything that needs to travel from one computer to another computer should be network synced
     /// </summary>
-    public class VRPlayerSyncTransform : MonoBehaviour
+    public class VRPlayerSyncTransform : MonoBehaviour, IVRSync
     {
         public VRHandRenderModel requiredRenderModel;
         private Transform releativeTo;
@@ -25,6 +25,14 @@ namespace DorteFen.Core.VR.Players
 
         private void Awake()
         {
+            // Each synced transform is sent relative to this object's transform.
+            releativeTo = transform;
+            if (syncTransformsOverride != null)
+                syncTransforms = syncTransformsOverride.GetArray();
+            var data = new TransformSyncData[syncTransforms.Length];
+            for (int i = 0; i < data.Length; i++)
+                data[i] = new TransformSyncData(syncTransforms[i], releativeTo);
+            syncTransformsData = data;
         }
 
         /// <summary>
@@ -35,7 +43,8 @@ namespace DorteFen.Core.VR.Players
         {
             public TransformSyncData(Transform transform, Transform root)
             {
-                
+                this.transform = transform;
+                this.root = root;
             }
 
             public TransformSyncData(System.IntPtr pointer) : base(pointer) { }
@@ -52,19 +61,31 @@ namespace DorteFen.Core.VR.Players
             public Quaternion lastRotation;
             public Quaternion nextRotation;
 
+            /// <summary>
+            /// Writes the transform's local pose, offset by the relative position and rotation.
+            /// </summary>
             public void WriteSyncData(NetworkWriterPooled writer)
             {
-                
+                writer.Write(transform.localPosition + GetReleativePosition());
+                writer.Write(transform.localRotation * GetReleativeRotation());
             }
 
+            /// <summary>
+            /// Reads the pose in the order WriteSyncData wrote it; the one before becomes the
+            /// previous pose.
+            /// </summary>
             public void ReadSyncData(NetworkReaderPooled reader)
             {
-                
+                prevPosition = lastPosition;
+                prevRotation = lastRotation;
+                lastPosition = reader.Read<Vector3>();
+                lastRotation = reader.Read<Quaternion>();
             }
 
             public void ApplyLastClientData()
             {
-                
+                transform.localPosition = lastPosition;
+                transform.localRotation = lastRotation;
             }
 
 
@@ -90,17 +111,25 @@ namespace DorteFen.Core.VR.Players
 
         public virtual void WriteSyncData(NetworkWriterPooled writer)
         {
-            
+            foreach (var data in syncTransformsData)
+                data.WriteSyncData(writer);
         }
 
         public virtual void ReadSyncData(NetworkReaderPooled reader)
         {
-            
+            foreach (var data in syncTransformsData)
+                data.ReadSyncData(reader);
         }
 
+        /// <summary>
+        /// The received poses are applied only while the sync is active.
+        /// </summary>
         public virtual void ApplyClientData(float nextPacket)
         {
-            
+            if (!isSyncActive)
+                return;
+            foreach (var data in syncTransformsData)
+                data.ApplyLastClientData();
         }
     }
 }

@@ -5,8 +5,7 @@ using DorteFen.Core.Interactions.Examine;
 namespace DorteFen.Core.VR.UI
 {
 	/// <summary>
-	/// Holds inspector references only; no behaviour here, so other components must read these
-	/// fields and fill the text.
+	/// Holds inspector references; other components read these fields and fill the text.
 	/// </summary>
 	public class VRExamineUI : MonoBehaviour
 	{
@@ -23,5 +22,10 @@ namespace DorteFen.Core.VR.UI
 		public TMP_Text noteText;
 
 		public ExaminableObject examinableObject;
+
+		/// <summary>
+		/// The object shown for examining; null while nothing is examined.
+		/// </summary>
+		public ExaminableObject Model => examinableObject;
 	}
 }

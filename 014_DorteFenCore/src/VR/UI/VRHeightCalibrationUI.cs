@@ -16,6 +16,7 @@ public class VRHeightCalibrationUI : MonoBehaviour
         this.calibrationCanvas = VRHeightCalibrator.Instance.calibrationCanvas;
         
         this.openCalibrationInputUI.SetControllerImage();
+        VRInGameUIController.Instance.InGameMenuToggled += InGameMenuToggledListener;
     }
 
     private static void InGameMenuToggledListener(bool toggled)

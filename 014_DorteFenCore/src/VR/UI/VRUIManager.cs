@@ -46,6 +46,7 @@ namespace DorteFen.Core.VR.UI
         private void Start()
         {
             InGameUIController = VRInGameUIController.Instance;
+            InGameUIController.InGameMenuToggled += InGameMenuToggledListener;
         }
 
         private void InGameMenuToggledListener(bool toggled)
