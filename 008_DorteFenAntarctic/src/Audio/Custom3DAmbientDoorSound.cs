@@ -30,8 +30,8 @@ namespace DorteFen.Antarctic.Audio
 
             // Only later state changes are heard, so the occlusion value stays at its event
             // default until the first change.
-            interactableGateway.AddOnStateChangedListener(
-                new Action<bool>(GatewayStateChangedListener));
+            interactableGateway.toggled.AddListener(
+                new UnityEngine.Events.UnityAction<bool>(GatewayStateChangedListener));
         }
 
         void GatewayStateChangedListener(bool state)

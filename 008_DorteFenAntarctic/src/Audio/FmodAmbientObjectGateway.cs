@@ -37,8 +37,8 @@ namespace DorteFen.Antarctic.Audio
         public override void Awake()
         {
             base.Awake();
-            gateway.onOpenedByMonster.AddListener(new Action<Monster>(OpenedByMonsterListener));
-            gateway.AddOnStateChangedListener(ToggledListener);
+            gateway.openedByMonster.AddListener(new UnityEngine.Events.UnityAction<Monster>(OpenedByMonsterListener));
+            gateway.toggled.AddListener(ToggledListener);
         }
         
         [HideFromIl2Cpp]
@@ -47,7 +47,7 @@ namespace DorteFen.Antarctic.Audio
             // Linear falloff clamped to 0..1, and the divisor is at least 1, so a radius below 1
             // never divides by zero. Example: radius 10 at distance 4 gives 0.6.
             float distancePercent = Mathf.Clamp01(1 - (Vector3.Distance(transform.position, position) / Mathf.Max(1, radius)));
-            if (!gateway.IsOpen) distancePercent = 0;
+            if (!gateway.IsOpened) distancePercent = 0;
             // Exact comparison, so any nonzero fade value, however small, keeps the distance
             // weight unchanged.
             if (FadeFactor == 0)
@@ -65,9 +65,9 @@ namespace DorteFen.Antarctic.Audio
             if (!activateWhenOpened)
                 return;
             // A fade starts only when none is running and the factor is not already at its end.
-            if (gateway.IsOpen && fadeCoroutine == null && FadeFactor != 1)
+            if (gateway.IsOpened && fadeCoroutine == null && FadeFactor != 1)
                 fadeCoroutine = StartCoroutine(FadeCoroutine(true).WrapToIl2Cpp());
-            if (!gateway.IsOpen && fadeCoroutine == null && FadeFactor != 0)
+            if (!gateway.IsOpened && fadeCoroutine == null && FadeFactor != 0)
                 fadeCoroutine = StartCoroutine(FadeCoroutine(false).WrapToIl2Cpp());
         }
         [HideFromIl2Cpp]

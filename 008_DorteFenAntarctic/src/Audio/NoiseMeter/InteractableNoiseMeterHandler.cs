@@ -84,7 +84,7 @@ public partial class InteractableNoiseMeterHandler : MonoBehaviour
         // One slot per parameter, in declaration order; a null sender is passed as a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[]
         {
-            IL2CPP.Il2CppObjectBaseToPtr(sender)
+            IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sender)
         };
         IntPtr exceptionPtr;
         IL2CPP.il2cpp_runtime_invoke(InteractableNoiseMeterHandler.NativeMethodInfoPtr_GatewayInteractedInvalidListener_Private_Void_IInteractionSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
@@ -98,7 +98,7 @@ public partial class InteractableNoiseMeterHandler : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[]
         {
-            IL2CPP.Il2CppObjectBaseToPtr(sender)
+            IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sender)
         };
         IntPtr exceptionPtr;
         IL2CPP.il2cpp_runtime_invoke(InteractableNoiseMeterHandler.NativeMethodInfoPtr_InteractedListener_Private_Void_IInteractionSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
