@@ -189,7 +189,7 @@ public class AntarcticMonstersTests
             go.SetActive(false);
             var data = go.AddComponent<MonsterPositionData>();
             data.updateInterval = 0.1f;
-            data.velocityEstimator = new VelocityEstimator { velocitySamples = 5, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+            data.velocityEstimator = new VelocityEstimator { velocitySamples = 30, fixedFramesPerSample = 1, velocityMultiplier = 1f };
             var changes = new List<(MapZone, MapZone)>();
             data.add_ActiveMapZoneChanged((System.Action<MapZone, MapZone>)((from, to) => changes.Add((from, to))));
             go.SetActive(true);
@@ -212,7 +212,7 @@ public class AntarcticMonstersTests
             Assert.Equal(((MapZone)room, (MapZone)null), changes.Last());
             Assert.True(data.IsOutside);
             Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
-            Assert.InRange(data.Velocity.x, 2.5f, 3.5f);
+            Assert.InRange(data.Velocity.x, 2.8f, 3.2f);
         }
         finally
         {
