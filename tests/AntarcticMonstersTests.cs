@@ -4,6 +4,8 @@
 using System.Reflection;
 using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.AI.Feral;
+using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
 using DorteFen.Core;
@@ -138,7 +140,11 @@ public class AntarcticMonstersTests
     [Fact]
     public unsafe void AntarcticTasksRunTheirNativeBodiesInTheMonstersTree()
     {
-        var tasks = new Task[] { new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers(), new FindPositionAwayFromPlayers() };
+        var tasks = new Task[]
+        {
+            new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers(), new FindPositionAwayFromPlayers(), new ChaseTargetAntarctic(),
+            new DropThrowableObject(), new IsInTunnels(), new StalkerAmbush(), new StalkerShouldStartAmbush(), new StunMonster(),
+        };
         var updated = new List<IntPtr>();
         using var played = new Played();
         foreach (var type in tasks.Select(t => t.GetType()).Distinct())
@@ -422,6 +428,54 @@ public class AntarcticMonstersTests
             foreach (var o in new[] { go, player.gameObject, zones.gameObject, room.gameObject })
                 UnityEngine.Object.DestroyImmediate(o);
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public unsafe void StalkerThrowablesAndFeralSoundsHandTheirEventsToTheirNativeCode()
+    {
+        var calls = new List<(string, IntPtr, IntPtr)>();
+        IL2CPP.MethodBody Record(string name) => (self, a) =>
+        {
+            calls.Add((name, self, a == null ? IntPtr.Zero : (IntPtr)a[0]));
+            return IntPtr.Zero;
+        };
+        using var played = new Played()
+            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_Start", Record("ambush start"))
+            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_OnTriggerEnter", Record("ambush enter"))
+            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_OnTriggerExit", Record("ambush exit"))
+            .Play(typeof(AIThrowablesContainer), "NativeMethodInfoPtr_Start", Record("throwables start"))
+            .Play(typeof(FeralWalkSoundDistanceParameterHandler), "NativeMethodInfoPtr_Start", Record("walk start"))
+            .Play(typeof(FeralWalkSoundDistanceParameterHandler), "NativeMethodInfoPtr_Update", Record("walk update"))
+            .Play(typeof(FeralBreatheSoundHandler), "NativeMethodInfoPtr_Feral_Breathe", Record("breathe"));
+        var stalker = new GameObject("Stalker");
+        var point = new GameObject("Ambush point");
+        var feral = new GameObject("Feral");
+        var throwables = new GameObject("Throwables");
+        try
+        {
+            var ambush = stalker.AddComponent<StalkerAmbushController>();
+            var trigger = point.AddComponent<BoxCollider>();
+            point.AddComponent<StalkerAmbushPoint>();
+            var walk = feral.AddComponent<FeralWalkSoundDistanceParameterHandler>();
+            var breathe = feral.AddComponent<FeralBreatheSoundHandler>();
+            var container = throwables.AddComponent<AIThrowablesContainer>();
+            EngineLoop.Run(1);
+            // The engine's physics and animation events, which are not here, call these.
+            ambush.OnTriggerEnter(trigger);
+            ambush.OnTriggerExit(trigger);
+            breathe.Feral_Breathe();
+            Assert.Equal(new[]
+            {
+                ("ambush start", ambush.Pointer, IntPtr.Zero), ("walk start", walk.Pointer, IntPtr.Zero), ("throwables start", container.Pointer, IntPtr.Zero),
+                ("walk update", walk.Pointer, IntPtr.Zero), ("ambush enter", ambush.Pointer, trigger.Pointer), ("ambush exit", ambush.Pointer, trigger.Pointer),
+                ("breathe", breathe.Pointer, IntPtr.Zero),
+            }, calls);
+        }
+        finally
+        {
+            foreach (var o in new[] { stalker, point, feral, throwables })
+                UnityEngine.Object.DestroyImmediate(o);
         }
     }
 }
