@@ -202,4 +202,36 @@ public class CoreAITests
         foreach (var o in new Component[] { far, near, agent })
             UnityEngine.Object.DestroyImmediate(o.gameObject);
     }
+
+    private static IntPtr AnimatorMethod(string name, params string[] parameters) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, name, "System.Void", parameters);
+
+    [Fact]
+    public unsafe void MonsterAnimationReachesTheAnimatorOfEveryClient()
+    {
+        var monster = new GameObject("Monster");
+        new GameObject("Body").transform.SetParent(monster.transform);
+        var animator = monster.transform.GetChild(0).gameObject.AddComponent<Animator>();
+        var handler = monster.AddComponent<MonsterAnimationHandler>();
+        EngineLoop.Run(1);
+
+        var calls = new List<string>();
+        IL2CPP.MethodBody Record(string what) => (obj, args) =>
+        {
+            if (obj == animator.Pointer)
+                calls.Add(what + " " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) + (what == "trigger" ? "" : " " + *(float*)args[1]));
+            return IntPtr.Zero;
+        };
+        WithNative(AnimatorMethod("SetTrigger", "System.String"), Record("trigger"), () =>
+        WithNative(AnimatorMethod("SetFloat", "System.String", "System.Single"), Record("float"), () =>
+        WithNative(AnimatorMethod("CrossFade", "System.String", "System.Single"), Record("crossfade"), () =>
+        {
+            handler.ServerSendAnimatorTrigger("Attack");
+            handler.ServerSendAnimatorFloat("Speed", 2f);
+            handler.ServerSendAnimatorCrossFade("Run");
+        })));
+
+        Assert.Equal(new[] { "trigger Attack", "float Speed 2", "crossfade Run 0.1" }, calls);
+        UnityEngine.Object.DestroyImmediate(monster);
+    }
 }

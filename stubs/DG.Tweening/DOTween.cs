@@ -1,4 +1,4 @@
-// Stand-in for DOTween's DOTween class: makes tweens and plays them. Like DOTween, it puts a
+// Stand-in for DOTween's DOTween class: makes tweens and plays them (and DOVirtual's delayed call). Like DOTween, it puts a
 // runner object in the scene on first use, whose Update advances the playing tweens each frame.
 using UnityEngine;
 
@@ -50,6 +50,13 @@ public static class DOTween
             Kill(tween);
         tween.onComplete?.Invoke();
     }
+}
+
+/// <summary>DOTween's virtual tweens: a call after a delay.</summary>
+public static class DOVirtual
+{
+    public static Tween DelayedCall(float delay, TweenCallback callback) =>
+        DOTween.To(() => 0f, _ => { }, 1f, delay).OnComplete(callback);
 }
 
 /// <summary>DOTween's runner object.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for DOTween's extension methods the game calls: settings (ease, completion callback,
 // auto-kill, update type), sequences (append, join), control (kill, pause, play, complete, active,
-// playing), and the UI shortcuts that fade a graphic and move a rect transform.
+// playing), the UI shortcuts that fade a graphic and move a rect transform, and the transform
+// shortcuts that move and turn it.
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -81,4 +82,20 @@ public static class DOTweenModuleUI
 
     public static Tweener DOAnchorPosX(this RectTransform target, float endValue, float duration) =>
         DOTween.To(() => target.anchoredPosition.x, x => target.anchoredPosition = new Vector2(x, target.anchoredPosition.y), endValue, duration);
+}
+
+/// <summary>DOTween's transform shortcuts: move and turn over a duration.</summary>
+public static class ShortcutExtensions
+{
+    public static Tweener DOMove(this Transform target, Vector3 endValue, float duration)
+    {
+        var start = target.position;
+        return DOTween.To(() => 0f, t => target.position = Vector3.Lerp(start, endValue, t), 1f, duration);
+    }
+
+    public static Tweener DORotateQuaternion(this Transform target, Quaternion endValue, float duration)
+    {
+        var start = target.rotation;
+        return DOTween.To(() => 0f, t => target.rotation = Quaternion.Slerp(start, endValue, t), 1f, duration);
+    }
 }

@@ -541,5 +541,20 @@ namespace DorteFen.Core.AI
                 *((byte*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DorteFen.Core.AI.DeathSequenceConfig.NativeFieldInfoPtr__EnableNavMeshOnEnd_k__BackingField)))) = (byte)(value ? 1 : 0);
             }
         }
+
+        /// <summary>
+        /// The kill this config is for and the poses the player and the monster end the kill
+        /// sequence in (positions, and the directions they face), as the monster's animation
+        /// handler reads them.
+        /// </summary>
+        public DorteFen.Core.Players.Animation.EKillAnimationType killAnimationType { get; set; }
+
+        public UnityEngine.Vector3 playerPosition { get; set; }
+
+        public UnityEngine.Vector3 playerRotation { get; set; } = UnityEngine.Vector3.forward;
+
+        public UnityEngine.Vector3 monsterPosition { get; set; }
+
+        public UnityEngine.Vector3 monsterRotation { get; set; } = UnityEngine.Vector3.forward;
     }
 }

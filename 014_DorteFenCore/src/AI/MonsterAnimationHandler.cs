@@ -32,14 +32,30 @@ namespace DorteFen.Core.AI
 
         public bool InKillSequence { get; protected set; } = false;
 
-        public virtual void Start()
+        protected virtual void Start()
         {
             Animator = GetComponentInChildren<Animator>();
             monster = GetComponent<Monster>();
         }
 
+        private EMonsterState lastMonsterState;
+
         /// <summary>
-        /// Moves the monster to the config's kill pose over exitDuration and turns the player
+        /// Tells the state listener when the monster's state changes.
+        /// </summary>
+        private void Update()
+        {
+            if (monster == null || monster.state == lastMonsterState)
+            {
+                return;
+            }
+
+            MonsterStateChangedListener(lastMonsterState, monster.state);
+            lastMonsterState = monster.state;
+        }
+
+        /// <summary>
+        /// Moves the monster to the config's kill pose over SequenceFinishTime and turns the player
         /// toward it, then snaps both to the exact config poses. The snap makes the end pose exact
         /// however far the last step overshot or fell short.
         /// </summary>
@@ -56,17 +72,17 @@ namespace DorteFen.Core.AI
 
             float timer = 0f;
 
-            // If exitDuration is zero or negative the loop is skipped and only the final snap
+            // If SequenceFinishTime is zero or negative the loop is skipped and only the final snap
             // runs.
-            while (timer < config.exitDuration)
+            while (timer < config.SequenceFinishTime)
             {
-                player.transform.position = Vector3.Lerp(playerStartPosition, config.playerPosition, timer / config.exitDuration);
-                player.transform.rotation = Quaternion.Lerp(playerStartRotation, monsterTargetRotation, timer / config.exitDuration);
+                player.transform.position = Vector3.Lerp(playerStartPosition, config.playerPosition, timer / config.SequenceFinishTime);
+                player.transform.rotation = Quaternion.Lerp(playerStartRotation, monsterTargetRotation, timer / config.SequenceFinishTime);
 
-                transform.position = Vector3.Lerp(monsterStartPosition, config.monsterPosition, timer / config.exitDuration);
-                transform.rotation = Quaternion.Lerp(monsterStartRotation, Quaternion.LookRotation(config.monsterRotation), timer / config.exitDuration);
+                transform.position = Vector3.Lerp(monsterStartPosition, config.monsterPosition, timer / config.SequenceFinishTime);
+                transform.rotation = Quaternion.Lerp(monsterStartRotation, Quaternion.LookRotation(config.monsterRotation), timer / config.SequenceFinishTime);
 
-                // Advances by the fixed step once per rendered frame. At 0.02 and exitDuration 0.5
+                // Advances by the fixed step once per rendered frame. At 0.02 and SequenceFinishTime 0.5
                 // this takes 25 frames, whatever the frame rate.
                 timer += Time.fixedDeltaTime;
 
@@ -85,23 +101,23 @@ namespace DorteFen.Core.AI
             Player player = PlayerKilledEventArgs.TargetPlayer;
 
             // After the clamp in OnKillSequenceStarted this is always true on that path. The four
-            // tweens run at the same time over exitDuration.
-            if (config.duration >= 0f)
+            // tweens run at the same time over SequenceFinishTime.
+            if (config.DeathTime >= 0f)
             {
-                Logger.Verbose("Death sequence finishes");
+                Debug.Log("Death sequence finishes");
 
-                _ = player.transform.DOMove(config.playerPosition, config.exitDuration);
-                _ = player.transform.DORotateQuaternion(Quaternion.LookRotation(config.playerRotation), config.exitDuration);
+                _ = player.transform.DOMove(config.playerPosition, config.SequenceFinishTime);
+                _ = player.transform.DORotateQuaternion(Quaternion.LookRotation(config.playerRotation), config.SequenceFinishTime);
 
-                _ = transform.DOMove(config.monsterPosition, config.exitDuration);
-                _ = transform.DORotateQuaternion(Quaternion.LookRotation(config.monsterRotation), config.exitDuration);
+                _ = transform.DOMove(config.monsterPosition, config.SequenceFinishTime);
+                _ = transform.DORotateQuaternion(Quaternion.LookRotation(config.monsterRotation), config.SequenceFinishTime);
             }
 
         }
 
         public virtual EKillAnimationType GetKillAnimationType(Player player)
         {
-            return EKillAnimationType.DEFAULT;
+            return EKillAnimationType.Default;
         }
 
         /// <summary>
@@ -125,66 +141,20 @@ namespace DorteFen.Core.AI
                 return;
             }
 
-            // Most branches reset the PickUpHit trigger first, so a pending hit trigger cannot
-            // fire after the new crossfade. END, KILL and TROLL leave the current animation
-            // playing.
+            // Walking and running reset the PickUpHit trigger first, so a pending hit trigger
+            // cannot fire after the new crossfade.
             switch (newState)
             {
-                case EMonsterState.IDLE:
+                case EMonsterState.Idle:
                     CrossFadeAnimation("Walk");
                     break;
-                case EMonsterState.PUSHBACK:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("PickUpHit");
-                    break;
-                case EMonsterState.PATROL:
-                    ResetAnimatorTrigger("PickUpHit");
+                case EMonsterState.Walk:
+                    Animator.ResetTrigger("PickUpHit");
                     CrossFadeAnimation("Walk");
                     break;
-                case EMonsterState.END:
-                    break;
-                case EMonsterState.HEAR:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("Walk");
-                    break;
-                case EMonsterState.CURIOUS:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("Walk");
-                    break;
-                case EMonsterState.KILL:
-                    break;
-                case EMonsterState.KILLPLAYER:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("Attack");
-                    break;
-                case EMonsterState.MISSINGPERSONREPORT:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("Sniff");
-                    break;
-                case EMonsterState.JUMPSCARE:
-                    CrossFadeAnimation("Scream");
-                    break;
-                case EMonsterState.TROLL:
-                    break;
-                case EMonsterState.CHASE:
-                    ResetAnimatorTrigger("PickUpHit");
+                case EMonsterState.Run:
+                    Animator.ResetTrigger("PickUpHit");
                     CrossFadeAnimation("Run");
-                    break;
-                case EMonsterState.ESP:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("Walk");
-                    break;
-                case EMonsterState.PICKUP:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("PickUp");
-                    break;
-                case EMonsterState.STUNNED:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("PickUpHit");
-                    break;
-                case EMonsterState.STUN:
-                    ResetAnimatorTrigger("PickUpHit");
-                    CrossFadeAnimation("PickUpHit");
                     break;
                 default:
                     CrossFadeAnimation("Walk");
@@ -196,15 +166,16 @@ namespace DorteFen.Core.AI
         {
             // This writes into the config object passed in, so every later use of the same config
             // also sees 0.
-            if (config.duration < 0)
+            if (config.DeathTime < 0)
             {
-                config.duration = 0;
+                config._DeathTime_k__BackingField = 0;
             }
 
-            // After duration seconds the pose tweens start, the death sequence ends, and then
-            // subscribers hear of the kill, in that order. A duration of 0 fires on DOTween's next
+            // After DeathTime seconds the pose tweens start, the death sequence ends, and then
+            // subscribers hear of the kill, in that order. A DeathTime of 0 fires on DOTween's next
             // update, not at once.
-            _ = DOVirtual.DelayedCall(config.duration, () =>
+            PlayerKilledEventArgs.TargetPlayer = player;
+            _ = DOVirtual.DelayedCall(config.DeathTime, () =>
             {
                 OnKillSequenceFinished(config);
                 PlayerDeathManager.EndDeathSequence(player);
@@ -234,14 +205,14 @@ namespace DorteFen.Core.AI
             // Creating the default on demand means this method never returns a null default.
             if (defaultKillAnimationConfig == null)
             {
-                defaultKillAnimationConfig = ScriptableObject.CreateInstance<DeathSequenceConfig>();
+                defaultKillAnimationConfig = new DeathSequenceConfig();
             }
 
-            // Only on this path is the default's type forced to DEFAULT.
+            // Only on this path is the default's type forced to Default.
             if (deathSequenceConfigs == null || deathSequenceConfigs.Length <= 0)
             {
-                Logger.Verbose("Death sequence configs are zero, returning default one...");
-                defaultKillAnimationConfig.killAnimationType = EKillAnimationType.DEFAULT;
+                Debug.Log("Death sequence configs are zero, returning default one...");
+                defaultKillAnimationConfig.killAnimationType = EKillAnimationType.Default;
                 return defaultKillAnimationConfig;
             }
 
