@@ -8,6 +8,7 @@ using DorteFen.Core.AI.Director;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.Players;
 using Timer = DorteFen.Core.Misc.Timer;
 using Il2CppInterop.Runtime;
 using Pathfinding;
@@ -233,5 +234,107 @@ public class CoreAITests
 
         Assert.Equal(new[] { "trigger Attack", "float Speed 2", "crossfade Run 0.1" }, calls);
         UnityEngine.Object.DestroyImmediate(monster);
+    }
+
+    private static Player Player(Vector3 position, Vector3 facing)
+    {
+        var go = new GameObject("Player");
+        go.SetActive(false);
+        go.transform.SetPositionAndRotation(position, Quaternion.LookRotation(facing));
+        return go.AddComponent<Player>();
+    }
+
+    [Fact]
+    public void SearchHelpersFindTheClosestAndTheInRangeTransformsOnceAndValidatePaths()
+    {
+        var transforms = new[] { 5f, 2f, 9f, 1f }.Select(x => new GameObject("T").transform).ToList();
+        for (var i = 0; i < transforms.Count; i++)
+            transforms[i].position = new Vector3(new[] { 5f, 2f, 9f, 1f }[i], 0f, 0f);
+        var filtered = new List<int> { transforms[1].GetInstanceID() };
+
+        // The closest is skipped when filtered; a rejected candidate is skipped too.
+        Assert.Equal(3, AIUtils.FindClosestTransform(transforms, Vector3.zero, filtered, new List<int>(), (_, _) => true));
+        Assert.Equal(0, AIUtils.FindClosestTransform(transforms, Vector3.zero, filtered, new List<int>(), (i, _) => i != 3));
+
+        // A transform listed twice is found once.
+        AIUtils.playersInRangeBuffer.Clear();
+        AIUtils.GetTransformsInRange(transforms.Append(transforms[0]).ToList(), filtered, Vector3.zero, 6f, (_, _) => true);
+        Assert.Equal(new[] { transforms[0].GetInstanceID(), transforms[3].GetInstanceID() }, AIUtils.playersInRangeBuffer);
+
+        // A path is checked segment by segment where a step is longer than the step distance.
+        var nodes = new List<Vector3> { Vector3.zero, new Vector3(1f, 0f, 0f), new Vector3(10f, 0f, 0f), new Vector3(11f, 0f, 0f) };
+        Assert.Equal(AIUtils.EPathValidationStatus.Fail, AIUtils.IsPathValid(nodes, out var failed, (a, b) => b.x < 5f));
+        Assert.Equal(1, failed);
+        Assert.Equal(AIUtils.EPathValidationStatus.Success, AIUtils.IsPathValid(nodes, out failed, (_, _) => true));
+        Assert.Equal(-1, failed);
+
+        // The wander's next point lies between its distances.
+        var from = new GameObject("Monster").transform;
+        var path = AIUtils.OnStartMoving(null, from, 3f, 4f);
+        Assert.InRange(Vector3.Distance(path.originalEndPoint, from.position), 3f, 4f);
+        foreach (var t in transforms.Append(from))
+            UnityEngine.Object.DestroyImmediate(t.gameObject);
+    }
+
+    [Fact]
+    public void PlayersSeeWhatIsAheadWithinRangeAndSafezonesHideThemFromMonstersOutOfVisionRange()
+    {
+        var thing = new GameObject("Thing");
+        thing.transform.position = new Vector3(0f, 0f, 10f);
+        var facing = Player(Vector3.zero, Vector3.forward);
+        var away = Player(Vector3.zero, Vector3.back);
+        var far = Player(new Vector3(0f, 0f, -40f), Vector3.forward);
+
+        Assert.True(AIUtils.CanAnyPlayerSeeThis(thing, new List<Player> { away, far, facing }, out var seer, 90f, 0));
+        Assert.Same(facing, seer);
+        Assert.False(AIUtils.CanAnyPlayerSeeThis(thing, new List<Player> { away, far }, out seer, 90f, 0));
+        Assert.True(AIUtils.CanPlayerSeeThis(thing, away, 0, ignoreFov: true));
+        Assert.Equal(10f, AIUtils.GetDistanceToClosestPlayer(thing.transform.position, out var closest, new[] { far, facing }));
+        Assert.Same(facing, closest);
+
+        var monster = new GameObject("Monster").AddComponent<Monster>();
+        Assert.True(facing.IsValidTarget(monster));
+        facing.SafezoneType = ESafezoneType.Lightzone;
+        Assert.True(facing.IsInSafezone(ESafezoneType.Lightzone));
+        Assert.False(facing.IsInSafezone(ESafezoneType.Firezone));
+        Assert.False(facing.IsValidTarget(monster));
+        monster.isInVisionRange = true;
+        Assert.True(facing.IsValidTarget(monster));
+        foreach (var o in new Component[] { facing, away, far, monster })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
+        UnityEngine.Object.DestroyImmediate(thing);
+    }
+
+    [Fact]
+    public void SeeAndReachTaskPublishesTheSeenPlayerAndMoveToPositionAsksItsAgentForTheTarget()
+    {
+        var eyes = new GameObject("Eyes").transform;
+        var settings = new VisionCheckSettings { visionOrigin = new SharedTransform { Value = eyes }, layerMask = new SharedLayerMask() };
+        var seeing = new CanSeeAndReachPlayer
+        {
+            visionCheckData = new SharedAIVisionCheckSettings { Value = settings },
+            returnedPlayer = new SharedPlayer(),
+            timePlayerWasLastSeen = new SharedFloat(),
+            positionPlayerWasLastSeenAt = new SharedVector3(),
+        };
+        var player = Player(new Vector3(3f, 0f, 4f), Vector3.forward);
+        Assert.True(seeing.CanSeePlayer(player));
+        Assert.Same(player, seeing.returnedPlayer.Value);
+        Assert.Equal(player.transform.position, seeing.positionPlayerWasLastSeenAt.Value);
+        Assert.False(seeing.CanSeePlayer(null));
+        Assert.Null(seeing.returnedPlayer.Value);
+
+        var agent = Agent(Vector3.zero);
+        var move = new MoveToPosition { targetPlayer = new SharedPlayer(), targetGameObject = new SharedGameObject(), targetPosition = new Vector3(5f, 0f, 2f), updateDestinationDistance = 1f };
+        Run(agent.gameObject, move);
+        Assert.Same(agent, move.navMeshAgent);
+        // With no graph scanned no path is found, so the task ends at once; each update asks anew.
+        move.OnUpdate();
+        Assert.Equal(new Vector3(5f, 0f, 2f), agent.Destination);
+        move.targetPlayer.Value = player;
+        move.OnUpdate();
+        Assert.Equal(player.transform.position, agent.Destination);
+        foreach (var o in new Component[] { eyes, player, agent })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
     }
 }
