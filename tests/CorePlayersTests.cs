@@ -330,4 +330,62 @@ public unsafe class CorePlayersTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void InteractablesCoolDownAndHidingSpotsShelterThePlayer()
+    {
+        var manager = StartHost();
+        var door = new GameObject("Door").AddComponent<DorteFen.Core.Interactions.InteractableObject>();
+        var locker = new GameObject("Locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
+        var other = new GameObject("Other locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
+        try
+        {
+            // The cooldown lasts until the interactable's timer completes.
+            Assert.True(door.IsOnCooldown);
+            WithNative(Handle(typeof(DorteFen.Core.Misc.Timer), "NativeMethodInfoPtr_get_IsCompleted"), (_, _) => Boxed(true), () => Assert.False(door.IsOnCooldown));
+
+            var player = SpawnLocalPlayer();
+            Assert.False(player.IsInSafezoneAgainstMonsters);
+            player.OnEnteredHidingSpot(locker);
+            Assert.True(player.IsInSafezoneAgainstMonsters);
+            // Only leaving the spot it is in takes the player out.
+            player.OnStartedExitingHidingSpot(other);
+            Assert.Same(locker, player.ActiveHidingSpot);
+            player.OnStartedExitingHidingSpot(locker);
+            Assert.False(player.IsInSafezoneAgainstMonsters);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { door, locker, other })
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void DevToolPicksUpTheItemsAroundTheSpawnedPlayer()
+    {
+        var manager = StartHost();
+        var tool = new GameObject("Dev").AddComponent<DorteFen.Core.Dev.DevAutoPickupItemOnPlayerSpawn>();
+        var near = Item(7);
+        var far = Item(8);
+        far.transform.position = new Vector3(10f, 0f, 0f);
+        near.gameObject.SetActive(false);
+        far.gameObject.SetActive(false);
+        try
+        {
+            // The tool waits for the local player.
+            EngineLoop.Run(2);
+            var player = SpawnLocalPlayer();
+            EngineLoop.Run(2);
+            Assert.Equal(new[] { near, null, null, null }, player.Inventory.AvailableItems);
+            Assert.Same(player, near.Owner);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { tool, near, far })
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+            Stop(manager);
+        }
+    }
 }
