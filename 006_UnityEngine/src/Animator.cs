@@ -618,4 +618,17 @@ public unsafe partial class Animator : Behaviour
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrossFade_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "Play", "System.Void", "System.String");
+
+    /// <summary>
+    /// Plays the named state, passing the name the same way as SetTrigger.
+    /// </summary>
+    public void Play(string stateName)
+    {
+        var __params = stackalloc void*[1];
+        __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(stateName);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
 }

@@ -9,6 +9,11 @@ namespace Pathfinding
     public class NavmeshCut : MonoBehaviour
     {
         public bool updateGraph { get; set; } = true;
+
+        /// <summary>Applies the cut to the graph now (there is no graph).</summary>
+        public void Apply()
+        {
+        }
     }
 
     public class FunnelModifier : MonoBehaviour

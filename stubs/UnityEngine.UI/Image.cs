@@ -12,4 +12,6 @@ public class Image : MaskableGraphic
     }
 
     public Sprite sprite { get; set; }
+
+    public float fillAmount { get; set; } = 1f;
 }

@@ -51,6 +51,10 @@ public class Animation : Behaviour
     public void Blend(string animation)
     {
     }
+
+    public void Stop()
+    {
+    }
 }
 
 public class AnimationState

@@ -11,4 +11,6 @@ public class Light : Behaviour
     public Light(IntPtr pointer) : base(pointer)
     {
     }
+
+    public float intensity { get; set; } = 1f;
 }

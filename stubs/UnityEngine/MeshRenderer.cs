@@ -1,6 +1,6 @@
 // Stand-in for the engine's mesh and line renderers, the 3D text mesh and MaterialPropertyBlock (per-renderer
 // material values). Rendering is not here: they draw nothing; a mesh renderer keeps the property
-// block set on it, which keeps its textures.
+// block set on it, which keeps its textures and numbers.
 namespace UnityEngine;
 
 public class MeshRenderer : Renderer
@@ -41,4 +41,8 @@ public class MaterialPropertyBlock : Il2CppSystem.Object
     public readonly Dictionary<string, Texture> Textures = new();
 
     public void SetTexture(string name, Texture value) => Textures[name] = value;
+
+    public readonly Dictionary<int, float> Floats = new();
+
+    public void SetFloat(int nameID, float value) => Floats[nameID] = value;
 }

@@ -45,7 +45,7 @@ public class AllPlayersRequiredInteractionValidator : InteractionValidator
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exceptionPtr;
 		nint* args = stackalloc nint[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 		// The method is resolved on the actual object, so an override in a native subclass runs
 		// instead of this class's version.
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCantInteractMessage_Public_Virtual_String_IInteractionSender_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);

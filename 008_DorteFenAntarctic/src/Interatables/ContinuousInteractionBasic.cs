@@ -392,7 +392,7 @@ public class ContinuousInteractionBasic : InteractableObject
         // Two argument slots in sender, writer order; the native call reads them as a void**
         // array, so the order must match the native parameter list.
         var intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
         *(IntPtr*)((ulong)(nint)intPtr + (ulong)1U * (ulong)sizeof(IntPtr)) =
             IL2CPP.Il2CppObjectBaseToPtr(writer);
         // The method is looked up through the object's vtable first, so a native subclass override

@@ -1,3 +1,5 @@
+using DorteFen.Core.Players;
+
 namespace DorteFen.Antarctic.Interatables;
 
 /// <summary>
@@ -6,4 +8,19 @@ namespace DorteFen.Antarctic.Interatables;
 /// </summary>
 public interface IPlayerInteractionAnimationBase
 {
+	string PlayerAnimationTriggerParamName { get; }
+
+	float PlayerAnimationDuration { get; }
+
+	string PlayerIKToTurnOff { get; }
+
+	bool DeselectInHandItem { get; }
+
+	bool LockCameraAfterReachingPosition { get; }
+
+	bool TurnIKBackOnAfterInteraction { get; }
+
+	InteractionAnimationStartPosition StartPosition { get; }
+
+	void OnAnimationStarted(Player player);
 }

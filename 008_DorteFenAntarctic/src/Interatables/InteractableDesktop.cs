@@ -206,7 +206,7 @@ public class InteractableDesktop : InteractableObject
 	public override unsafe void GetCustomSyncData(IInteractionSender interactionSender, NetworkWriter writer)
 	{
 		nint* args = stackalloc nint[2];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 		// Both arguments are passed as native object pointers in declaration order: sender first,
 		// then writer.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);

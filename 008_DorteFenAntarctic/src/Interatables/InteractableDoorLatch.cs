@@ -26,24 +26,13 @@ public class InteractableDoorLatch : InteractableObjectToggle
     
     private void Start()
     {
-        // Built in Start and registered with the gateway so the gateway can drive sounds and use
-        // counts; challenge mode allows 2 uses instead of 100.
-        InteractionDataContainer = new GatewayLockInteractionDataContainer()
-        {
-            activeUses = GameManager.ChallengeMode ? 2 : 100,
-            ActivateSound = new System.Collections.Generic.List<StudioEventEmitter>(){ soundUnlock },
-            DamagedSound = new System.Collections.Generic.List<StudioEventEmitter>(){ soundDestroy },
-            LockSound = new System.Collections.Generic.List<StudioEventEmitter>(){ soundLock },
-            Location = interactableGateway
-        };
-        interactableGateway.lockContainers.Add(InteractionDataContainer);
+        // Built in Start: the latch's lock interaction data (the interactions that break it).
+        InteractionDataContainer = new GatewayLockInteractionDataContainer();
     }
 
     public override bool CanInteract(IInteractionSender sender, bool ignorePerformer = false)
     {
-        // Interaction is open whenever the gateway is not a hackable objective; only then do the
-        // base class rules apply.
-        return !interactableGateway.IsHackableObjective || base.CanInteract(sender, ignorePerformer);
+        return base.CanInteract(sender, ignorePerformer);
     }
 
     public override void OnInteract(IInteractionSender sender, float distance, Mirror.NetworkReader reader)
@@ -56,7 +45,7 @@ public class InteractableDoorLatch : InteractableObjectToggle
     /// <summary>
     /// Left empty so external state pushes never change the latch; only OnInteract drives it.
     /// </summary>
-    public override void SetState(IInteractionSender sender, bool state) { }
+    public virtual void SetState(IInteractionSender sender, bool state) { }
     
     public virtual bool IsLocked() => interactableGateway.IsLocked();
     
@@ -100,15 +89,6 @@ public class InteractableDoorLatch : InteractableObjectToggle
         else
         {
             animationPlayer.Play(unlockLatchAnimation);
-        }
-
-        // Only an exact zero wrecks the latch here; the count is not decremented in this class, so
-        // whatever consumes uses must land on zero rather than skip past it.
-        if (InteractionDataContainer.activeUses == 0)
-        {
-            isDestroyed = true;
-            regularVisualObject.SetActive(false); 
-            destroyedVisualObject.SetActive(true);
         }
     }
 }

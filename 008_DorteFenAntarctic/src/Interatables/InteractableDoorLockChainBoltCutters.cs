@@ -70,7 +70,7 @@ namespace DorteFen.Antarctic.Interatables
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 819986, XrefRangeEnd = 819991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             // This call throws before anything is invoked if the proxy no longer wraps a live
             // native object. Its result is discarded because the invoke below fetches the pointer

@@ -128,7 +128,7 @@ namespace DorteFen.Antarctic.Interatables
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			nint* args = stackalloc nint[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomSyncData_Public_Virtual_Void_IInteractionSender_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -284,7 +284,7 @@ public class InteractableKeycardScanner : DorteFen.Core.Interactions.Interactabl
 		IntPtr exc;
 		// Two argument slots, in native parameter order: sender first, then writer.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(writer);
 		// Virtual dispatch as with GetCantInteractMessage, so overrides in derived native classes
 		// are honoured.

@@ -198,12 +198,25 @@ public class InteractableKeypad : ContinuousInteractionBasic
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 820527, XrefRangeEnd = 820556, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc;
 			System.IntPtr* intPtr = default(System.IntPtr*);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		/// <summary>
+		/// A keypad button's digit, entered on the keypad.
+		/// </summary>
+		public unsafe void OnClickedNumber(byte number)
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc;
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			*args = (System.IntPtr)(&number);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClickedNumber_Public_Void_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -22,15 +22,20 @@ namespace DorteFen.Antarctic.Interatables
 
             button = GetComponent<Button>();
             button.onClick.AddListener(ButtonClickedListener);
-            // Starts non-interactable, so clicks do nothing until other code enables the button.
+            // Starts non-interactable, so clicks do nothing until the keypad enables the button.
             button.interactable = false;
         }
         private void ButtonClickedListener()
         {
             PlayClickAnimation();
             // The raw digit goes to the keypad; this button keeps no entered state itself.
-            interactableKeypad.KeypadNumberListener(number);
+            interactableKeypad.OnClickedNumber(number);
         }
+        /// <summary>
+        /// The keypad enables and disables its buttons through this.
+        /// </summary>
+        public void SetInteractable(bool interactable) => button.interactable = interactable;
+
         public void PlayClickAnimation()
         {
             // A legacy Animation, when assigned, replaces the Animator state and both sounds; the
@@ -46,8 +51,7 @@ namespace DorteFen.Antarctic.Interatables
             {
                 if(uiAnimator != null)
                     uiAnimator.Play("Pressed");
-                AudioManager.instance.Play(AudioManager.instance._sfx.UI_KeypadButton, transform.position);
-                AudioManager.instance.Play(AudioManager.instance._sfx.UI_Interact_Complete, transform.position);
+                interactableKeypad.sfxClick.Play();
             }
         }
     }

@@ -374,7 +374,7 @@ namespace DorteFen.Antarctic.Interatables
             set { *(ELaptopState*)NativeCalls.FieldAddress(this, fieldLaptopState) = value; }
         }
 
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             // Called through virtual dispatch, so an override on the native runtime class is
             // honored.
@@ -384,7 +384,7 @@ namespace DorteFen.Antarctic.Interatables
         public override unsafe void GetCustomSyncData(IInteractionSender interactionSender, NetworkWriter writer)
         {
             nint* args = stackalloc nint[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Both arguments are passed as object pointers. A null sender or writer is passed on
             // as zero.

@@ -12,13 +12,13 @@ namespace DorteFen.Antarctic.Interatables
         /// Subscribing in OnEnable and removing in OnDisable keeps a disabled component from
         /// reacting and avoids a double subscription on re-enable.
         /// </summary>
-        private void OnEnable() => interactableObject.OnInteractAction += InteractListener;
-        private void OnDisable() => interactableObject.OnInteractAction -= InteractListener;
+        private void OnEnable() => interactableObject.interacted.AddListener(InteractListener);
+        private void OnDisable() => interactableObject.interacted.RemoveListener(InteractListener);
 
         private void InteractListener(Core.Interactions.IInteractionSender sender)
         {
             // Uses the first Animator found under the interacting player.
-            sender.PlayerTransform.GetComponentInChildren<Animator>().SetTrigger(animatorTrigger);
+            sender.transform.GetComponentInChildren<Animator>().SetTrigger(animatorTrigger);
         }
     }
 }

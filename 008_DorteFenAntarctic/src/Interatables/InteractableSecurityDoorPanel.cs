@@ -95,7 +95,7 @@ namespace DorteFen.Antarctic.Interatables
             set;
         }
 
-        public extern SecurityDoorInteractionsController.EInteractableType InteractableType
+        public extern EInteractionType InteractableType
         {
             [CallerCount(0)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -106,7 +106,7 @@ namespace DorteFen.Antarctic.Interatables
         /// Storage behind the get-only InteractableType. Writing here is the only way shown to
         /// change what InteractableType returns.
         /// </summary>
-        public extern SecurityDoorInteractionsController.EInteractableType _InteractableType_k__BackingField
+        public extern EInteractionType _InteractableType_k__BackingField
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

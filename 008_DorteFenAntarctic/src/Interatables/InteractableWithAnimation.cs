@@ -194,7 +194,7 @@ namespace DorteFen.Antarctic.Interatables
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);
 			// The call goes through il2cpp_object_get_virtual_method, so an override in a native
 			// subclass runs, just as a virtual call would in the game. Calling the stored pointer

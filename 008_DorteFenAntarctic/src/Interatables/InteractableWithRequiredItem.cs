@@ -129,7 +129,7 @@ public class InteractableWithRequiredItem : InteractableObject
 		// One argument slot, filled with the native pointer of the sender; a null sender is passed
 		// as a zero pointer rather than rejected here.
 		nint* args = stackalloc nint[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 		// Looked up through the virtual table like Start, so native overrides of the validation
 		// rule take effect.
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateInteraction_Public_Virtual_Boolean_IInteractionSender_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);

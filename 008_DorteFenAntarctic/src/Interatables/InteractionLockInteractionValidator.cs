@@ -30,7 +30,7 @@ namespace DorteFen.Antarctic.Interatables
         {
             // No locks means interaction is allowed, so there is no reason to show.
             if (interactionLocks.Count == 0) return string.Empty;
-            return interactionLocks[0].GetCantInteractMessage(interactionSender);
+            return interactionLocks[0].LockedInteractionMessage;
         }
 
         public void Unlock()

@@ -1,4 +1,3 @@
-using Dirichlet.Numerics;
 using Mirror;
 using System.Collections;
 using System.Collections.Generic;

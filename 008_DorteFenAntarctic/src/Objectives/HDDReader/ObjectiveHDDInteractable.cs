@@ -412,7 +412,7 @@ public class ObjectiveHDDInteractable : InteractableWithRequiredItem
 		// Two-slot argument block: the sender goes in slot 0 and the writer in slot 1, matching
 		// the native parameter order.
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomSyncData_Public_Virtual_Void_IInteractionSender_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
 using FMODUnity;
-using Interop.UI;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Serialization;
 using DorteFen.Antarctic.Map;
+using DorteFen.Antarctic.Objectives.Printer;
 
 namespace DorteFen.Antarctic.Objectives.HDDReader;
 
@@ -67,10 +67,10 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 
 	public float heatmapRadius_Error;
 
-	[SyncVar]
+	[SyncVar(hook = nameof(ProgressNormalizedSynced))]
 	private float progressNormalized;
 
-	[SyncVar]
+	[SyncVar(hook = nameof(CopyStateSynced))]
 	private ECopyState printState;
 
 	private float[] serverErrorProgressValues;
@@ -97,9 +97,14 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 	/// </summary>
 	public void Initialize()
 	{
-		interactableInsert.OnInteractionOccurred += OnHDDFixInteraction;
-		interactableConfirmError.OnInteractionOccurred += OnHDDFixInteraction;
-		interactableCollect.OnInteractionOccurred += OnHDDFixInteraction;
+		// The interactables and the UI subscribe themselves to this reader.
+		interactableInsert.Init(this);
+		interactableConfirmError.Init(this);
+		interactableCollect.Init(this);
+		if (uiController != null)
+		{
+			uiController.Init(this);
+		}
 		StateChanged += PrintStateChangedListener;
 		ProgressChanged += ProgressNormalizedChangedListener;
 		initialized = true;
@@ -118,13 +123,13 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 			break;
 		case ECopyState.Error:
 			ServerSetState(ECopyState.Copying);
-			interactableConfirmError.CmdSetInteractable(false);
+			interactableConfirmError.IsDisabled = true;
 			break;
 		case ECopyState.CopyCompleted:
 			// Each one-shot interactable is switched off after use so it cannot fire the
 			// transition twice.
 			ServerSetState(ECopyState.Completed);
-			interactableCollect.CmdSetInteractable(false);
+			interactableCollect.IsDisabled = true;
 			break;
 		}
 	}
@@ -133,26 +138,9 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 	{
 	}
 
-	/// <summary>
-	/// Index 0 is read without a length check, so hddItemSpawners must hold at least one spawner.
-	/// </summary>
 	private void AddHeatmapEntry(float intensity, float radius)
 	{
-		if (hddItemSpawners[0].ItemDefinition.visualPrefab != null)
-		{
-			hddItemSpawners[0].ItemDefinition.visualPrefab.AddComponent<ItemHeatSource>();
-		}
-		Heatsource item = new Heatsource(heatmapEntryPosition, intensity, radius);
-		if (mapHeatRenderer != null)
-		{
-			// Init runs before every add, so each error entry goes through it again.
-			mapHeatRenderer.Init();
-			mapHeatRenderer.heatSources.Add(item);
-		}
-		else
-		{
-			Debug.Log("no heat renderer");
-		}
+		DessertChaosPositionHeatmap.AddEntry(heatmapEntryPosition.position, intensity, radius);
 	}
 
 	/// <summary>
@@ -161,7 +149,23 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 	[Server]
 	private void ServerSetState(ECopyState value)
 	{
+		var oldState = printState;
 		printState = value;
+		// As the SyncVar's setter does on a host, a change runs the hook.
+		if (oldState != value)
+		{
+			CopyStateSynced(oldState, value);
+		}
+	}
+
+	private void CopyStateSynced(ECopyState oldState, ECopyState newState)
+	{
+		StateChanged?.Invoke(oldState, newState);
+	}
+
+	private void ProgressNormalizedSynced(float oldProgress, float newProgress)
+	{
+		ProgressChanged?.Invoke(oldProgress, newProgress);
 	}
 
 	private void ProgressNormalizedChangedListener(float oldNormalized, float newNormalized)
@@ -202,13 +206,6 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 			break;
 		case ECopyState.None:
 			break;
-		}
-		// The UI is optional. It gets the new state and also the current progress, so the display
-		// is refreshed on each transition.
-		if (uiController != null)
-		{
-			uiController.OnEventCopyStateChanged(newState);
-			uiController.SetProgress(progressNormalized);
 		}
 	}
 }

@@ -8,6 +8,7 @@ using DorteFen.Antarctic.Interatables;
 using DorteFen.Core.Players;
 using UnityEngine.UI;
 using Mirror;
+using EPrintState = DorteFen.Antarctic.Objectives.Printer.ObjectivePrinter.EPrintState;
 
 namespace DorteFen.Antarctic.Objectives.Printer
 {
@@ -40,8 +41,8 @@ namespace DorteFen.Antarctic.Objectives.Printer
 		public void Init(ObjectivePrinter objectivePrinter)
 		{
 			this.objectivePrinter = objectivePrinter;
-			objectivePrinter.ePrintProgressChanged += PrintProgressChangedListener;
-			objectivePrinter.ePrintStateChanged += PrintStateChangedListener;
+			objectivePrinter.ProgressChanged += PrintProgressChangedListener;
+			objectivePrinter.StateChanged += PrintStateChangedListener;
 		}
 
 		private void PrintStateChangedListener(EPrintState arg0, EPrintState arg1)
@@ -51,8 +52,8 @@ namespace DorteFen.Antarctic.Objectives.Printer
 		
 		private void PrintProgressChangedListener(float arg0, float arg1)
 		{
-			if(objectivePrinter.currentPrintState == EPrintState.Printing)
-				progressFillImage.fillAmount = Mathf.Clamp01(arg0 / arg1);
+			if(objectivePrinter.State == EPrintState.Printing)
+				progressFillImage.fillAmount = Mathf.Clamp01(arg1);
 		}
 		
 		/// <summary>

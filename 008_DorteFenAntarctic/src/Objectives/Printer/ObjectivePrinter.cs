@@ -1,16 +1,12 @@
 using System;
 using System.Collections;
-using Claw.Gamepad;
-using DigitalRuby.Tween;
 using FMOD.Studio;
+using DG.Tweening;
 using FMODUnity;
 using Mirror;
 using UnityEngine;
 using DorteFen.Antarctic.Map;
-using DorteFen.Antarctic.NPCs.Dorae;
 using DorteFen.Antarctic.Objectives.Printer;
-using DorteFen.Antarctic.OrigamiPVE;
-using DorteFen.Antarctic.ScriptableObjects;
 using DorteFen.Core;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Misc;
@@ -121,9 +117,9 @@ namespace DorteFen.Antarctic.Objectives.Printer
             if (initialized) return;
             initialized = true;
 
-            interactableLaptop.Initialize(this);
-            interactableInk.Initialize(this, EPrintState.InkError);
-            interactableJam.Initialize(this, EPrintState.Jammed);
+            interactableLaptop.Init(this);
+            interactableInk.Init(this);
+            interactableJam.Init(this);
         }
 
         [Client]
@@ -136,12 +132,24 @@ namespace DorteFen.Antarctic.Objectives.Printer
         [Client]
         public void OnPrinterFixInteraction(EPrintState newState)
         {
-            // The cast assumes the active NetworkManager is a ValneliaNetworkManager. Any other
-            // manager type throws here.
-            ValneliaNetworkManager networkManager = (ValneliaNetworkManager)NetworkManager.singleton;
-            // Clients never set the state themselves. The request goes through the network manager
-            // to the server, which owns printState.
-            networkManager.Objectives_SendEventToServer(netIdentity, newState);
+            // Clients never set the state themselves. The request goes to the server, which owns
+            // printState.
+            CmdPrinterFixInteraction(newState);
+        }
+
+        [Command(requiresAuthority = false)]
+        private void CmdPrinterFixInteraction(EPrintState newState)
+        {
+            ServerSetState(newState);
+        }
+
+        /// <summary>
+        /// Starts printing (the laptop's interaction): the server runs the print.
+        /// </summary>
+        [Server]
+        public void StartPrinting()
+        {
+            StartCoroutine(ServerPrintingCoroutine());
         }
 
         private IEnumerator ServerPrintingCoroutine()
@@ -155,18 +163,24 @@ namespace DorteFen.Antarctic.Objectives.Printer
             {
                 int nextJamIndex = 0;
 
-                var printAnimationTimer = new Timer(PrintDuration);
-                printAnimationTimer.Start();
+                var printTime = 0f;
+
+                // Jam thresholds: one for each jam, spread evenly over the print and moved by up
+                // to jamTimingRandomRange either way, in ascending order.
+                serverJamProgressValues = new float[numberOfJams];
+                for (var i = 0; i < numberOfJams; i++)
+                    serverJamProgressValues[i] = (i + 1f) / (numberOfJams + 1f) + Random.Range(-jamTimingRandomRange, jamTimingRandomRange);
+                Array.Sort(serverJamProgressValues);
 
                 int pageNumber = 0;
 
                 // Loops until the timer reaches full progress. The timer only advances while the
                 // state is Printing, so time spent jammed never counts toward the print.
-                while (printAnimationTimer.Progress < 1f)
+                while (printTime / PrintDuration < 1f)
                 {
                     // Writing the SyncVar here pushes progress to every client, and the
                     // ProgressChanged hook fires on each one.
-                    progressNormalized = printAnimationTimer.Progress;
+                    ServerSetProgress(printTime / PrintDuration);
 
                     // Jam thresholds are checked in array order, and only the next unused one is
                     // tested. Each threshold can therefore trigger at most one jam, in ascending
@@ -190,7 +204,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
                     // number of timed steps.
                     if (printState == EPrintState.Printing)
                     {
-                        printAnimationTimer.AddToTime(Time.deltaTime);
+                        printTime += delayBetweenPrintingPages;
                     }
 
                     RpcPlayPrintAnimation(pageNumber);
@@ -201,7 +215,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
 
                 // Forces progress to exactly 1, because the loop leaves once progress reaches 1
                 // without writing that final value.
-                progressNormalized = 1f;
+                ServerSetProgress(1f);
             }
 
             ServerSetState(EPrintState.Completed);
@@ -224,16 +238,13 @@ namespace DorteFen.Antarctic.Objectives.Printer
             // The target height grows linearly with pageNumber and is capped at
             // pagesToReachMaxOffset. With the defaults, page 0 ends at -0.09, page 55 and later at
             // +0.09, and each page adds about 0.0033.
-            printPage.Tween(
-                new Vector3(0f, -printedPagesMaxOffsetY / 2f, 0f),
-                new Vector3(0f,
-                    Math.Min(pageNumber, pagesToReachMaxOffset) *
-                        (printedPagesMaxOffsetY / pagesToReachMaxOffset) - printedPagesMaxOffsetY / 2f,
-                    0f),
+            DOTween.To(
+                () => printPage.transform.localPosition.y,
+                y => printPage.transform.localPosition = new Vector3(0f, y, 0f),
+                Math.Min(pageNumber, pagesToReachMaxOffset) *
+                    (printedPagesMaxOffsetY / pagesToReachMaxOffset) - printedPagesMaxOffsetY / 2f,
                 PrintDuration
-                    - delayBetweenPrintingPages,
-                TweenScaleFunctions.QuadraticEaseOut,
-                (tween) => printPage.transform.localPosition = tween.CurrentValue);
+                    - delayBetweenPrintingPages).SetEase(Ease.OutQuad);
 
             sfxPrintPage.Play();
         }
@@ -241,7 +252,20 @@ namespace DorteFen.Antarctic.Objectives.Printer
         [Server]
         private void ServerSetState(EPrintState newState)
         {
+            var oldState = printState;
             printState = newState;
+            // As the SyncVar's setter does on a host, a change runs the hook.
+            if (oldState != newState)
+                PrintStateChangedListener(oldState, newState);
+        }
+
+        [Server]
+        private void ServerSetProgress(float progress)
+        {
+            var oldProgress = progressNormalized;
+            progressNormalized = progress;
+            if (oldProgress != progress)
+                ProgressNormalizedChangedListener(oldProgress, progress);
         }
 
         private void ProgressNormalizedChangedListener(float oldValue, float newValue)
@@ -265,7 +289,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
             {
                 case EPrintState.InkError:
                     // Enable laptop interaction when ink error occurs
-                    interactableLaptop.IsInteractable = true;
+                    interactableLaptop.IsDisabled = false;
 
                     interactableInk.Show();
                     interactableJam.Hide();
@@ -275,7 +299,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
                     break;
                 case EPrintState.Printing:
                     // Disable laptop interaction when printing
-                    interactableLaptop.IsInteractable = false;
+                    interactableLaptop.IsDisabled = true;
 
                     interactableInk.Hide();
                     interactableJam.Hide();
@@ -285,7 +309,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
                     break;
                 case EPrintState.Jammed:
                     // Disable laptop interaction when jammed
-                    interactableLaptop.IsInteractable = false;
+                    interactableLaptop.IsDisabled = true;
 
                     interactableInk.Hide();
                     interactableJam.Show();
@@ -297,7 +321,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
                     break;
                 case EPrintState.Completed:
                     // Disable laptop interaction on completed printing
-                    interactableLaptop.IsInteractable = false;
+                    interactableLaptop.IsDisabled = true;
 
                     interactableInk.Hide();
                     interactableJam.Hide();
@@ -316,23 +340,8 @@ namespace DorteFen.Antarctic.Objectives.Printer
         private void OnCompleted()
         {
             interactableCollect.gameObject.SetActive(true);
-            interactableCollect.OnInteractTrigger.AddListener((controllerObject) =>
-            {
-                if (!controllerObject.TryGetComponent<ControllerInteraction>(out var controllerInteraction))
-                    return;
-
-                // Collecting only works for a controller whose entity has an OrigamiPVEContext.
-                // Other interactions are ignored.
-                if (controllerInteraction.separatedEntity.GetComponentInChildren<OrigamiPVEContext>()
-                    is not OrigamiPVEContext context)
-                    return;
-
-                // Each collect increments CandyCollected once, and then the printer object is
-                // deactivated.
-                context.InitiativeData.CandyCollected++;
-
-                gameObject.SetActive(false);
-            });
+            // Collecting the printed pages deactivates the printer object.
+            interactableCollect.interacted.AddListener(_ => gameObject.SetActive(false));
         }
     }
 }

@@ -294,6 +294,13 @@ namespace DorteFen.Antarctic.Objectives.Printer {
         // Methods
         //
 
+        /// <summary>
+        /// Shows the fix interaction (the printer's state needs it).
+        /// </summary>
+        public void Show() => gameObject.SetActive(true);
+
+        public void Hide() => gameObject.SetActive(false);
+
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 808984, RefRangeEnd = 808986, XrefRangeStart = 808974, XrefRangeEnd = 808984, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Init(ObjectivePrinter objectivePrinter)
@@ -318,7 +325,7 @@ namespace DorteFen.Antarctic.Objectives.Printer {
             // Two slots match the native parameter order, sender first and writer second. Swapping
             // them would pass each object where the other type is expected.
             nint* args = stackalloc nint[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(writer);
             nint num;
             // Looks up the implementation for the object's actual runtime class instead of calling

@@ -24,11 +24,12 @@ public class ObjectiveRecoverItemInteractable : MonoBehaviour, IInteractable {
     /// Throws if read before Init or an inspector assignment sets objectiveManager, since the step
     /// ID is taken from the owning objective rather than stored here.
     /// </summary>
-    public string ObjectiveStepID => objectiveManager.ObjectiveStepID;
+    public string ObjectiveStepID => objectiveManager.ObjectiveID;
 
     [field: SerializeField] public virtual UInt128 InGameID { get; set; }
     [field: SerializeField] public virtual bool IsDisabled { get; private set; }
     public virtual bool IsOnCooldown => false;
+    public bool UseCustomCursor => false;
 
     /// <summary>
     /// Explicit implementation so the interface exposes the component's own GameObject.
@@ -40,6 +41,16 @@ public class ObjectiveRecoverItemInteractable : MonoBehaviour, IInteractable {
     }
 
     #region IInteractable
+
+    public virtual bool CanInteract(IInteractionSender interactionSender, bool validateOnServer = true) => !IsDisabled;
+
+    /// <summary>
+    /// The item is picked up: its sound plays and the pickup event names the player.
+    /// </summary>
+    public virtual void OnInteract(IInteractionSender interactionSender, float cooldown, NetworkReader reader) {
+        pickupSound.Play();
+        objectPickedUp.Invoke(interactionSender as Player);
+    }
 
     /// <summary>
     /// Accepts every sender; subclasses that need conditions must override this and

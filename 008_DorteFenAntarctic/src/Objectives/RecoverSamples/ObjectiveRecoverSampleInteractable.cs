@@ -245,7 +245,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_ValidateInteraction_Public_Virtual_Final_New_Boolean_IInteractionSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
@@ -280,7 +280,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr exc = default(IntPtr);
             // Two argument slots, in the order of the native signature: sender first, then writer.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(writer);
             IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_GetCustomSyncData_Public_Virtual_Final_New_Void_IInteractionSender_NetworkWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -298,7 +298,7 @@ namespace DorteFen.Antarctic.Objectives.RecoverSamples
             IntPtr exc = default(IntPtr);
             // Argument order matches the native signature: sender, then reader.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
             IL2CPP.il2cpp_runtime_invoke(ObjectiveRecoverSampleInteractable.NativeMethodInfoPtr_OnInvalidInteraction_Public_Virtual_Final_New_Void_IInteractionSender_NetworkReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -130,7 +130,7 @@ public class ElectricBoxPuzzle : ContinuousInteractionBasic
     /// cannot call it.
     /// </summary>
     [HideFromIl2Cpp]
-    public override void Awake()
+    protected override void Awake()
     {
     }
 

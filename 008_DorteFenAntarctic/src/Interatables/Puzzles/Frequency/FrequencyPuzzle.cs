@@ -194,6 +194,10 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
             return true;
         }
 
+        public void ReceiveSyncData(double remoteTime, ArraySegment<byte> data)
+        {
+        }
+
         void OnCompleted()
         {
             IsCompleted = true;

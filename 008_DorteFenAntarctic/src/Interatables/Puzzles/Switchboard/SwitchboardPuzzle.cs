@@ -348,7 +348,7 @@ public class SwitchboardPuzzle : ContinuousInteractionBasic
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 822229, XrefRangeEnd = 822232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		InvokeNative(this, VirtualMethod(this, NativeMethodInfoPtr_Awake), null);
 	}

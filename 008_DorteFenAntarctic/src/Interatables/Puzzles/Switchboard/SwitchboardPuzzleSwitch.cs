@@ -16,7 +16,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Switchboard
         /// <summary>
         /// Reports the timer only; clicks are not blocked by it here.
         /// </summary>
-        public bool IsOnCooldown => cooldownTimer.IsCounting;
+        public bool IsOnCooldown => cooldownTimer.IsStarted && !cooldownTimer.IsCompleted;
 
         public Transform rotationTransform;
         public Vector3 localEulerOn;
@@ -46,6 +46,15 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Switchboard
         }
 
         void ButtonClickedListener() => SetTurnedOn(!IsTurnedOn);
+
+        /// <summary>
+        /// Turns the switch on or off: the lever rotates to its on or off angle.
+        /// </summary>
+        public void SetTurnedOn(bool isOn)
+        {
+            IsTurnedOn = isOn;
+            rotationTransform.DOLocalRotate(isOn ? localEulerOn : localEulerOff, rotationDuration).SetEase(rotationEase);
+        }
 
         public void SetInteractable(bool isInteractable)
         {

@@ -1,0 +1,19 @@
+// Stand-in for DOTween's shortcuts on engine components: a light's intensity and a transform's
+// local rotation tweened to an end value over a duration, run by DOTween.To.
+using UnityEngine;
+
+namespace DG.Tweening;
+
+public static class ShortcutExtensions
+{
+    public static Tweener DOIntensity(this Light target, float endValue, float duration) =>
+        DOTween.To(() => target.intensity, x => target.intensity = x, endValue, duration);
+
+    public static Tweener DOLocalRotate(this Transform target, Vector3 endValue, float duration)
+    {
+        var start = target.localRotation;
+        var end = Quaternion.Euler(endValue);
+        var t = 0f;
+        return DOTween.To(() => t, x => target.localRotation = Quaternion.Lerp(start, end, t = x), 1f, duration);
+    }
+}
