@@ -3,6 +3,15 @@
 // them: components added to GameObjects and frames run by the engine loop.
 using System.Reflection;
 using DorteFen.Antarctic.Animations;
+using DorteFen.Antarctic.Interatables;
+using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
+using DorteFen.Antarctic.Objectives.Printer;
+using DorteFen.Core.Interactions;
+using FMODUnity;
+using Il2CppInterop.Runtime;
+using Pathfinding;
+using UnityEngine.AI;
+using UnityEngine.UI;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Map.Animations;
 using DorteFen.Antarctic.Map.Generation;
@@ -121,5 +130,93 @@ public class AntarcticMapTests
         RunFrames(120);
         Assert.True(loop.objectsProgressValues[3] < last, "the last object wraps back to the start");
         Assert.InRange(row[0].position.x, -6f, -1f);
+    }
+
+    [Fact]
+    public void LockValidatorsRefuseInteractionWhileLockedAndBlockTheWay()
+    {
+        var door = new GameObject("Door");
+        var validator = new LockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>() };
+        validator.Lock();
+        Assert.False(validator.Validate((null, null)));
+        Assert.True(validator.navMeshObstacle.enabled);
+        validator.Unlock();
+        Assert.True(validator.Validate((null, null)));
+        Assert.False(validator.navMeshObstacle.enabled);
+
+        var locks = new InteractionLockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>(), navmeshCut = door.AddComponent<NavmeshCut>() };
+        locks.AddLock(new IInteractionLock(IL2CPP.NewObject(IntPtr.Zero)));
+        Assert.False(locks.Validate((null, null)));
+        Assert.True(locks.navmeshCut.enabled);
+        locks.Unlock();
+        Assert.True(locks.Validate((null, null)));
+        Assert.Equal(string.Empty, locks.GetCantInteractMessage(null));
+        Assert.False(locks.navMeshObstacle.enabled || locks.navmeshCut.enabled);
+    }
+
+    [Fact]
+    public void SwitchboardSwitchTogglesAndTurnsItsLever()
+    {
+        var panel = new GameObject("Switch");
+        var lever = new GameObject("Lever").transform;
+        var button = panel.AddComponent<Button>();
+        var sw = panel.AddComponent<SwitchboardPuzzleSwitch>();
+        sw.button = button;
+        sw.rotationTransform = lever;
+        sw.localEulerOn = new Vector3(0f, 0f, 45f);
+        sw.localEulerOff = new Vector3(0f, 0f, -45f);
+        sw.Init(null, 3, 12f, 2f, isOn: false);
+        RunFrames(10);
+        Assert.False(sw.IsTurnedOn);
+        Assert.Equal(315f, lever.localEulerAngles.z, 1);
+
+        button.onClick.Invoke();
+        RunFrames(10);
+        Assert.True(sw.IsTurnedOn);
+        Assert.Equal(45f, lever.localEulerAngles.z, 1);
+        Assert.Equal((byte)3, sw.ID);
+    }
+
+    [Fact]
+    public void PrinterPrintsThroughItsJamsToCompletion()
+    {
+        static T Part<T>(string name) where T : Component => new GameObject(name).AddComponent<T>();
+        var printer = Part<ObjectivePrinter>("Printer");
+        var laptop = printer.interactableLaptop = Part<InteractableLaptopPrinter>("Laptop");
+        var states = Enumerable.Range(0, 5).Select(i => new GameObject("Screen " + i)).ToArray();
+        var bar = laptop.gameObject.AddComponent<Image>();
+        foreach (var (field, value) in new (string, object)[] { ("uiStates", states), ("progressFillImage", bar), ("interactionSound", laptop.gameObject.AddComponent<StudioEventEmitter>()) })
+            typeof(InteractableLaptopPrinter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(laptop, value);
+        printer.interactableInk = Part<ObjectivePrinterFixInteractable>("Ink");
+        printer.interactableJam = Part<ObjectivePrinterFixInteractable>("Jam");
+        printer.interactableCollect = Part<InteractableObject>("Pages");
+        printer.interactableCollect.interacted = new UnityEventInteractionSender();
+        printer.interactableCollect.gameObject.SetActive(false);
+        printer.printPageToCopy = new GameObject("Page");
+        printer.printPagesParent = printer.transform;
+        printer.heatmapEntryPosition = printer.transform;
+        printer.sfxPrintStarted = printer.sfxPrinterInkError = printer.sfxPrinterJammed = printer.sfxPrintingCompleted = printer.sfxPrintPage = printer.gameObject.AddComponent<StudioEventEmitter>();
+        printer.numberOfJams = 1;
+        var states2 = new List<ObjectivePrinter.EPrintState>();
+        printer.StateChanged += (_, state) => states2.Add(state);
+
+        printer.Initialize();
+        laptop.Init(printer);
+        laptop.OnInteract(null, 0f, null);
+        RunFrames(60);
+        Assert.Equal(ObjectivePrinter.EPrintState.Printing, printer.State);
+        while (printer.State == ObjectivePrinter.EPrintState.Printing)
+            EngineLoop.RunFrame();
+        Assert.Equal(ObjectivePrinter.EPrintState.Jammed, printer.State);
+        Assert.True(printer.interactableJam.gameObject.activeSelf);
+        Assert.InRange(printer.ProgressNormalized, 0.35f, 0.65f);
+
+        printer.OnPrinterFixInteraction(ObjectivePrinter.EPrintState.Printing);
+        RunFrames(60 * 16);
+        Assert.Equal(new[] { ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Jammed, ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Completed }, states2);
+        Assert.Equal(1f, printer.ProgressNormalized);
+        Assert.True(printer.interactableCollect.gameObject.activeSelf);
+        Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
+        Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
     }
 }

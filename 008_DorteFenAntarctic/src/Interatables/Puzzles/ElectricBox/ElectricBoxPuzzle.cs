@@ -27,6 +27,12 @@ public class ElectricBoxPuzzle : ContinuousInteractionBasic
     [Serializable]
     public class PuzzlePiecePrefabsSet : Il2CppSystem.Object
     {
+        static PuzzlePiecePrefabsSet()
+        {
+            Il2CppClassPointerStore<PuzzlePiecePrefabsSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ElectricBoxPuzzle>.NativeClassPtr, "PuzzlePiecePrefabsSet");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PuzzlePiecePrefabsSet>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Allocates a new native object of this class and wraps it. Use this when creating the set
         /// from managed code.
@@ -214,6 +220,12 @@ public class ElectricBoxPuzzle : ContinuousInteractionBasic
     /// Allocates a new native ElectricBoxPuzzle and wraps it, in the same way as the
     /// PuzzlePiecePrefabsSet constructor.
     /// </summary>
+    static ElectricBoxPuzzle()
+    {
+        Il2CppClassPointerStore<ElectricBoxPuzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Antarctic.dll", "DorteFen.Antarctic.Interatables.Puzzles.ElectricBox", "ElectricBoxPuzzle");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElectricBoxPuzzle>.NativeClassPtr);
+    }
+
     public ElectricBoxPuzzle()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ElectricBoxPuzzle>.NativeClassPtr))
     {
