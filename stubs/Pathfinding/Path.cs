@@ -1,6 +1,6 @@
 // Stand-in for the A* Pathfinding Project's path requests: a path from a start to an end point,
 // its corners (vectorPath), its state and its callback. A request is searched at once by
-// AstarPath.StartPath; with no graph scanned it ends in an error with no corners.
+// AstarPath.StartPath; with no graph scanned it ends in an error with no corners or nodes.
 using UnityEngine;
 
 namespace Pathfinding
@@ -62,6 +62,16 @@ namespace Pathfinding
                 length += Vector3.Distance(vectorPath[i - 1], vectorPath[i]);
             return length;
         }
+
+        /// <summary>The nodes the path crosses, start to end (none: no graph is scanned).</summary>
+        public List<GraphNode> path = new();
+    }
+
+    public static class PathUtilities
+    {
+        /// <summary>Whether one can walk along the nodes: all of them lie on one graph.</summary>
+        public static bool IsPathPossible(List<GraphNode> nodes) =>
+            nodes.All(node => node != null && node.Graph == nodes[0].Graph);
     }
 
     /// <summary>A path from one point to another.</summary>

@@ -1,4 +1,6 @@
-// Stand-in for UnityEngine.LayerMask: a bit mask of layers, read and written through value.
+// Stand-in for UnityEngine.LayerMask: a bit mask of layers, read and written through value. The
+// project's layer list (its settings) is not here: the engine's built-in layers keep their
+// numbers, and each other layer name gets the next free user layer the first time it is asked for.
 namespace UnityEngine;
 
 [Serializable]
@@ -15,4 +17,19 @@ public struct LayerMask
     public static implicit operator LayerMask(int intVal) => new() { m_Mask = intVal };
 
     public static implicit operator int(LayerMask mask) => mask.m_Mask;
+
+    private static readonly List<string> LayerNames = new() { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null };
+
+    public static int NameToLayer(string layerName)
+    {
+        lock (LayerNames)
+        {
+            if (!LayerNames.Contains(layerName) && LayerNames.Count < 32)
+                LayerNames.Add(layerName);
+            return LayerNames.IndexOf(layerName);
+        }
+    }
+
+    public static int GetMask(params string[] layerNames) =>
+        layerNames.Select(NameToLayer).Where(layer => layer >= 0).Aggregate(0, (mask, layer) => mask | 1 << layer);
 }

@@ -89,4 +89,8 @@ public class Object : Il2CppSystem.Object
     public override int GetHashCode() => instanceId;
 
     public override string ToString() => $"{name} ({GetType().FullName})";
+
+    /// <summary>The loaded objects of a type, those on inactive objects only when asked.</summary>
+    public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
+        FindObjectsOfType<T>().Where(o => includeInactive || (o as Component)?.gameObject.activeInHierarchy != false).ToArray();
 }

@@ -13,9 +13,26 @@ namespace DorteFen.Core.Map
 
         public UnityEngine.Bounds worldSpaceBounds;
         /// <summary>
-        /// Only a pointer constructor exists, so instances come from the native side and are never
-        /// created here.
+        /// Wraps an instance from the native side.
         /// </summary>
         public BoxBounds(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// An oriented box of the given centre, full size and rotation (Euler angles), as a room
+        /// builds from its bounds colliders.
+        /// </summary>
+        public BoxBounds(UnityEngine.Vector3 center, UnityEngine.Vector3 size, UnityEngine.Vector3 eulerAngles)
+        {
+            Center = center;
+            Extents = size * 0.5f;
+            Rotation = UnityEngine.Quaternion.Euler(eulerAngles);
+        }
+
+        public UnityEngine.Vector3 Center { get; }
+
+        /// <summary>Half the box's size on each of its own axes.</summary>
+        public UnityEngine.Vector3 Extents { get; }
+
+        public UnityEngine.Quaternion Rotation { get; }
     }
 }

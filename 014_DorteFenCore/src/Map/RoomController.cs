@@ -5,6 +5,7 @@ using System.Linq;
 using Pathfinding;
 using UnityEngine;
 using DorteFen.Core.Players;
+using DorteFen.Core.Interactions.Gateways;
 using DorteFen.Core.Systems.Heatmaps;
 using Object = UnityEngine.Object;
 
@@ -79,18 +80,18 @@ public class RoomController : MonoBehaviour
             if (myRoomEntrance == null || mainRoomEntrance == null)
             {
                 var closestDoorsInfo = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
-                ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out DoorBehaviour _, RoomController.transform.position,
+                ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _, RoomController.transform.position,
                     false, out _,
                     closestDoorsInfo);
 
-                myRoomEntrance = closestDoorsInfo.Value?.DoorBehaviour.transform;
+                myRoomEntrance = closestDoorsInfo.value?.DoorBehaviour.transform;
 
                 var closestDoorsInfo2 = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
-                ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out DoorBehaviour _, mainRoom.transform.position,
+                ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _, mainRoom.transform.position,
                     false, out _,
                     closestDoorsInfo2);
 
-                mainRoomEntrance = closestDoorsInfo2.Value?.DoorBehaviour.transform;
+                mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
 
                 // The wait only happens while the manager's scene is still loaded, so an unloading
                 // scene does not keep this coroutine polling.
@@ -109,19 +110,19 @@ public class RoomController : MonoBehaviour
 
                         currentWaitDuration += Time.deltaTime;
 
-                        ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out DoorBehaviour _,
+                        ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _,
                             RoomController.transform.position,
                             false, out _,
                             closestDoorsInfo);
 
-                        myRoomEntrance = closestDoorsInfo.Value?.DoorBehaviour.transform;
+                        myRoomEntrance = closestDoorsInfo.value?.DoorBehaviour.transform;
 
-                        ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out DoorBehaviour _,
+                        ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _,
                             mainRoom.transform.position,
                             false, out _,
                             closestDoorsInfo2);
 
-                        mainRoomEntrance = closestDoorsInfo2.Value?.DoorBehaviour.transform;
+                        mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
                     }
 
                     // Only a timed-out wait marks the neighbour unreachable here. If the loop ends
@@ -156,9 +157,9 @@ public class RoomController : MonoBehaviour
                 {
                     Debug.Log(
                         $"Distance NavMesh from {RoomController.gameObject.name} to {mainRoom.gameObject.name} - INVALID|" +
-                        (PlayerManager.Local == null
+                        (Player.Local == null
                             ? "Exception - Local is null"
-                            : $"In the same room: {mainRoom.ContainsPosition(PlayerManager.Local.transform.position)}"),
+                            : $"In the same room: {mainRoom.ContainsPosition(Player.Local.transform.position)}"),
                         RoomController.gameObject);
                 }
 
@@ -173,9 +174,9 @@ public class RoomController : MonoBehaviour
             {
                 Debug.Log(
                     $"Distance NavMesh from {RoomController.gameObject.name} to {mainRoom.gameObject.name} - {distance}|" +
-                    (PlayerManager.Local == null
+                    (Player.Local == null
                         ? "Exception - Local is null"
-                        : $"In the same room: {mainRoom.ContainsPosition(PlayerManager.Local.transform.position)}"),
+                        : $"In the same room: {mainRoom.ContainsPosition(Player.Local.transform.position)}"),
                     RoomController.gameObject);
             }
         }
@@ -310,7 +311,7 @@ public class RoomController : MonoBehaviour
 
         foreach (var hidingSpot in HidingSpots)
         {
-            if (hidingSpot.CurrentPlayer == player)
+            if (hidingSpot.PlayerInside == player)
             {
                 hidingSpotController = hidingSpot;
                 return true;
@@ -329,7 +330,7 @@ public class RoomController : MonoBehaviour
 
         foreach (var hidingSpot in HidingSpots)
         {
-            if (hidingSpot.CurrentPlayer != null)
+            if (hidingSpot.PlayerInside != null)
             {
                 // Only occupied spots are matched, within 2 units (4 squared) of the position; the
                 // first such spot in array order wins.
@@ -451,7 +452,7 @@ public class RoomController : MonoBehaviour
         var position = GlobalWorldBounds.ClampPosition(transform.position);
         // Every room neighbour finder within 1011 units of the clamped position is gathered; only
         // those whose transform lies inside this room's boxes become neighbours.
-        var hits = Physics.OverlapSphere(position, 1011f, 1 << LayerMasks.GetMask(Layers.RoomNeighbourFinder));
+        var hits = Physics.OverlapSphere(position, 1011f, LayerMask.GetMask(Layers.RoomNeighbourFinder));
 
         foreach (var hit in hits)
         {
@@ -507,4 +508,7 @@ public class RoomController : MonoBehaviour
     }
 
     #endregion
+
+    /// <summary>The room's cell in the room grid (x, z), set in the scene.</summary>
+    public Vector2Int _MapPosition;
 }

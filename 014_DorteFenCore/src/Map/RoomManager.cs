@@ -11,6 +11,11 @@ namespace DorteFen.Core.Map
 
 		public Il2CppReferenceArray<RoomController> Rooms { get; private set; }
 
+		/// <summary>The room manager of the loaded level, which runs its rooms' navigation refreshes.</summary>
+		public static RoomManager Local { get; private set; }
+
+		private void Awake() => Local = this;
+
 		public override void GetObjectGridPositions(RoomController obj, Il2CppSystem.Collections.Generic.List<Vector2Int> outResult)
         {
 			outResult.Add(obj._MapPosition);

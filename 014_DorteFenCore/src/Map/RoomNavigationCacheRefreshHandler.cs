@@ -14,7 +14,7 @@ namespace DorteFen.Core.Map
 			for (int i = 0; i < roomsCount; i++)
 			{
 				RoomController roomController = rooms[i];
-				roomController.RefreshNavigationCache();
+				roomController.RefreshNeighbourNavigation();
 			}
 		}
 	}

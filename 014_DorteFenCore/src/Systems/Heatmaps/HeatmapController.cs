@@ -858,12 +858,70 @@ public class HeatmapController : MonoBehaviour
     }
 
     /// <summary>
-    /// Plain enum with values None = 0, Read = 1 and Write = 2.
+    /// Plain enum with values None = 0, Read = 1 and Write = 2; the plain layer names the same
+    /// three steps Idle, CalculatingNewTexture and CleaningUpOldData.
     /// </summary>
     public enum ETextureUpdateState
     {
         None,
         Read,
-        Write
+        Write,
+        Idle = None,
+        CalculatingNewTexture = Read,
+        CleaningUpOldData = Write
+    }
+
+    // What the plain HeatmapLayer asks of its controller: each layer's texture data, at its index,
+    // and the mapping between world points and the layer's pixels.
+
+    /// <summary>The texture data of each layer set up, at the layer's intensity index.</summary>
+    public readonly System.Collections.Generic.List<NativeArray<float>> heatmapTextureData = new();
+
+    /// <summary>Counts full updates of the layers (one each time the last layer is done).</summary>
+    public int TextureIndex { get; set; }
+
+    /// <summary>The world corner the textures start from (x, z): the lower corner of the bounds.</summary>
+    public Vector3 TextureMin => Bounds.min;
+
+    public float HotspotSpacing => heatmapManager.HotspotSpacing;
+
+    public HeatmapSettings Settings { get; } = new();
+
+    public int GetIntensityIndex(EHeatmapLayer layer) => (int)layer;
+
+    public bool Initialized(EHeatmapLayer layer) =>
+        GetIntensityIndex(layer) < heatmapTextureData.Count && heatmapTextureData[GetIntensityIndex(layer)]?.IsCreated == true;
+
+    /// <summary>Gives a layer its controller, its lists and zeroed texture data (the controller's and the job's).</summary>
+    public void SetupHeatmapForLayer(HeatmapLayer layer)
+    {
+        layer.heatmapController = this;
+        layer.entries = new();
+        layer.hotspots = new();
+        layer.entriesToApplyNative = new NativeList<HeatmapEntryNative>(Allocator.Persistent);
+        layer.heatmapHotspotsNative = new NativeList<HeatmapHotspotNative>(Allocator.Persistent);
+        layer.heatmapHotspotsTempNative = new NativeList<HeatmapHotspotNative>(Allocator.Persistent);
+        layer.textureDataNative = new NativeArray<float>(new float[layer.textureWidth * layer.textureHeight], Allocator.Persistent);
+
+        while (heatmapTextureData.Count <= GetIntensityIndex(layer.Layer))
+            heatmapTextureData.Add(null);
+        heatmapTextureData[GetIntensityIndex(layer.Layer)] = new NativeArray<float>(new float[layer.textureWidth * layer.textureHeight], Allocator.Persistent);
+    }
+
+    /// <summary>The layer's pixel under a world point, clamped to the texture.</summary>
+    public int2 PointToTextureIndex(Vector3 point, HeatmapLayer layer) => new(
+        Mathf.Clamp(Mathf.FloorToInt((point.x - TextureMin.x) * layer.pixelsPerUnit), 0, layer.textureWidth - 1),
+        Mathf.Clamp(Mathf.FloorToInt((point.z - TextureMin.z) * layer.pixelsPerUnit), 0, layer.textureHeight - 1));
+
+    /// <summary>The world point at a layer's pixel, on the controller's height.</summary>
+    public Vector3 TextureIndexToPoint(int2 textureIndex, HeatmapLayer layer) => new(
+        TextureMin.x + textureIndex.x / layer.pixelsPerUnit, transform.position.y, TextureMin.z + textureIndex.y / layer.pixelsPerUnit);
+
+    /// <summary>The falloff of an entry's intensity at a third, two thirds and all of its radius.</summary>
+    public class HeatmapSettings
+    {
+        public float FalloffCurveFirst = 2f / 3f;
+        public float FalloffCurveSecond = 1f / 3f;
+        public float FalloffCurveThird;
     }
 }

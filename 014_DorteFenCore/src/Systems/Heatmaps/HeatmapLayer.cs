@@ -162,7 +162,8 @@ public class HeatmapLayer : Il2CppSystem.Object
                 // Move native hotspots into hotspots.
                 foreach (var native in heatmapHotspotsNative)
                 {
-                    hotspots.Add(new HeatmapHotspot(this, native));
+                    hotspots.Add(new HeatmapHotspot(Layer, heatmapController.TextureIndexToPoint(native.position, this),
+                        native.intensity, native.intensity / maxIntensityNative[0], Time.time));
                 }
                 heatmapHotspotsTempNative.Clear();
 
@@ -181,8 +182,8 @@ public class HeatmapLayer : Il2CppSystem.Object
                 maxIntensityNative.Dispose();
                 maxIntensityIndexNative.Dispose();
 
-                // Increment texture index per layer.
-                if (Layer == EHeatmapLayer.AttackIntensity)
+                // Increment texture index once all layers are updated (the last layer is Vision).
+                if (Layer == EHeatmapLayer.Vision)
                     heatmapController.TextureIndex++;
 
                 // Update heatmap texture.
@@ -233,7 +234,7 @@ public class HeatmapLayer : Il2CppSystem.Object
                 // Because the sentinel is float infinity cast to int, the starting index is an
                 // out-of-range integer, not a valid pixel index; it only gets a real value once
                 // the job writes a maximum.
-                maxIntensityIndexNative = new NativeArray<int>(new[] { -Mathf.Infinity.RoundToInt() }, Allocator.TempJob);
+                maxIntensityIndexNative = new NativeArray<int>(new[] { -Mathf.RoundToInt(Mathf.Infinity) }, Allocator.TempJob);
             
                 // The general rule is, the sooner to schedule a job it is, the better. 
                 heatmapUpdateHandle = new ApplyHeatmapEntriesJob
@@ -248,7 +249,7 @@ public class HeatmapLayer : Il2CppSystem.Object
                     maxIntensity = maxIntensityNative,
                     maxIntensityIndex = maxIntensityIndexNative,
                     hotspotSpacing = heatmapController.HotspotSpacing,
-                    hotspotDetectionThreshold = HeatmapConstants.HOTSPOT_DETECTION_THRESHOLD,
+                    hotspotDetectionThreshold = HeatmapManager.MIN_HOTSPOT_INTENSITY,
                     falloffCurveFirst = heatmapController.Settings.FalloffCurveFirst,
                     falloffCurveSecond = heatmapController.Settings.FalloffCurveSecond,
                     falloffCurveThird = heatmapController.Settings.FalloffCurveThird,

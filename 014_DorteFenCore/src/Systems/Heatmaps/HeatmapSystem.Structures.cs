@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using Unity.Mathematics;
+using UnityEngine;
 
 namespace DorteFen.Core.Systems.Heatmaps
 {
@@ -12,6 +13,17 @@ namespace DorteFen.Core.Systems.Heatmaps
         [FieldOffset(0)] public int2 position;
         [FieldOffset(8)] public int radiusInPixels;
         [FieldOffset(12)] public float intensity;
+
+        /// <summary>
+        /// The entry in world units on the texture's plane (x, z), rounded; the job that applies it
+        /// scales position and radius by the layer's pixels per unit.
+        /// </summary>
+        public static HeatmapEntryNative Create(HeatmapEntry entry) => new()
+        {
+            position = new int2(Mathf.RoundToInt(entry.position.x), Mathf.RoundToInt(entry.position.z)),
+            radiusInPixels = Mathf.CeilToInt(entry.radius),
+            intensity = entry.intensity
+        };
     }
 
     /// <summary>
