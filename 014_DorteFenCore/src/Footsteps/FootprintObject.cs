@@ -323,7 +323,7 @@ public class FootprintObject : MonoBehaviour
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<CanSeeObjectValidator>(obj);
+				result = (CanSeeObjectValidator)DelegateSupport.ManagedTarget(obj);
 			}
 			return result;
 		}
@@ -331,7 +331,7 @@ public class FootprintObject : MonoBehaviour
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule: the validator reference must go through the write barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(FootprintObject.NativeFieldInfoPtr_canSeeObjectValidator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(FootprintObject.NativeFieldInfoPtr_canSeeObjectValidator)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(value)));
 		}
 	}
 
