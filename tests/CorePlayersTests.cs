@@ -388,4 +388,54 @@ public unsafe class CorePlayersTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void FuelContainerFillsTheHeldFuelObjectWhichThenDrains()
+    {
+        var manager = StartHost();
+        var level = new GameObject("Level").AddComponent<LevelManager>();
+        try
+        {
+            var player = SpawnLocalPlayer();
+            EngineLoop.RunFrame();
+            var lamp = Item(7);
+            var lampKind = ScriptableObject.CreateInstance<InventoryItemSO>();
+            Serialize(lamp, "<Item>k__BackingField", lampKind);
+            var fuel = lamp.gameObject.AddComponent<ItemFuelObject>();
+            Serialize(fuel, "<InventoryItem>k__BackingField", lamp);
+            Serialize(fuel, "<MaxFuel>k__BackingField", 10f);
+            Serialize(fuel, "<CanBeRefueled>k__BackingField", true);
+            var can = Item(8);
+            var container = can.gameObject.AddComponent<ItemFuelContainer>();
+            container.validFuelItems = new() { lampKind };
+            container.cachedComponents = new();
+            container.cachedComponents.Components[7] = fuel;
+            container.item = can;
+            foreach (var item in new[] { lamp, can })
+            {
+                item.PickUp(player);
+                player.Inventory.AddItem(item);
+            }
+            Assert.True(container.CanRefillFuelObject(out var fuelObjectID));
+            Assert.True(fuelObjectID == 7UL);
+
+            // A refuel message names the fuel object: its tank is filled.
+            var writer = NetworkWriterPool.Get();
+            writer.WriteUInt(7);
+            var reader = NetworkReaderPool.Get(writer.ToArraySegment());
+            typeof(ItemFuelContainer).GetMethod("OnRefuelMessageReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(container, new object[] { reader });
+            Assert.Equal(10f, fuel.Fuel);
+            Assert.False(container.CanRefillFuelObject(out _));
+
+            Assert.Equal(4f, fuel.RemoveFuel(4f));
+            Assert.Equal(0.6f, fuel.GetNormalizedFuelLevel(), 3);
+            Assert.Equal(6f, fuel.RemoveFuel(9f));
+            Assert.Equal(0f, fuel.Fuel);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(level.gameObject);
+            Stop(manager);
+        }
+    }
 }

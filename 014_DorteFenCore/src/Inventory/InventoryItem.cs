@@ -85,9 +85,26 @@ namespace DorteFen.Core.Inventory
 
         public EInventoryItemState ItemState
         {
-            get;
-            private set;
+            get => itemState;
+            private set
+            {
+                EInventoryItemState previousState = itemState;
+                itemState = value;
+                OnItemStateChanged?.Invoke(previousState, value);
+            }
         }
+
+        private EInventoryItemState itemState;
+
+        /// <summary>
+        /// Raised with the previous and the new state each time the item's state is set.
+        /// </summary>
+        public event Action<EInventoryItemState, EInventoryItemState> OnItemStateChanged;
+
+        /// <summary>
+        /// The hands the item may be held in.
+        /// </summary>
+        public ItemSlot.Flags validSlots;
 
         public VRInteractable VRInteractable
         {

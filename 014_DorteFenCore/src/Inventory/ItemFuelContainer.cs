@@ -1,5 +1,7 @@
 using System;
+using DorteFen.Core.Data;
 using DorteFen.Core.Network;
+using DorteFen.Core.Inputs;
 using DorteFen.Core.UI.InGame;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
@@ -30,19 +32,17 @@ public partial class ItemFuelContainer : MonoBehaviour
     public virtual void Init(InventoryItem item)
     {
         this.item = item;
-        InputHintData = InputHintData.Init()
-            .SetData(InputHintManager.Instance.FindData(inputHintKey))
-            .SetInventoryItem(item)
-            .SetCanDisplay(CanRefillFuelObjectUIHint);
+        InputHintData = new InputHintData(inputHintKey, PlayerInputHandler._input.m_Game.FindAction(inputHintKey),
+            CanRefillFuelObjectUIHint);
         item.OnItemStateChanged += OnItemStateChanged;
     }
 
     public virtual void OnPickup()
     {
         item.validSlots = ItemSlot.Flags.Left | ItemSlot.Flags.Right;
-        // Replays the current state as if coming from None, so locks and hints match an item that
-        // was picked up while already in some state.
-        OnItemStateChanged(EInventoryItemState.None, item.ItemState);
+        // Replays the current state as if coming from the ground, so locks and hints match an item
+        // that was picked up while already in some state.
+        OnItemStateChanged(EInventoryItemState.Pickup, item.ItemState);
     }
 
     protected virtual bool CanRefillFuelObjectUIHint() =>
@@ -67,8 +67,8 @@ public partial class ItemFuelContainer : MonoBehaviour
         // The first byte selects the handler. Changing EMessageType values breaks the wire format
         // for peers.
         writer.WriteByte((byte)EMessageType.FuelObjectSync);
-        writer.WriteUInt128(CurrentFuelObject.ItemReplicatorNetID);
-        writer.WriteFloat(CurrentFuelObject.FuelLevel);
+        writer.WriteUInt128(CurrentFuelObject.InventoryItem.InGameID);
+        writer.WriteFloat(CurrentFuelObject.GetNormalizedFuelLevel());
         NetworkClient.Send(new MessageBase.Packed
         {
             array = writer.ToArraySegment()
@@ -97,10 +97,8 @@ public partial class ItemFuelContainer : MonoBehaviour
 
     protected virtual void RefuelLogic(ItemFuelObject itemFuelObject)
     {
-        // A refuel always sets a full tank (1 on the 0..1 scale), not an increment. ServerDirty
-        // flags the object for replication.
-        itemFuelObject.FuelLevel = 1f;
-        itemFuelObject.ServerDirty = true;
+        // A refuel always fills the tank, not an increment.
+        itemFuelObject.AddFuel(itemFuelObject.MaxFuel);
     }
 
     public enum EMessageType : byte

@@ -112,17 +112,15 @@ public class ItemFuelObject : MonoBehaviour
 
         if (inventoryItem != null)
         {
-            FacilityItemManager facilityItemManager = FacilityItemManager.GetItemManager(UnityEngine.Object.FindObjectOfType<InventoryManager>().Facility);
+            DorteFen.Core.Players.PlayerInventory playerInventory = inventoryItem.Owner?.Inventory;
 
-            if (facilityItemManager != null)
+            if (playerInventory != null)
             {
-                // The world copy is placed one unit in front of this object and is spawned before
-                // the inventory entry is deleted.
-                GameObject gameObject = UnityEngine.Object.Instantiate(inventoryItem.WorldItem, transform.position + transform.forward, transform.rotation);
+                // The item is its own world object: it leaves its owner's inventory and is
+                // dropped one unit in front of this object.
+                playerInventory.RemoveItem(inventoryItem);
 
-                NetworkServer.Spawn(gameObject);
-
-                InventorySystem.InventorySystem.DeleteItem(inventoryItem.ItemSerial);
+                inventoryItem.Drop(transform.position + transform.forward);
             }
         }
     }

@@ -306,4 +306,19 @@ public class InputHintData : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_InputAction_Func_1_Boolean_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetHintContentKey_Public_Void_String_0;
+
+	/// <summary>
+	/// A hint of the text under its key, for an action, shown while isActionActiveFunc says so.
+	/// </summary>
+	public unsafe InputHintData(string hintContentKey, InputAction inputAction, Func<bool> isActionActiveFunc, bool skipPlayerStateCheck = false)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputHintData>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(hintContentKey);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(inputAction);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<bool>>(isActionActiveFunc));
+		args[3] = (IntPtr)(&skipPlayerStateCheck);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_InputAction_Func_1_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
 }
