@@ -647,4 +647,31 @@ public unsafe partial class Animator : Behaviour
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetLayerWeight_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "GetLayerWeight", "System.Single", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_SetLayerWeight_Public_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetLayerWeight", "System.Void", "System.Int32", "System.Single");
+
+    /// <summary>
+    ///   <para>The weight of a layer.</para>
+    /// </summary>
+    public float GetLayerWeight(int layerIndex)
+    {
+        var __params = stackalloc void*[1];
+        __params[0] = &layerIndex;
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLayerWeight_Public_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+        return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
+    }
+
+    /// <summary>
+    ///   <para>Sets the weight of a layer.</para>
+    /// </summary>
+    public void SetLayerWeight(int layerIndex, float weight)
+    {
+        var __params = stackalloc void*[2];
+        __params[0] = &layerIndex;
+        __params[1] = &weight;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLayerWeight_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
 }

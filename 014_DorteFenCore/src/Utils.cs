@@ -15,6 +15,7 @@ using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.SceneManagement;
 using DorteFen.Core.Players;
 using Random = Il2CppSystem.Random;
+using IEnumerator = System.Collections.IEnumerator;
 
 namespace DorteFen.Core
 {
@@ -146,9 +147,9 @@ namespace DorteFen.Core
 
             var shuffledItems = new Il2CppSystem.Collections.Generic.List<T>();
             foreach (T value in items
-                .Select(wi => new { wi.value, wi.weight, order = random.NextDouble() / wi.weight })
+                .Select(wi => new { wi.Value, wi.Weight, order = random.NextDouble() / wi.Weight })
                 .OrderBy(x => x.order)
-                .Select(x => x.value))
+                .Select(x => x.Value))
             {
                 shuffledItems.Add(value);
             }
@@ -157,12 +158,12 @@ namespace DorteFen.Core
 
         public static float Next(this Random random, FloatRange01 floatRange)
         {
-            return Mathf.Lerp(floatRange.GetMin(), floatRange.GetMax(), (float)random.NextDouble());
+            return Mathf.Lerp(floatRange.min, floatRange.max, (float)random.NextDouble());
         }
 
         public static float Next(this Random random, FloatRange floatRange)
         {
-            return Mathf.Lerp(floatRange.GetMin(), floatRange.GetMax(), (float)random.NextDouble());
+            return Mathf.Lerp(floatRange.min, floatRange.max, (float)random.NextDouble());
         }
 
         // Runs a IEnumerator synchronously in Unity.
@@ -336,7 +337,7 @@ namespace DorteFen.Core
 
         public static void EaseIntoPosition(this Transform transform, Transform targetPosition, float easeInTime, Ease ease)
         {
-            transform.StartCoroutine(transform.EaseIntoPositionCoroutine(targetPosition, easeInTime, ease));
+            transform.GetComponent<MonoBehaviour>().StartCoroutine(transform.EaseIntoPositionCoroutine(targetPosition, easeInTime, ease));
         }
 
         public static IEnumerator EaseIntoPositionCoroutine(this Transform transform, Transform targetPosition, float easeInTime, AnimationCurve easeCurve, bool rotate=false)
@@ -371,48 +372,48 @@ namespace DorteFen.Core
         {
             if (easeInTime <= 0)
             {
-                player.characterController.Detach();
-                player.characterController.SetPosition(targetPosition);
+                player.CharacterController.enabled = false;
+                player.SetPosition(targetPosition);
                 if (targetRotation != null)
                 {
-                    player.RotateAsUsual(targetRotation.Value);
+                    player.SetRotation(targetRotation.Value);
                 }
 #if !UNITY_EDITOR
                 yield return new WaitForEndOfFrame();
 #endif
-                player.characterController.Attach();
+                player.CharacterController.enabled = true;
                 yield break;
             }
 
-            player.characterController.Detach();
+            player.CharacterController.enabled = false;
             yield return null;
 
             float _lerpTimer = 0f;
-            Vector3 _startPosition = player.playerTransform.position;
-            Quaternion _startRotation = player.playerTransform.rotation;
+            Vector3 _startPosition = player.transform.position;
+            Quaternion _startRotation = player.transform.rotation;
 
             while (_lerpTimer < easeInTime)
             {
                 Vector3 newPosition = Utils.Ease(_lerpTimer, _startPosition, targetPosition, easeInTime, ease);
-                player.characterController.SetPosition(newPosition);
+                player.SetPosition(newPosition);
                 if (targetRotation != null)
                 {
                     Quaternion newRotation = Quaternion.Lerp(_startRotation, targetRotation.Value, _lerpTimer / easeInTime);
-                    player.RotateAsUsual(newRotation);
+                    player.SetRotation(newRotation);
                 }
                 _lerpTimer += Time.deltaTime;
                 yield return null;
             }
 
-            player.characterController.SetPosition(targetPosition);
+            player.SetPosition(targetPosition);
             if (targetRotation != null)
             {
-                player.RotateAsUsual(targetRotation.Value);
+                player.SetRotation(targetRotation.Value);
             }
 #if !UNITY_EDITOR
             yield return new WaitForEndOfFrame();
 #endif
-            player.characterController.Attach();
+            player.CharacterController.enabled = true;
         }
     }
 }

@@ -20,6 +20,9 @@ public class Object : Il2CppObjectBase
     public override bool Equals(object obj) => obj is Object other ? Equals(other) : false;
 
     public override int GetHashCode() => Pointer.GetHashCode();
+
+    /// <summary>The object's type, as the interop reflection sees it.</summary>
+    public Type GetIl2CppType() => Type.Of(GetType());
 }
 
 /// <summary>Base of the wrapped value types (boxed natively).</summary>

@@ -21,6 +21,8 @@ public class AnimatorControllerParameter : Il2CppSystem.Object
     public AnimatorControllerParameter(IntPtr pointer) : base(pointer)
     {
     }
+
+    public string name { get; set; }
 }
 
 /// <summary>The legacy Animation component. Animation playback is not here: Play starts nothing,

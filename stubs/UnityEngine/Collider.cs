@@ -15,4 +15,11 @@ public class Collider : Component
     public bool enabled { get; set; } = true;
 
     public PhysicsMaterial sharedMaterial { get; set; }
+
+    /// <summary>A ray cast at this collider alone (no physics here: it hits nothing).</summary>
+    public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+    {
+        hitInfo = default;
+        return false;
+    }
 }

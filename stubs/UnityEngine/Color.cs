@@ -27,6 +27,8 @@ public struct Color : IEquatable<Color>
     public static bool operator ==(Color a, Color b) => a.Equals(b);
     public static bool operator !=(Color a, Color b) => !a.Equals(b);
 
+    public static Color operator *(Color a, float b) => new(a.r * b, a.g * b, a.b * b, a.a * b);
+
     public bool Equals(Color other) => r == other.r && g == other.g && b == other.b && a == other.a;
     public override bool Equals(object other) => other is Color c && Equals(c);
     public override int GetHashCode() => HashCode.Combine(r, g, b, a);

@@ -71,6 +71,8 @@ public sealed class GameObject : Object
 
     public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
+    public Component AddComponent(Il2CppSystem.Type componentType) => AddComponent(componentType.ManagedType);
+
     public Component AddComponent(Type componentType)
     {
         var ctor = componentType.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);

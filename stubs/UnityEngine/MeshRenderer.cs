@@ -45,6 +45,10 @@ public class MaterialPropertyBlock : Il2CppSystem.Object
     public readonly Dictionary<int, float> Floats = new();
 
     public void SetFloat(int nameID, float value) => Floats[nameID] = value;
+
+    public readonly Dictionary<string, Color> Colors = new();
+
+    public void SetColor(string name, Color value) => Colors[name] = value;
 }
 
 public class SpriteRenderer : Renderer

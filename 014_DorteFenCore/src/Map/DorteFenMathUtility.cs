@@ -29,11 +29,3 @@ public static class GlobalWorldBounds
 {
     public static Vector3 ClampPosition(Vector3 position) => position;
 }
-
-/// <summary>
-/// The names of the physics layers the game's code asks for.
-/// </summary>
-public static class Layers
-{
-    public const string RoomNeighbourFinder = "RoomNeighbourFinder";
-}

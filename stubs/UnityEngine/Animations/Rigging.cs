@@ -1,5 +1,5 @@
 // Stand-in for Unity's Animation Rigging package (UnityEngine.Animations.Rigging): the rig builder,
-// its layers and rigs and the multi-aim constraint, as wrapped objects the IK wrapper and the transform modifiers hold. Animation is not evaluated here.
+// its layers and rigs and the multi-aim constraint, as wrapped objects the IK wrapper and the transform modifiers hold. Animation is not evaluated here; a builder lists its layers, a layer its rig.
 namespace UnityEngine.Animations.Rigging;
 
 public class RigBuilder : MonoBehaviour
@@ -7,6 +7,8 @@ public class RigBuilder : MonoBehaviour
     public RigBuilder(IntPtr pointer) : base(pointer)
     {
     }
+
+    public List<RigLayer> layers { get; } = new();
 }
 
 public class Rig : MonoBehaviour
@@ -21,6 +23,8 @@ public class RigLayer : Il2CppSystem.Object
     public RigLayer(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Rig rig { get; set; }
 }
 
 public class MultiAimConstraint : MonoBehaviour
