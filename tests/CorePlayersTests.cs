@@ -9,6 +9,13 @@ using DorteFen.Core.Players;
 using DorteFen.Core;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Players.Animation;
+using DorteFen.Core.Inputs;
+using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.UI;
+using DorteFen.Core.UI.InGame;
+using TMPro;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
@@ -434,6 +441,83 @@ public unsafe class CorePlayersTests
         }
         finally
         {
+            UnityEngine.Object.DestroyImmediate(level.gameObject);
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void InputHintShowsItsActionsBoundControlAndFollowsARebinding()
+    {
+        Start.Boot.Launch();
+        var go = new GameObject("Hint");
+        try
+        {
+            go.SetActive(false);
+            var hint = go.AddComponent<InputHintUIObject>();
+            hint.inputText = Child<TMP_Text>(go, "Text");
+            hint.inputGlyphImage = Child<Image>(go, "Glyph");
+            var jump = new InputActionMap("Game").AddAction("Jump");
+            jump.AddBinding("<Keyboard>/space");
+            hint.inputActionRef = InputActionReference.Create(jump);
+            go.SetActive(true);
+            EngineLoop.RunFrame();
+
+            // No icon asset is here: the hint shows its binding as text.
+            hint.SetInputAction(jump);
+            Assert.Equal("SPACE", hint.inputText.text);
+
+            // A completed rebinding tells the input handler, whose listeners refresh.
+            jump.ApplyBindingOverride(0, "<Keyboard>/enter");
+            PlayerInputHandler.OnInputBindingChanged(null);
+            Assert.Equal("ENTER", hint.inputText.text);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void InventorySlotsShowTheItemsHeldAndTheSelectedOne()
+    {
+        var manager = StartHost();
+        var level = new GameObject("Level").AddComponent<LevelManager>();
+        var hud = new GameObject("HUD");
+        try
+        {
+            var controller = hud.AddComponent<InventoryUIController>();
+            var prefab = Child<InventoryUISlot>(hud, "Slot");
+            prefab.iconImage = Child<Image>(prefab.gameObject, "Icon");
+            prefab.selectionFrame = Child<RectTransform>(prefab.gameObject, "Frame").gameObject;
+            controller.inventoryUISlotPrefab = prefab.gameObject;
+            controller.inventoryUISlotParent = Child<RectTransform>(hud, "Slots");
+            controller.selectedItemNameText = Child<TMP_Text>(hud, "Name");
+            controller.selectedItemNameObject = controller.selectedItemNameText.gameObject;
+            EngineLoop.RunFrame();
+            var player = SpawnLocalPlayer();
+            EngineLoop.Run(2);
+            var slots = controller.inventoryUISlots;
+            Assert.Equal(4, slots.Length);
+
+            var lamp = Item(5);
+            var kind = ScriptableObject.CreateInstance<InventoryItemSO>();
+            Serialize(kind, "<ItemName>k__BackingField", new LocalisedString("item_lamp", "Lamp"));
+            Serialize(lamp, "<Item>k__BackingField", kind);
+            lamp.PickUp(player);
+            player.Inventory.AddItem(lamp);
+            Assert.Same(lamp, slots[0].Item);
+            Assert.Null(slots[1].Item);
+
+            player.Inventory.SetSelectedItemIndex(0);
+            Assert.True(slots[0].isSelected && slots[0].selectionFrame.activeSelf);
+            Assert.False(slots[1].isSelected || slots[1].selectionFrame.activeSelf);
+            Assert.Equal("Lamp", controller.selectedItemNameText.text);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(hud);
             UnityEngine.Object.DestroyImmediate(level.gameObject);
             Stop(manager);
         }

@@ -1,5 +1,6 @@
 // Stand-in for DOTween's shortcuts on engine components: a light's intensity and a transform's
-// local rotation, position and rotation tweened to an end value over a duration, run by DOTween.To.
+// local rotation, position and rotation tweened to an end value over a duration, run by DOTween.To;
+// a punch of the scale goes out by the punch and back to the start, easing off.
 using UnityEngine;
 
 namespace DG.Tweening;
@@ -27,5 +28,11 @@ public static class ShortcutExtensions
     {
         var start = target.rotation;
         return DOTween.To(() => 0f, t => target.rotation = Quaternion.Slerp(start, endValue, t), 1f, duration);
+    }
+
+    public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration)
+    {
+        var start = target.localScale;
+        return DOTween.To(() => 0f, t => target.localScale = start + punch * (MathF.Sin(t * MathF.PI) * (1f - t)), 1f, duration);
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for TextMesh Pro's TMP_Text: a UI text element holding its text. Nothing is drawn.
+// Stand-in for TextMesh Pro's TMP_Text: a UI text element holding its text and its font material
+// (whose keywords it keeps). Nothing is drawn.
 using UnityEngine.UI;
 
 namespace TMPro;
@@ -14,4 +15,8 @@ public class TMP_Text : MaskableGraphic
     }
 
     public virtual string text { get; set; } = "";
+
+    public void SetText(string sourceText) => text = sourceText;
+
+    public Material fontMaterial { get; set; } = new(IL2CPP.NewObject(IntPtr.Zero));
 }

@@ -15,6 +15,11 @@ public class Graphic : UIBehaviour
     }
 
     public virtual Color color { get; set; } = Color.white;
+
+    /// <summary>Fades the graphic's drawn tint to a colour (nothing is drawn).</summary>
+    public void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha)
+    {
+    }
 }
 
 public class MaskableGraphic : Graphic

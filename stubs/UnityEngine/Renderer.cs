@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Renderer (a wrapped engine component) and Material (a wrapped engine
-// asset). Rendering is not here: the tasks only name the types.
+// asset, which keeps the shader keywords set on it). Rendering is not here.
 namespace UnityEngine;
 
 public class Renderer : Component
@@ -20,4 +20,12 @@ public class Material : Object
     public Material(IntPtr pointer) : base(pointer)
     {
     }
+
+    private readonly HashSet<string> keywords = new();
+
+    public void EnableKeyword(string keyword) => keywords.Add(keyword);
+
+    public void DisableKeyword(string keyword) => keywords.Remove(keyword);
+
+    public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
 }

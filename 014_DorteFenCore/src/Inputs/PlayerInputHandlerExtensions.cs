@@ -43,4 +43,25 @@ public static class PlayerInputHandlerExtensions
     /// </summary>
     public static int ItemSelectionIndex(this InputConfig.GameActions actions) =>
         Array.FindIndex(new[] { actions.SelectItem1, actions.SelectItem2, actions.SelectItem3, actions.SelectItem4, actions.SelectItem5 }, action => action.triggered);
+
+    /// <summary>
+    /// The index of the action's binding for the devices in use: its first gamepad binding while a
+    /// controller is used, else its first keyboard or mouse binding (the first binding when it has
+    /// none of that kind).
+    /// </summary>
+    public static int GetInputBindingIndex(this PlayerInputHandler handler, InputActionReference actionReference)
+    {
+        var bindings = actionReference.action.bindings.ToList();
+        var index = bindings.FindIndex(binding => IsKeyboardOrMouse(binding.effectivePath) != PlayerInputHandler.IsUsingController);
+        return Math.Max(index, 0);
+    }
+
+    private static bool IsKeyboardOrMouse(string path) =>
+        path != null && (path.ToUpper().Contains("KEYBOARD") || path.ToUpper().Contains("MOUSE"));
+
+    /// <summary>
+    /// The icon of a binding's control from the handler's gamepad icons. The icons are an asset
+    /// that is not here, so no binding has one and a hint shows its binding as text.
+    /// </summary>
+    public static UnityEngine.Sprite GetGlyphFromInputBinding(this PlayerInputHandler handler, InputAction action, int bindingIndex) => null;
 }

@@ -1,6 +1,7 @@
 using System;
-using ALMenuSystem;
 using DG.Tweening;
+using DorteFen.Core.Inputs;
+using DorteFen.Core.Systems.Localisation;
 using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -13,13 +14,15 @@ public class InputHintUIObject : MonoBehaviour
     private void Start()
     {
         // Rebinding elsewhere reruns Refresh, so the hint follows remapped controls.
-        PlayerCtrl.Instance.input.OnBindingChanged += InputBindingChangedListener;
+        Global.PlayerInputHandler.add_InputBindingChanged(bindingChangedListener ??= (Action)InputBindingChangedListener);
     }
 
     private void OnDestroy()
     {
-        PlayerCtrl.Instance.input.OnBindingChanged -= InputBindingChangedListener;
+        Global.PlayerInputHandler.remove_InputBindingChanged(bindingChangedListener);
     }
+
+    private PlayerInputHandler.RebindCompletedHandler bindingChangedListener;
 
     private void InputBindingChangedListener()
     {
@@ -47,26 +50,26 @@ public class InputHintUIObject : MonoBehaviour
     {
         if (inputActionRef is null)
         {
-            inputText.SetText("NO ACTION".Localized());
+            inputText.SetText(new LocalisedString("NO ACTION"));
             return;
         }
 
-        int bindingIndex = PlayerCtrl.Instance.input.GetInputBindingIndex(inputActionRef);
+        int bindingIndex = Global.PlayerInputHandler.GetInputBindingIndex(inputActionRef);
 
-        Sprite glyphFromInputBinding = PlayerCtrl.Instance.input.GetGlyphFromInputBinding(inputAction, bindingIndex);
+        Sprite glyphFromInputBinding = Global.PlayerInputHandler.GetGlyphFromInputBinding(inputAction, bindingIndex);
 
         if (glyphFromInputBinding is null)
         {
             if (!string.IsNullOrEmpty(inputActionRef.action.name))
             {
-                // Falls back to the binding path as readable text without the device name,
-                // upper-cased. The index comes from inputActionRef while the bindings come from
+                // Falls back to the bound path (the player's rebinding, if any) as readable text
+                // without the device name, upper-cased. The index comes from inputActionRef while the bindings come from
                 // the inputAction field, so both must refer to the same action.
-                inputText.SetText(InputControlPath.ToHumanReadableString(inputAction.bindings[bindingIndex].path, InputControlPath.HumanReadableStringOptions.OmitDevice).ToUpper());
+                inputText.SetText(InputControlPath.ToHumanReadableString(inputAction.bindings[bindingIndex].effectivePath, InputControlPath.HumanReadableStringOptions.OmitDevice).ToUpper());
             }
             else
             {
-                inputText.SetText($"MISSING: {inputActionRef.name}".Localized());
+                inputText.SetText(new LocalisedString($"MISSING: {inputActionRef.name}"));
             }
             
             inputGlyphImage.sprite = null;
