@@ -62,6 +62,11 @@ namespace DorteFen.Core.Players.Customization {
 				yield break;
 			}
 
+			// The loaded item is put on its body part, and its body-part objects are kept so that it
+			// can be taken off again.
+			itemRef.GameObject = Instantiate(handle.Result, Array.Find(playerPrefab.transformList.ToArray(), t => t.bodyPart == item.BodyPart).transform);
+			itemRef.StoreChilds();
+
 			currentItems.Add(itemRef);
 
 			onComplete?.Invoke(true, item);
@@ -214,15 +219,16 @@ namespace DorteFen.Core.Players.Customization {
 			public CustomizationItem Item { get; }
 			public AsyncOperationHandle<GameObject> Handle { get; }
 			/// <summary>
-			/// For entries made with a default handle, such as the preset defaults, there is no
-			/// loaded result behind this.
+			/// The item's object on the body: the copy of the loaded result put there. For entries
+			/// made with a default handle, such as the preset defaults, there is none.
 			/// </summary>
-			public GameObject GameObject => Handle.Result;
+			public GameObject GameObject { get; set; }
 			public List<Transform> childs;
 
 			public CustomizationItemRef(CustomizationItem item, AsyncOperationHandle<GameObject> handle) {
 				Item = item;
 				Handle = handle;
+				GameObject = handle.Result;
 			}
 
 			public void StoreChilds() {
