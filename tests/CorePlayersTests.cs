@@ -10,6 +10,9 @@ using DorteFen.Core;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Players.Animation;
 using DorteFen.Core.Inputs;
+using DorteFen.Core.Footsteps;
+using DorteFen.Core.Interactions.Gateways;
+using DorteFen.Core.Map;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.UI;
 using DorteFen.Core.UI.InGame;
@@ -520,6 +523,85 @@ public unsafe class CorePlayersTests
             UnityEngine.Object.DestroyImmediate(hud);
             UnityEngine.Object.DestroyImmediate(level.gameObject);
             Stop(manager);
+        }
+    }
+
+    /// <summary>A room of the scene: its bounds box (10 units a side) at a position, in a grid cell.</summary>
+    private static RoomController Room(string name, Vector3 position, Vector2Int cell)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        go.transform.position = position;
+        var room = go.AddComponent<RoomController>();
+        var bounds = Child<BoxCollider>(go, "Bounds");
+        bounds.size = new Vector3(10f, 4f, 10f);
+        room.roomBoundsColliders = new[] { bounds };
+        room._MapPosition = cell;
+        Child<RoomLookForPlayerPoint>(go, "Look").transform.position = position + new Vector3(3f, 0f, 0f);
+        go.SetActive(true);
+        return room;
+    }
+
+    [Fact]
+    public void RoomsHoldTheirBoundsGridCellsNeighboursAndDoorways()
+    {
+        var manager = new GameObject("Rooms").AddComponent<RoomManager>();
+        var a = Room("A", Vector3.zero, new Vector2Int(0, 0));
+        var b = Room("B", new Vector3(10f, 0f, 0f), new Vector2Int(1, 0));
+        var door = new GameObject("Door").AddComponent<InteractableGateway>();
+        door.transform.position = new Vector3(5f, 0f, 0f);
+        try
+        {
+            Assert.True(manager.RefreshSceneReferences());
+            Assert.Equal(new Vector2(2f, 1f), manager.SizeInCellsXZ);
+            Assert.Same(b, manager.Map[new Vector2Int(1, 0)]);
+            Assert.True(a.ContainsPosition(new Vector3(4f, 1f, -4f)));
+            Assert.False(a.ContainsPosition(new Vector3(6f, 0f, 0f)));
+
+            // The door between the rooms lies in both: it maps to both grid cells.
+            var cells = new Il2CppSystem.Collections.Generic.List<Vector2Int>();
+            new GameObject("Gateways").AddComponent<GatewayPositionMapper>().GetObjectGridPositions(door, cells);
+            Assert.Equal(new[] { new Vector2Int(0, 0), new Vector2Int(1, 0) }, cells.ToArray());
+
+            Assert.True(a.RefreshSceneReferences());
+            Assert.Equal(new Vector3(3f, 0f, 0f), a.GetLookForPlayerPosition(new Vector3(4f, 0f, 0f)));
+
+            // A neighbour's walking distance is measured from the rooms' doorways: with no
+            // navigation mesh scanned, no path is found and the neighbour is unreachable.
+            a.neighbourRooms.Add(new RoomController.Neighbour(b));
+            Assert.True(a.TryGetNeighbourRoom(b, out var neighbour) && neighbour.NavMeshReachable);
+            a.RefreshNeighbourNavigation();
+            EngineLoop.Run(4);
+            Assert.False(neighbour.NavMeshReachable);
+        }
+        finally
+        {
+            foreach (var o in UnityEngine.Object.FindObjectsOfType<Component>().Where(c => c is RoomController or RoomManager or InteractableGateway or GatewayPositionMapper))
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+        }
+    }
+
+    [Fact]
+    public void FootstepsPlayTheConfigurationOfTheSurfaceStepped()
+    {
+        var go = new GameObject("Feet");
+        try
+        {
+            var controller = go.AddComponent<FootstepsController>();
+            var wood = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
+            var metal = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
+            var configs = new[] { wood, metal }.Select(m => new FootstepsController.MaterialWithClips { material = m }).ToArray();
+            controller.footsteps = configs;
+            controller.defaultConfig = new FootstepsController.MaterialWithClips();
+            EngineLoop.RunFrame();
+
+            Assert.Same(configs[1], controller.GetMaterialConfig(metal));
+            Assert.Same(configs[0], controller.GetMaterialConfig(wood));
+            Assert.Same(controller.defaultConfig, controller.GetMaterialConfig(new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero))));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
         }
     }
 }
