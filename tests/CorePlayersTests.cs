@@ -10,6 +10,8 @@ using DorteFen.Core;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Players.Animation;
 using DorteFen.Core.Inputs;
+using DorteFen.Core.Achievements;
+using Steamworks;
 using DorteFen.Core.Footsteps;
 using DorteFen.Core.Interactions.Gateways;
 using DorteFen.Core.Map;
@@ -598,6 +600,44 @@ public unsafe class CorePlayersTests
             Assert.Same(configs[1], controller.GetMaterialConfig(metal));
             Assert.Same(configs[0], controller.GetMaterialConfig(wood));
             Assert.Same(controller.defaultConfig, controller.GetMaterialConfig(new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero))));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void AchievementsWaitForTheUsersStatsThenUnlockOnSteam()
+    {
+        AchievementHandler.Init();
+        AchievementHandler.UnlockAchievement(EAchievement.SpeakOnIntercom);
+        SteamUserStats.GetAchievement(nameof(EAchievement.SpeakOnIntercom), out var unlocked);
+        Assert.False(unlocked);
+        Assert.Equal(new[] { EAchievement.SpeakOnIntercom }, AchievementHandler.pendingAchievementsToUnlock.ToArray());
+
+        // Steam answers the stats request: the waiting achievement is unlocked, later ones at once.
+        AchievementHandler.UserStatsReceivedCallback(default);
+        AchievementHandler.UnlockAchievement(EAchievement.StunFriendAndMonster);
+        SteamUserStats.GetAchievement(nameof(EAchievement.SpeakOnIntercom), out unlocked);
+        SteamUserStats.GetAchievement(nameof(EAchievement.StunFriendAndMonster), out var later);
+        Assert.True(unlocked && later);
+        Assert.Empty(AchievementHandler.pendingAchievementsToUnlock.ToArray());
+    }
+
+    [Fact]
+    public void ValueAssetsHandTheirValueToWhatReadsThem()
+    {
+        var go = new GameObject("VR rig");
+        try
+        {
+            var calibration = go.AddComponent<DorteFen.Core.VR.Players.VRPlayerCalibration>();
+            calibration.playerHeight = ScriptableObject.CreateInstance<FloatSO>();
+            calibration.playerHeight.value = 1.8f;
+            calibration.cameraParentTransform = new GameObject("Camera parent").transform;
+            calibration.calibrationSync = go.AddComponent<DorteFen.Core.VR.Players.VRPlayerCalibrationSync>();
+            calibration.Calibrate(1.6f);
+            Assert.Equal(0.2f, calibration.cameraParentTransform.localPosition.y, 4);
         }
         finally
         {

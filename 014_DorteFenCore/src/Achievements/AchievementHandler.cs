@@ -171,5 +171,24 @@ namespace DorteFen.Core.Achievements
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_pendingStatsToProgress, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        public unsafe static void UnlockAchievement(EAchievement achievement)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&achievement);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockAchievement_Public_Static_Void_EAchievement_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
+        /// Steam's answer to the stats request (the callback Init registers).
+        /// </summary>
+        public unsafe static void UserStatsReceivedCallback(UserStatsReceived_t result)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserStatsReceivedCallback_Private_Static_Void_UserStatsReceived_t_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }
