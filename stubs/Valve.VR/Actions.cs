@@ -16,6 +16,9 @@ public class SteamVR_Action_Boolean : Il2CppSystem.Object
 
     /// <summary>Whether the button is held on the given device: no controller is connected, so never.</summary>
     public bool GetState(SteamVR_Input_Sources inputSource) => false;
+
+    /// <summary>Whether the button went down this frame on the given device: never.</summary>
+    public bool GetStateDown(SteamVR_Input_Sources inputSource) => false;
 }
 
 public class SteamVR_Action_Single : Il2CppSystem.Object

@@ -131,5 +131,36 @@ namespace DorteFen.Core.VR
         /// Referenced here rather than looked up, so it must be assigned before use.
         /// </summary>
         public Camera mainCamera;
+
+        private void Awake()
+        {
+            materialLockTimer = new Timer();
+        }
+
+        /// <summary>
+        /// While active, the laser is cast from its origin along its forward: its tip sits on what
+        /// it hits and it shows the valid material, or the invalid one when it hits nothing. A trigger
+        /// press on a hit shows the clicked material for clickMaterialLockTime. Inactive, the
+        /// laser is hidden.
+        /// </summary>
+        private void Update()
+        {
+            laserMeshRenderer.enabled = isActive;
+            laserTipMeshRenderer.enabled = isActive;
+            if (!isActive)
+                return;
+
+            bool isValid = Physics.SphereCast(laserOrigin.position, sphereCastRadius, laserOrigin.forward, out RaycastHit hit, float.PositiveInfinity, collisionLayerMask, queryTriggerInteraction);
+            if (isValid)
+            {
+                laserTipMeshRenderer.transform.position = hit.point;
+                if (triggerInput.GetStateDown(pose.inputSource))
+                    materialLockTimer.Start(clickMaterialLockTime);
+            }
+
+            var material = materialLockTimer.IsStarted && !materialLockTimer.IsCompleted ? clickedMaterial : isValid ? validMaterial : invalidMaterial;
+            laserMeshRenderer.material = material;
+            laserTipMeshRenderer.material = material;
+        }
     }
 }

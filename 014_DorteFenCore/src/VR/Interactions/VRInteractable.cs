@@ -8,7 +8,7 @@ namespace DorteFen.Core.VR.Interactions
 {
     /// <summary>
     /// Holds the hand-attachment settings, highlight renderers and hover/grab state for an item;
-    /// behavior that reads these fields lives outside this class.
+    /// the hand that hovers or holds it calls its hooks.
     /// </summary>
     public class VRInteractable : MonoBehaviour
     {
@@ -106,8 +106,25 @@ namespace DorteFen.Core.VR.Interactions
 
         // Hooks a hand calls on the item it hovers or holds; the wrapped items override them.
         public virtual void Start() { }
-        public virtual void OnAttachedToHand(VRPlayerHand hand) { }
-        public virtual void OnDetachedFromHand(VRPlayerHand hand) { }
+        /// <summary>
+        /// The hand now holds this item: the first attach raises attachedToHandFirstTime, every
+        /// attach attachedToHand and ItemAttachedToHand.
+        /// </summary>
+        public virtual void OnAttachedToHand(VRPlayerHand hand)
+        {
+            AttachedToHand = hand;
+            if (!WasAttached)
+                attachedToHandFirstTime?.Invoke();
+            WasAttached = true;
+            attachedToHand?.Invoke();
+            ItemAttachedToHand?.Invoke(hand);
+        }
+
+        public virtual void OnDetachedFromHand(VRPlayerHand hand)
+        {
+            AttachedToHand = null;
+            ItemDetachedFromHand?.Invoke(hand);
+        }
         public virtual void HandHoverUpdate(VRPlayerHand hand) { }
         public virtual void HandAttachedUpdate(VRPlayerHand hand) { }
         public virtual bool CanInteractWithHand(VRPlayerHand hand) => CanInteract;

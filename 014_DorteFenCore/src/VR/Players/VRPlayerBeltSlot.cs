@@ -29,9 +29,14 @@ namespace DorteFen.Core.VR.Players
         public VRPlayerBeltSlot() { }
         public VRPlayerBeltSlot(System.IntPtr pointer) : base(pointer) { }
 
+        /// <summary>
+        /// Puts the item in the slot: it is held at the slot and the slot holds it.
+        /// </summary>
         public void AddItem(InventoryItem item)
         {
-
+            item.transform.SetParent(transform);
+            item.transform.SetLocalPositionAndRotation(Vector3.zero, Quaternion.identity);
+            SetItem(item);
         }
 
         public InventoryItem GetItem(VRPlayerHand hand)
@@ -51,7 +56,7 @@ namespace DorteFen.Core.VR.Players
         /// </summary>
         public virtual void SetItem(InventoryItem item)
         {
-
+            Item = item;
         }
 
         // Updates (Called by VRPlayerHand)

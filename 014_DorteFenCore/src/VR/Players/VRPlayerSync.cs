@@ -40,7 +40,8 @@ namespace DorteFen.Core.VR.Players {
             if (isLocal) return;
             var syncs = ((VRPlayerPrefab)prefab).GetSyncComponentsRemote();
 
-            // Entries are appended on every body change, and the list is never cleared here.
+            // The new body's modules replace the old body's.
+            syncComponentsRemote = null;
             foreach (var serializedSyncComponent in syncs) {
                 syncComponentsRemote = IPlayerComponent.GetComponentsAdded(syncComponentsRemote, serializedSyncComponent);
             }
