@@ -23,7 +23,7 @@ namespace DorteFen.Antarctic.Audio
         public int MaxOcclusionPathLength { get; private set; }
         public string OcclusionParameterName { get; private set; }
         public LayerMask CollisionLayerMask { get; private set; }
-        public int RaycastCheckLayer { get; private set; }
+        [field: SerializeField] public int RaycastCheckLayer { get; private set; }
 
         public MaterialConfig[] materialConfigs;
         public QualityConfig[] qualityConfigs;
@@ -48,13 +48,9 @@ namespace DorteFen.Antarctic.Audio
             ClosedGatewayThicknessMultiplier = 4.0f;
             MaxOcclusionPathLength = 19;
             OcclusionParameterName = "occlusion";
-            // RaycastCheckLayer is read here before anything in this method assigns it, so the
+            // RaycastCheckLayer is the level's occlusion check layer, set on this component; the
             // mask excludes only that one layer and keeps every other layer.
             CollisionLayerMask = ~(1 << RaycastCheckLayer);
-
-            // The zone rules come from the map zones manager, so any values assigned to this field
-            // in the Inspector are replaced here.
-            mapZoneOcclusionConfigs = mapZonesManager.mapZoneOcclusionConfigs;
         }
 
         public float GetMaterialOcclusionMultiplier(PhysicsMaterial physicMaterial)
@@ -90,7 +86,7 @@ namespace DorteFen.Antarctic.Audio
         {
             // The volume must be strictly greater than the minimum; at the default of 0.1, a
             // collider of exactly 0.1 is not an occluder.
-            return collider.GetVolume() > minColliderVolume;
+            return collider.bounds.size.x * collider.bounds.size.y * collider.bounds.size.z > minColliderVolume;
         }
 
         /// <summary>
@@ -106,8 +102,8 @@ namespace DorteFen.Antarctic.Audio
 
             // Both points are raised by 4 units before the zone lookup, so listener and source are
             // classified at the same offset above their positions.
-            MapZone listenerZone = mapZonesManager.GetMapZoneFromPosition(listener + new Vector3(0.0f, 4.0f, 0.0f), out _),
-                    sourceZone = mapZonesManager.GetMapZoneFromPosition(source + new Vector3(0.0f, 4.0f, 0.0f), out _);
+            MapZone listenerZone = GetMapZoneFromPosition(listener + new Vector3(0.0f, 4.0f, 0.0f)),
+                    sourceZone = GetMapZoneFromPosition(source + new Vector3(0.0f, 4.0f, 0.0f));
 
             // Sharing a zone is enough to pass, so the zone rules below only apply between
             // different zones.
@@ -126,6 +122,24 @@ namespace DorteFen.Antarctic.Audio
             return false;
         }
 
+        /// <summary>
+        /// The mapped zone whose bounds hold the position, the one of highest priority where zones
+        /// overlap; null outside every zone.
+        /// </summary>
+        private MapZone GetMapZoneFromPosition(Vector3 position)
+        {
+            MapZone zone = null;
+            foreach (MapZone candidate in mapZonesManager.Map.Values)
+            {
+                foreach (BoxCollider collider in candidate.BoundsColliders)
+                {
+                    if (collider.bounds.Contains(position) && (zone == null || candidate.Priority > zone.Priority))
+                        zone = candidate;
+                }
+            }
+            return zone;
+        }
+
         [Serializable]
         public class MaterialConfig
         {
@@ -134,7 +148,7 @@ namespace DorteFen.Antarctic.Audio
         }
 
         [Serializable]
-        public class QualityConfig
+        public class QualityConfig : Il2CppSystem.Object
         {
             public float UpdateInterval { get; private set; }
             public int MaxCollisions { get; private set; }
@@ -149,9 +163,8 @@ namespace DorteFen.Antarctic.Audio
 
             public bool IsValidConfig(MapZone a, MapZone b)
             {
-                // Each zone's integer value is used as a bit index into the flag masks; for
-                // example, zone 3 tests bit 8.
-                return ((int)mapZone & (1 << (int)a)) != 0 && ((int)validZones & (1 << (int)b)) != 0;
+                // Each zone's type flags are tested against the config's flag masks.
+                return mapZone.HasFlag(a.ZoneTypeFlag) && validZones.HasFlag(b.ZoneTypeFlag);
             }
 
             public bool CanHearSounds(MapZone a, MapZone b)

@@ -84,7 +84,7 @@ namespace DorteFen.Antarctic.Audio.NoiseMeter
             // Falls back to the parent's meter when the item has none of its own, so a held item's
             // noise goes to whoever holds it. The null checks cover a call before Init or an item
             // with no parent.
-            if (item != null && item.parent != null && NoiseMeterUtils.TryGetNoiseMeter(item.parent.gameObject, out noiseMeter))
+            if (item != null && item.transform.parent != null && NoiseMeterUtils.TryGetNoiseMeter(item.transform.parent.gameObject, out noiseMeter))
                 return true;
 
             return false;

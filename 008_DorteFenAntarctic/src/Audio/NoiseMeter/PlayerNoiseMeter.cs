@@ -171,4 +171,15 @@ public class PlayerNoiseMeter : MonoBehaviour
     public PlayerNoiseMeter(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// Adds a noise entry to the meter; the entry is copied into the native argument block.
+    /// </summary>
+    public unsafe void AddEntry(NoiseMeterEntry entry)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&entry);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEntry_Public_Void_NoiseMeterEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }
