@@ -59,6 +59,9 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : struct
     public Il2CppStructArray(T[] elements) : base(elements) { }
 
     public static implicit operator Il2CppStructArray<T>(T[] elements) => elements == null ? null : new Il2CppStructArray<T>(elements);
+
+    /// <summary>An int size would otherwise take the pointer constructor (int converts to nint).</summary>
+    public Il2CppStructArray(int size) : base(new T[size]) { }
 }
 
 public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : class
