@@ -1,6 +1,7 @@
 // Stand-in for DOTween's extension methods the game calls: settings (ease, completion callback,
 // auto-kill, update type), sequences (append, join), control (kill, pause, play, complete, active,
-// playing), and the UI shortcuts that fade a graphic and move a rect transform.
+// playing), the UI shortcuts that fade a graphic and move a rect transform, and the transform
+// shortcuts that move and turn it.
 using UnityEngine;
 using UnityEngine.UI;
 
