@@ -67,6 +67,20 @@ public class AntarcticMapTests
             Assert.Same(room, inside.insideRoom);
             Assert.Null(outside.insideRoom);
             Assert.False(item.gameObject.activeSelf);
+
+            // Spawned items are counted per zone by the zone's flag.
+            var research = new EMapZoneTypeFlag(EMapZoneType.Research);
+            var config = new MapItemsSpawningController.SpawnConfig
+            {
+                zoneConfigs = new[]
+                {
+                    new MapItemsSpawningController.ZoneConfig { zonesFlag = research, Spawned = 2 },
+                    new MapItemsSpawningController.ZoneConfig { zonesFlag = new EMapZoneTypeFlag(EMapZoneType.Lodging), Spawned = 1 },
+                },
+            };
+            Assert.Equal(2, config.GetNumberOfSpawned(research));
+            Assert.True(EMapZoneTypeFlag.All.HasFlag(EMapZoneType.Lodging));
+            Assert.False(research.HasFlag(EMapZoneType.Lodging));
         }
         finally
         {

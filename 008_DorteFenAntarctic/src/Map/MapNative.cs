@@ -1,0 +1,66 @@
+// The game's native code behind EMapZoneTypeFlag, which is not here: its members get their
+// managed bodies (IL2CPP.SetMethodBody) when the assembly loads. A flag holds one bit a zone type
+// (the type's value is the bit's index in the 128-bit value); Default is the Default zone's flag and
+// All every zone's. HasFlag of a zone type tests its bit, HasFlag of a flag tests for any shared
+// bit, HasAllFlags for all of them; equal flags hold the same bits.
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+
+namespace DorteFen.Antarctic.Map;
+
+internal static unsafe class MapNative
+{
+#pragma warning disable CA2255 // the native code is there once the assembly is
+	[ModuleInitializer]
+#pragma warning restore CA2255
+	internal static void Load()
+	{
+		var f = typeof(EMapZoneTypeFlag);
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr__ctor_Public_Void_EMapZoneType_0", (self, a) =>
+		{
+			*(EMapZoneTypeFlag*)self = Flag(*(EMapZoneType*)a[0]);
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_get_Default_Public_Static_get_EMapZoneTypeFlag_0", (self, a) => Box(Flag(EMapZoneType.Default)));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_get_All_Public_Static_get_EMapZoneTypeFlag_0", (self, a) =>
+		{
+			var all = default(EMapZoneTypeFlag);
+			foreach (EMapZoneType type in Enum.GetValues(typeof(EMapZoneType)))
+				all = Or(all, Flag(type));
+			return Box(all);
+		});
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneType_0", (self, a) => Box(Shared(*(EMapZoneTypeFlag*)self, Flag(*(EMapZoneType*)a[0]))));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) => Box(Shared(*(EMapZoneTypeFlag*)self, *(EMapZoneTypeFlag*)a[0])));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0", (self, a) => Box(Same(*(EMapZoneTypeFlag*)a[0], *(EMapZoneTypeFlag*)a[1])));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0", (self, a) => Box(!Same(*(EMapZoneTypeFlag*)a[0], *(EMapZoneTypeFlag*)a[1])));
+	}
+
+	private static EMapZoneTypeFlag Flag(EMapZoneType type)
+	{
+		var flag = default(EMapZoneTypeFlag);
+		var bit = (int)type;
+		if (bit < 64)
+			flag.value.S0 = 1UL << bit;
+		else
+			flag.value.S1 = 1UL << (bit - 64);
+		return flag;
+	}
+
+	private static EMapZoneTypeFlag Or(EMapZoneTypeFlag a, EMapZoneTypeFlag b)
+	{
+		a.value.S0 |= b.value.S0;
+		a.value.S1 |= b.value.S1;
+		return a;
+	}
+
+	private static bool Shared(EMapZoneTypeFlag a, EMapZoneTypeFlag b) => (a.value.S0 & b.value.S0) != 0 || (a.value.S1 & b.value.S1) != 0;
+
+	private static bool Same(EMapZoneTypeFlag a, EMapZoneTypeFlag b) => a.value.S0 == b.value.S0 && a.value.S1 == b.value.S1;
+
+	private static IntPtr Box<T>(T value) where T : unmanaged
+	{
+		var box = IL2CPP.NewObject(IntPtr.Zero);
+		*(T*)IL2CPP.il2cpp_object_unbox(box) = value;
+		return box;
+	}
+}
