@@ -5,10 +5,17 @@ using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Core.AI;
 using DorteFen.Core.AI.Components;
 using DorteFen.Core.AI.Director;
+using DorteFen.Core.AI.Distractors;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.Interactions.Monsters;
+using DorteFen.Core.Inventory;
 using DorteFen.Core.Players;
+using System.Reflection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Mirror;
+using Mirror.FizzySteam;
 using Timer = DorteFen.Core.Misc.Timer;
 using Il2CppInterop.Runtime;
 using Pathfinding;
@@ -336,5 +343,125 @@ public class CoreAITests
         Assert.Equal(player.transform.position, agent.Destination);
         foreach (var o in new Component[] { eyes, player, agent })
             UnityEngine.Object.DestroyImmediate(o.gameObject);
+    }
+
+    /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
+    private static void Serialize(object target, string field, object value)
+    {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        var type = target.GetType();
+        while (type.GetField(field, all) == null)
+            type = type.BaseType;
+        type.GetField(field, all).SetValue(target, value);
+    }
+
+    /// <summary>A monster with its agent, animator and interactions controller, started.</summary>
+    private static MonsterInteractionsController InteractingMonster()
+    {
+        var agent = Agent(Vector3.zero);
+        agent.gameObject.AddComponent<Monster>();
+        agent.gameObject.AddComponent<Animator>();
+        var controller = agent.gameObject.AddComponent<MonsterInteractionsController>();
+        Serialize(controller, "interactionSounds", new MonsterInteractionsController.InteractionSound[0]);
+        EngineLoop.Run(1);
+        return controller;
+    }
+
+    private static unsafe IL2CPP.MethodBody Record(List<string> crossFades) => (obj, args) =>
+    {
+        crossFades.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]));
+        return IntPtr.Zero;
+    };
+
+    [Fact]
+    public void MonsterTakesItsPlaceAtAnObstacleOpensItAndTakesNoOtherInteractionUntilItsAnimationHasPlayed()
+    {
+        var controller = InteractingMonster();
+        var pose = new GameObject("Pose").transform;
+        pose.position = new Vector3(2f, 0f, 0f);
+        var settings = new MonsterInteractionSettings { AnimationDuration = 1f };
+        Serialize(settings, "<MonsterAnimTrigger>k__BackingField", "Smash");
+        Serialize(settings, "<MonsterAnimStartPosition>k__BackingField", pose);
+        var obstacle = new GameObject("Hatch").AddComponent<MonsterInteractableObstacle>();
+        var item = obstacle.gameObject.AddComponent<MonsterInteractionSettingsItem>();
+        item.interactionConfigs = new[] { settings };
+        Serialize(obstacle, "monsterInteractionSettings", new MonsterInteractionSettingsSet { items = new[] { item } });
+        var crossFades = new List<string>();
+
+        WithNative(AnimatorMethod("CrossFade", "System.String", "System.Single"), Record(crossFades), () =>
+        {
+            Assert.True(controller.ServerInteractWith(obstacle));
+            Assert.False(controller.ServerInteractWith(obstacle));
+            EngineLoop.Run(50);
+            Assert.False(obstacle.IsOpened);
+            // Once in place for the interaction's time, the monster plays its animation and the
+            // obstacle opens; the interaction lasts until the animation has played (P7).
+            EngineLoop.Run(15);
+            Assert.InRange(Vector3.Distance(controller.transform.position, pose.position), 0f, 0.01f);
+            Assert.True(obstacle.IsOpened);
+            Assert.Equal(new[] { "Smash" }, crossFades);
+            Assert.False(controller.ServerInteractWith(obstacle));
+            EngineLoop.Run(62);
+            Assert.True(controller.ServerInteractWith(obstacle));
+        });
+        foreach (var o in new Component[] { controller, pose, obstacle })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
+    }
+
+    /// <summary>A thrown item monsters may destroy, as the game's destroyable distractors are.</summary>
+    private sealed class Destroyable : ItemDistractor
+    {
+        public AIDistractorConfig config;
+        public readonly List<string> told = new();
+        public override AIDistractorConfig Config => config;
+        public override bool CanBeDestroyed(Monster monster) => true;
+        public override void OnStartedBeingDestroyedByMonster(Monster monster) => told.Add("started");
+        public override void OnDestroyedByMonster(Monster monster) => told.Add("destroyed");
+    }
+
+    [Fact]
+    public void MonsterHearsADistractorWithinItsRadiusAndDestroysItAfterItsAnimation()
+    {
+        if (NetworkManager.singleton != null)
+            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
+        var manager = new GameObject("NetworkManager");
+        manager.AddComponent<FizzySteamworks>();
+        manager.AddComponent<NetworkManager>().StartHost();
+        var controller = InteractingMonster();
+        var item = new AIDistractorConfig.Item { _Key_k__BackingField = EMonsterType.Feral, _MonsterAnimatorTrigger_k__BackingField = "Bite", _AnimationDuration_k__BackingField = 0.5f };
+        var thrown = new GameObject("Thrown item");
+        thrown.transform.position = new Vector3(0f, 0f, 4f);
+        thrown.AddComponent<NetworkIdentity>();
+        var distractor = thrown.AddComponent<Destroyable>();
+        distractor.config = new AIDistractorConfig { items = new Il2CppReferenceArray<AIDistractorConfig.Item>(new[] { item }) };
+        NetworkServer.Spawn(thrown);
+
+        var hearing = new CanHearAnyDistractor { hearingRadius = 5f };
+        Serialize(hearing, "outDistractorObject", new SharedGameObject { Value = thrown });
+        Serialize(hearing, "outDistractorPosition", new SharedVector3());
+        Assert.Equal(TaskStatus.Success, Run(controller.gameObject, hearing).ExecutionStatus);
+        Assert.True(hearing.IsDistractorValid(distractor));
+        thrown.transform.position = new Vector3(0f, 0f, 6f);
+        Assert.False(hearing.IsDistractorValid(distractor));
+        // A distractor the monster carries is not heard.
+        thrown.transform.SetParent(controller.transform, false);
+        Assert.False(hearing.IsDistractorValid(distractor));
+        thrown.transform.SetParent(null);
+
+        var crossFades = new List<string>();
+        WithNative(AnimatorMethod("CrossFade", "System.String", "System.Single"), Record(crossFades), () =>
+        {
+            Assert.True(controller.ServerStartDestroyingDistractor(distractor));
+            Assert.False(controller.ServerStartDestroyingDistractor(distractor));
+            Assert.Equal(new[] { "Bite" }, crossFades);
+            EngineLoop.Run(80);
+            Assert.Equal(new[] { "started" }, distractor.told);
+            EngineLoop.Run(15);
+        });
+        Assert.Equal(new[] { "started", "destroyed" }, distractor.told);
+        Assert.True(thrown == null);
+        UnityEngine.Object.DestroyImmediate(controller.gameObject);
+        manager.GetComponent<NetworkManager>().StopHost();
+        UnityEngine.Object.DestroyImmediate(manager);
     }
 }

@@ -136,4 +136,6 @@ public class Transform : Component, IEnumerable
         this.localPosition = localPosition;
         this.localRotation = localRotation;
     }
+
+    public bool IsChildOf(Transform parent) => this == parent || (parentTransform != null && parentTransform.IsChildOf(parent));
 }

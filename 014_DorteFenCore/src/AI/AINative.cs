@@ -7,8 +7,14 @@
 //   it has not reached and the monster has moved less than the movement threshold for the
 //   activation time, the monster is teleported to the best point: the emergency waypoint closest
 //   to it, else where it started.
+// - MonsterInteractionData: made with a receiver, its settings, the network time and a seed, it
+//   hands back the receiver and the settings.
+// - AIDistractorConfig.Item: answers the monster kind it is for, its animator trigger and its
+//   animation's duration.
 using System.Runtime.CompilerServices;
 using DorteFen.Core.AI.Components;
+using DorteFen.Core.AI.Distractors;
+using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
@@ -54,6 +60,23 @@ internal static unsafe class AINative
         }));
         IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => Update(Detector(self))));
         IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_GetBestAITeleportationPoint_Private_Vector3_0", (self, a) => Box(BestTeleportationPoint(Detector(self))));
+
+        var d = typeof(MonsterInteractionData);
+        IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr__ctor_Public_Void_IMonsterInteractionReceiver_MonsterInteractionSettings_Single_Int32_0", (self, a) => Void(() =>
+        {
+            var data = Data(self);
+            data._InteractionReceiver_k__BackingField = Il2CppObjectPool.Get<IMonsterInteractionReceiver>((IntPtr)a[0]);
+            data._InteractionSettings_k__BackingField = Il2CppObjectPool.Get<MonsterInteractionSettings>((IntPtr)a[1]);
+            data._NetworkTime_k__BackingField = *(float*)a[2];
+            data._Seed_k__BackingField = *(int*)a[3];
+        }));
+        IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_get_InteractionReceiver_Public_get_IMonsterInteractionReceiver_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)Data(self)._InteractionReceiver_k__BackingField));
+        IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_get_InteractionSettings_Public_get_MonsterInteractionSettings_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Data(self)._InteractionSettings_k__BackingField));
+
+        var i = typeof(AIDistractorConfig.Item);
+        IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_Key_Public_Virtual_Final_New_get_EMonsterType_0", (self, a) => Box(Item(self)._Key_k__BackingField));
+        IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_MonsterAnimatorTrigger_Public_get_String_0", (self, a) => IL2CPP.ManagedStringToIl2Cpp(Item(self)._MonsterAnimatorTrigger_k__BackingField));
+        IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_AnimationDuration_Public_get_Single_0", (self, a) => Box(Item(self)._AnimationDuration_k__BackingField));
     }
 
     private static Timer Timer(IntPtr self) => Il2CppObjectPool.Get<Timer>(self);
@@ -65,6 +88,10 @@ internal static unsafe class AINative
     }
 
     private static AIStuckDetector Detector(IntPtr self) => Il2CppObjectPool.Get<AIStuckDetector>(self);
+
+    private static MonsterInteractionData Data(IntPtr self) => Il2CppObjectPool.Get<MonsterInteractionData>(self);
+
+    private static AIDistractorConfig.Item Item(IntPtr self) => Il2CppObjectPool.Get<AIDistractorConfig.Item>(self);
 
     private static void Update(AIStuckDetector detector)
     {

@@ -18,6 +18,7 @@ public class Monster : NetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_New_Void_Player_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0;
 	private static readonly IntPtr NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0;
 
 	static Monster()
 	{
@@ -29,6 +30,7 @@ public class Monster : NetworkBehaviour
 		NativeMethodInfoPtr_ServerOnChaseStarted_Public_Virtual_New_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "ServerOnChaseStarted", "System.Void", "DorteFen.Core.Players.Player");
 		NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "ServerOnChaseEnded", "System.Void", "DorteFen.Core.Players.Player");
 		NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "IsTargetValid", "System.Boolean", "DorteFen.Core.Players.Player");
+		NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_MonsterType", "DorteFen.Core.AI.EMonsterType");
 	}
 
 	public unsafe Monster()
@@ -72,5 +74,19 @@ public class Monster : NetworkBehaviour
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result;
+	}
+
+	/// <summary>
+	/// The monster's kind, which keys its interaction and distractor settings; a monster kind's
+	/// own class answers it.
+	/// </summary>
+	public virtual unsafe EMonsterType MonsterType
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(EMonsterType*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 }

@@ -109,6 +109,20 @@ public class MonsterInteractionData : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     /// <summary>
+    /// Allocates the native object and runs the native constructor that takes the receiver, its
+    /// settings, the network time and the seed.
+    /// </summary>
+    public unsafe MonsterInteractionData(IMonsterInteractionReceiver interactionReceiver, MonsterInteractionSettings interactionSettings, float networkTime, int seed) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonsterInteractionData>.NativeClassPtr))
+    {
+        IntPtr* ptr = stackalloc IntPtr[4];
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)interactionReceiver);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(interactionSettings);
+        ptr[2] = (IntPtr)(&networkTime);
+        ptr[3] = (IntPtr)(&seed);
+        IL2CPP.il2cpp_runtime_invoke(MonsterInteractionData.NativeMethodInfoPtr__ctor_Public_Void_IMonsterInteractionReceiver_MonsterInteractionSettings_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+    /// <summary>
     /// Wraps an existing native object without running any native constructor.
     /// </summary>
     public MonsterInteractionData(IntPtr pointer) : base(pointer)
@@ -231,7 +245,6 @@ public class MonsterInteractionData : Il2CppSystem.Object
         MonsterInteractionData.NativeMethodInfoPtr_get_Seed_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInteractionData>.NativeClassPtr, 100668219);
         MonsterInteractionData.NativeMethodInfoPtr_get_Random_Public_get_Random_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInteractionData>.NativeClassPtr, 100668220);
         MonsterInteractionData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInteractionData>.NativeClassPtr, 100668221);
-        // This handle is resolved but no managed constructor here forwards to it.
         MonsterInteractionData.NativeMethodInfoPtr__ctor_Public_Void_IMonsterInteractionReceiver_MonsterInteractionSettings_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInteractionData>.NativeClassPtr, 100668222);
     }
 }

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Mirror;
-using Valnelia.AI.Pathfinding;
-using Valnelia.AI.BT;
+using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.AI.Distractors;
-using DorteFen.Core.Entities;
 using DorteFen.Core.Misc;
 using FMODUnity;
 
@@ -43,12 +41,14 @@ namespace DorteFen.Core.AI
 
         public bool ServerInteractWith(IMonsterInteractionReceiver interactionReceiver)
         {
-            // A receiver already marked active, or an interaction already playing, is refused;
-            // StartInteraction marks the receiver active before any branching.
-            if (!interactionReceiver.ActiveInteraction
-                && !IsInteractionInProgress())
+            // A receiver whose interaction is playing, an interaction of this monster already
+            // playing, or a receiver with no settings for this monster is refused.
+            if (!interactionReceiver.IsInteractionInProgress()
+                && !IsInteractionInProgress()
+                && interactionReceiver is IMonsterInteractionSettingsContainer settingsContainer
+                && settingsContainer.TryGetMonsterInteractionSettings(monster, out var interactionSettings))
             {
-                StartInteraction(new(interactionReceiver));
+                StartInteraction(new(interactionReceiver, interactionSettings, (float)NetworkTime.time, UnityEngine.Random.Range(int.MinValue, int.MaxValue)));
 
                 return true;
             }
@@ -63,7 +63,7 @@ namespace DorteFen.Core.AI
 
         private void ServerOnInteractionFinished(IMonsterInteractionReceiver interactionReceiver, MonsterInteractionSettings interactionSettings)
         {
-            RpcInteractWith(new(interactionReceiver));
+            RpcInteractWith(new(interactionReceiver, interactionSettings, (float)NetworkTime.time, UnityEngine.Random.Range(int.MinValue, int.MaxValue)));
         }
 
         [ClientRpc]
@@ -74,120 +74,55 @@ namespace DorteFen.Core.AI
 
         private void InteractWithLogic(MonsterInteractionData interactionData)
         {
-            if (interactionData.interactionReceiver == null)
+            if (interactionData.InteractionReceiver == null)
             {
                 return;
             }
 
-            CrossFadeAnimation(interactionData.interactionSettings.enterAnimationStateName);
+            CrossFadeAnimation(interactionData.InteractionSettings.MonsterAnimTrigger);
 
             // Sounds are matched to the animation by comparing each entry's animatorTrigger with
             // the state name, so both must be spelled identically.
             foreach (var sound in interactionSounds)
             {
-                if (sound.animatorTrigger == interactionData.interactionSettings.enterAnimationStateName)
+                if (sound.animatorTrigger == interactionData.InteractionSettings.MonsterAnimTrigger)
                 {
                     sound.eventEmitter.Play();
                 }
             }
 
-            ActiveInteractionReceiver = interactionData.interactionReceiver;
+            ActiveInteractionReceiver = interactionData.InteractionReceiver;
+            ActiveInteractionReceiver.OnOpenedByMonster(monster, interactionData);
         }
 
         protected virtual void StartInteraction(MonsterInteractionData interactionData)
         {
-            interactionData.interactionReceiver.ActiveInteraction = true;
+            interactionData.InteractionReceiver.OnMonsterInteractionStarted(monster, interactionData);
 
-            if (interactionData.interactionReceiver.GetInteraction() == MonsterInteractions.Distraction)
-            {
-                bool reactToDistraction = true;
-
-                if (monster.MonsterType == MonsterTypes.NightLurker)
-                {
-                    NightLurker nightLurker = monster.GetComponent<NightLurker>();
-
-                    if (nightLurker.Shield)
-                    {
-                        reactToDistraction = false;
-                    }
-                }
-
-                if (reactToDistraction)
-                {
-                    // Stops the sound of the interaction being interrupted; this assumes
-                    // ActiveInteractionReceiver is set whenever interacionInProgress is true, or
-                    // the lookup throws.
-                    if (monster.monsterInteractionsController.interacionInProgress)
-                    {
-                        foreach (var sound in monster.monsterInteractionsController.interactionSounds)
-                        {
-                            if (sound.animatorTrigger == monster.monsterInteractionsController.ActiveInteractionReceiver.GetMonsterInteractionSettings().enterAnimationStateName)
-                            {
-                                sound.eventEmitter.Stop();
-                            }
-                        }
-                    }
-
-                    // Clears the behaviour tree's "Draw" block and asks it to reset before the
-                    // movement module is re-seeded, so the tree does not resume the old target.
-                    monster.monsterBehaviorTree.RemoveBlock("Draw");
-                    monster.monsterBehaviorTree.SetBool("Reset", true);
-
-                    // Movement is switched off around Reset so the new random destination is
-                    // applied while the agent is idle, then speed is restored to the monster's
-                    // active speed.
-                    monster.monsterMovement.SetActive(false);
-                    // Picks uniformly from all destination points; Random.Range with ints excludes
-                    // the upper bound, so the index stays in range. An empty points array makes
-                    // this throw.
-                    monster.monsterMovementModule.Reset(DestinationsController.Instance.points[UnityEngine.Random.Range(0, DestinationsController.Instance.points.Length)].transform.position);
-                    monster.monsterMovement.SetActive(true);
-                    monster.monsterMovementModule.SetSpeed(monster.activeSpeed);
-
-                    monster.currentTarget = null;
-
-                    ActiveInteractionReceiver = null;
-
-                    var distractor = interactionData.interactionReceiver;
-
-                    // The distractor's controller drives the wander; 25 is passed through as is,
-                    // with the movement type taken from the distractor's own settings.
-                    distractor.GetSenderNetworkIdentity().GetComponent<AIDistractorController>().Distract(this, 25, distractor.GetMonsterInteractionSettings().movementType);
-                }
-                else
-                {
-                    // A shielded NightLurker ignores the distraction and only plays the reaction.
-                    // The receiver stays marked active in this branch.
-                    monster.monsterBehaviorTree.AudioAndReaction(true, "distraction", 3, false);
-                }
-            }
-            else
-            {
-                interacionInProgress = true;
-                StartCoroutine(HandleInteractionReceiverInteractionCoroutine(interactionData));
-            }
+            interacionInProgress = true;
+            StartCoroutine(HandleInteractionReceiverInteractionCoroutine(interactionData));
         }
 
         private IEnumerator HandleInteractionReceiverInteractionCoroutine(MonsterInteractionData interactionData)
         {
-            var interactionReceiver = interactionData.interactionReceiver;
-            var interactionSettings = interactionReceiver.GetMonsterInteractionSettings();
+            var interactionReceiver = interactionData.InteractionReceiver;
+            var interactionSettings = interactionData.InteractionSettings;
 
-            var interactionTimer = new Timer(interactionSettings.interactionDuration);
+            var interactionTimer = new Timer(interactionSettings.AnimationDuration);
 
-            while (interactionTimer.IsRunning)
+            while (!interactionTimer.IsCompleted)
             {
                 float lerpTimer = 0f;
 
                 Vector3 startPosition = transform.position;
-                Vector3 targetPosition = interactionReceiver.GetMonsterPositionOnInteractionStart().position;
+                Vector3 targetPosition = interactionSettings.MonsterAnimStartPosition.position;
 
                 Quaternion startRotation = transform.rotation;
-                Quaternion targetRotation = interactionReceiver.GetMonsterPositionOnInteractionStart().rotation;
+                Quaternion targetRotation = interactionSettings.MonsterAnimStartPosition.rotation;
 
                 // Each outer pass re-reads the receiver's start transform, so the monster follows
                 // that point if it moves while the interaction timer still runs.
-                while (interactionTimer.IsRunning && lerpTimer < moveTowardsInteractionPositionDuration)
+                while (!interactionTimer.IsCompleted && lerpTimer < moveTowardsInteractionPositionDuration)
                 {
                     // Linear blend over moveTowardsInteractionPositionDuration; with 0.75 s and a
                     // 0.25 s frame, t runs 0, 0.33, 0.67 before the loop exits.
@@ -200,12 +135,12 @@ namespace DorteFen.Core.AI
                     yield return null;
                 }
 
-                // Frame-rate independent easing: the factor 1 - 0.001^(dt * activeSpeed) removes
+                // Frame-rate independent easing: the factor 1 - 0.001^(dt * agent speed) removes
                 // 99.9% of the remaining gap per second at speed 1, e.g. dt 0.5 at speed 2 closes
                 // 99.9% in that frame. It runs until within 0.01 units or the timer ends.
-                while (interactionTimer.IsRunning && Vector3.Distance(transform.position, targetPosition) > 0.01f)
+                while (!interactionTimer.IsCompleted && Vector3.Distance(transform.position, targetPosition) > 0.01f)
                 {
-                    transform.SetPositionAndRotation(Vector3.Lerp(transform.position, targetPosition, 1 - Mathf.Pow(0.001f, Time.deltaTime * monster.activeSpeed)), Quaternion.Slerp(transform.rotation, targetRotation, 1 - Mathf.Pow(0.001f, Time.deltaTime * monster.activeSpeed)));
+                    transform.SetPositionAndRotation(Vector3.Lerp(transform.position, targetPosition, 1 - Mathf.Pow(0.001f, Time.deltaTime * monster.GetComponent<CustomNavMeshAgent>().speed)), Quaternion.Slerp(transform.rotation, targetRotation, 1 - Mathf.Pow(0.001f, Time.deltaTime * monster.GetComponent<CustomNavMeshAgent>().speed)));
 
                     yield return null;
                 }
@@ -213,7 +148,7 @@ namespace DorteFen.Core.AI
 
             // Reached only after the timer stops, so the enter animation and sound start on
             // clients once the monster has had the whole interaction duration to settle in place.
-            ServerOnInteractionFinished(interactionData.interactionReceiver, interactionData.interactionSettings);
+            ServerOnInteractionFinished(interactionData.InteractionReceiver, interactionData.InteractionSettings);
 
             // The interaction lasts until its enter animation has played.
             yield return new WaitForSeconds(interactionSettings.AnimationDuration);
@@ -225,7 +160,7 @@ namespace DorteFen.Core.AI
             // A new destroy is refused while one is running or when the distractor is the receiver
             // the monster is currently interacting with.
             if (!serverIsDestroyingDistractor
-                && (ActiveInteractionReceiver == null || distractor.GetNetworkIdentity().GetComponent<IMonsterInteractionReceiver>() != ActiveInteractionReceiver))
+                && (ActiveInteractionReceiver == null || distractor.transform.GetComponent<IMonsterInteractionReceiver>() != ActiveInteractionReceiver))
             {
                 serverIsDestroyingDistractor = true;
 
@@ -236,11 +171,12 @@ namespace DorteFen.Core.AI
                     StopCoroutine(serverDestroyingCoroutine);
                 }
 
-                // First throws if the distractor's config has no item of its type; the same lookup
-                // is repeated inside the coroutine.
-                serverDestroyingCoroutine = StartCoroutine(ServerDestroyDistractorCoroutine(distractor, distractor.GetSenderNetworkIdentity().GetComponent<AIDistractorController>().Config.items.First(c => c.type == distractor.GetAIDistractorType())));
+                // Throws if the distractor's config has no item for this monster's type; the same
+                // lookup is repeated by the RPCs.
+                serverDestroyingCoroutine = StartCoroutine(ServerDestroyDistractorCoroutine(distractor, distractor.Config.items.First(c => c.Key == monster.MonsterType)));
+                distractor.OnStartedBeingDestroyedByMonster(monster);
 
-                RpcStartDestroyingDistractor(distractor.GetNetworkIdentity().netId);
+                RpcStartDestroyingDistractor(distractor.transform.GetComponent<NetworkIdentity>().netId);
 
                 return true;
             }
@@ -252,7 +188,7 @@ namespace DorteFen.Core.AI
         {
             // Mirrors the start condition, so a stop is ignored if no destroy is in progress.
             if (serverIsDestroyingDistractor
-                && (ActiveInteractionReceiver == null || distractor.GetNetworkIdentity().GetComponent<IMonsterInteractionReceiver>() != ActiveInteractionReceiver))
+                && (ActiveInteractionReceiver == null || distractor.transform.GetComponent<IMonsterInteractionReceiver>() != ActiveInteractionReceiver))
             {
                 serverIsDestroyingDistractor = false;
 
@@ -261,7 +197,8 @@ namespace DorteFen.Core.AI
                     StopCoroutine(serverDestroyingCoroutine);
                 }
 
-                RpcStopDestroyingDistractor(distractor.GetNetworkIdentity().netId);
+                distractor.OnStoppedBeingDestroyedByMonster(monster);
+                RpcStopDestroyingDistractor(distractor.transform.GetComponent<NetworkIdentity>().netId);
 
                 return true;
             }
@@ -271,22 +208,18 @@ namespace DorteFen.Core.AI
 
         private IEnumerator ServerDestroyDistractorCoroutine(IAIDistractor distractor, AIDistractorConfig.Item config)
         {
-            // Realtime waits keep the timing unaffected by Time.timeScale: the bounce length, then
-            // 1 s after the distracted sounds.
-            yield return new WaitForSecondsRealtime(config.distractBounce.length);
-
-            foreach (var sound in distractor.GetSenderNetworkIdentity().GetComponent<AIDistractorController>().Config.items.First(c => c.type == distractor.GetAIDistractorType()).soundEvent.distracted)
-            {
-                sound.studioEventEmitter.Play();
-            }
+            // Realtime waits keep the timing unaffected by Time.timeScale: the destroy animation's
+            // length, then 1 s.
+            yield return new WaitForSecondsRealtime(config.AnimationDuration);
 
             yield return new WaitForSecondsRealtime(1f);
 
-            // The RPC is sent before ServerDestroy so clients still resolve this object when it
+            // The RPC is sent before the destroy so clients still resolve this object when it
             // arrives. serverIsDestroyingDistractor is not reset here, so later starts are refused
             // until ServerStopDestroyingDistractor runs.
-            RpcOnDistractorDestroyedByMonster(distractor.GetNetworkIdentity().netId);
-            distractor.GetNetworkIdentity().GetComponent<IEntityData>().ServerDestroy();
+            RpcOnDistractorDestroyedByMonster(distractor.transform.GetComponent<NetworkIdentity>().netId);
+            distractor.OnDestroyedByMonster(monster);
+            NetworkServer.Destroy(distractor.transform.gameObject);
         }
 
         public bool ServerIsDestroyingDistractor()
@@ -297,11 +230,11 @@ namespace DorteFen.Core.AI
         [ClientRpc]
         private void RpcStartDestroyingDistractor(uint identityNetId)
         {
-            CrossFadeAnimation(monster.monsterBehaviorTree.distractionAnimationStatename);
+            CrossFadeAnimation(DistractionAnimationStateName(identityNetId));
 
             foreach (var sound in interactionSounds)
             {
-                if (sound.animatorTrigger == monster.monsterBehaviorTree.distractionAnimationStatename)
+                if (sound.animatorTrigger == DistractionAnimationStateName(identityNetId))
                 {
                     sound.eventEmitter.Play();
                 }
@@ -313,7 +246,7 @@ namespace DorteFen.Core.AI
         {
             foreach (var sound in interactionSounds)
             {
-                if (sound.animatorTrigger == monster.monsterBehaviorTree.distractionAnimationStatename)
+                if (sound.animatorTrigger == DistractionAnimationStateName(identityNetId))
                 {
                     sound.eventEmitter.Stop();
                 }
@@ -325,11 +258,16 @@ namespace DorteFen.Core.AI
         {
             foreach (var sound in interactionSounds)
             {
-                if (sound.animatorTrigger == monster.monsterBehaviorTree.distractionAnimationStatename)
+                if (sound.animatorTrigger == DistractionAnimationStateName(identityNetId))
                 {
                     sound.eventEmitter.Stop();
                 }
             }
+        }
+
+        private string DistractionAnimationStateName(uint identityNetId)
+        {
+            return NetworkClient.spawned[identityNetId].GetComponent<IAIDistractor>().Config.items.First(c => c.Key == monster.MonsterType).MonsterAnimatorTrigger;
         }
 
         private void CrossFadeAnimation(string stateName)

@@ -63,7 +63,7 @@ namespace DorteFen.Core.AI.Tasks
         {
             if ( outDistractorObject.Value != null )
             {
-                if ( !outDistractorObject.Value.activeInHierarchy || !outDistractorObject.Value.GetComponent<IAIDistractor>().IsValid() )
+                if ( !outDistractorObject.Value.activeInHierarchy || !outDistractorObject.Value.GetComponent<IAIDistractor>().CanBeDestroyed( monster ) )
                 {
                     outDistractorObject.Value = null;
                 }
@@ -75,15 +75,17 @@ namespace DorteFen.Core.AI.Tasks
 
             updateTimer ??= new();
 
-            if ( updateTimer.isTickReady )
+            if ( !updateTimer.IsStarted || updateTimer.IsCompleted )
             {
+                updateTimer.Start( updateInterval.Value );
+
                 if ( lastResult != null && IsDistractorValid( lastResult ) &&
-                     Physics.Raycast( transform.position, ( lastResult.position - transform.position ).normalized ) )
+                     Physics.Raycast( transform.position, ( lastResult.transform.position - transform.position ).normalized ) )
                 {
                     if ( canReachTargetSettings == null || CanReachDistractor( lastResult ) )
                     {
-                        outDistractorObject.Value = lastResult.aiDistractorGameObject;
-                        outDistractorPosition.Value = lastResult.position;
+                        outDistractorObject.Value = lastResult.transform.gameObject;
+                        outDistractorPosition.Value = lastResult.transform.position;
                         return TaskStatus.Success;
                     }
                 }
@@ -95,13 +97,13 @@ namespace DorteFen.Core.AI.Tasks
                     results = results
                         .OrderBy(
                             x =>
-                                Mathf.FloorToInt( Vector3.Distance( transform.position, x.position ) - x.intensity ) )
+                                Mathf.FloorToInt( Vector3.Distance( transform.position, x.transform.position ) - hearingRadius.Value ) )
                         .ToArray();
 
                     foreach ( var result in results )
                     {
                         if ( !IsDistractorValid( result ) ||
-                             !Physics.Raycast( transform.position, ( result.position - transform.position ).normalized ) )
+                             !Physics.Raycast( transform.position, ( result.transform.position - transform.position ).normalized ) )
                         {
                             continue;
                         }
@@ -111,14 +113,9 @@ namespace DorteFen.Core.AI.Tasks
                             continue;
                         }
 
-                        if ( UnityEngine.Random.value > result.intensity / monster.monsterController.hearing.maxVolume )
-                        {
-                            continue;
-                        }
-
                         lastResult = result;
-                        outDistractorObject.Value = result.aiDistractorGameObject;
-                        outDistractorPosition.Value = result.position;
+                        outDistractorObject.Value = result.transform.gameObject;
+                        outDistractorPosition.Value = result.transform.position;
                         return TaskStatus.Success;
                     }
                 }
@@ -128,21 +125,17 @@ namespace DorteFen.Core.AI.Tasks
         }
         public bool IsDistractorValid( IAIDistractor distractor )
         {
-            if ( !monster.monsterController.hearing.aiDistractorHeard )
-            {
-                return false;
-            }
-            if ( distractor.IsOwnerOrPropertyOf( transform ) )
+            if ( distractor.transform.IsChildOf( transform ) )
             {
                 return false;
             }
 
-            if ( !distractor.IsValid() )
+            if ( !distractor.CanBeDestroyed( monster ) )
             {
                 return false;
             }
 
-            if ( Vector3.Distance( transform.position, distractor.position ) > distractor.intensity )
+            if ( Vector3.Distance( transform.position, distractor.transform.position ) > hearingRadius.Value )
             {
                 return false;
             }
@@ -152,10 +145,7 @@ namespace DorteFen.Core.AI.Tasks
 
         public bool CanReachDistractor( IAIDistractor distractor )
         {
-            return this.ValidatePlayerNoiseCanReachNavMeshTarget(
-                distractor.position,
-                canReachTargetSettings.Value.manualNavMeshRegisterDistance,
-                canReachTargetSettings.Value.ignoreNearTargetsBehindManualRegister );
+            return this.ValidatePlayerNoiseCanReachNavMeshTarget( distractor.transform.position, canReachTargetSettings.Value );
         }
     }
 }

@@ -9,7 +9,7 @@ using DorteFen.Core.Interactions.Monsters;
 
 namespace DorteFen.Core.Interactions.Gateways
 {
-    public partial class InteractableGateway : InteractableObjectToggle, IMonsterInteractionReceiver
+    public partial class InteractableGateway : InteractableObjectToggle, IMonsterInteractionReceiver, IMonsterInteractionSettingsContainer
     {
         [Header("[REQUIRED]")]
         [Header("Gateway Model References")]
@@ -153,6 +153,11 @@ namespace DorteFen.Core.Interactions.Gateways
         public virtual void OnMonsterInteractionStarted(Monster monster, MonsterInteractionData data) { }
 
         public virtual void OnOpenedByMonster(Monster monster, MonsterInteractionData data) { }
+
+        public bool TryGetMonsterInteractionSettings(Monster monster, out MonsterInteractionSettings settings)
+        {
+            return monsterInteractionSettings.TryGetMonsterInteractionSettings(monster.MonsterType, out settings);
+        }
 
         public bool IsLocked()
         {

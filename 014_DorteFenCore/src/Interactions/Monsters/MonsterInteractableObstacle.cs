@@ -4,7 +4,7 @@ using DorteFen.Core.AI;
 
 namespace DorteFen.Core.Interactions.Monsters;
 
-public class MonsterInteractableObstacle: MonoBehaviour
+public class MonsterInteractableObstacle: MonoBehaviour, IMonsterInteractionReceiver, IMonsterInteractionSettingsContainer
 {
     [SerializeField]
     private Animation interactableAnimation;
@@ -49,6 +49,11 @@ public class MonsterInteractableObstacle: MonoBehaviour
         // Null-conditional because the serialized event may be unset; IsOpened is set first so
         // listeners already see the open state.
         opened?.Invoke();
+    }
+
+    public bool TryGetMonsterInteractionSettings(Monster monster, out MonsterInteractionSettings settings)
+    {
+        return monsterInteractionSettings.TryGetMonsterInteractionSettings(monster.MonsterType, out settings);
     }
 
     private void PlayAnimation(string animationName)

@@ -5,7 +5,7 @@ using UnityEngine.Events;
 namespace DorteFen.Core.Interactions.Monsters
 {
     [Serializable]
-    public class MonsterInteractionSettings
+    public class MonsterInteractionSettings : Il2CppSystem.Object
     {
         [Serializable]
         public class AdditionalSettingsContainer
