@@ -1,4 +1,5 @@
 using UnityEngine;
+using DorteFen.Core.AI.Vents;
 
 namespace DorteFen.Core.AI
 {

@@ -40,14 +40,14 @@ namespace DorteFen.Core.AI.Tasks
         public SharedFloat searchSameHidingSpotCooldown;
         
         protected RoomController activeRoom;
-        protected List<Vector3> waypoints;
-        protected Queue<HidingSpotController> hidingSpotsToCheck;
-        protected List<HidingSpotController> hidingSpotsProcessingBuffer;
+        protected Il2CppSystem.Collections.Generic.List<Vector3> waypoints;
+        protected Il2CppSystem.Collections.Generic.Queue<HidingSpotController> hidingSpotsToCheck;
+        protected Il2CppSystem.Collections.Generic.List<HidingSpotController> hidingSpotsProcessingBuffer;
         /// <summary>
         /// Keyed by hiding spot with the time it was last checked, for comparison against
         /// searchSameHidingSpotCooldown.
         /// </summary>
-        protected Dictionary<HidingSpotController, float> hidingSpotSearchTimes;
+        protected Il2CppSystem.Collections.Generic.Dictionary<HidingSpotController, float> hidingSpotSearchTimes;
         protected HidingSpotController activeHidingSpot;
         protected Il2CppReferenceArray<IAISearchRoomWaypointFinderComponent> searchRoomWaypointFinders;
         protected Il2CppReferenceArray<IAISearchRoomAnimationComponent> searchRoomAnimationComponents;

@@ -13,9 +13,6 @@ namespace DorteFen.Core.AI.Vents
         public AIVentEntrance EntranceA { get; private set; }
         public AIVentEntrance EntranceB { get; private set; }
 
-        /// <summary>
-        /// Getter-only with no initializer, so this stays at its default value.
-        /// </summary>
         public Vector3 EntranceANavMeshPosition { get; private set; }
         public Vector3 EntranceBNavMeshPosition { get; private set; }
 
@@ -47,8 +44,8 @@ namespace DorteFen.Core.AI.Vents
             
             // First throws if no room contains the entrance point, so each entrance must lie
             // inside some room of the current map; the first matching room wins if rooms overlap.
-            ConnectedRoomA = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceA.EntrancePoint.position));
-            ConnectedRoomB = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceB.EntrancePoint.position));
+            ConnectedRoomA = RoomManager.Local.Rooms.First(r => r.ContainsPosition(EntranceA.PointOnNavMesh.position));
+            ConnectedRoomB = RoomManager.Local.Rooms.First(r => r.ContainsPosition(EntranceB.PointOnNavMesh.position));
 
             return true;
         }
