@@ -90,6 +90,21 @@ public class CoreAITests
     }
 
     [Fact]
+    public void MonstersRegisterWithTheAIManagerAreFoundAndLeave()
+    {
+        var manager = new GameObject("AI").AddComponent<AIManager>();
+        var feral = new GameObject("Feral").AddComponent<Monster>();
+        var stalker = new GameObject("Stalker").AddComponent<Monster>();
+        manager.OnMonsterAIEnabled(feral);
+        manager.OnMonsterAIEnabled(stalker);
+        Assert.Equal(new[] { feral, stalker }, manager.ActiveMonsters.ToArray());
+        manager.OnMonsterAIDisabled(feral);
+        Assert.Equal(new[] { stalker }, manager.ActiveMonsters.ToArray());
+        foreach (var o in new Component[] { manager, feral, stalker })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
+    }
+
+    [Fact]
     public void NavAgentFollowsItsPathAtItsSpeedAndStopsAtItsArriveDistance()
     {
         var agent = Agent(Vector3.zero);

@@ -7,6 +7,8 @@
 //   it has not reached and the monster has moved less than the movement threshold for the
 //   activation time, the monster is teleported to the best point: the emergency waypoint closest
 //   to it, else where it started.
+// - AIManager: from its Awake it keeps the list of active monsters; a monster whose AI is enabled
+//   is added to it, one whose AI is disabled leaves it.
 // - MonsterInteractionData: made with a receiver, its settings, the network time and a seed, it
 //   hands back the receiver and the settings.
 // - AIDistractorConfig.Item: answers the monster kind it is for, its animator trigger and its
@@ -61,6 +63,12 @@ internal static unsafe class AINative
         IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => Update(Detector(self))));
         IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_GetBestAITeleportationPoint_Private_Vector3_0", (self, a) => Box(BestTeleportationPoint(Detector(self))));
 
+        var m = typeof(AIManager);
+        IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_Awake_Private_Void_0", (self, a) => Void(() => Manager(self).activeMonsters = new Il2CppSystem.Collections.Generic.List<Monster>()));
+        IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_ActiveMonsters_Public_get_List_1_Monster_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Manager(self).activeMonsters));
+        IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterAIEnabled_Public_Void_Monster_0", (self, a) => Void(() => Manager(self).activeMonsters.Add(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+        IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterAIDisabled_Public_Void_Monster_0", (self, a) => Void(() => Manager(self).activeMonsters.Remove(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+
         var d = typeof(MonsterInteractionData);
         IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr__ctor_Public_Void_IMonsterInteractionReceiver_MonsterInteractionSettings_Single_Int32_0", (self, a) => Void(() =>
         {
@@ -88,6 +96,8 @@ internal static unsafe class AINative
     }
 
     private static AIStuckDetector Detector(IntPtr self) => Il2CppObjectPool.Get<AIStuckDetector>(self);
+
+    private static AIManager Manager(IntPtr self) => Il2CppObjectPool.Get<AIManager>(self);
 
     private static MonsterInteractionData Data(IntPtr self) => Il2CppObjectPool.Get<MonsterInteractionData>(self);
 
