@@ -1,14 +1,16 @@
 // The level's audio (008 Audio) as the level sets it up: its controllers are components of the
 // level's objects, given their serialized fields before they wake, and run by the frame loop.
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.LowPass;
 using DorteFen.Core;
 using FMODUnity;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests;
 
-public class AntarcticAudioTests
+public unsafe class AntarcticAudioTests
 {
     /// <summary>An inactive level object: its components wake when it is activated, as a scene's do.</summary>
     private static GameObject LevelObject(string name)
@@ -63,6 +65,55 @@ public class AntarcticAudioTests
         finally
         {
             CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void HidingInALockerLowPassesTheMixAfterTheSpotsDelay()
+    {
+        var level = LevelObject("Low Pass");
+        level.AddComponent<LowPassFilterController>();
+        level.AddComponent<Dissonance.DissonanceComms>();
+        level.SetActive(true);
+        var manager = AntarcticPlayersTests.StartHost();
+        try
+        {
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var occlusion = player.GetComponentInChildren<DorteFen.Antarctic.Players.Misc.PlayerAudioOcclusionController>(true);
+            occlusion.valneliaDissonancePlayer = occlusion.gameObject.AddComponent<DorteFen.Core.Audio.ValneliaDissonancePlayer>();
+            player.gameObject.SetActive(true);
+            Mirror.NetworkServer.AddPlayerForConnection(Mirror.NetworkServer.localConnection, player.gameObject);
+            EngineLoop.Run(2);
+            var locker = new GameObject("Locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
+            locker.gameObject.AddComponent<HidingSpotLowPassTransitionConfigs>();
+            var configs = typeof(HidingSpotLowPassTransitionConfigs);
+            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_LowPass_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.8f));
+            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_DelayPlayerEnter_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.5f));
+            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_DelayPlayerExit_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.25f));
+            try
+            {
+                var lockers = (int)DorteFen.Antarctic.Audio.LowPass.ELowPassType.Lockers;
+                // The locker's low-pass reaches the mix once the spot's enter delay has passed.
+                player.OnEnteredHidingSpot(locker);
+                EngineLoop.Run(20);
+                Assert.Equal(0f, LowPassFilterController.Instance.lowPassValues[lockers]);
+                EngineLoop.Run(20);
+                Assert.Equal(0.8f, LowPassFilterController.Instance.lowPassValues[lockers]);
+                // Leaving, it goes after the exit delay.
+                player.OnStartedExitingHidingSpot(locker);
+                EngineLoop.Run(20);
+                Assert.Equal(0f, LowPassFilterController.Instance.lowPassValues[lockers]);
+            }
+            finally
+            {
+                foreach (var handle in new[] { "NativeMethodInfoPtr_get_LowPass_Public_get_Single_0", "NativeMethodInfoPtr_get_DelayPlayerEnter_Public_get_Single_0", "NativeMethodInfoPtr_get_DelayPlayerExit_Public_get_Single_0" })
+                    IL2CPP.SetMethodBody(configs, handle, null);
+                UnityEngine.Object.DestroyImmediate(locker.gameObject);
+            }
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, level);
         }
     }
 }

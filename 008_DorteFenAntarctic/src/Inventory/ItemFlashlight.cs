@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using DorteFen.Core.Inventory;
 using Mirror;
-using DorteFen.Core.Save;
 using DorteFen.Core;
 using FMODUnity;
 using DorteFen.Antarctic.FX;

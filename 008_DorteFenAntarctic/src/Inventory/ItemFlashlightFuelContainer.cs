@@ -218,7 +218,7 @@ public class ItemFlashlightFuelContainer : ItemFuelContainer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817444, XrefRangeEnd = 817451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void RefuelLogic(ItemFuelObject itemFuelObject)
+	protected unsafe override void RefuelLogic(ItemFuelObject itemFuelObject)
 	{
 		// Throws when this wrapper holds no native object, before any argument is marshalled. The
 		// same guard opens every method and accessor that calls into native code.

@@ -64,7 +64,7 @@ public class ItemLighterFuelContainer : ItemFuelContainer
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817708, XrefRangeEnd = 817715)]
 	[CallerCount(0)]
-	public unsafe override void RefuelLogic(ItemFuelObject itemFuelObject)
+	protected unsafe override void RefuelLogic(ItemFuelObject itemFuelObject)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

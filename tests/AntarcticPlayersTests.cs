@@ -1,0 +1,177 @@
+// The level's player (008 Players) as the level joins it: a host session runs and the player
+// object, its components and serialized fields set as its prefab sets them, is spawned for the
+// host's connection as the network manager does; its own start callbacks set it up and the frame
+// loop runs it.
+using System.Reflection;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.LowPass;
+using DorteFen.Antarctic.Players;
+using DorteFen.Antarctic.Players.Misc;
+using DorteFen.Core.Data;
+using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
+using DorteFen.Core.Players.Animation;
+using FMODUnity;
+using Il2CppInterop.Runtime;
+using Mirror;
+using Mirror.FizzySteam;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+public unsafe class AntarcticPlayersTests
+{
+    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
+    internal static void WithNative(Type wrapper, string handle, IL2CPP.MethodBody body, Action action)
+    {
+        IL2CPP.SetMethodBody(wrapper, handle, body);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(wrapper, handle, null);
+        }
+    }
+
+    internal static IntPtr Boxed<T>(T value) where T : unmanaged
+    {
+        var box = IL2CPP.NewObject(IntPtr.Zero);
+        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
+        return box;
+    }
+
+    internal static NetworkManager StartHost()
+    {
+        if (NetworkManager.singleton != null)
+            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
+        var go = new GameObject("NetworkManager");
+        go.AddComponent<FizzySteamworks>();
+        var manager = go.AddComponent<NetworkManager>();
+        manager.StartHost();
+        return manager;
+    }
+
+    internal static void Stop(NetworkManager manager, params GameObject[] others)
+    {
+        foreach (var player in Player.AllPlayers.ToList())
+            UnityEngine.Object.DestroyImmediate(player.gameObject);
+        foreach (var other in others)
+            UnityEngine.Object.DestroyImmediate(other);
+        manager.StopHost();
+        UnityEngine.Object.DestroyImmediate(manager.gameObject);
+    }
+
+    /// <summary>Sets a serialized field as the engine does when it loads the prefab.</summary>
+    private static void Serialize(object component, string field, object value)
+    {
+        var type = component.GetType();
+        while (type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)
+            type = type.BaseType;
+        type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
+    }
+
+    private static T Child<T>(GameObject parent, string name) where T : Component
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(parent.transform);
+        return child.AddComponent<T>();
+    }
+
+    /// <summary>
+    /// The level's player prefab: the player with its body, its local and remote object parents,
+    /// the core components it needs and this level's own (freeze, trip, vehicle seats, audio
+    /// occlusion, body light with its lamp).
+    /// </summary>
+    internal static PlayerAntarctic PlayerObject(out PlayerBodyLightController bodyLight)
+    {
+        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
+        body.gameObject.SetActive(false);
+        Serialize(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
+        Serialize(body, "<HandItemsParent>k__BackingField", new GameObject("Hand").transform);
+        Serialize(body, "<LookDirectionPivots>k__BackingField", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
+        var go = new GameObject("Player");
+        go.SetActive(false);
+        go.AddComponent<NetworkIdentity>();
+        var player = go.AddComponent<PlayerAntarctic>();
+        player.ClientData = go.AddComponent<ClientData>();
+        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        Serialize(player, "localObjectsParent", new GameObject("Local"));
+        Serialize(player, "remoteObjectsParent", new GameObject("Remote"));
+        Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
+        go.AddComponent<CharacterController>();
+        Child<PlayerInventory>(go, "Inventory");
+        Child<PlayerController>(go, "Controller").inputData = new PlayerController.InputData();
+        Child<PlayerFreezeController>(go, "Freeze");
+        Child<PlayerTripAnimationController>(go, "Trip");
+        Child<PlayerVehicleInteractions>(go, "Vehicle Seats");
+        Child<PlayerAudioOcclusionController>(go, "Audio Occlusion");
+        bodyLight = Child<PlayerBodyLightController>(go, "Body Light");
+        Serialize(bodyLight, "lightSource", Child<Light>(bodyLight.gameObject, "Lamp"));
+        Serialize(bodyLight, "intensityForDifficulty", new[] { 1f, 1f, 1f });
+        Serialize(bodyLight, "meshRenderer", bodyLight.gameObject.AddComponent<MeshRenderer>());
+        Serialize(bodyLight, "materialTurnedOn", new Material(Il2CppInterop.Runtime.IL2CPP.NewObject(IntPtr.Zero)));
+        Serialize(bodyLight, "materialTurnedOff", new Material(Il2CppInterop.Runtime.IL2CPP.NewObject(IntPtr.Zero)));
+        Serialize(bodyLight, "switchEventEmitter", bodyLight.gameObject.AddComponent<StudioEventEmitter>());
+        Serialize(bodyLight, "playerAntarctic", player);
+        return player;
+    }
+
+    [Fact]
+    public void BodyLightToggledByTheLocalPlayerIsSyncedAndLightsItsLamp()
+    {
+        var manager = StartHost();
+        var remote = PlayerObject(out var remoteLight);
+        try
+        {
+            var player = PlayerObject(out var bodyLight);
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            Assert.Same(player, PlayerAntarctic.Local);
+            // The level's components are found when the player initialises.
+            Assert.Same(player.GetComponentInChildren<PlayerFreezeController>(), player.FreezeController);
+            Assert.Same(player.GetComponentInChildren<PlayerTripAnimationController>(), player.TripAnimationController);
+            Assert.Same(player.GetComponentInChildren<PlayerVehicleInteractions>(), player.VehicleInteractions);
+            // The freeze its controller reports (native code, played here) is sent to the server.
+            WithNative(typeof(PlayerFreezeController), "NativeMethodInfoPtr_get_FreezeValue_Public_get_Single_0", (_, _) => Boxed(0.5f), EngineLoop.RunFrame);
+            Assert.Equal(0.5f, player.FreezeValue);
+            var changes = new List<bool>();
+            player.BodyLightStateChanged += changes.Add;
+
+            // The local player's input turns the light on through the server, whose change runs
+            // the hook on the host: the lamp follows.
+            player.bodyLightActiveInput = true;
+            EngineLoop.RunFrame();
+            Assert.True(player.IsBodyLightActive);
+            Assert.True(bodyLight.GetComponentInChildren<Light>().enabled);
+            player.bodyLightActiveInput = false;
+            EngineLoop.Run(2);
+            Assert.False(player.IsBodyLightActive);
+            Assert.False(bodyLight.GetComponentInChildren<Light>().enabled);
+            Assert.Equal(new[] { true, false }, changes);
+
+            // Seated in a vehicle, the light stays off whatever the input.
+            WithNative(typeof(PlayerVehicleInteractions), "NativeMethodInfoPtr_get_IsInsideOfVehicle_Public_get_Boolean_0", (_, _) => Boxed(true), () =>
+            {
+                player.bodyLightActiveInput = true;
+                EngineLoop.Run(2);
+            });
+            Assert.False(player.IsBodyLightActive);
+
+            // Another player's copy follows its synced state and never sends its own input.
+            remote.isBodyLightActive = true;
+            remote.gameObject.SetActive(true);
+            NetworkServer.Spawn(remote.gameObject);
+            EngineLoop.Run(2);
+            Assert.True(remote.IsBodyLightActive);
+            Assert.True(remoteLight.GetComponentInChildren<Light>().enabled);
+        }
+        finally
+        {
+            Stop(manager, remote.gameObject);
+        }
+    }
+}
