@@ -108,6 +108,7 @@ public unsafe class AntarcticPlayersTests
         Child<PlayerFreezeController>(go, "Freeze");
         Child<PlayerTripAnimationController>(go, "Trip");
         Child<PlayerVehicleInteractions>(go, "Vehicle Seats");
+        Child<PlayerHealthAntarctic>(go, "Health");
         Child<PlayerAudioOcclusionController>(go, "Audio Occlusion");
         bodyLight = Child<PlayerBodyLightController>(go, "Body Light");
         Serialize(bodyLight, "lightSource", Child<Light>(bodyLight.gameObject, "Lamp"));
@@ -172,6 +173,41 @@ public unsafe class AntarcticPlayersTests
         finally
         {
             Stop(manager, remote.gameObject);
+        }
+    }
+
+    [Fact]
+    public void HealthOnThisLevelBleedsOutLowPassesTheMixAndDies()
+    {
+        var level = new GameObject("Low Pass");
+        level.AddComponent<LowPassFilterController>();
+        var manager = StartHost();
+        try
+        {
+            var player = PlayerObject(out _);
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var health = Assert.IsType<PlayerHealthAntarctic>(player.PlayerHealth);
+            // Its native start registers it as the master low-pass's provider.
+            LowPassFilterController.Instance.RegisterLowPassValueProvider(ELowPassType.HP_Master, health);
+            var master = (int)ELowPassType.HP_Master;
+
+            // Bleeding out, its low-pass (native code, played here) goes into the mix and the
+            // state into the player's sync.
+            health.playerState = EPlayerState.Bleedout;
+            WithNative(typeof(PlayerHealthAntarctic), "NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0", (_, _) => Boxed(0.6f), () => EngineLoop.Run(3));
+            Assert.Equal(0.6f, LowPassFilterController.Instance.lowPassValues[master]);
+            Assert.Equal(EPlayerState.Bleedout, player.SyncData.state);
+            Assert.True(Player.IsAnyPlayerAlive());
+
+            health.playerState = EPlayerState.Dead;
+            EngineLoop.Run(3);
+            Assert.Equal(0f, LowPassFilterController.Instance.lowPassValues[master]);
+            Assert.False(Player.IsAnyPlayerAlive());
+        }
+        finally
+        {
+            Stop(manager, level);
         }
     }
 }
