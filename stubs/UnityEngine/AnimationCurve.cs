@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.AnimationCurve, a wrapped engine curve asset. Its keys are authored
-// in scenes and prefabs, which are not here: the audio and item components only name the type.
+// in scenes and prefabs, which are not here: a curve holds the keys set on it and evaluates
+// linearly between them (the engine's tangents are not kept).
 namespace UnityEngine;
 
 public class AnimationCurve : Il2CppSystem.Object
@@ -10,6 +11,38 @@ public class AnimationCurve : Il2CppSystem.Object
 
     /// <summary>An ease-in-out curve between two keys, kept as a wrapped curve (nothing here evaluates it).</summary>
     public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) => new(IL2CPP.NewObject(Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr));
+
+    /// <summary>The curve's keys in time order, as its asset sets them.</summary>
+    public Keyframe[] keys { get; set; } = Array.Empty<Keyframe>();
+
+    /// <summary>The value at a time, linear between the keys and held past the first and last.</summary>
+    public float Evaluate(float time)
+    {
+        if (keys.Length == 0)
+            return 0f;
+        if (time <= keys[0].time)
+            return keys[0].value;
+        for (var i = 1; i < keys.Length; i++)
+        {
+            if (time <= keys[i].time)
+                return Mathf.Lerp(keys[i - 1].value, keys[i].value, (time - keys[i - 1].time) / (keys[i].time - keys[i - 1].time));
+        }
+        return keys[keys.Length - 1].value;
+    }
+}
+
+/// <summary>Stand-in for UnityEngine.Keyframe, a key of a curve: a value at a time.</summary>
+public struct Keyframe
+{
+    public Keyframe(float time, float value)
+    {
+        this.time = time;
+        this.value = value;
+    }
+
+    public float time;
+
+    public float value;
 }
 
 /// <summary>Stand-in for UnityEngine.Gradient, a wrapped engine colour gradient the noise meter

@@ -33,4 +33,11 @@ public class FmodAmbientObject : MonoBehaviour
     public FmodAmbientObject(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// The zone itself sets nothing up; the gateway objects subscribe to their gateway here.
+    /// </summary>
+    public virtual void Awake()
+    {
+    }
 }

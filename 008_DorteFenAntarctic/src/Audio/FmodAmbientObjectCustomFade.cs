@@ -66,4 +66,16 @@ public partial class FmodAmbientObjectCustomFade : DorteFen.Antarctic.Audio.Fmod
         NativeMethodInfoPtr_GetValueWeightAtPosition_Public_Virtual_Single_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FmodAmbientObjectCustomFade>.NativeClassPtr, 100667164);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FmodAmbientObjectCustomFade>.NativeClassPtr, 100667165);
     }
+
+    /// <summary>
+    /// How much of the zone's value a position gets, scaled by the custom fade (native code).
+    /// </summary>
+    public virtual unsafe float GetValueWeightAtPosition(Vector3 position)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&position);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValueWeightAtPosition_Public_Virtual_Single_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -44,9 +44,9 @@ namespace DorteFen.Antarctic.Audio
         [HideFromIl2Cpp]
         public override float GetValueWeightAtPosition(Vector3 position)
         {
-            // Linear falloff clamped to 0..1, and the divisor is at least 1, so a radius below 1
-            // never divides by zero. Example: radius 10 at distance 4 gives 0.6.
-            float distancePercent = Mathf.Clamp01(1 - (Vector3.Distance(transform.position, position) / Mathf.Max(1, radius)));
+            // Linear falloff over the fade distance clamped to 0..1, and the divisor is at least 1,
+            // so a distance below 1 never divides by zero. Example: 10 at distance 4 gives 0.6.
+            float distancePercent = Mathf.Clamp01(1 - (Vector3.Distance(transform.position, position) / Mathf.Max(1, fadeDistance)));
             if (!gateway.IsOpened) distancePercent = 0;
             // Exact comparison, so any nonzero fade value, however small, keeps the distance
             // weight unchanged.
@@ -55,9 +55,12 @@ namespace DorteFen.Antarctic.Audio
             return distancePercent;
         }
 
+        /// <summary>
+        /// A monster opening the gateway fades the ambient in as opening it does.
+        /// </summary>
         public void OpenedByMonsterListener(Monster monster)
         {
-            Play();
+            ToggledListener(true);
         }
 
         private void ToggledListener(bool obj)
