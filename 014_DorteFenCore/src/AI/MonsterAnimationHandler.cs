@@ -10,6 +10,11 @@ namespace DorteFen.Core.AI
 {
     public class MonsterAnimationHandler : NetworkBehaviour
     {
+        public MonsterAnimationHandler() { }
+
+        /// <summary>Wraps a native monster kind's handler (008's handlers derive from this one).</summary>
+        public MonsterAnimationHandler(IntPtr pointer) : base(pointer) { }
+
         public string monsterStateAnimationProperty;
 
         public DeathSequenceConfig defaultKillAnimationConfig;

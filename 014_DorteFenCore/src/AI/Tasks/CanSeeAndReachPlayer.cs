@@ -12,6 +12,11 @@ namespace DorteFen.Core.AI.Tasks
     [TaskCategory("Custom/PlayerDetection")]
     public class CanSeeAndReachPlayer : TargetPlayerConditional
     {
+        public CanSeeAndReachPlayer() { }
+
+        /// <summary>Wraps a native task of a kind that derives from this one (008's).</summary>
+        public CanSeeAndReachPlayer(IntPtr pointer) : base(pointer) { }
+
         public override void OnAwake()
         {
             base.OnAwake();
