@@ -6,6 +6,7 @@ using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Checkpoints;
+using DorteFen.Core.Systems.Heatmaps;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Core.Systems.MapEditor;
 using DorteFen.Core.Systems.Navigation3D;
@@ -450,6 +451,62 @@ public class CoreSystemsTests
             CoreStartTests.EndBoot();
         }
     });
+
+    [Fact]
+    public void HeatmapEntriesRaiseALayersIntensityAndTheBestHotspotIsFound()
+    {
+        // The level's heatmaps: the manager, and a controller over a 10 x 10 area with a noise
+        // layer of a pixel a unit and its preview.
+        var root = new GameObject("Heatmaps");
+        root.SetActive(false);
+        var manager = root.AddComponent<HeatmapManager>();
+        manager._HotspotSpacing_k__BackingField = 5;
+        var area = new GameObject("Area");
+        area.transform.SetParent(root.transform);
+        area.transform.position = new Vector3(5, 0, 5);
+        var controller = area.AddComponent<HeatmapController>();
+        controller._LayerMask_k__BackingField = EHeatmapLayerMask.Noise;
+        controller.boundsCollider = area.AddComponent<BoxCollider>();
+        controller.boundsCollider.size = new Vector3(10, 2, 10);
+        var layer = new HeatmapLayer(IL2CPP.NewObject(IntPtr.Zero)) { pixelsPerUnit = 1, textureWidth = 10, textureHeight = 10 };
+        layer.heatmapRenderer = new GameObject("Preview").AddComponent<MeshRenderer>();
+        controller.heatmapLayers = new Il2CppSystem.Collections.Generic.List<HeatmapLayer>();
+        controller.heatmapLayers.Add(layer);
+        root.SetActive(true);
+        try
+        {
+            Assert.Same(manager, HeatmapManager.Instance);
+            // A noise heard each frame: an update takes the entries added since the last one and is
+            // done the next frame, so after four frames three have raised the layer.
+            for (var frame = 0; frame < 4; frame++)
+            {
+                manager.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Noise, new Vector3(3, 0, 4), 2, 10, -1));
+                EngineLoop.RunFrame();
+            }
+            Assert.Equal((30f, 30f), (layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 4), layer)), layer.MaxIntensity));
+            Assert.Equal(15f, layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 5), layer)), 4);
+
+            // Of the hotspots found, the best is the one the handler scores highest: here the
+            // nearest to a point.
+            Assert.Equal(new[] { new Vector3(3, 0, 4), new Vector3(3, 0, 5) }, layer.Hotspots.ToArray().Select(h => h.position).OrderBy(p => p.z));
+            var best = new ValueContainer<Il2CppSystem.Nullable<HeatmapHotspot>>();
+            HeatmapManager.GetHotspotAttractivenessHandler nearest = (Func<DorteFen.Core.Map.RoomController, HeatmapHotspot, ValueContainer<Il2CppSystem.Nullable<float>>, Il2CppSystem.Collections.IEnumerator>)(
+                (room, hotspot, score) =>
+                {
+                    score.value = new Il2CppSystem.Nullable<float>(-Vector3.Distance(hotspot.position, new Vector3(3, 0, 9)));
+                    return null;
+                });
+            manager.StartCoroutine(manager.GetBestHotspot(layer.Hotspots, nearest, best));
+            EngineLoop.RunFrame();
+            Assert.Equal(new Vector3(3, 0, 5), best.value.Value.position);
+            Assert.Equal(15f, best.value.Value.intensity, 4);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(root);
+            UnityEngine.Object.DestroyImmediate(layer.heatmapRenderer.gameObject);
+        }
+    }
 
     [Fact]
     public void NavigationPathIsSetUpToItsLengthAndCleared()

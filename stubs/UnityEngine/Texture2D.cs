@@ -8,6 +8,15 @@ public class Texture : Object
     public Texture(IntPtr pointer) : base(pointer)
     {
     }
+
+    protected Texture() : base()
+    {
+    }
+}
+
+public enum TextureFormat
+{
+    RFloat = 18
 }
 
 public sealed class Texture2D : Texture
@@ -35,6 +44,11 @@ public sealed class Texture2D : Texture
     }
 
     public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
+    {
+    }
+
+    /// <summary>A texture made at a size, in a format (its raw data stays empty until loaded).</summary>
+    public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : base()
     {
     }
 }

@@ -35,4 +35,8 @@ public sealed class NativeArray<T> : Il2CppSystem.ValueType where T : new()
     public void Clear() => Array.Clear(items);
 
     public void Dispose() => items = null;
+
+    public NativeArray(NativeArray<T> array, Allocator allocator) : this(array.items, allocator)
+    {
+    }
 }

@@ -207,8 +207,9 @@ public class HeatmapLayer : Il2CppSystem.Object
                 // Return if this heatmap has already been updated this frame.
                 if (Mathf.Approximately(TimeOfLastUpdate, Time.time)) return;
                 
-                // Reference the current jobs texture.
-                var textureCopy = textureDataNative;
+                // The job works on a copy of the layer's latest data, which replaces the controller's
+                // once it is done.
+                var textureCopy = textureDataNative = new NativeArray<float>(heatmapController.heatmapTextureData[heatmapController.GetIntensityIndex(Layer)], Allocator.Persistent);
                 
                 // Clear unnecessary data from the previous update.
                 hotspots.Clear();

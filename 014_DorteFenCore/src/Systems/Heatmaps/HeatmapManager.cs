@@ -1323,4 +1323,16 @@ public class HeatmapManager : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
+
+	/// <summary>
+	/// The entry is copied into the argument slot by address, as a value type.
+	/// </summary>
+	public unsafe void AddEntry(HeatmapEntry entry)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&entry);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(HeatmapManager.NativeMethodInfoPtr_AddEntry_Public_Void_HeatmapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }
