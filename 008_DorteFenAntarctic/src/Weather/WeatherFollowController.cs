@@ -113,7 +113,7 @@ public class WeatherFollowController : NetworkBehaviour
             {
 				//Set the weather and use the follow target
 				closestFollowTrigger.UseWeatherAsTopLocalAtmosphere();
-				this.weatherFollowObject.UseFollowTarget(closestFollowTrigger.GetFollowTarget());
+				this.weatherFollowObject.SetFollowTarget(closestFollowTrigger.GetFollowTarget(), true, null);
 
 				//Set the active trigger
 				this.activeWeatherFollowTrigger = closestFollowTrigger;
@@ -130,7 +130,7 @@ public class WeatherFollowController : NetworkBehaviour
 			if (closestActive != null) 
             {
 				closestActive.UseWeatherAsTopLocalAtmosphere();
-				this.weatherFollowObject.UseFollowTarget(closestActive.GetFollowTarget());
+				this.weatherFollowObject.SetFollowTarget(closestActive.GetFollowTarget(), true, null);
 				this.activeWeatherFollowTrigger = closestActive;
 				updateTriggersInRangeTimer.isRunning = true;
 				return;
@@ -140,7 +140,7 @@ public class WeatherFollowController : NetworkBehaviour
             {
 				if (player != null) 
                 {
-					this.weatherFollowObject.UseFollowTarget(player.transform);
+					this.weatherFollowObject.SetFollowTarget(player.transform, true, null);
 				}
 				this.activeWeatherFollowTrigger = null;
 				updateTriggersInRangeTimer.isRunning = true;
@@ -171,7 +171,7 @@ public class WeatherFollowController : NetworkBehaviour
 	#region Follow Targets
 	public void ResetFollowTarget() 
     {
-		this.weatherFollowObject.UseFollowTarget(null);
+		this.weatherFollowObject.SetFollowTarget(null, true, null);
 	}
 
 	public void SetFollowTarget(ISyncable followTarget) 
@@ -296,10 +296,9 @@ public class WeatherFollowController : NetworkBehaviour
 		if (player.isLocalPlayer) 
         {
 			//Make the weather follow object follow the new target and align with it
-			weatherFollowObject.UseFollowTarget(followTarget.transform);
 			// Alignment is turned on for every applied target, including trigger-free player
 			// follows.
-			weatherFollowObject.alignWithFollowTarget = true;
+			weatherFollowObject.SetFollowTarget(followTarget.transform, true, null);
 		}
 	}
 	#endregion

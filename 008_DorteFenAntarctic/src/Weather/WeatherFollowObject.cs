@@ -44,6 +44,23 @@ public partial class WeatherFollowObject : UnityEngine.MonoBehaviour
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
+    /// <summary>
+    /// Makes the weather follow a target (none for null), aligned with it or not, turned by a
+    /// rotation offset (none for null).
+    /// </summary>
+    public unsafe void SetFollowTarget(UnityEngine.Transform target, bool alignWithTarget, Il2CppSystem.Nullable<UnityEngine.Quaternion> rotationOffset)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        // A null offset goes in as a nullable without a value (zeroed data).
+        byte* noOffset = stackalloc byte[32];
+        nint* ptr = stackalloc nint[3];
+        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        ptr[1] = (nint)(&alignWithTarget);
+        ptr[2] = rotationOffset == null ? (nint)noOffset : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(rotationOffset.Pointer);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFollowTarget_Public_Void_Transform_Boolean_Nullable_1_Quaternion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 798121, XrefRangeEnd = 798137, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Update()
