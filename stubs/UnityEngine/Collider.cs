@@ -15,4 +15,6 @@ public class Collider : Component
     public bool enabled { get; set; } = true;
 
     public PhysicsMaterial sharedMaterial { get; set; }
+
+    public bool isTrigger { get; set; }
 }

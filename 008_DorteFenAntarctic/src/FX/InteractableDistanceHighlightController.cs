@@ -14,6 +14,23 @@ namespace DorteFen.Antarctic.FX;
 
 public partial class InteractableDistanceHighlightController : CursorHighlightController
 {
+    private static readonly IntPtr NativeFieldInfoPtr_interactableType;
+    private static readonly IntPtr NativeFieldInfoPtr_highlightDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_cursorHighlightActive;
+    private static readonly IntPtr NativeFieldInfoPtr_interactable;
+    private static readonly IntPtr NativeFieldInfoPtr_wasHighlighSkipped;
+    private static readonly IntPtr NativeFieldInfoPtr__batchIndex;
+    private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Antarctic_FX_IDistanceHighlight_get_BatchIndex_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitHighlight_Public_Virtual_Final_New_Void_Int32_EDifficulty_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHighlightDistancesArray_Protected_Virtual_New_Il2CppStructArray_1_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateHighlight_Public_Virtual_Final_New_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShouldSkipInteractableHighlight_Protected_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCursorEnter_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCursorExit_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Invoked directly rather than through the vtable, because the native side implements the
 	/// interface getter as a private final method.
@@ -93,7 +110,7 @@ public partial class InteractableDistanceHighlightController : CursorHighlightCo
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the native collector sees the
 			// new reference; a null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interactable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interactable)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -233,6 +250,11 @@ public partial class InteractableDistanceHighlightController : CursorHighlightCo
 
 	public InteractableDistanceHighlightController(IntPtr pointer)
 		: base(pointer)
+	{
+	}
+
+	/// <summary>The kind of interactable highlighted (the native field holds its value).</summary>
+	public enum EInteractableType
 	{
 	}
 }

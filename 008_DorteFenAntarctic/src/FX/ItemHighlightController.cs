@@ -8,6 +8,27 @@ namespace DorteFen.Antarctic.FX;
 
 public partial class ItemHighlightController : CursorHighlightController
 {
+    private static readonly IntPtr NativeFieldInfoPtr_item;
+    private static readonly IntPtr NativeFieldInfoPtr_cursorHighlightActive;
+    private static readonly IntPtr NativeFieldInfoPtr_highlightDistance;
+    private static readonly IntPtr NativeFieldInfoPtr__batchIndex;
+    private static readonly IntPtr NativeMethodInfoPtr_DorteFen_Antarctic_FX_IDistanceHighlight_get_BatchIndex_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitHighlight_Public_Virtual_Final_New_Void_Int32_EDifficulty_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateHighlight_Public_Virtual_Final_New_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCursorEnter_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCursorExit_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnItemStateChanged_Public_Virtual_Final_New_Void_EInventoryItemState_EInventoryItemState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_LockItemSwitching_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_LockItemInputs_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnItemSyncDataReceived_Public_Virtual_Final_New_Void_Double_NetworkReaderPooled_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnInteractionInterrupted_Public_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads through the native explicit implementation of the distance-highlight interface's
     /// BatchIndex, so the value comes from native logic rather than directly from the _batchIndex

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using DG.Tweening;
 using UnityEngine;
-using DorteFen.Core.Characters;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Players;
 using DorteFen.Core.Players.FX;

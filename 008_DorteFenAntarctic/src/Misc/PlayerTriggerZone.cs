@@ -1,6 +1,7 @@
 using Mirror;
 using UnityEngine;
 using DorteFen.Core.Interactions;
+using DorteFen.Core.Players;
 
 namespace DorteFen.Antarctic.Misc;
 
@@ -21,7 +22,7 @@ public class PlayerTriggerZone : MonoBehaviour
         // Only one occupant is tracked; later entries are ignored until the flag clears.
         if (isPlayerInside)
             return;
-        if (!other.TryGetComponent(out PlayerManager playerManager))
+        if (!other.TryGetComponent(out Player playerManager))
         {
             if (localPlayerOnly || !other.TryGetComponent(out playerManager))
                 return;
@@ -30,7 +31,7 @@ public class PlayerTriggerZone : MonoBehaviour
             return;
         isPlayerInside = true;
         m_Rigidbody = other.GetComponent<Rigidbody>();
-        OnPlayerEntered(playerManager._playerController.playerCollider);
+        OnPlayerEntered(playerManager.PlayerCollider.capsuleCollider);
     }
 
     private void FixedUpdate()
@@ -48,11 +49,11 @@ public class PlayerTriggerZone : MonoBehaviour
         // zones, and only for trigger colliders.
         if (!IsActive || isPlayerInside || localPlayerOnly ||
             !other.isTrigger ||
-            !other.TryGetComponent(out PlayerManager component))
+            !other.TryGetComponent(out Player component))
             return;
         isPlayerInside = true;
         m_Rigidbody = other.GetComponent<Rigidbody>();
-        OnPlayerEntered(component._playerController.playerCollider);
+        OnPlayerEntered(component.PlayerCollider.capsuleCollider);
     }
 
     protected virtual void OnPlayerEntered(Collider playerCollider)

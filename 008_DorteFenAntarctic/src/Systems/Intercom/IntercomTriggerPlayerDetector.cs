@@ -2,6 +2,12 @@ namespace DorteFen.Antarctic.Systems.Intercom
 {
     public partial class IntercomTriggerPlayerDetector : UnityEngine.MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlayersInside_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PlayersInside_Public_get_List_1_Player_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native detector class, its backing field and its methods once, before any
         /// member of this wrapper runs.

@@ -90,4 +90,8 @@ public class CameraShakeConfig : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_shakeVibrato;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_Single_Int32_0;
+
+    /// <summary>Plays this shake on the controller's camera shaker, at full intensity.</summary>
+    public void Execute(CameraShakeController cameraShakeController) =>
+        cameraShakeController.StartCoroutine(cameraShakeController.cameraShaker.PlayShakeConfig(this, 1f));
 }
