@@ -16,5 +16,7 @@ public class Collider : Component
 
     public PhysicsMaterial sharedMaterial { get; set; }
 
+    public Bounds bounds { get; set; }
+
     public bool isTrigger { get; set; }
 }
