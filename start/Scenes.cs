@@ -3,6 +3,8 @@
 // names, components and the references a scene file would set, nothing more.
 using System.Reflection;
 using DorteFen.Antarctic;
+using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
@@ -166,9 +168,10 @@ public static class Scenes
     }
 
     /// <summary>A level, which the server loads when the host starts it: the map generator, the
-    /// cloth collision controller, the objective manager, the playtest recording,
-    /// the player's HUD (in-game menu, ping, stamina, notifications, player list), a CCTV camera
-    /// with its screen and the post-processing volume with its vignette.</summary>
+    /// cloth collision controller, the objective manager, the playtest recording, the player list,
+    /// a CCTV camera with its screen, the post-processing volume with its vignette and the AI
+    /// spawning manager with its spawn points and monster prefabs. Once its networked objects are
+    /// spawned, the host's player is spawned in it.</summary>
     private static void Level()
     {
         new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
@@ -177,19 +180,9 @@ public static class Scenes
         objectives.AddComponent<NetworkIdentity>();
         objectives.AddComponent<DorteFen.Antarctic.Objectives.ObjectiveManager>();
         new GameObject("Playtest Recording").AddComponent<PlaytestRecordingController>();
-        var hud = new GameObject("Player UI");
-        hud.SetActive(false);
-        var menu = Child(hud, "In-Game Menu").AddComponent<UIObjectInGameMenu>();
-        menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
-        var ping = Child(hud, "Ping").AddComponent<LocalPlayerPingUI>();
-        ping.pingImage = ping.gameObject.AddComponent<Image>();
-        ping.pingText = Child(ping.gameObject, "Ping Text").AddComponent<TMP_Text>();
-        Child(hud, "Stamina").AddComponent<StaminaUIController>();
-        Child(hud, "Notifications").AddComponent<NotificationUIController>();
-        var playerList = Child(hud, "Player List");
+        var playerList = new GameObject("Player List");
         playerList.AddComponent<NetworkIdentity>();
         playerList.AddComponent<PlayerListUI>();
-        hud.SetActive(true);
         var cctv = new GameObject("CCTV Camera");
         var camera = cctv.AddComponent<Camera>();
         cctv.AddComponent<CCTVCameraController>().renderCamera = camera;
@@ -200,7 +193,33 @@ public static class Scenes
         volume.GetComponent<Volume>().profile.components.Add(ScriptableObject.CreateInstance<Vignette>());
         volume.AddComponent<VignetteController>();
         volume.SetActive(true);
-        NetworkServer.SpawnObjects();
+        // The server spawns the level's networked objects, the monsters' spawning manager and the
+        // host's player; a client is sent them.
+        if (!NetworkServer.SpawnObjects())
+            return;
+        // The monster prefabs are assets, not scene objects: they are made once the scene's objects
+        // are spawned, and the AI spawning manager that names them is spawned after them.
+        var prefabs = new GameObject("Prefabs");
+        prefabs.SetActive(false);
+        var stalker = Child(prefabs, "Stalker");
+        stalker.AddComponent<NetworkIdentity>();
+        var spawning = new GameObject("AI Spawning");
+        spawning.SetActive(false);
+        spawning.AddComponent<NetworkIdentity>();
+        var spawningManager = spawning.AddComponent<AISpawningManager>();
+        Set(spawningManager, "spawnpoints", new[] { 40f, 60f }.Select(x =>
+        {
+            var point = Child(spawning, "Monster Spawnpoint").transform;
+            point.position = new Vector3(x, 0f, 0f);
+            return point;
+        }).ToArray());
+        Set(spawningManager, "monsters", new[]
+        {
+            new AISpawningManager.MonsterConfigWithWeight { Value = new AISpawningManager.MonsterConfig { monsterPrefab = stalker.AddComponent<MonsterStalker>() } }
+        });
+        spawning.SetActive(true);
+        NetworkServer.Spawn(spawning);
+        Players.SpawnLocal(Vector3.zero);
     }
 
     /// <summary>Sets a component's serialized field, as the scene file does.</summary>

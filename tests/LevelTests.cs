@@ -1,6 +1,7 @@
 // The level from the start (008's root, Systems, UI, Misc, Lobby and FX): the boot's main menu,
 // the lobby's level and difficulty selection, the playtest recording, the intercom and CCTV, the
 // HUD pieces.
+using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
@@ -10,6 +11,8 @@ using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Core;
 using DorteFen.Core.Network;
+using DorteFen.Core.Players;
+using Mirror;
 using DorteFen.Core.UI.MainMenu;
 using DorteFen.Extensions;
 using TMPro;
@@ -130,12 +133,43 @@ public class LevelTests
         }
     }
 
+    /// <summary>Boots, hosts and starts the host's level, as the start's default run does.</summary>
     private static void LoadLevel()
     {
         Start.Boot.Launch();
-        EngineLoop.RunFrame();
-        Global.SceneLoader.LoadScene(Constants.DELTA_7_SCENE_NAME);
-        EngineLoop.Run(5);
+        EngineLoop.Run(2);
+        Start.Clicks.Click("host");
+        EngineLoop.Run(60);
+        Start.Clicks.Click("start");
+        EngineLoop.Run(30);
+    }
+
+    [Fact]
+    public void LevelComesUpWithTheLocalPlayerAndItsHudThenMonstersSpawnAwayFromIt()
+    {
+        PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
+        LoadLevel();
+        try
+        {
+            Assert.Equal(Constants.DELTA_7_SCENE_NAME, SceneManager.GetActiveScene().name);
+            var player = Player.Local;
+            Assert.True(player != null && player.isLocalPlayer);
+            Assert.Same(player.gameObject, NetworkClient.localPlayer.gameObject);
+            // The HUD comes with the local player: the host's ping reads 0 ms, the best icon.
+            var ping = player.GetComponentInChildren<LocalPlayerPingUI>();
+            EngineLoop.Run(40);
+            Assert.Equal("0ms", ping.pingText.text);
+            Assert.Same(ping.pingIconsSet[5], ping.pingImage.sprite);
+            Assert.DoesNotContain(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
+            // The first monster comes 7 s after the level is ready, at a spawn point away from the player.
+            EngineLoop.Run(400);
+            var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
+            Assert.True(Vector3.Distance(monster.transform.position, player.transform.position) >= 15f);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
+        }
     }
 
     [Fact]

@@ -1,0 +1,94 @@
+// The level's player. By its members, a connection's ClientData spawns its in-game player once the
+// level is loaded on the server (ServerOnSceneLoaded, from its inGamePlayerPrefabs): that is native
+// code, which is not here, so in its place the level's server hands the host's connection its
+// player through Mirror's own AddPlayerForConnection, and the player's own start callbacks set it
+// up. The prefab is an asset, so this names its objects and components and the references it sets.
+// Its local objects (shown only for the local player) hold the player's HUD.
+using System.Reflection;
+using DorteFen.Antarctic.UI;
+using DorteFen.Antarctic.UI.Notifications;
+using DorteFen.Core.Data;
+using DorteFen.Core.Interactions.Light;
+using DorteFen.Core.Inventory;
+using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
+using DorteFen.Core.Players.Animation;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Mirror;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Start;
+
+public static class Players
+{
+    /// <summary>Spawns the host's player at the position, as its in-game player prefab holds it.</summary>
+    public static Player SpawnLocal(Vector3 position)
+    {
+        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
+        body.gameObject.SetActive(false);
+        Set(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
+        Set(body, "<HandItemsParent>k__BackingField", Child(body.gameObject, "Hand").transform);
+        Set(body, "<LookDirectionPivots>k__BackingField", new Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
+        var go = new GameObject("Player");
+        go.SetActive(false);
+        go.transform.position = position;
+        go.AddComponent<NetworkIdentity>();
+        var player = go.AddComponent<Player>();
+        player.ClientData = go.AddComponent<ClientData>();
+        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        Set(player, "localObjectsParent", Hud(Child(go, "Local")));
+        Set(player, "remoteObjectsParent", Child(go, "Remote"));
+        Set(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
+        go.AddComponent<CharacterController>();
+        Child(go, "Inventory").AddComponent<PlayerInventory>();
+        var controller = Child(go, "Controller").AddComponent<PlayerController>();
+        controller.inputData = new PlayerController.InputData();
+        controller.runSpeed = 4f;
+        Child(go, "Animation").AddComponent<AnimationHandler>();
+        var collider = Child(go, "Collider").AddComponent<PlayerCollider>();
+        collider.player = player;
+        collider.capsuleCollider = collider.gameObject.AddComponent<CapsuleCollider>();
+        collider.capsuleCollider.height = 1.8f;
+        collider.capsuleCollider.radius = 0.4f;
+        collider.characterController = go.GetComponent<CharacterController>();
+        collider.colliderConfigs = new[] { 1f, 0.5f, 1.8f, 0.5f }.Select(h => new PlayerCollider.ColliderConfig { height = h, radius = 0.4f }).ToArray();
+        Child(go, "Stun").AddComponent<PlayerStunController>();
+        Child(go, "Ground").AddComponent<PlayerGroundCheck>();
+        Child(go, "Health").AddComponent<PlayerHealth>();
+        Child(go, "Camera").AddComponent<PlayerCameraController>().m_Camera = Child(go, "Eyes").AddComponent<Camera>();
+        Child(go, "Light").AddComponent<PlayerLightInteractionsController>().player = player;
+        go.SetActive(true);
+        NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, go);
+        return player;
+    }
+
+    /// <summary>The player's HUD: in-game menu, ping (its icons are art, here blank), stamina and
+    /// notifications.</summary>
+    private static GameObject Hud(GameObject local)
+    {
+        var hud = Child(local, "Player UI");
+        var menu = Child(hud, "In-Game Menu").AddComponent<UIObjectInGameMenu>();
+        menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
+        var ping = Child(hud, "Ping").AddComponent<LocalPlayerPingUI>();
+        ping.pingImage = ping.gameObject.AddComponent<Image>();
+        ping.pingText = Child(ping.gameObject, "Ping Text").AddComponent<TMP_Text>();
+        ping.pingIconsSet = Enumerable.Range(0, 6).Select(_ => new Sprite(IL2CPP.NewObject(IntPtr.Zero))).ToArray();
+        Child(hud, "Stamina").AddComponent<StaminaUIController>();
+        Child(hud, "Notifications").AddComponent<NotificationUIController>();
+        return local;
+    }
+
+    private static void Set(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+
+    private static GameObject Child(GameObject parent, string name)
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        return go;
+    }
+}
