@@ -2,6 +2,17 @@ namespace DorteFen.Antarctic.Systems.Intercom
 {
     public partial class IntercomPlaybackSpeaker : UnityEngine.MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_eventEmitter;
+        private static readonly System.IntPtr NativeFieldInfoPtr_startSpeakingEvent;
+        private static readonly System.IntPtr NativeFieldInfoPtr_stopSpeakingEvent;
+        private static readonly System.IntPtr NativeFieldInfoPtr_audioOcclusion;
+        private static readonly System.IntPtr NativeFieldInfoPtr_startSoundPlayed;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StartUpdatingAudioOcclusion_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class, its fields and its methods once per process, before any
         /// member of this wrapper runs; every accessor below depends on these handles being set.
