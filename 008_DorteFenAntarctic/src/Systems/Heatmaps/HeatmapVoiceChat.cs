@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Antarctic.Audio.NoiseMeter;
 using DorteFen.Antarctic.Players;
+using DorteFen.Core.Audio;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using DorteFen.Core.Systems.Heatmaps;
