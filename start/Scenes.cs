@@ -6,6 +6,7 @@ using DorteFen.Antarctic;
 using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.Dev;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
@@ -22,6 +23,7 @@ using DorteFen.Core.UI.InGame;
 using DorteFen.Core.UI.Lobby;
 using DorteFen.Core.UI.MainMenu;
 using DorteFen.Core.Systems.Localisation;
+using DorteFen.Dev;
 using FMODUnity;
 using Mirror;
 using TMPro;
@@ -193,6 +195,7 @@ public static class Scenes
         volume.GetComponent<Volume>().profile.components.Add(ScriptableObject.CreateInstance<Vignette>());
         volume.AddComponent<VignetteController>();
         volume.SetActive(true);
+        DevTools();
         // The server spawns the level's networked objects, the monsters' spawning manager and the
         // host's player; a client is sent them.
         if (!NetworkServer.SpawnObjects())
@@ -220,6 +223,30 @@ public static class Scenes
         spawning.SetActive(true);
         NetworkServer.Spawn(spawning);
         Players.SpawnLocal(Vector3.zero);
+    }
+
+    /// <summary>The level's dev tools: debug rendering and the items' debug info on their custom
+    /// pass volumes, the texture memory and the audio occlusion debug UIs on their canvases, and the
+    /// audio occlusion testers.</summary>
+    private static void DevTools()
+    {
+        var dev = new GameObject("Dev");
+        dev.SetActive(false);
+        var passes = Child(dev, "Debug Passes").AddComponent<CustomPassVolume>();
+        var itemPasses = Child(dev, "Items Debug Passes").AddComponent<CustomPassVolume>();
+        var rendering = dev.AddComponent<DevDebugRendering>();
+        rendering.customPassVolume = passes;
+        rendering.itemsCustomPassVolume = itemPasses;
+        dev.AddComponent<DevItemsDebug>().itemInfoCustomPassVolume = itemPasses;
+        dev.AddComponent<DevTextureMemoryDebugUI>().canvasObject = Child(dev, "Texture Memory Canvas", active: false);
+        var occlusion = dev.AddComponent<DevAudioOcclusionDebugUI>();
+        occlusion.canvasObject = Child(dev, "Audio Occlusion Canvas", active: false);
+        occlusion.listItemsText = Child(occlusion.canvasObject, "List").AddComponent<TMP_Text>();
+        dev.AddComponent<DevAudioOcclusionZonesTester>();
+        var tester = dev.AddComponent<DevAudioOcclusionTester>();
+        tester.occlusionValueText = Child(dev, "Occlusion Value").AddComponent<TMP_Text>();
+        tester.noiseValueText = Child(dev, "Noise Value").AddComponent<TMP_Text>();
+        dev.SetActive(true);
     }
 
     /// <summary>Sets a component's serialized field, as the scene file does.</summary>

@@ -14,7 +14,9 @@ using DorteFen.Core.Network;
 using DorteFen.Core.Players;
 using Mirror;
 using DorteFen.Core.UI.MainMenu;
+using DorteFen.Dev;
 using DorteFen.Extensions;
+using Il2CppInterop.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -192,6 +194,26 @@ public class LevelTests
         }
         finally
         {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public unsafe void LevelsDevToolsRunEveryFrame()
+    {
+        var updates = 0;
+        IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", (_, _) => { updates++; return IntPtr.Zero; });
+        try
+        {
+            LoadLevel();
+            Assert.Same(Object.FindObjectOfType<DevDebugRendering>().itemsCustomPassVolume, Object.FindObjectOfType<DevItemsDebug>().itemInfoCustomPassVolume);
+            var before = updates;
+            EngineLoop.Run(10);
+            Assert.Equal(before + 10, updates);
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", null);
             CoreStartTests.EndBoot();
         }
     }
