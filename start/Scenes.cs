@@ -116,12 +116,20 @@ public static class Scenes
         serverList.Show();
     }
 
-    /// <summary>The lobby, which the server loads once its session is up: the lobby screen, the
-    /// spawn points of the players and the whiteboard where the host picks the level and the
-    /// difficulty.</summary>
+    /// <summary>The lobby, which the server loads once its session is up: the lobby screen, its
+    /// music and sound fade, the character customisation mirror, the unlocked items, the lobby
+    /// objects' state sync, the spawn points of the players and the whiteboard where the host picks
+    /// the level and the difficulty.</summary>
     private static void Lobby()
     {
-        new GameObject("Lobby UI").AddComponent<LobbyUI>();
+        new GameObject("Lobby UI").AddComponent<LobbyUIAntarctic>();
+        new GameObject("Lobby Music").AddComponent<LobbyMusicController>();
+        new GameObject("Lobby Audio Fade").AddComponent<LobbyAudioFadeController>();
+        new GameObject("Mirror").AddComponent<LobbyMirrorUIController>();
+        new GameObject("Unlocks").AddComponent<LobbyUnlocksManager>();
+        var sync = new GameObject("Lobby Objects Sync");
+        sync.AddComponent<NetworkIdentity>();
+        sync.AddComponent<LobbyObjectsSyncManager>();
         var spawnpoints = new GameObject("Spawnpoints");
         spawnpoints.SetActive(false);
         spawnpoints.AddComponent<SpawnpointsManager>().playerSpawnpoints =
