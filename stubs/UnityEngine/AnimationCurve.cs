@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.AnimationCurve, a wrapped engine curve asset. Its keys are authored
-// in scenes and prefabs, which are not here: a curve holds the keys set on it and evaluates
-// linearly between them (the engine's tangents are not kept).
+// in scenes and prefabs, which are not here: a curve holds the keys set on it (an ease in-out made
+// in code holds its two) and joins them smoothly with flat tangents, held past the ends.
 namespace UnityEngine;
 
 public class AnimationCurve : Il2CppSystem.Object
@@ -9,13 +9,14 @@ public class AnimationCurve : Il2CppSystem.Object
     {
     }
 
-    /// <summary>An ease-in-out curve between two keys, kept as a wrapped curve (nothing here evaluates it).</summary>
-    public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) => new(IL2CPP.NewObject(Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr));
+    /// <summary>An ease-in-out curve between two keys.</summary>
+    public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) =>
+        new(IL2CPP.NewObject(Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr)) { keys = new[] { new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd) } };
 
     /// <summary>The curve's keys in time order, as its asset sets them.</summary>
     public Keyframe[] keys { get; set; } = Array.Empty<Keyframe>();
 
-    /// <summary>The value at a time, linear between the keys and held past the first and last.</summary>
+    /// <summary>The value at a time: the keys joined smoothly (flat tangents), held past the first and last.</summary>
     public float Evaluate(float time)
     {
         if (keys.Length == 0)
@@ -25,7 +26,10 @@ public class AnimationCurve : Il2CppSystem.Object
         for (var i = 1; i < keys.Length; i++)
         {
             if (time <= keys[i].time)
-                return Mathf.Lerp(keys[i - 1].value, keys[i].value, (time - keys[i - 1].time) / (keys[i].time - keys[i - 1].time));
+            {
+                var t = (time - keys[i - 1].time) / (keys[i].time - keys[i - 1].time);
+                return keys[i - 1].value + (keys[i].value - keys[i - 1].value) * t * t * (3f - 2f * t);
+            }
         }
         return keys[keys.Length - 1].value;
     }

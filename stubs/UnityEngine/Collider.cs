@@ -19,4 +19,10 @@ public class Collider : Component
     public Bounds bounds { get; set; }
 
     public bool isTrigger { get; set; }
+    /// <summary>A ray cast at this collider alone (no physics here: it hits nothing).</summary>
+    public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+    {
+        hitInfo = default;
+        return false;
+    }
 }
