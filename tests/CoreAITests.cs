@@ -9,6 +9,7 @@ using DorteFen.Core.AI.Distractors;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.AI.Vents;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Players;
@@ -478,5 +479,95 @@ public class CoreAITests
         UnityEngine.Object.DestroyImmediate(controller.gameObject);
         manager.GetComponent<NetworkManager>().StopHost();
         UnityEngine.Object.DestroyImmediate(manager);
+    }
+
+    [Fact]
+    public unsafe void ShouldUseVentAsksTheVentManagerOnceItsIntervalHasPassedAndItsAgentIsUnderWay()
+    {
+        var agent = Agent(Vector3.zero);
+        var path = ABPath.FakePath(Vector3.zero, new Vector3(40f, 0f, 0f));
+        path.vectorPath.Add(Vector3.zero);
+        path.vectorPath.Add(new Vector3(40f, 0f, 0f));
+        agent.SetPath(path);
+        var manager = new GameObject("Vents").AddComponent<AIVentManager>();
+        var vent = new GameObject("Vent").AddComponent<AIVent>();
+        var answer = new AIVentManager.GetVentResult(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AIVentManager.GetVentResult>.NativeClassPtr)) { ChosenVent = vent };
+        var cooldown = new Timer(0.1f);
+        var task = new ShouldUseVent { updateInterval = 1f, cooldownTimer = new SharedTimer { Value = cooldown }, ventTravelSettings = new SharedAIVentTravelSettings { Value = new AIVentTravelSettings() }, result = new SharedAIVent(), navMeshAgent = agent };
+        var vents = Il2CppClassPointerStore<AIVentManager>.NativeClassPtr;
+        var asked = 0;
+        var statuses = new List<TaskStatus>();
+        WithNative(IL2CPP.GetIl2CppMethod(vents, false, "get_Instance", "DorteFen.Core.AI.Vents.AIVentManager"), (_, _) => manager.Pointer, () =>
+        WithNative(IL2CPP.GetIl2CppMethod(vents, false, "GetVent", "DorteFen.Core.AI.Vents.AIVentManager+GetVentResult", "DorteFen.Core.AI.Variables.AIVentTravelSettings"), (obj, _) =>
+        {
+            asked += obj == manager.Pointer ? 1 : 0;
+            return answer.Pointer;
+        }, () =>
+        {
+            Run(agent.gameObject, task);
+            // The tree asks it each frame; off the navigation graph its check waits 8 s of fixed
+            // steps, running, before it asks the manager.
+            for (var frame = 0; frame < 500; frame++)
+            {
+                statuses.Add(task.OnUpdate());
+                EngineLoop.Run(1);
+            }
+        }));
+
+        Assert.Equal(TaskStatus.Failure, statuses[50]);
+        Assert.Equal(TaskStatus.Running, statuses[100]);
+        Assert.Equal(1, asked);
+        Assert.Same(vent, task.result.Value);
+        Assert.False(cooldown.IsStarted);
+        Assert.Equal(TaskStatus.Failure, statuses[499]);
+        foreach (var o in new Component[] { agent, manager, vent })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
+    }
+
+    [Fact]
+    public unsafe void MonsterWalksToAVentCrossesItThroughItsAnimationsAndGoesOnToItsDestination()
+    {
+        var agent = Agent(Vector3.zero);
+        var monster = agent.gameObject.AddComponent<Monster>();
+        agent.gameObject.AddComponent<BasicVentAnimationsHandler>();
+        var vent = new GameObject("Vent").AddComponent<AIVent>();
+        var task = new MoveToUsingVents
+        {
+            applyMovementSettings = new SharedBool(),
+            targetVent = new SharedAIVent { Value = vent, pathType = EVentPathType.B_to_A },
+            ventTravelSettings = new SharedAIVentTravelSettings { Value = new AIVentTravelSettings { movementSpeed = 2f } },
+            destinationAfterLeavingVents = new Vector3(5f, 0f, 0f),
+        };
+        var calls = new List<string>();
+        IL2CPP.MethodBody Animation(string what, float length) => (obj, args) =>
+        {
+            calls.Add(what + " " + *(EVentPathType*)args[1]);
+            var box = IL2CPP.NewObject(IntPtr.Zero);
+            *(float*)IL2CPP.il2cpp_object_unbox(box) = length;
+            return box;
+        };
+        var handler = Il2CppClassPointerStore<BasicVentAnimationsHandler>.NativeClassPtr;
+        BehaviorTree tree = null;
+        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668054), Animation("enter", 0.5f), () =>
+        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668056), Animation("crawl", 0f), () =>
+        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668055), Animation("leave", 1f), () =>
+        {
+            // With no graph scanned the walk to the vent ends at once: the monster takes the vent
+            // and enters it, crawls once entered, and gives the vent back as it leaves (P14).
+            tree = Run(agent.gameObject, task);
+            Assert.Equal(new[] { "enter B_to_A" }, calls);
+            Assert.True(vent.IsBeingUsedBy(monster));
+            EngineLoop.Run(35);
+            Assert.Equal(new[] { "enter B_to_A", "crawl B_to_A", "leave B_to_A" }, calls);
+            Assert.False(vent.IsBeingUsedBy(monster));
+            Assert.Equal(TaskStatus.Running, tree.ExecutionStatus);
+            EngineLoop.Run(35);
+        })));
+
+        // It went on to its destination at its vent speed, and arrived.
+        Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        Assert.Equal(2f, agent.speed);
+        foreach (var o in new Component[] { agent, vent })
+            UnityEngine.Object.DestroyImmediate(o.gameObject);
     }
 }

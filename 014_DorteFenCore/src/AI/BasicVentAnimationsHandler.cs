@@ -2,10 +2,11 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
+using DorteFen.Core.AI.Vents;
 
 namespace DorteFen.Core.AI
 {
-    public class BasicVentAnimationsHandler : MonoBehaviour
+    public class BasicVentAnimationsHandler : MonoBehaviour, IAIVentAnimationsHandler
     {
         private static readonly nint NativeMethodInfoPtr_HandleVentEnteringAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0;
         private static readonly nint NativeMethodInfoPtr_HandleVentLeavingAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0;
@@ -44,5 +45,25 @@ namespace DorteFen.Core.AI
         /// Wraps an existing native object pointer without running the native constructor.
         /// </summary>
         public unsafe BasicVentAnimationsHandler(nint pointer) : base(pointer) {}
+
+        /// <summary>
+        /// Plays the monster's animation at the vent for the way it crosses; the entering and
+        /// leaving ones answer their length.
+        /// </summary>
+        public virtual unsafe float HandleVentEnteringAnimation(AIVent vent, EVentPathType type) => *(float*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_HandleVentEnteringAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0, vent, type));
+
+        public virtual unsafe float HandleVentLeavingAnimation(AIVent vent, EVentPathType type) => *(float*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_HandleVentLeavingAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0, vent, type));
+
+        public virtual void OnVentMovement(AIVent vent, EVentPathType type) => Invoke(NativeMethodInfoPtr_OnVentMovement_Public_Virtual_Final_New_Void_AIVent_EVentPathType_0, vent, type);
+
+        private unsafe nint Invoke(nint method, AIVent vent, EVentPathType type)
+        {
+            nint* arguments = stackalloc nint[2];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(vent);
+            arguments[1] = (nint)(&type);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result;
+        }
     }
 }

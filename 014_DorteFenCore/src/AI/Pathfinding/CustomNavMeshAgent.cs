@@ -350,4 +350,17 @@ public partial class CustomNavMeshAgent : MonoBehaviour
     {
         return followerEntity.steeringTarget;
     }
+
+    /// <summary>
+    /// Whether the agent is under way: it has a path and is not held.
+    /// </summary>
+    public bool IsAccelerating => HasPath && !IsStopped;
+
+    /// <summary>
+    /// Whether the agent stands where the navigation graph reaches, within snapping distance.
+    /// </summary>
+    public bool IsReachable()
+    {
+        return DorteFen.Core.AI.AIUtils.SampleNavMesh(transform.position, out _, SNAP_TO_NAVMESH_DISTANCE);
+    }
 }

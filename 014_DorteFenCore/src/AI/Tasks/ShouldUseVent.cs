@@ -4,7 +4,6 @@ using System.Collections;
 using UnityEngine;
 using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Vents;
-using DorteFen.Core.AI.Vents.VentLogic;
 using DorteFen.Core.AI.Variables;
 using DorteFen.Core.Misc;
 using static DorteFen.Core.AI.Vents.AIVentManager;
@@ -32,8 +31,6 @@ namespace DorteFen.Core.AI.Tasks
             base.OnAwake();
 
             updateTimer = new Timer(updateInterval.Value);
-            // When the interval timer ends, it starts a check by itself, apart from OnUpdate.
-            updateTimer.OnTimerEnded += () => StartCoroutine(CheckIfShouldUseVentCoroutine());
 
             lastStatus = TaskStatus.Inactive;
         }
@@ -47,7 +44,7 @@ namespace DorteFen.Core.AI.Tasks
                 return TaskStatus.Running;
             }
 
-            if(cooldownTimer.IsComplete() && updateTimer.HasEnded)
+            if(cooldownTimer.Value.IsCompleted && updateTimer.IsCompleted)
             {
                 StartCoroutine(CheckIfShouldUseVentCoroutine());
             }
@@ -94,14 +91,14 @@ namespace DorteFen.Core.AI.Tasks
             {
                 lastStatus = TaskStatus.Failure;
                 // Restarting the interval timer delays the next attempt by updateInterval.
-                updateTimer.Keep().NoCyclical().RestartIfAlreadyStarted().Start();
+                updateTimer.Start(updateInterval.Value);
                 yield break;
             }
 
             result.Value = getVentResult.ChosenVent;
 
             //Reset the timer and indidcate successful use of vents.
-            updateTimer.Restart().NoCyclical().RestartIfAlreadyStarted().Start();
+            updateTimer.Start(updateInterval.Value);
 
             // Resetting the cooldown holds off further vent checks until it completes again.
             cooldownTimer.Value.Reset();

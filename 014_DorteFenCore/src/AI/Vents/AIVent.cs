@@ -49,5 +49,25 @@ namespace DorteFen.Core.AI.Vents
 
             return true;
         }
+
+        /// <summary>
+        /// The monster crossing the vent: it takes the vent on entering and gives it back when its
+        /// crossing ends.
+        /// </summary>
+        private Monster user;
+
+        public void StartUsingVent(Monster monster) => user = monster;
+
+        public void EndUsingVent(Monster monster)
+        {
+            if (user == monster)
+                user = null;
+        }
+
+        public bool IsBeingUsedBy(Monster monster) => user == monster;
+
+        public bool ContainsNoActors() => user == null;
+
+        public bool CanVentBeNavigated() => EntranceA != null && EntranceB != null;
     }
 }
