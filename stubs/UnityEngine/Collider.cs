@@ -17,4 +17,6 @@ public class Collider : Component
     public PhysicsMaterial sharedMaterial { get; set; }
 
     public Bounds bounds { get; set; }
+
+    public bool isTrigger { get; set; }
 }
