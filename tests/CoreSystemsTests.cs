@@ -509,8 +509,33 @@ public class CoreSystemsTests
     }
 
     [Fact]
-    public void NavigationPathIsSetUpToItsLengthAndCleared()
+    public void NavigationVolumeMapsTilesAndIndicesAndAPathIsSetUpToItsLengthAndCleared()
     {
+        // A baked volume of 4 x 2 x 5 tiles of half a unit (a unit high), its nodes in index order.
+        var volumeObject = new GameObject("Volume");
+        volumeObject.SetActive(false);
+        var volume = volumeObject.AddComponent<NavigationVolume>();
+        volume.generateMapOnStart = true;
+        volume.tileSize = new Vector3(0.5f, 1, 0.5f);
+        volume.navMap = (from y in Enumerable.Range(0, 2) from x in Enumerable.Range(0, 4) from z in Enumerable.Range(0, 5)
+                         select new NavigationNode { x = (ushort)x, y = (ushort)y, z = (ushort)z }).ToArray();
+        volumeObject.SetActive(true);
+        EngineLoop.RunFrame();
+        try
+        {
+            Assert.Equal(new Unity.Mathematics.int3(4, 2, 5), volume.VolumeSize);
+            Assert.Equal(new Unity.Mathematics.int3(1, 1, 2), volume.IndexToPosition(27));
+            Assert.Equal(27, volume.PositionToIndex(new Unity.Mathematics.int3(1, 1, 2)));
+            Assert.Equal(new Unity.Mathematics.int3(2, 1, 4), volume.WorldToTilePosition(volume.TileToWorldPosition(new Unity.Mathematics.int3(2, 1, 4))));
+            // The last tile is inside, one past it is not, in tiles and in the world.
+            Assert.Equal((true, false), (volume.IsPositionInsideVolume(new Unity.Mathematics.int3(3, 1, 4)), volume.IsPositionInsideVolume(new Unity.Mathematics.int3(4, 1, 4))));
+            Assert.Equal((true, false), (volume.IsPositionInsideVolume(new Vector3(1.5f, 1, 2)), volume.IsPositionInsideVolume(new Vector3(1.6f, 1, 2))));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(volumeObject);
+        }
+
         var path = new NavigationPath(2, NavigationPath.EVolumeSelectionMode.Both);
         var ready = 0;
         path.add_OnPathReady((Action)(() => ready++));
