@@ -13,9 +13,6 @@ namespace DorteFen.Core.AI.Vents
         public AIVentEntrance EntranceA { get; private set; }
         public AIVentEntrance EntranceB { get; private set; }
 
-        /// <summary>
-        /// Getter-only with no initializer, so this stays at its default value.
-        /// </summary>
         public Vector3 EntranceANavMeshPosition { get; private set; }
         public Vector3 EntranceBNavMeshPosition { get; private set; }
 
@@ -47,10 +44,30 @@ namespace DorteFen.Core.AI.Vents
             
             // First throws if no room contains the entrance point, so each entrance must lie
             // inside some room of the current map; the first matching room wins if rooms overlap.
-            ConnectedRoomA = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceA.EntrancePoint.position));
-            ConnectedRoomB = FactoryLocator.Instance.mapSettings.map.rooms.First(r => r.ContainsPoint(EntranceB.EntrancePoint.position));
+            ConnectedRoomA = RoomManager.Local.Rooms.First(r => r.ContainsPosition(EntranceA.PointOnNavMesh.position));
+            ConnectedRoomB = RoomManager.Local.Rooms.First(r => r.ContainsPosition(EntranceB.PointOnNavMesh.position));
 
             return true;
         }
+
+        /// <summary>
+        /// The monster crossing the vent: it takes the vent on entering and gives it back when its
+        /// crossing ends.
+        /// </summary>
+        private Monster user;
+
+        public void StartUsingVent(Monster monster) => user = monster;
+
+        public void EndUsingVent(Monster monster)
+        {
+            if (user == monster)
+                user = null;
+        }
+
+        public bool IsBeingUsedBy(Monster monster) => user == monster;
+
+        public bool ContainsNoActors() => user == null;
+
+        public bool CanVentBeNavigated() => EntranceA != null && EntranceB != null;
     }
 }
