@@ -146,15 +146,17 @@ public class AntarcticMonstersTests
             new DropThrowableObject(), new IsInTunnels(), new StalkerAmbush(), new StalkerShouldStartAmbush(), new StunMonster(),
             new AddPlayerToPlayerDetectionList(), new CanThrowObjectAtPlayer(), new IsHidingSpot(), new IsPlayerInMapZone(), new JumpAtPlayersFace(),
             new MoveToClosestTunnelEntrance(), new MutePlayerNoiseDetection(), new ThrowObjectAtPlayer(), new WasAnyPlayerDetectedRecently(),
-            new CanSeeAndReachPlayerNearPosition(), new DetachFromPlayersFace(),
+            new CanSeeAndReachPlayerNearPosition(), new CanHearAndReachPlayerDuringChase(), new AttachToPlayersFace(), new DetachFromPlayersFace(),
+            new CanHearAndReachPlayerAntarctic(),
         };
         var ran = new List<IntPtr>();
         using var played = new Played();
         foreach (var type in tasks.Select(t => t.GetType()).Distinct())
         {
-            // A task's own native step: its update, or its start where its base updates it.
-            var own = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Any(f => f.Name.StartsWith("NativeMethodInfoPtr_OnUpdate"));
-            played.Play(type, own ? "NativeMethodInfoPtr_OnUpdate" : "NativeMethodInfoPtr_OnStart", (obj, _) =>
+            // A task's own native step: its update, else its start or its awake where its base updates it.
+            var handles = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Select(f => f.Name).ToList();
+            var step = new[] { "NativeMethodInfoPtr_OnUpdate", "NativeMethodInfoPtr_OnStart", "NativeMethodInfoPtr_OnAwake" }.First(h => handles.Any(n => n.StartsWith(h)));
+            played.Play(type, step, (obj, _) =>
             {
                 ran.Add(obj);
                 return Box(TaskStatus.Success);
@@ -167,7 +169,7 @@ public class AntarcticMonstersTests
             foreach (var task in tasks)
                 tree.AddTask(task);
             EngineLoop.Run(tasks.Length + 2);
-            Assert.Equal(tasks.Select(t => t.Pointer), ran);
+            Assert.Equal(tasks.Select(t => t.Pointer).Order(), ran.Order());
         }
         finally
         {

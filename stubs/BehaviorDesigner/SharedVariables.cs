@@ -235,4 +235,15 @@ namespace BehaviorDesigner.Runtime
         {
         }
     }
+
+    public class SharedAnimationCurve : SharedVariable<AnimationCurve>
+    {
+        public SharedAnimationCurve() : base()
+        {
+        }
+
+        public SharedAnimationCurve(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
