@@ -4,10 +4,12 @@
 using System.Reflection;
 using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Feral;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
+using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
@@ -76,6 +78,16 @@ public class AntarcticMonstersTests
     /// <summary>The native method behind a wrapper's handle field whose name starts so.</summary>
     private static IntPtr Handle(Type wrapper, string prefix) =>
         (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
+
+    /// <summary>The level's player at a position, joined to the host session as a client's player is.</summary>
+    private static PlayerAntarctic LevelPlayer(Vector3 position)
+    {
+        var player = AntarcticPlayersTests.PlayerObject(out _);
+        player.transform.position = position;
+        player.gameObject.SetActive(true);
+        NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+        return player;
+    }
 
     private static unsafe IntPtr Box<T>(T value) where T : unmanaged
     {
@@ -319,9 +331,7 @@ public class AntarcticMonstersTests
         // The level is loaded: the scene loader's ready handshake is done.
         Global.SceneLoader.areAllPlayersReady = true;
         PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
-        var player = new GameObject("Player").AddComponent<Player>();
-        // A player in the level, listed as a started player lists itself.
-        Player.AllPlayers.Add(player);
+        var player = LevelPlayer(Vector3.zero);
         var near = new GameObject("Near").transform;
         near.position = new Vector3(10f, 0f, 0f);
         var far = new GameObject("Far").transform;
@@ -358,7 +368,6 @@ public class AntarcticMonstersTests
         }
         finally
         {
-            Player.AllPlayers.Remove(player);
             foreach (var go in new[] { player.gameObject, near.gameObject, far.gameObject, feral.gameObject, given.gameObject })
                 UnityEngine.Object.DestroyImmediate(go);
             CoreStartTests.EndBoot();
@@ -396,10 +405,7 @@ public class AntarcticMonstersTests
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
         var room = new GameObject("Room").AddComponent<MapZone>();
         using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 5 } });
-        var player = new GameObject("Player").AddComponent<Player>();
-        player.transform.position = new Vector3(20f, 0f, 0f);
-        // A player in the level, listed as a started player lists itself.
-        Player.AllPlayers.Add(player);
+        var player = LevelPlayer(new Vector3(20f, 0f, 0f));
         var go = new GameObject("Monster");
         try
         {
@@ -432,7 +438,6 @@ public class AntarcticMonstersTests
         }
         finally
         {
-            Player.AllPlayers.Remove(player);
             foreach (var o in new[] { go, player.gameObject, zones.gameObject, room.gameObject })
                 UnityEngine.Object.DestroyImmediate(o);
             Stop(manager);
@@ -484,6 +489,41 @@ public class AntarcticMonstersTests
         {
             foreach (var o in new[] { stalker, point, feral, throwables })
                 UnityEngine.Object.DestroyImmediate(o);
+        }
+    }
+
+    [Fact]
+    public void FaceAttachingMonsterHoldsOnToItsPlayersHeadUntilItIsDetached()
+    {
+        var manager = StartHost();
+        var player = LevelPlayer(Vector3.zero);
+        var go = new GameObject("Dave");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var dave = go.AddComponent<MonsterDave>();
+            dave.playerHeadPositionOffset = new Vector3(0f, 1.7f, 0.2f);
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            dave.ServerOnAttachedToPlayer(player);
+            Assert.Same(player.transform, dave.attachedToTarget);
+            player.transform.position = new Vector3(3f, 0f, 0f);
+            EngineLoop.Run(1);
+            Assert.Equal(new Vector3(3f, 1.7f, 0.2f), go.transform.position);
+
+            dave.ServerOnDetachedFromPlayer(player);
+            Assert.Null(dave.attachedToTarget);
+            player.transform.position = new Vector3(6f, 0f, 0f);
+            EngineLoop.Run(1);
+            Assert.Equal(new Vector3(3f, 1.7f, 0.2f), go.transform.position);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(player.gameObject);
+            Stop(manager);
         }
     }
 }

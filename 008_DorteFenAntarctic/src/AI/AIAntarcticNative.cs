@@ -10,12 +10,16 @@
 //   collider grows by colliderSizeMultiplierWhenStunned, and after the config's Duration all is as
 //   before. A chase started or ended on the server goes to the clients (the RPC), where the
 //   ChaseStarted / ChaseEnded event is raised with the player.
+// - MonsterDave: attached to a player on the server, it tells the clients (the RPC), where it holds
+//   on to the player and follows them each late update at its head offsets; detached, it lets go.
 // - StunMonster (task): takes its monster on awake, stuns it with its shared config and succeeds
 //   when the stun took.
 using System.Runtime.CompilerServices;
 using BehaviorDesigner.Runtime.Tasks;
+using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
+using DorteFen.Antarctic.Players;
 using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
@@ -104,6 +108,24 @@ internal static unsafe class AIAntarcticNative
 		IL2CPP.SetMethodBody(typeof(MonsterAntarctic.MonsterChaseEventHandler), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Player_0", (self, a) => Void(() =>
 			(DelegateSupport.ManagedTarget(self) as Action<Player>)?.Invoke(Player((IntPtr)a[0]))));
 
+		var d = typeof(MonsterDave);
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_ServerOnAttachedToPlayer_Public_Void_PlayerAntarctic_0", (self, a) => Void(() => Attacher(self).RpcOnAttachedToPlayer(Antarctic((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_ServerOnDetachedFromPlayer_Public_Void_PlayerAntarctic_0", (self, a) => Void(() => Attacher(self).RpcOnDetachedFromPlayer(Antarctic((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_RpcOnAttachedToPlayer_Private_Void_PlayerAntarctic_0", (self, a) => Void(() => Attacher(self).UserCode_RpcOnAttachedToPlayer__PlayerAntarctic(Antarctic((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_RpcOnDetachedFromPlayer_Private_Void_PlayerAntarctic_0", (self, a) => Void(() => Attacher(self).UserCode_RpcOnDetachedFromPlayer__PlayerAntarctic(Antarctic((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_UserCode_RpcOnAttachedToPlayer__PlayerAntarctic_Protected_Void_PlayerAntarctic_0", (self, a) => Void(() =>
+			Attacher(self).attachedToTarget = Antarctic((IntPtr)a[0])?.transform));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_UserCode_RpcOnDetachedFromPlayer__PlayerAntarctic_Protected_Void_PlayerAntarctic_0", (self, a) => Void(() =>
+			Attacher(self).attachedToTarget = null));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_LateUpdate_Private_Void_0", (self, a) => Void(() =>
+		{
+			var dave = Attacher(self);
+			var target = dave.attachedToTarget;
+			if (target == null)
+				return;
+			dave.transform.SetPositionAndRotation(target.TransformPoint(dave.playerHeadPositionOffset), target.rotation * Quaternion.Euler(dave.playerHeadRotationOffset));
+		}));
+
 		var s = typeof(StunMonster);
 		IL2CPP.SetMethodBody(s, "NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0", (self, a) => Void(() =>
 		{
@@ -131,6 +153,10 @@ internal static unsafe class AIAntarcticNative
 	private static MonsterAntarctic Monster(IntPtr self) => Il2CppObjectPool.Get<MonsterAntarctic>(self);
 
 	private static Player Player(IntPtr player) => player == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player>(player);
+
+	private static MonsterDave Attacher(IntPtr self) => Il2CppObjectPool.Get<MonsterDave>(self);
+
+	private static PlayerAntarctic Antarctic(IntPtr player) => player == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerAntarctic>(player);
 
 	private static IEnumerator Stun(MonsterAntarctic monster, MonsterStunConfig config)
 	{
