@@ -18,9 +18,9 @@ using DorteFen.Core.Players;
 using FMODUnity;
 using Il2CppInterop.Runtime;
 using Mirror;
-using Mirror.FizzySteam;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.AntarcticPlayersTests;
 using Task = BehaviorDesigner.Runtime.Tasks.Task;
 using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
@@ -28,23 +28,6 @@ namespace Game.Tests;
 
 public class AntarcticMonstersTests
 {
-    private static NetworkManager StartHost()
-    {
-        if (NetworkManager.singleton != null)
-            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
-        var go = new GameObject("NetworkManager");
-        go.AddComponent<FizzySteamworks>();
-        var manager = go.AddComponent<NetworkManager>();
-        manager.StartHost();
-        return manager;
-    }
-
-    private static void Stop(NetworkManager manager)
-    {
-        manager.StopHost();
-        UnityEngine.Object.DestroyImmediate(manager.gameObject);
-    }
-
     /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
     private static void Serialize(object component, string field, object value)
     {
@@ -82,18 +65,11 @@ public class AntarcticMonstersTests
     /// <summary>The level's player at a position, joined to the host session as a client's player is.</summary>
     private static PlayerAntarctic LevelPlayer(Vector3 position)
     {
-        var player = AntarcticPlayersTests.PlayerObject(out _);
+        var player = PlayerObject(out _);
         player.transform.position = position;
         player.gameObject.SetActive(true);
         NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
         return player;
-    }
-
-    private static unsafe IntPtr Box<T>(T value) where T : unmanaged
-    {
-        var box = IL2CPP.NewObject(IntPtr.Zero);
-        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
-        return box;
     }
 
     [Fact]
@@ -171,7 +147,7 @@ public class AntarcticMonstersTests
             played.Play(type, step, (obj, _) =>
             {
                 ran.Add(obj);
-                return Box(TaskStatus.Success);
+                return Boxed(TaskStatus.Success);
             });
         }
         var monster = new GameObject("Monster");
@@ -200,15 +176,15 @@ public class AntarcticMonstersTests
             .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
             {
                 *(IntPtr*)a[0] = zones.Pointer;
-                return Box(true);
+                return Boxed(true);
             })
             .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
             {
                 var inside = ((Vector3*)a[0])->x < 1.5f;
                 *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
-                return Box(inside);
+                return Boxed(inside);
             })
-            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag));
+            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag));
         var go = new GameObject("Monster");
         try
         {
@@ -387,16 +363,16 @@ public class AntarcticMonstersTests
         .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
         {
             *(IntPtr*)a[0] = zones.Pointer;
-            return Box(true);
+            return Boxed(true);
         })
         .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
         {
             *(IntPtr*)a[1] = room.Pointer;
-            return Box(true);
+            return Boxed(true);
         })
-        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag))
+        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
         .Play(typeof(EMapZoneTypeFlag), "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) =>
-            Box((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
+            Boxed((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
 
     [Fact]
     public void MonsterPlaysAWeightedAmbientSoundOnClientsWhileAPlayerInItsZoneIsAtItsDistance()
