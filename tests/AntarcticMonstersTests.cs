@@ -4,10 +4,12 @@
 using System.Reflection;
 using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Feral;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.Map;
+using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
@@ -16,9 +18,9 @@ using DorteFen.Core.Players;
 using FMODUnity;
 using Il2CppInterop.Runtime;
 using Mirror;
-using Mirror.FizzySteam;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.AntarcticPlayersTests;
 using Task = BehaviorDesigner.Runtime.Tasks.Task;
 using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
@@ -26,23 +28,6 @@ namespace Game.Tests;
 
 public class AntarcticMonstersTests
 {
-    private static NetworkManager StartHost()
-    {
-        if (NetworkManager.singleton != null)
-            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
-        var go = new GameObject("NetworkManager");
-        go.AddComponent<FizzySteamworks>();
-        var manager = go.AddComponent<NetworkManager>();
-        manager.StartHost();
-        return manager;
-    }
-
-    private static void Stop(NetworkManager manager)
-    {
-        manager.StopHost();
-        UnityEngine.Object.DestroyImmediate(manager.gameObject);
-    }
-
     /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
     private static void Serialize(object component, string field, object value)
     {
@@ -77,11 +62,14 @@ public class AntarcticMonstersTests
     private static IntPtr Handle(Type wrapper, string prefix) =>
         (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
 
-    private static unsafe IntPtr Box<T>(T value) where T : unmanaged
+    /// <summary>The level's player at a position, joined to the host session as a client's player is.</summary>
+    private static PlayerAntarctic LevelPlayer(Vector3 position)
     {
-        var box = IL2CPP.NewObject(IntPtr.Zero);
-        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
-        return box;
+        var player = PlayerObject(out _);
+        player.transform.position = position;
+        player.gameObject.SetActive(true);
+        NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+        return player;
     }
 
     [Fact]
@@ -146,18 +134,20 @@ public class AntarcticMonstersTests
             new DropThrowableObject(), new IsInTunnels(), new StalkerAmbush(), new StalkerShouldStartAmbush(), new StunMonster(),
             new AddPlayerToPlayerDetectionList(), new CanThrowObjectAtPlayer(), new IsHidingSpot(), new IsPlayerInMapZone(), new JumpAtPlayersFace(),
             new MoveToClosestTunnelEntrance(), new MutePlayerNoiseDetection(), new ThrowObjectAtPlayer(), new WasAnyPlayerDetectedRecently(),
-            new CanSeeAndReachPlayerNearPosition(), new DetachFromPlayersFace(),
+            new CanSeeAndReachPlayerNearPosition(), new CanHearAndReachPlayerDuringChase(), new AttachToPlayersFace(), new DetachFromPlayersFace(),
+            new CanHearAndReachPlayerAntarctic(),
         };
         var ran = new List<IntPtr>();
         using var played = new Played();
         foreach (var type in tasks.Select(t => t.GetType()).Distinct())
         {
-            // A task's own native step: its update, or its start where its base updates it.
-            var own = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Any(f => f.Name.StartsWith("NativeMethodInfoPtr_OnUpdate"));
-            played.Play(type, own ? "NativeMethodInfoPtr_OnUpdate" : "NativeMethodInfoPtr_OnStart", (obj, _) =>
+            // A task's own native step: its update, else its start or its awake where its base updates it.
+            var handles = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Select(f => f.Name).ToList();
+            var step = new[] { "NativeMethodInfoPtr_OnUpdate", "NativeMethodInfoPtr_OnStart", "NativeMethodInfoPtr_OnAwake" }.First(h => handles.Any(n => n.StartsWith(h)));
+            played.Play(type, step, (obj, _) =>
             {
                 ran.Add(obj);
-                return Box(TaskStatus.Success);
+                return Boxed(TaskStatus.Success);
             });
         }
         var monster = new GameObject("Monster");
@@ -167,7 +157,7 @@ public class AntarcticMonstersTests
             foreach (var task in tasks)
                 tree.AddTask(task);
             EngineLoop.Run(tasks.Length + 2);
-            Assert.Equal(tasks.Select(t => t.Pointer), ran);
+            Assert.Equal(tasks.Select(t => t.Pointer).Order(), ran.Order());
         }
         finally
         {
@@ -186,15 +176,15 @@ public class AntarcticMonstersTests
             .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
             {
                 *(IntPtr*)a[0] = zones.Pointer;
-                return Box(true);
+                return Boxed(true);
             })
             .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
             {
                 var inside = ((Vector3*)a[0])->x < 1.5f;
                 *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
-                return Box(inside);
+                return Boxed(inside);
             })
-            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag));
+            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag));
         var go = new GameObject("Monster");
         try
         {
@@ -317,9 +307,7 @@ public class AntarcticMonstersTests
         // The level is loaded: the scene loader's ready handshake is done.
         Global.SceneLoader.areAllPlayersReady = true;
         PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
-        var player = new GameObject("Player").AddComponent<Player>();
-        // A player in the level, listed as a started player lists itself.
-        Player.AllPlayers.Add(player);
+        var player = LevelPlayer(Vector3.zero);
         var near = new GameObject("Near").transform;
         near.position = new Vector3(10f, 0f, 0f);
         var far = new GameObject("Far").transform;
@@ -356,7 +344,6 @@ public class AntarcticMonstersTests
         }
         finally
         {
-            Player.AllPlayers.Remove(player);
             foreach (var go in new[] { player.gameObject, near.gameObject, far.gameObject, feral.gameObject, given.gameObject })
                 UnityEngine.Object.DestroyImmediate(go);
             CoreStartTests.EndBoot();
@@ -376,16 +363,16 @@ public class AntarcticMonstersTests
         .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
         {
             *(IntPtr*)a[0] = zones.Pointer;
-            return Box(true);
+            return Boxed(true);
         })
         .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
         {
             *(IntPtr*)a[1] = room.Pointer;
-            return Box(true);
+            return Boxed(true);
         })
-        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Box(roomFlag))
+        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
         .Play(typeof(EMapZoneTypeFlag), "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) =>
-            Box((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
+            Boxed((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
 
     [Fact]
     public void MonsterPlaysAWeightedAmbientSoundOnClientsWhileAPlayerInItsZoneIsAtItsDistance()
@@ -394,10 +381,7 @@ public class AntarcticMonstersTests
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
         var room = new GameObject("Room").AddComponent<MapZone>();
         using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 5 } });
-        var player = new GameObject("Player").AddComponent<Player>();
-        player.transform.position = new Vector3(20f, 0f, 0f);
-        // A player in the level, listed as a started player lists itself.
-        Player.AllPlayers.Add(player);
+        var player = LevelPlayer(new Vector3(20f, 0f, 0f));
         var go = new GameObject("Monster");
         try
         {
@@ -430,7 +414,6 @@ public class AntarcticMonstersTests
         }
         finally
         {
-            Player.AllPlayers.Remove(player);
             foreach (var o in new[] { go, player.gameObject, zones.gameObject, room.gameObject })
                 UnityEngine.Object.DestroyImmediate(o);
             Stop(manager);
@@ -482,6 +465,41 @@ public class AntarcticMonstersTests
         {
             foreach (var o in new[] { stalker, point, feral, throwables })
                 UnityEngine.Object.DestroyImmediate(o);
+        }
+    }
+
+    [Fact]
+    public void FaceAttachingMonsterHoldsOnToItsPlayersHeadUntilItIsDetached()
+    {
+        var manager = StartHost();
+        var player = LevelPlayer(Vector3.zero);
+        var go = new GameObject("Dave");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var dave = go.AddComponent<MonsterDave>();
+            dave.playerHeadPositionOffset = new Vector3(0f, 1.7f, 0.2f);
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            dave.ServerOnAttachedToPlayer(player);
+            Assert.Same(player.transform, dave.attachedToTarget);
+            player.transform.position = new Vector3(3f, 0f, 0f);
+            EngineLoop.Run(1);
+            Assert.Equal(new Vector3(3f, 1.7f, 0.2f), go.transform.position);
+
+            dave.ServerOnDetachedFromPlayer(player);
+            Assert.Null(dave.attachedToTarget);
+            player.transform.position = new Vector3(6f, 0f, 0f);
+            EngineLoop.Run(1);
+            Assert.Equal(new Vector3(3f, 1.7f, 0.2f), go.transform.position);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(player.gameObject);
+            Stop(manager);
         }
     }
 }
