@@ -51,7 +51,7 @@ public unsafe class CorePlayersTests
     }
 
     /// <summary>Sets a serialized field as the engine does when it loads the prefab.</summary>
-    private static void Serialize(object component, string field, object value) =>
+    internal static void Serialize(object component, string field, object value) =>
         component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
 
     private static T Child<T>(GameObject parent, string name) where T : Component
@@ -66,7 +66,7 @@ public unsafe class CorePlayersTests
     /// hand items' parent), its local and remote object parents and velocity estimator, and its
     /// components; spawned for the host's own connection.
     /// </summary>
-    private static Player SpawnLocalPlayer()
+    internal static Player SpawnLocalPlayer()
     {
         var body = new GameObject("Body").AddComponent<PlayerPrefab>();
         body.gameObject.SetActive(false);
@@ -310,11 +310,12 @@ public unsafe class CorePlayersTests
         var manager = StartHost();
         var light = new GameObject("Flashlight");
         var receiver = new GameObject("Monster").AddComponent<LightReceiver>();
+        var registry = new GameObject("Light registry").AddComponent<LightInteractionObjectsRegistry>();
         try
         {
             var player = SpawnLocalPlayer();
             var controller = player.LightInteractionsController;
-            controller.lightInteractionsReceivers.Add(receiver);
+            registry.Register(receiver);
             receiver.transform.position = new Vector3(0f, 0f, 4f);
             light.SetActive(false);
             var source = light.AddComponent<PlayerLightSource>();
@@ -339,6 +340,7 @@ public unsafe class CorePlayersTests
         {
             UnityEngine.Object.DestroyImmediate(light);
             UnityEngine.Object.DestroyImmediate(receiver.gameObject);
+            UnityEngine.Object.DestroyImmediate(registry.gameObject);
             Stop(manager);
         }
     }

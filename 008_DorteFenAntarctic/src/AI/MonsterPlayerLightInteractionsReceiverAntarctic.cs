@@ -11,6 +11,7 @@ using DorteFen.Core.AI;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Players;
 using Object = UnityEngine.Object;
 
 namespace DorteFen.Antarctic.AI;
@@ -66,5 +67,20 @@ public class MonsterPlayerLightInteractionsReceiverAntarctic(IntPtr pointer) : M
     public override void Start()
     {
         base.Start();
+    }
+
+    /// <summary>
+    /// Stuns the monster with the stun config of the light's type, when that light stuns it, the
+    /// monster stands within stunAngle of the light's centre and the stun cooldown is over; a light
+    /// that stuns the monster is not also detected.
+    /// </summary>
+    public override bool LightInteractionCustomLogic(EPlayerLightType playerLightType, Player player, float lifeRate, float dotFlashCenter)
+    {
+        if ((lightsThatStunMonster & playerLightType) == 0 || Mathf.Acos(dotFlashCenter) > stunAngle * Mathf.Deg2Rad
+            || stunCooldownTimer != null && !stunCooldownTimer.IsCompleted
+            || !monsterAntarctic.ServerStunMonster(Array.Find(lightStunConfigs, config => config.lightType == playerLightType).stunConfig))
+            return false;
+        stunCooldownTimer = new Timer(stunCooldown);
+        return true;
     }
 }

@@ -13,11 +13,19 @@
 //   hands back the receiver and the settings.
 // - AIDistractorConfig.Item: answers the monster kind it is for, its animator trigger and its
 //   animation's duration.
+// - LightInteractionObjectsRegistry (Interactions/Light), the level's registry of the objects
+//   that react to a player's light: the one in the scene is the instance; receivers join and
+//   leave its list.
+// - MonsterPlayerLightInteractionsReceiver: registers with the level's registry on Start and
+//   leaves it on destroy; a light interaction from a valid target player (AIUtils.IsValidTarget)
+//   that the receiver's custom logic does not take is handed on to OnPlayerLightDetected.
 using System.Runtime.CompilerServices;
 using DorteFen.Core.AI.Components;
 using DorteFen.Core.AI.Distractors;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.AI.Pathfinding;
+using DorteFen.Core.Interactions.Light;
+using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -85,6 +93,43 @@ internal static unsafe class AINative
         IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_Key_Public_Virtual_Final_New_get_EMonsterType_0", (self, a) => Box(Item(self)._Key_k__BackingField));
         IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_MonsterAnimatorTrigger_Public_get_String_0", (self, a) => IL2CPP.ManagedStringToIl2Cpp(Item(self)._MonsterAnimatorTrigger_k__BackingField));
         IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_get_AnimationDuration_Public_get_Single_0", (self, a) => Box(Item(self)._AnimationDuration_k__BackingField));
+
+        var g = typeof(LightInteractionObjectsRegistry);
+        IL2CPP.SetMethodBody(g, "NativeMethodInfoPtr__ctor_Public_Void_0", (self, a) => Void(() =>
+            Registry(self)._LightInteractionsReceivers_k__BackingField = new Il2CppSystem.Collections.Generic.List<ILightInteractionsReceiver>()));
+        IL2CPP.SetMethodBody(g, "NativeMethodInfoPtr_get_LightInteractionsReceivers_Public_get_List_1_ILightInteractionsReceiver_0", (self, a) =>
+            IL2CPP.Il2CppObjectBaseToPtr(Registry(self)._LightInteractionsReceivers_k__BackingField));
+        IL2CPP.SetMethodBody(g, "NativeMethodInfoPtr_Register_Public_Void_ILightInteractionsReceiver_0", (self, a) => Void(() =>
+            Registry(self).LightInteractionsReceivers.Add(Il2CppObjectPool.Get<ILightInteractionsReceiver>((IntPtr)a[0]))));
+        IL2CPP.SetMethodBody(g, "NativeMethodInfoPtr_Unregister_Public_Void_ILightInteractionsReceiver_0", (self, a) => Void(() =>
+            Registry(self).LightInteractionsReceivers.Remove(Il2CppObjectPool.Get<ILightInteractionsReceiver>((IntPtr)a[0]))));
+        IL2CPP.SetMethodBody(g, "NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_LightInteractionObjectsRegistry_0", (self, a) =>
+        {
+            var registry = UnityEngine.Object.FindObjectOfType<LightInteractionObjectsRegistry>();
+            *(IntPtr*)a[0] = IL2CPP.Il2CppObjectBaseToPtr(registry);
+            return Box(registry != null);
+        });
+
+        var r = typeof(MonsterPlayerLightInteractionsReceiver);
+        IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0", (self, a) => Void(() =>
+        {
+            if (LightInteractionObjectsRegistry.TryGetInstance(out var registry))
+                registry.Register(Receiver(self));
+        }));
+        IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_OnDestroy_Private_Void_0", (self, a) => Void(() =>
+        {
+            if (LightInteractionObjectsRegistry.TryGetInstance(out var registry))
+                registry.Unregister(Receiver(self));
+        }));
+        IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_ValidatePlayer_Private_Boolean_Player_0", (self, a) =>
+            Box(Il2CppObjectPool.Get<Player>((IntPtr)a[0]).IsValidTarget(Receiver(self).monster)));
+        IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_OnLightInteraction_Public_Virtual_New_Void_EPlayerLightType_Player_Single_Single_0", (self, a) => Void(() =>
+        {
+            var receiver = Receiver(self);
+            var player = Il2CppObjectPool.Get<Player>((IntPtr)a[1]);
+            if (receiver.ValidatePlayer(player) && !receiver.LightInteractionCustomLogic(*(EPlayerLightType*)a[0], player, *(float*)a[2], *(float*)a[3]))
+                receiver.OnPlayerLightDetected(player);
+        }));
     }
 
     private static Timer Timer(IntPtr self) => Il2CppObjectPool.Get<Timer>(self);
@@ -102,6 +147,10 @@ internal static unsafe class AINative
     private static MonsterInteractionData Data(IntPtr self) => Il2CppObjectPool.Get<MonsterInteractionData>(self);
 
     private static AIDistractorConfig.Item Item(IntPtr self) => Il2CppObjectPool.Get<AIDistractorConfig.Item>(self);
+
+    private static LightInteractionObjectsRegistry Registry(IntPtr self) => Il2CppObjectPool.Get<LightInteractionObjectsRegistry>(self);
+
+    private static MonsterPlayerLightInteractionsReceiver Receiver(IntPtr self) => Il2CppObjectPool.Get<MonsterPlayerLightInteractionsReceiver>(self);
 
     private static void Update(AIStuckDetector detector)
     {

@@ -10,7 +10,7 @@ using DorteFen.Core.Players;
 
 namespace DorteFen.Core.AI
 {
-	public class MonsterPlayerLightInteractionsReceiver : MonoBehaviour
+	public class MonsterPlayerLightInteractionsReceiver : MonoBehaviour, ILightInteractionsReceiver
 	{
 		public unsafe NavMeshMovementSettings moveTowardsPlayerSettings
 		{
@@ -208,6 +208,29 @@ namespace DorteFen.Core.AI
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		public virtual void OnLightInteraction(EPlayerLightType playerLightType, Player player, float lifeRate, float dotFlashCenter) =>
+			InvokeWithLight(MonsterPlayerLightInteractionsReceiver.NativeMethodInfoPtr_OnLightInteraction_Public_Virtual_New_Void_EPlayerLightType_Player_Single_Single_0, playerLightType, player, lifeRate, dotFlashCenter);
+
+		public virtual unsafe bool LightInteractionCustomLogic(EPlayerLightType playerLightType, Player player, float lifeRate, float dotFlashCenter) =>
+			*(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithLight(MonsterPlayerLightInteractionsReceiver.NativeMethodInfoPtr_LightInteractionCustomLogic_Protected_Virtual_New_Boolean_EPlayerLightType_Player_Single_Single_0, playerLightType, player, lifeRate, dotFlashCenter));
+
+		/// <summary>
+		/// Invokes a light interaction method (its light type, player, life rate and dot to the
+		/// light's centre) through the object's virtual lookup.
+		/// </summary>
+		private unsafe IntPtr InvokeWithLight(IntPtr method, EPlayerLightType playerLightType, Player player, float lifeRate, float dotFlashCenter)
+		{
+			IntPtr* ptr = stackalloc IntPtr[4];
+			ptr[0] = (IntPtr)(&playerLightType);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
+			ptr[2] = (IntPtr)(&lifeRate);
+			ptr[3] = (IntPtr)(&dotFlashCenter);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result;
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600888, XrefRangeEnd = 600891, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe void OnPlayerLightDetected(Player player)
@@ -311,9 +334,8 @@ namespace DorteFen.Core.AI
 			MonsterPlayerLightInteractionsReceiver.NativeFieldInfoPtr_lastHitLightOwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, "lastHitLightOwnerPlayer");
 			MonsterPlayerLightInteractionsReceiver.NativeFieldInfoPtr_resetStateTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, "resetStateTimer");
 			MonsterPlayerLightInteractionsReceiver.NativeFieldInfoPtr_canDetectBodyFlashlight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, "canDetectBodyFlashlight");
-			// Methods are resolved by metadata token rather than by name. Several of them, such as
-			// the light interaction, detection check, custom logic and destination methods, have
-			// cached handles here but no managed wrapper in this class.
+			// Methods are resolved by metadata token rather than by name. The detection check and
+			// the destination method have cached handles here but no managed wrapper in this class.
 			MonsterPlayerLightInteractionsReceiver.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, 100668267);
 			MonsterPlayerLightInteractionsReceiver.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, 100668268);
 			MonsterPlayerLightInteractionsReceiver.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterPlayerLightInteractionsReceiver>.NativeClassPtr, 100668269);

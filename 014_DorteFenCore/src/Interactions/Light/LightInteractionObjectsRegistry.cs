@@ -106,6 +106,21 @@ public class LightInteractionObjectsRegistry : UnityEngine.MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
+	/// <summary>
+	/// The level's registry, where one is up.
+	/// </summary>
+	public static unsafe bool TryGetInstance(out LightInteractionObjectsRegistry instance)
+	{
+		nint found = 0;
+		void** __args = stackalloc void*[1];
+		__args[0] = &found;
+		nint exc;
+		var ret = IL2CPP.il2cpp_runtime_invoke(LightInteractionObjectsRegistry.NativeMethodInfoPtr_TryGetInstance_Public_Static_Boolean_byref_LightInteractionObjectsRegistry_0, (nint)0, __args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		instance = (found == (nint)0) ? null : Il2CppObjectPool.Get<LightInteractionObjectsRegistry>(found);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+	}
+	
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 589863, XrefRangeEnd = 589878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LightInteractionObjectsRegistry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LightInteractionObjectsRegistry>.NativeClassPtr))

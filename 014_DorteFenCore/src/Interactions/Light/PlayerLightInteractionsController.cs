@@ -122,7 +122,9 @@ namespace DorteFen.Core.Interactions.Light
         {
             // Only server calculates the interaction
             // Iterate through all interaction receivers and apply influence based on range
-            foreach (var receiver in lightInteractionsReceivers)
+            if (!LightInteractionObjectsRegistry.TryGetInstance(out var registry))
+                return;
+            foreach (var receiver in registry.LightInteractionsReceivers)
             {
                 // Every receiver must be a MonoBehaviour, or this cast throws
                 // InvalidCastException.
