@@ -71,4 +71,8 @@ public class PlayerTriggerZone : MonoBehaviour
     protected virtual void OnActiveStateChanged(bool state)
     {
     }
+
+    public PlayerTriggerZone(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

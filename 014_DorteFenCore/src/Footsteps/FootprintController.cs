@@ -26,5 +26,9 @@ namespace DorteFen.Core.Footsteps
         /// Reuses footprint marks instead of creating new ones for each step.
         /// </summary>
         public ObjectPool<FootprintObject> footprintObjectPool;
+
+        public FootprintController(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

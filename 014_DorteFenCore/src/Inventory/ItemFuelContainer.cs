@@ -106,4 +106,8 @@ public partial class ItemFuelContainer : MonoBehaviour
         Refuel,
         FuelObjectSync
     }
+
+    public ItemFuelContainer(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }
