@@ -9,6 +9,18 @@ using DorteFen.Core.Players;
 using DorteFen.Core;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Players.Animation;
+using DorteFen.Core.Inputs;
+using DorteFen.Core.Achievements;
+using Steamworks;
+using DorteFen.Core.Footsteps;
+using DorteFen.Core.Interactions.Gateways;
+using DorteFen.Core.Map;
+using DorteFen.Core.Systems.Localisation;
+using DorteFen.Core.UI;
+using DorteFen.Core.UI.InGame;
+using TMPro;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
@@ -436,6 +448,200 @@ public unsafe class CorePlayersTests
         {
             UnityEngine.Object.DestroyImmediate(level.gameObject);
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void InputHintShowsItsActionsBoundControlAndFollowsARebinding()
+    {
+        Start.Boot.Launch();
+        var go = new GameObject("Hint");
+        try
+        {
+            go.SetActive(false);
+            var hint = go.AddComponent<InputHintUIObject>();
+            hint.inputText = Child<TMP_Text>(go, "Text");
+            hint.inputGlyphImage = Child<Image>(go, "Glyph");
+            var jump = new InputActionMap("Game").AddAction("Jump");
+            jump.AddBinding("<Keyboard>/space");
+            hint.inputActionRef = InputActionReference.Create(jump);
+            go.SetActive(true);
+            EngineLoop.RunFrame();
+
+            // No icon asset is here: the hint shows its binding as text.
+            hint.SetInputAction(jump);
+            Assert.Equal("SPACE", hint.inputText.text);
+
+            // A completed rebinding tells the input handler, whose listeners refresh.
+            jump.ApplyBindingOverride(0, "<Keyboard>/enter");
+            PlayerInputHandler.OnInputBindingChanged(null);
+            Assert.Equal("ENTER", hint.inputText.text);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void InventorySlotsShowTheItemsHeldAndTheSelectedOne()
+    {
+        var manager = StartHost();
+        var level = new GameObject("Level").AddComponent<LevelManager>();
+        var hud = new GameObject("HUD");
+        try
+        {
+            var controller = hud.AddComponent<InventoryUIController>();
+            var prefab = Child<InventoryUISlot>(hud, "Slot");
+            prefab.iconImage = Child<Image>(prefab.gameObject, "Icon");
+            prefab.selectionFrame = Child<RectTransform>(prefab.gameObject, "Frame").gameObject;
+            controller.inventoryUISlotPrefab = prefab.gameObject;
+            controller.inventoryUISlotParent = Child<RectTransform>(hud, "Slots");
+            controller.selectedItemNameText = Child<TMP_Text>(hud, "Name");
+            controller.selectedItemNameObject = controller.selectedItemNameText.gameObject;
+            EngineLoop.RunFrame();
+            var player = SpawnLocalPlayer();
+            EngineLoop.Run(2);
+            var slots = controller.inventoryUISlots;
+            Assert.Equal(4, slots.Length);
+
+            var lamp = Item(5);
+            var kind = ScriptableObject.CreateInstance<InventoryItemSO>();
+            Serialize(kind, "<ItemName>k__BackingField", new LocalisedString("item_lamp", "Lamp"));
+            Serialize(lamp, "<Item>k__BackingField", kind);
+            lamp.PickUp(player);
+            player.Inventory.AddItem(lamp);
+            Assert.Same(lamp, slots[0].Item);
+            Assert.Null(slots[1].Item);
+
+            player.Inventory.SetSelectedItemIndex(0);
+            Assert.True(slots[0].isSelected && slots[0].selectionFrame.activeSelf);
+            Assert.False(slots[1].isSelected || slots[1].selectionFrame.activeSelf);
+            Assert.Equal("Lamp", controller.selectedItemNameText.text);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(hud);
+            UnityEngine.Object.DestroyImmediate(level.gameObject);
+            Stop(manager);
+        }
+    }
+
+    /// <summary>A room of the scene: its bounds box (10 units a side) at a position, in a grid cell.</summary>
+    private static RoomController Room(string name, Vector3 position, Vector2Int cell)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        go.transform.position = position;
+        var room = go.AddComponent<RoomController>();
+        var bounds = Child<BoxCollider>(go, "Bounds");
+        bounds.size = new Vector3(10f, 4f, 10f);
+        room.roomBoundsColliders = new[] { bounds };
+        room._MapPosition = cell;
+        Child<RoomLookForPlayerPoint>(go, "Look").transform.position = position + new Vector3(3f, 0f, 0f);
+        go.SetActive(true);
+        return room;
+    }
+
+    [Fact]
+    public void RoomsHoldTheirBoundsGridCellsNeighboursAndDoorways()
+    {
+        var manager = new GameObject("Rooms").AddComponent<RoomManager>();
+        var a = Room("A", Vector3.zero, new Vector2Int(0, 0));
+        var b = Room("B", new Vector3(10f, 0f, 0f), new Vector2Int(1, 0));
+        var door = new GameObject("Door").AddComponent<InteractableGateway>();
+        door.transform.position = new Vector3(5f, 0f, 0f);
+        try
+        {
+            Assert.True(manager.RefreshSceneReferences());
+            Assert.Equal(new Vector2(2f, 1f), manager.SizeInCellsXZ);
+            Assert.Same(b, manager.Map[new Vector2Int(1, 0)]);
+            Assert.True(a.ContainsPosition(new Vector3(4f, 1f, -4f)));
+            Assert.False(a.ContainsPosition(new Vector3(6f, 0f, 0f)));
+
+            // The door between the rooms lies in both: it maps to both grid cells.
+            var cells = new Il2CppSystem.Collections.Generic.List<Vector2Int>();
+            new GameObject("Gateways").AddComponent<GatewayPositionMapper>().GetObjectGridPositions(door, cells);
+            Assert.Equal(new[] { new Vector2Int(0, 0), new Vector2Int(1, 0) }, cells.ToArray());
+
+            Assert.True(a.RefreshSceneReferences());
+            Assert.Equal(new Vector3(3f, 0f, 0f), a.GetLookForPlayerPosition(new Vector3(4f, 0f, 0f)));
+
+            // A neighbour's walking distance is measured from the rooms' doorways: with no
+            // navigation mesh scanned, no path is found and the neighbour is unreachable.
+            a.neighbourRooms.Add(new RoomController.Neighbour(b));
+            Assert.True(a.TryGetNeighbourRoom(b, out var neighbour) && neighbour.NavMeshReachable);
+            a.RefreshNeighbourNavigation();
+            EngineLoop.Run(4);
+            Assert.False(neighbour.NavMeshReachable);
+        }
+        finally
+        {
+            foreach (var o in UnityEngine.Object.FindObjectsOfType<Component>().Where(c => c is RoomController or RoomManager or InteractableGateway or GatewayPositionMapper))
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+        }
+    }
+
+    [Fact]
+    public void FootstepsPlayTheConfigurationOfTheSurfaceStepped()
+    {
+        var go = new GameObject("Feet");
+        try
+        {
+            var controller = go.AddComponent<FootstepsController>();
+            var wood = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
+            var metal = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
+            var configs = new[] { wood, metal }.Select(m => new FootstepsController.MaterialWithClips { material = m }).ToArray();
+            controller.footsteps = configs;
+            controller.defaultConfig = new FootstepsController.MaterialWithClips();
+            EngineLoop.RunFrame();
+
+            Assert.Same(configs[1], controller.GetMaterialConfig(metal));
+            Assert.Same(configs[0], controller.GetMaterialConfig(wood));
+            Assert.Same(controller.defaultConfig, controller.GetMaterialConfig(new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero))));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void AchievementsWaitForTheUsersStatsThenUnlockOnSteam()
+    {
+        AchievementHandler.Init();
+        AchievementHandler.UnlockAchievement(EAchievement.SpeakOnIntercom);
+        SteamUserStats.GetAchievement(nameof(EAchievement.SpeakOnIntercom), out var unlocked);
+        Assert.False(unlocked);
+        Assert.Equal(new[] { EAchievement.SpeakOnIntercom }, AchievementHandler.pendingAchievementsToUnlock.ToArray());
+
+        // Steam answers the stats request: the waiting achievement is unlocked, later ones at once.
+        AchievementHandler.UserStatsReceivedCallback(default);
+        AchievementHandler.UnlockAchievement(EAchievement.StunFriendAndMonster);
+        SteamUserStats.GetAchievement(nameof(EAchievement.SpeakOnIntercom), out unlocked);
+        SteamUserStats.GetAchievement(nameof(EAchievement.StunFriendAndMonster), out var later);
+        Assert.True(unlocked && later);
+        Assert.Empty(AchievementHandler.pendingAchievementsToUnlock.ToArray());
+    }
+
+    [Fact]
+    public void ValueAssetsHandTheirValueToWhatReadsThem()
+    {
+        var go = new GameObject("VR rig");
+        try
+        {
+            var calibration = go.AddComponent<DorteFen.Core.VR.Players.VRPlayerCalibration>();
+            calibration.playerHeight = ScriptableObject.CreateInstance<FloatSO>();
+            calibration.playerHeight.value = 1.8f;
+            calibration.cameraParentTransform = new GameObject("Camera parent").transform;
+            calibration.calibrationSync = go.AddComponent<DorteFen.Core.VR.Players.VRPlayerCalibrationSync>();
+            calibration.Calibrate(1.6f);
+            Assert.Equal(0.2f, calibration.cameraParentTransform.localPosition.y, 4);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
         }
     }
 }
