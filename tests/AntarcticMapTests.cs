@@ -3,6 +3,15 @@
 // them: components added to GameObjects and frames run by the engine loop.
 using System.Reflection;
 using DorteFen.Antarctic.Animations;
+using DorteFen.Antarctic.Gameplay;
+using DorteFen.Antarctic.Objectives;
+using DorteFen.Antarctic.Players;
+using DorteFen.Core;
+using DorteFen.Core.Network;
+using DorteFen.Core.Players;
+using Mirror;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using DorteFen.Antarctic.Interatables;
 using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
 using DorteFen.Antarctic.Objectives.Printer;
@@ -232,5 +241,115 @@ public class AntarcticMapTests
         Assert.True(printer.interactableCollect.gameObject.activeSelf);
         Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
         Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
+    }
+
+    /// <summary>The level's player, with its camera, spawned for the host (owned) or by the server.</summary>
+    private static PlayerAntarctic SpawnedPlayer(bool owned)
+    {
+        var player = AntarcticPlayersTests.PlayerObject(out _);
+        var camera = new GameObject("Camera");
+        camera.transform.SetParent(player.transform);
+        camera.AddComponent<PlayerCameraController>().m_Camera = camera.AddComponent<Camera>();
+        player.gameObject.SetActive(true);
+        if (owned)
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+        else
+            NetworkServer.Spawn(player.gameObject);
+        return player;
+    }
+
+    [Fact]
+    public void EscapeControllerFinishesTheRoundOnceEveryPlayerOfItHasEscaped()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        ValneliaNetworkManager.Instance.StartHost();
+        var escape = new GameObject("Escape").AddComponent<EscapeController>();
+        try
+        {
+            var local = SpawnedPlayer(owned: true);
+            var other = SpawnedPlayer(owned: false);
+            Assert.True(NetworkRoundController.IsOngoingRound);
+
+            // The local player's escape pauses its input for the sequence, then takes its player out
+            // of the level; the other player remains, so the round goes on.
+            escape.OnPlayerEscaped(local);
+            Assert.False(((Player)local).PlayerController.enabled);
+            RunFrames(100);
+            Assert.True(local == null);
+            Assert.True(local.Escaped);
+            Assert.Equal(PlayerAntarctic.EPlayerState.GameOver, local.PlayerState);
+            Assert.True(NetworkRoundController.IsOngoingRound);
+            Assert.Equal(new[] { other }, PlayerAntarctic.Players);
+
+            // Once the other has escaped too, every stored player has: the round ends and the server
+            // takes everyone back to the lobby.
+            escape.OnPlayerEscaped(other, EEscapeType.Delta7_SnowTruck);
+            RunFrames(100);
+            Assert.Equal(EEscapeType.Delta7_SnowTruck, escape.playerEscapeStates[other].escapeType);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(escape.gameObject);
+            foreach (var player in Player.AllPlayers.ToList())
+                UnityEngine.Object.DestroyImmediate(player.gameObject);
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void SecurityDoorOpensAfterTheRebootAndClosesWhenTheEscapeCountdownRunsOut()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var door = new GameObject("Security Door");
+        var laptop = new GameObject("Security Laptop").AddComponent<InteractableLaptop>();
+        var messages = new List<string>();
+        Application.LogCallback log = (message, _, _) => messages.Add(message);
+        Application.logMessageReceived += log;
+        try
+        {
+            door.SetActive(false);
+            door.AddComponent<Animation>().clip.length = 2f;
+            var controller = door.AddComponent<SecurityDoorInteractionsController>();
+            controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
+            laptop.rebootCompleted = new UnityEvent();
+            controller.securityOverrideLaptop = laptop;
+            controller.timeToEscape = 30;
+            controller.escapeTimeNotificaitonInterval = 10;
+            controller.escapeTimeNotificationFormat = "The door closes in {0}";
+            controller.escapeDoorClosingNotification = "The door is closing";
+            controller.doorAnimationDelay = 1f;
+            controller.doorAnimationDuration = 2f;
+            controller.doorClosed = new UnityEvent();
+            var closed = 0;
+            controller.doorClosed.AddListener(() => closed++);
+            door.SetActive(true);
+
+            // The first door opens on the server's start; then the lockdown waits.
+            RunFrames(150);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForOpenLockdown, controller.InteractionState);
+
+            // The laptop's reboot opens it 10 s after the reboot's countdown ended.
+            laptop.countdownTimer = new DorteFen.Core.Misc.Timer(0f);
+            laptop.rebootCompleted.Invoke();
+            RunFrames(9 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForOpenLockdown, controller.InteractionState);
+            RunFrames(2 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForCloseLockdown, controller.InteractionState);
+
+            // The escape countdown tells the time left every 10 s, then the door closes.
+            RunFrames(28 * 60);
+            Assert.Equal(0, closed);
+            RunFrames(6 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.Disabled, controller.InteractionState);
+            Assert.Equal(1, closed);
+            Assert.Equal(new[] { "0:30", "0:20", "0:10" }.Select(t => "[Status] The door closes in " + t), messages.Where(m => m.StartsWith("[Status]")));
+        }
+        finally
+        {
+            Application.logMessageReceived -= log;
+            AntarcticPlayersTests.Stop(manager, door, laptop.gameObject);
+        }
     }
 }

@@ -23,9 +23,10 @@ public class AnimatorControllerParameter : Il2CppSystem.Object
     }
 }
 
-/// <summary>The legacy Animation component. Animation playback is not here: Play starts nothing,
-/// so nothing is ever playing. The clips are art that is not here either: each name gives a blank
-/// state, kept so its speed and time read back, and the default clip is a blank one.</summary>
+/// <summary>The legacy Animation component. Animation playback is not here: playing the default
+/// clip keeps the component playing for the clip's length, but no curve moves anything. The clips
+/// are art that is not here either: each name gives a blank state, kept so its speed and time read
+/// back, and the default clip is a blank one, of no length.</summary>
 public class Animation : Behaviour
 {
     public Animation() : base()
@@ -36,9 +37,15 @@ public class Animation : Behaviour
     {
     }
 
-    public bool isPlaying => false;
+    public bool isPlaying => Time.time < playingUntil;
 
-    public bool Play() => false;
+    private float playingUntil = -1f;
+
+    public bool Play()
+    {
+        playingUntil = Time.time + clip.length;
+        return true;
+    }
 
     private readonly Dictionary<string, AnimationState> states = new();
 
@@ -81,6 +88,8 @@ public class AnimationClip : Object
     public void SampleAnimation(GameObject go, float time)
     {
     }
+
+    public float length { get; set; }
 }
 
 public class AnimationEvent

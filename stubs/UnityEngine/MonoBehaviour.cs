@@ -23,4 +23,13 @@ public class MonoBehaviour : Behaviour
     public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, routine);
 
     public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
+
+    /// <summary>Calls the component's method of that name after the time, as the engine does.</summary>
+    public void Invoke(string methodName, float time) => StartCoroutine(InvokeAfter(methodName, time));
+
+    private IEnumerator InvokeAfter(string methodName, float time)
+    {
+        yield return new WaitForSeconds(time);
+        GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+    }
 }

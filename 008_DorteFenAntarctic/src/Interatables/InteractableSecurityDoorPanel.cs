@@ -386,5 +386,18 @@ namespace DorteFen.Antarctic.Interatables
         public InteractableSecurityDoorPanel(nint pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// The panel's alternative animation and text ("Open Door" where the locked door can be
+        /// opened again), set on every client.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern void RpcEnableAltAnimation();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern void RpcDisableAltAnimation();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern void RpcSetAltText(string altText);
     }
 }

@@ -6,6 +6,7 @@ using Mirror;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Serialization;
+using DorteFen.Antarctic.Players;
 
 namespace DorteFen.Antarctic.Map;
 
@@ -25,24 +26,24 @@ public class LightControlledByLocalPlayerMapZone : MonoBehaviour
 
     private IEnumerator Start()
     {
-        // Waits until the round map system, the local player and that player's zone all exist,
-        // since none may be ready on the first frame.
-        yield return new WaitUntil(() => Room.RoundMapSystem && Room.LocalJuan && Room.LocalJuan.MapZone);
+        // Waits until the level's zones, the local player and that player's zone all exist, since
+        // none may be ready on the first frame.
+        yield return new WaitUntil(() => MapZonesManager.TryGetInstance(out _) && PlayerAntarctic.Local && PlayerAntarctic.Local.PositionData && PlayerAntarctic.Local.PositionData.ActiveZone);
 
         // Applies the current zone once before subscribing, so the light is right without waiting
         // for a zone change.
-        LocalPlayerMapZoneChangedListener(null, Room.LocalJuan.MapZone);
-        Room.LocalJuan.onLocalPlayerMapZoneChange.AddListener(LocalPlayerMapZoneChangedListener);
+        LocalPlayerMapZoneChangedListener(null, PlayerAntarctic.Local.PositionData.ActiveZone);
+        PlayerAntarctic.Local.PositionData.add_ActiveMapZoneChanged((Action<MapZone, MapZone>)LocalPlayerMapZoneChangedListener);
     }
 
     private void OnDestroy()
     {
-        if (!Room.LocalJuan)
+        if (!PlayerAntarctic.Local || !PlayerAntarctic.Local.PositionData)
         {
             return;
         }
 
-        Room.LocalJuan.onLocalPlayerMapZoneChange.RemoveListener(LocalPlayerMapZoneChangedListener);
+        PlayerAntarctic.Local.PositionData.remove_ActiveMapZoneChanged((Action<MapZone, MapZone>)LocalPlayerMapZoneChangedListener);
     }
 
     private void LocalPlayerMapZoneChangedListener(MapZone oldZone, MapZone newZone)
@@ -64,7 +65,7 @@ public class LightControlledByLocalPlayerMapZone : MonoBehaviour
         {
             // Flags match on any shared bit, so the first config in array order that overlaps the
             // zone's type flags wins; order the array from most to least specific.
-            if ((zoneConfigCandidate.mapZoneFlags & newZone.MapZoneTypeFlags) == 0)
+            if (!zoneConfigCandidate.mapZoneFlags.HasFlag(newZone.ZoneTypeFlag))
             {
                 continue;
             }

@@ -7,6 +7,7 @@ using UnityEngine;
 using DorteFen.Antarctic.Gameplay;
 using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.Utilities;
+using DorteFen.Core.Network;
 
 namespace DorteFen.Antarctic.Objectives;
 
@@ -37,7 +38,7 @@ public partial class EscapeController : MonoBehaviour
     {
         // Players who have escaped are skipped, so leaving the level never counts as a loss. If
         // nobody is left, the round ends and the lobby opens.
-        if (!player.HasEscaped() && NetworkRoundController.IsOngoingRound)
+        if (!player.Escaped && NetworkRoundController.IsOngoingRound)
         {
             if (!IsAnyRemainingPlayerAlive())
             {
@@ -45,7 +46,7 @@ public partial class EscapeController : MonoBehaviour
                 NetworkRoundController.FinishRound(openLobby: true);
                 return;
             }
-            Log($"Player <b>{player.PlayerName}</b> is destroyed by undecided cause.");
+            Log($"Player <b>{player.name}</b> is destroyed by undecided cause.");
         }
     }
 
@@ -53,7 +54,7 @@ public partial class EscapeController : MonoBehaviour
     {
         // This uses the same rule as destruction. In addition, the cause of death is shown to
         // everyone, unless this was the last player and the round ends instead.
-        if (!player.HasEscaped() && NetworkRoundController.IsOngoingRound)
+        if (!player.Escaped && NetworkRoundController.IsOngoingRound)
         {
             if (!IsAnyRemainingPlayerAlive())
             {
@@ -61,18 +62,18 @@ public partial class EscapeController : MonoBehaviour
                 NetworkRoundController.FinishRound(openLobby: true);
                 return;
             }
-            Log($"Player <b>{player.PlayerName}</b> was destroyed by an animal.");
+            Log($"Player <b>{player.name}</b> was destroyed by an animal.");
             CauseOfDeathSyncList.RpcDisplayCauseOfDeath(player.netId, giveUp: false);
         }
     }
 
-    public void OnPlayerEscaped(PlayerAntarctic player, EEscapeType escapeType = EEscapeType.Helicopter)
+    public void OnPlayerEscaped(PlayerAntarctic player, EEscapeType escapeType = EEscapeType.Delta7_Helicopter)
     {
         // An escape outside an ongoing round is refused, so nothing is recorded and no sequence is
         // played.
         if (!NetworkRoundController.IsOngoingRound)
         {
-            LogError($"Player <b>{player.PlayerName}</b> has somehow escaped despite there being no ongoing round. This most likely occurred because of server desync. Please return the lobby to its ready state by restarting the round, or if you are a server administrator and none of the players want to participate, you may enter <color=orange>/reset</color> to reset the lobby. This exception has been recorded.");
+            LogError($"Player <b>{player.name}</b> has somehow escaped despite there being no ongoing round. This most likely occurred because of server desync. Please return the lobby to its ready state by restarting the round, or if you are a server administrator and none of the players want to participate, you may enter <color=orange>/reset</color> to reset the lobby. This exception has been recorded.");
             return;
         }
         // An existing entry is kept, so a repeated escape never changes the escape type first
@@ -93,15 +94,16 @@ public partial class EscapeController : MonoBehaviour
     {
         // Only the local player's own escape gets the camera sequence. Everyone else only sees
         // input paused for a fixed 1.5 second wait.
-        bool localPlayer = PlayerAntarctic.LocalPlayer != null && player == PlayerAntarctic.LocalPlayer;
+        bool localPlayer = PlayerAntarctic.Local != null && player == PlayerAntarctic.Local;
         bool shouldPlayAnimation = ShouldPlayCameraAnimation(player);
         if (shouldPlayAnimation && localPlayer)
         {
-            NetworkManagerAntarctic.PausePlayerInput(true);
-            Camera localCamera = player.playerCameraController.CurrentCamera;
+            ValneliaNetworkManager.PausePlayerInput(true);
+            Camera localCamera = player.CameraController.m_Camera;
             if (localCamera != null)
             {
-                yield return escapeCameraAnimation.PlayCameraAnimation(player);
+                escapeCameraAnimation.PlayAnimation();
+                yield return new WaitForSeconds(escapeCameraAnimation.Duration);
                 OnEscapeAnimationFinished(player);
             }
             else
@@ -111,7 +113,7 @@ public partial class EscapeController : MonoBehaviour
         }
         else
         {
-            NetworkManagerAntarctic.PausePlayerInput(true);
+            ValneliaNetworkManager.PausePlayerInput(true);
             yield return new WaitForSeconds(1.5f);
             OnEscapeAnimationFinished(player);
         }
@@ -123,7 +125,7 @@ public partial class EscapeController : MonoBehaviour
         if (!PlayerAntarctic.Players.Contains(player))
         {
             EscapeCameraAnimation item;
-            bool flag = TryGetEscapeCameraAnimation(EEscapeType.Other, out item);
+            bool flag = TryGetEscapeCameraAnimation(EEscapeType.Fail, out item);
             return true;
         }
         return false;
@@ -135,11 +137,11 @@ public partial class EscapeController : MonoBehaviour
         // first so that the pause set before the sequence does not outlive the player.
         if (player.isOwned)
         {
-            NetworkManagerAntarctic.PausePlayerInput(false);
-            NetworkManagerAntarctic.DestroyPlayerByIdentity(player, permanently: false, spectate: false);
+            ValneliaNetworkManager.PausePlayerInput(false);
+            ValneliaNetworkManager.DestroyPlayerByIdentity(player, permanently: false, spectate: false);
         }
-        player.playerCameraController.CurrentCamera.turntableCamera.enabled = false;
-        player.playerCameraController.CurrentCamera.FirstPersonCamera.enabled = false;
+        player.CameraController.enabled = false;
+        player.CameraController.m_Camera.enabled = false;
         // Clients stop here. Only the server records GameOver and decides whether the level is
         // complete.
         if (!NetworkServer.active)
@@ -177,16 +179,6 @@ public partial class EscapeController : MonoBehaviour
                 return;
             }
             bool flag3 = false;
-            // One escapee who still has a large animal attached is enough to end the round,
-            // whatever the others are doing.
-            foreach (PlayerAntarctic key in playerEscapeStates.Keys)
-            {
-                if (key.HasEscaped() && key.LargeAnimalController != null)
-                {
-                    flag3 = true;
-                    break;
-                }
-            }
             if (!flag3)
             {
                 if (IsAnyRemainingPlayerAlive())
@@ -271,7 +263,7 @@ public partial class EscapeController : MonoBehaviour
                 remainingPlayers.Add(storedPlayer);
                 if (log)
                 {
-                    Log($"Player <b>{storedPlayer.PlayerName}</b> has not escaped.");
+                    Log($"Player <b>{storedPlayer.name}</b> has not escaped.");
                 }
             }
         }
@@ -286,7 +278,7 @@ public partial class EscapeController : MonoBehaviour
         EscapeCameraAnimation[] array = escapeCameraAnimations;
         foreach (EscapeCameraAnimation escapeCameraAnimation2 in array)
         {
-            if (escapeCameraAnimation2.escapeType == escapeType)
+            if (escapeCameraAnimation2.EscapeType == escapeType)
             {
                 escapeCameraAnimation = escapeCameraAnimation2;
                 return true;
@@ -297,12 +289,12 @@ public partial class EscapeController : MonoBehaviour
 
     private void Log(string message)
     {
-        LevelController.Instance.Log($"<b>[Level Controller]</b> {message}");
+        Debug.Log($"<b>[Level Controller]</b> {message}");
     }
 
     private void LogError(string message)
     {
-        LevelController.Instance.LogError($"<b>[Level Controller]</b> {message}");
+        Debug.LogError($"<b>[Level Controller]</b> {message}");
     }
 
     public virtual bool RefreshSceneReferences()

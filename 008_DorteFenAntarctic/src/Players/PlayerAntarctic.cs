@@ -230,4 +230,31 @@ public partial class PlayerAntarctic : Player
     public static bool IsLocalPlayerObjectiveTabletActive() => Local &&
         Local.ObjectiveTabletController &&
         Local.ObjectiveTabletController.IsActive;
+
+    /// <summary>
+    /// The level's players.
+    /// </summary>
+    public static List<PlayerAntarctic> Players => AllPlayers.OfType<PlayerAntarctic>().ToList();
+
+    /// <summary>
+    /// A player's way out of the level: playing, escaped (out of the facility), then its game over
+    /// (out of the level).
+    /// </summary>
+    public enum EPlayerState
+    {
+        Playing,
+        Escaped,
+        GameOver
+    }
+
+    public new EPlayerState PlayerState { get; private set; }
+
+    /// <summary>
+    /// A player out of the facility has escaped for good.
+    /// </summary>
+    public void SetPlayerState(EPlayerState state)
+    {
+        PlayerState = state;
+        Escaped = Escaped || state != EPlayerState.Playing;
+    }
 }

@@ -19,6 +19,8 @@ public class Monster : NetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0;
 	private static readonly IntPtr NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Target_Public_get_Player_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0;
 
 	static Monster()
 	{
@@ -31,6 +33,8 @@ public class Monster : NetworkBehaviour
 		NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_New_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "ServerOnChaseEnded", "System.Void", "DorteFen.Core.Players.Player");
 		NativeMethodInfoPtr_IsTargetValid_Public_Virtual_New_Boolean_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "IsTargetValid", "System.Boolean", "DorteFen.Core.Players.Player");
 		NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_MonsterType", "DorteFen.Core.AI.EMonsterType");
+		NativeMethodInfoPtr_get_Target_Public_get_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_Target", "DorteFen.Core.Players.Player");
+		NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "set_Target", "System.Void", "DorteFen.Core.Players.Player");
 	}
 
 	public unsafe Monster()
@@ -88,5 +92,19 @@ public class Monster : NetworkBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(EMonsterType*)IL2CPP.il2cpp_object_unbox(result);
 		}
+	}
+
+	/// <summary>
+	/// The player the monster is after, or null.
+	/// </summary>
+	public unsafe DorteFen.Core.Players.Player Target
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Target_Public_get_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DorteFen.Core.Players.Player>(result);
+		}
+		set => InvokeWithPlayer(NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0, value);
 	}
 }

@@ -138,5 +138,32 @@ namespace DorteFen.Core.Network
         {
             OnClientErrorEvent?.Invoke(error, reason);
         }
+
+        /// <summary>
+        /// Pauses the local player's input (movement and camera), as a stun pauses its movement, or
+        /// gives it back.
+        /// </summary>
+        public static void PausePlayerInput(bool paused)
+        {
+            if (Players.Player.Local == null)
+                return;
+            Players.Player.Local.PlayerController.enabled = !paused;
+            Players.Player.Local.CameraController.enabled = !paused;
+        }
+
+        /// <summary>
+        /// Takes a player out of the level: the server destroys its object on every client; taken
+        /// out permanently, every object its connection owns goes with it. A player left to
+        /// spectate watches the others first.
+        /// </summary>
+        public static void DestroyPlayerByIdentity(Players.Player player, bool permanently, bool spectate)
+        {
+            if (spectate)
+                player.SetSpectateModeActive(true);
+            if (permanently)
+                NetworkServer.DestroyPlayerForConnection(player.connectionToClient);
+            else
+                NetworkServer.Destroy(player.gameObject);
+        }
     }
 }

@@ -1,18 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using AntarcticCore;
 using FMODUnity;
 using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
 using DorteFen.Antarctic.Interatables;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.Settings;
 using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
-using DorteFen.Core.Players.GameMode;
 using Random = UnityEngine.Random;
 
 namespace DorteFen.Antarctic.Map.Animations
@@ -23,7 +20,7 @@ namespace DorteFen.Antarctic.Map.Animations
 
 		public InteractableSecurityDoorPanel[] doorPanels;
 
-		public InteractableLaptopPuzzle securityOverrideLaptop;
+		public InteractableLaptop securityOverrideLaptop;
 
 		public BoxCollider escapeBounds;
 
@@ -61,21 +58,22 @@ namespace DorteFen.Antarctic.Map.Animations
 				return;
 			}
 			base.StartCoroutine(this.OpenFirstDoorCoroutine());
+			this.securityOverrideLaptop.rebootCompleted.AddListener(this.SecurityUnlockRebootCompletedListener);
 		}
 
-		private void SecurityUnlockRebootCompletedListener(Player player)
+		private void SecurityUnlockRebootCompletedListener()
 		{
 			if (NetworkServer.active)
 			{
 				// Waits out the rest of a 10 second window counted from when the reboot was
 				// reached. The elapsed time is truncated to whole seconds before scaling, so 3.9 s
 				// elapsed gives 10000 - 3000 = 7000 ms. Past 10 s the delay comes out negative.
-				int miliseconds = 10000 - (int)(GameMode.Time - CoreSettings.SecurityUnlockRebootReachedTime) * 1000;
-				NetworkScheduler.ScheduleCallback("OpenSecurityDoorAfterReboot", new Action(this.OpenDoor), miliseconds);
+				int miliseconds = 10000 - (int)(Time.time - this.securityOverrideLaptop.countdownTimer.targetTime) * 1000;
+				base.Invoke(nameof(this.OpenDoor), miliseconds / 1000f);
 			}
 			// Unsubscribes on server and clients alike, so this listener handles at most one
 			// completion.
-			AntarcticSettings.LaptopPuzzleCompleted -= this.SecurityUnlockRebootCompletedListener;
+			this.securityOverrideLaptop.rebootCompleted.RemoveListener(this.SecurityUnlockRebootCompletedListener);
 		}
 
 		public bool CanInteract(InteractableSecurityDoorPanel interactable)
@@ -119,7 +117,8 @@ namespace DorteFen.Antarctic.Map.Animations
 			SetPanelsState(EScreenState.OpenLockdown0);
 			SetPanelsState(EScreenState.OpenLockdown1);
 			SetPanelsState(EScreenState.OpenLockdown2);
-			StartCoroutine(CloseFirstDoorCoroutine());
+			InteractionState = EInteractionState.WaitingForCloseLockdown;
+			StartCoroutine(EscapeTimerCoroutine());
 		}
 
 		[Server]
@@ -128,6 +127,7 @@ namespace DorteFen.Antarctic.Map.Animations
 			this.SetPanelsState(SecurityDoorInteractionsController.EScreenState.CloseLockdown0);
 			this.SetPanelsState(SecurityDoorInteractionsController.EScreenState.CloseLockdown1);
 			this.SetPanelsState(SecurityDoorInteractionsController.EScreenState.CloseLockdown2);
+			this.InteractionState = SecurityDoorInteractionsController.EInteractionState.Disabled;
 			base.StartCoroutine(this.CloseFirstDoorCoroutine());
 		}
 
@@ -140,18 +140,19 @@ namespace DorteFen.Antarctic.Map.Animations
 				yield return new WaitForSeconds(this.firstDoorAnimation.PlayBackward().clip.length);
 				RpcFirstDoorAnimation(true);
 			}
+			InteractionState = EInteractionState.WaitingForOpenLockdown;
 			yield break;
 		}
 
 		[Server]
 		private IEnumerator EscapeTimerCoroutine()
 		{
-			Timer timer = new Timer(TimeSpan.FromSeconds(this.timeToEscape), null, null, false);
+			Timer timer = new Timer((float)this.timeToEscape);
 			int nextNotificationTime = this.timeToEscape;
 
 			// The loop ends once the timer's reported time drops to zero. The door then closes
 			// whichever notice went last.
-			while (timer.Elapsed(-1).TotalSeconds > 0.0)
+			while (timer.RemainingTime > 0.0)
 			{
 				if (nextNotificationTime <= 0)
 				{
@@ -167,9 +168,8 @@ namespace DorteFen.Antarctic.Map.Animations
 				// The interval must be positive for the count to reach zero.
 				nextNotificationTime -= this.escapeTimeNotificaitonInterval;
 			}
-			// The timer is disposed before CloseDoor so it is released once the countdown
-			// finishes.
-			timer.Dispose();
+			// The timer is reset before CloseDoor once the countdown finishes.
+			timer.Reset();
 			this.CloseDoor();
 			yield break;
 		}
@@ -242,9 +242,9 @@ namespace DorteFen.Antarctic.Map.Animations
 					Monster monster;
 					// Only monsters without a target are picked, and at most one per pass, so
 					// targets spread out over passes and existing targets are not overwritten.
-					if (monstersInside.TryGetFirst((Monster m) => m.Target == null, out monster))
+					if ((monster = monstersInside.Find((Monster m) => m.Target == null)) != null)
 					{
-						monster.Target = player.Antarctic();
+						monster.Target = player;
 					}
 					yield return wait;
 					player = this.FindFirstValidTarget(lockedPlayers);
@@ -259,7 +259,7 @@ namespace DorteFen.Antarctic.Map.Animations
 			foreach (Player player in players)
 			{
 				// Only players still alive and in the Escaped state count as targets.
-				if (player.Antarctic().PlayerState == PlayerAntarctic.EPlayerState.Escaped && !player.IsDead)
+				if (player.TryCast<PlayerAntarctic>().PlayerState == PlayerAntarctic.EPlayerState.Escaped && player.SyncData.state != EPlayerState.Dead)
 				{
 					return player;
 				}

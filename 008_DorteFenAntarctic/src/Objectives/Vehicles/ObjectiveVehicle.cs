@@ -352,7 +352,7 @@ namespace DorteFen.Antarctic.Objectives.Vehicles
             // There are two argument slots, in native parameter order: first the sender, then the
             // interactable. Swapping them passes the wrong object types to native code.
             IntPtr* intPtr_ = stackalloc IntPtr[2];
-            *intPtr_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(interactionSender);
+            *intPtr_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
             *(intPtr_ + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(interactableObject);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerCompleteInteractionCustom_Public_Void_IInteractionSender_InteractableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1092,7 +1092,7 @@ namespace DorteFen.Antarctic.Objectives.Vehicles
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* intPtr_ = stackalloc IntPtr[(int)(UIntPtr)1];
-                *intPtr_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
+                *intPtr_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)sender);
                 IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnStartServer_b__0_Internal_Void_IInteractionSender_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }

@@ -1,25 +1,17 @@
 using System;
 using System.Collections.Generic;
-using AntarcticShared;
-using DissonanceVoip.Utils;
-using HarmonyLib;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
-using Il2CppSystem.Collections;
 using Il2CppSystem.Linq;
 using Mirror;
 using UnityEngine;
 using UnityEngine.AI;
-using DorteFen.Antarctic.Environments.SnowTrucks;
-using DorteFen.FMOD_Redux;
-using DorteFen.WindClouds.Runtime.Core.Patching;
 using StudioEventEmitter = FMODUnity.StudioEventEmitter;
 using Object = Il2CppSystem.Object;
 
 namespace DorteFen.Antarctic.Objectives.Vehicles;
 
-[RegisterTypeInIl2Cpp]
 public class SnowTruckDepartureAnimationHandler : MonoBehaviour
 {
     public ObjectiveVehicle objectiveVehicle;
@@ -36,24 +28,22 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
 
     public StudioEventEmitter outsideSound;
 
-    [Inject]
     public void PlayAnimation()
     {
-        if (objectiveVehicle.spots == null) return;
+        if (objectiveVehicle.seats == null) return;
         // Index 1 must exist, so spots needs at least two entries; a threshold above 0.25 cancels
         // the whole departure.
-        if (objectiveVehicle.spots[1].landingThreshold > 0.25) return;
+        if (objectiveVehicle.seats[1].landingThreshold > 0.25) return;
         StartCoroutine(AnimationCoroutine());
-        tracksAnimationHandler.StartCoroutine(tracksAnimationHandler.AnimationCoroutine());
+        tracksAnimationHandler.Play();
     }
 
-    [Inject]
     public IEnumerator AnimationCoroutine()
     {
         var localPlayerInside = false;
         // Checked once at the start, so a local player who boards later never hears the inside
         // sound.
-        foreach (var spot in objectiveVehicle.spots)
+        foreach (var spot in objectiveVehicle.seats)
         {
             if (spot.player != null && spot.player.isLocalPlayer)
             {
@@ -77,12 +67,6 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
         var positionOffset = moveTransform.localPosition;
         var rotationOFfset = moveTransform.localRotation;
 
-        // Only the server sets isPlaying; clients rely on it being synced.
-        if (objectiveVehicle.isServer)
-        {
-            tracksAnimationHandler.isPlaying = true;
-        }
-
         while (timer < length)
         {
             timer += Time.deltaTime;
@@ -105,11 +89,7 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
 
             var animationProgressRotation = moveTransform.localRotation *
                                             Quaternion.Inverse(rotationOFfset);
-            source.localRotation = new Quaternion(
-                animationProgressRotation.x * rotationOFfset.x,
-                animationProgressRotation.y * rotationOFfset.y,
-                animationProgressRotation.z * rotationOFfset.z,
-                animationProgressRotation.w * rotationOFfset.w);
+            source.localRotation = animationProgressRotation * rotationOFfset;
 
             if (!soundPlayed && timer > soundStartDelay)
             {
@@ -125,10 +105,7 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
             yield return null;
         }
 
-        // Cleared only after the loop ends.
-        if (objectiveVehicle.isServer)
-        {
-            tracksAnimationHandler.isPlaying = false;
-        }
+        // The tracks stop only after the loop ends.
+        tracksAnimationHandler.Stop();
     }
 }
