@@ -5,6 +5,7 @@ using System.Reflection;
 using DorteFen.Antarctic.Animations;
 using DorteFen.Antarctic.Gameplay;
 using DorteFen.Antarctic.Objectives;
+using DorteFen.Antarctic.Objectives.Vehicles;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
@@ -350,6 +351,135 @@ public class AntarcticMapTests
         {
             Application.logMessageReceived -= log;
             AntarcticPlayersTests.Stop(manager, door, laptop.gameObject);
+        }
+    }
+
+    private sealed class CountingEmitter : StudioEventEmitter
+    {
+        public int Plays;
+
+        public override void Play() => Plays++;
+    }
+
+    [Fact]
+    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var truck = new GameObject("Snow Truck");
+        try
+        {
+            var driver = SpawnedPlayer(owned: true);
+            var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
+            seats[0].player = driver;
+            var vehicle = truck.AddComponent<ObjectiveVehicle>();
+            vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
+            // The departure clip moves the truck's body, three levels under the animated object.
+            var animation = new GameObject("Departure").AddComponent<Animation>();
+            animation.clip.length = 3f;
+            var angled = new GameObject("Angled").transform;
+            angled.SetParent(animation.transform);
+            var rig = new GameObject("Rig").transform;
+            rig.SetParent(angled);
+            var body = new GameObject("Body").transform;
+            body.SetParent(rig);
+            body.localRotation = Quaternion.Euler(0f, 90f, 0f);
+            var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
+            var dust = new GameObject("Dust");
+            dust.SetActive(false);
+            tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
+            tracks.objectsToActivateOnPlay = new[] { dust };
+            tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
+            var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
+            departure.objectiveVehicle = vehicle;
+            departure.animationSourceObject = animation;
+            departure.tracksAnimationHandler = tracks;
+            departure.animationStartDelay = 0.5f;
+            departure.soundStartDelay = 0.5f;
+            var inside = truck.AddComponent<CountingEmitter>();
+            var outside = truck.AddComponent<CountingEmitter>();
+            departure.insideSound = inside;
+            departure.outsideSound = outside;
+
+            departure.PlayAnimation();
+            Assert.True(dust.activeSelf);
+            RunFrames(40);
+            // The clip's pose (turned and moved on from its rest pose) is the truck's.
+            body.localRotation = Quaternion.Euler(0f, 120f, 10f);
+            body.localPosition = new Vector3(0f, 0.5f, 4f);
+            RunFrames(1);
+            Assert.Equal(body.localPosition, angled.localPosition);
+            Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
+            // The seated local player hears it from inside too; the tracks stop with the clip.
+            Assert.Equal((1, 1), (inside.Plays, outside.Plays));
+            RunFrames(160);
+            Assert.False(dust.activeSelf);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, truck);
+        }
+    }
+
+    [Fact]
+    public unsafe void LightFadesToTheIntensityOfTheLocalPlayersZone()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var zones = new GameObject("Map Zones").AddComponent<MapZonesManager>();
+        var lodging = new GameObject("Lodging").AddComponent<MapZone>();
+        lodging._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Lodging);
+        var research = new GameObject("Research").AddComponent<MapZone>();
+        research._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Research);
+        var lamp = new GameObject("Lamp");
+        Action<MapZone, MapZone> zoneChanged = null;
+        // The zones manager's and the player's position data's native code, played here: the
+        // manager is up, the player is in its zone and its listeners are kept.
+        var played = new (Type, string, IL2CPP.MethodBody)[]
+        {
+            (typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
+            {
+                *(IntPtr*)a[0] = zones.Pointer;
+                return AntarcticPlayersTests.Boxed(true);
+            }),
+            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_get_ActiveZone_Public_get_MapZone_0", (self, _) =>
+                Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DorteFen.Antarctic.Players.PlayerPositionData>(self)._ActiveZone_k__BackingField.Pointer),
+            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0", (_, a) =>
+            {
+                zoneChanged = (Action<MapZone, MapZone>)Il2CppInterop.Runtime.DelegateSupport.ManagedTarget((IntPtr)a[0]);
+                return IntPtr.Zero;
+            }),
+        };
+        foreach (var (wrapper, handle, body) in played)
+            IL2CPP.SetMethodBody(wrapper, handle, body);
+        try
+        {
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var position = new GameObject("Position").AddComponent<DorteFen.Antarctic.Players.PlayerPositionData>();
+            position.transform.SetParent(player.transform);
+            position._ActiveZone_k__BackingField = lodging;
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var light = lamp.AddComponent<Light>();
+            light.intensity = 1f;
+            var controlled = lamp.AddComponent<LightControlledByLocalPlayerMapZone>();
+            controlled.lightSource = light;
+            controlled.lightFadeDuration = 1f;
+            controlled.zoneConfigs = new[]
+            {
+                new LightControlledByLocalPlayerMapZone.ZoneConfig { mapZoneFlags = new EMapZoneTypeFlag(EMapZoneType.Research), lightIntensity = 0.8f },
+                new LightControlledByLocalPlayerMapZone.ZoneConfig { mapZoneFlags = new EMapZoneTypeFlag(EMapZoneType.Lodging), lightIntensity = 0.2f },
+            };
+
+            RunFrames(70);
+            Assert.Equal(0.2f, light.intensity, 3);
+            zoneChanged(lodging, research);
+            RunFrames(70);
+            Assert.Equal(0.8f, light.intensity, 3);
+        }
+        finally
+        {
+            foreach (var (wrapper, handle, _) in played)
+                IL2CPP.SetMethodBody(wrapper, handle, null);
+            AntarcticPlayersTests.Stop(manager, zones.gameObject, lodging.gameObject, research.gameObject, lamp);
         }
     }
 }

@@ -1,8 +1,9 @@
-// The game's native code behind EMapZoneTypeFlag, which is not here: its members get their
-// managed bodies (IL2CPP.SetMethodBody) when the assembly loads. A flag holds one bit a zone type
-// (the type's value is the bit's index in the 128-bit value); Default is the Default zone's flag and
-// All every zone's. HasFlag of a zone type tests its bit, HasFlag of a flag tests for any shared
-// bit, HasAllFlags for all of them; equal flags hold the same bits.
+// The game's native code behind EMapZoneTypeFlag and a zone's flag, which is not here: their
+// members get their managed bodies (IL2CPP.SetMethodBody) when the assembly loads. A flag holds one
+// bit a zone type (the type's value is the bit's index in the 128-bit value); Default is the
+// Default zone's flag and All every zone's. HasFlag of a zone type tests its bit, HasFlag of a flag
+// tests for any shared bit, HasAllFlags for all of them; equal flags hold the same bits. A zone's
+// flag is the one it holds.
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 
@@ -33,6 +34,8 @@ internal static unsafe class MapNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) => Box(Shared(*(EMapZoneTypeFlag*)self, *(EMapZoneTypeFlag*)a[0])));
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0", (self, a) => Box(Same(*(EMapZoneTypeFlag*)a[0], *(EMapZoneTypeFlag*)a[1])));
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0", (self, a) => Box(!Same(*(EMapZoneTypeFlag*)a[0], *(EMapZoneTypeFlag*)a[1])));
+		IL2CPP.SetMethodBody(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag_Public_get_EMapZoneTypeFlag_0", (self, a) =>
+			Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapZone>(self)._ZoneTypeFlag_k__BackingField));
 	}
 
 	private static EMapZoneTypeFlag Flag(EMapZoneType type)
