@@ -3,6 +3,16 @@
 // them: components added to GameObjects and frames run by the engine loop.
 using System.Reflection;
 using DorteFen.Antarctic.Animations;
+using DorteFen.Antarctic.Gameplay;
+using DorteFen.Antarctic.Objectives;
+using DorteFen.Antarctic.Objectives.Vehicles;
+using DorteFen.Antarctic.Players;
+using DorteFen.Core;
+using DorteFen.Core.Network;
+using DorteFen.Core.Players;
+using Mirror;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using DorteFen.Antarctic.Interatables;
 using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
 using DorteFen.Antarctic.Objectives.Printer;
@@ -232,5 +242,244 @@ public class AntarcticMapTests
         Assert.True(printer.interactableCollect.gameObject.activeSelf);
         Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
         Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
+    }
+
+    /// <summary>The level's player, with its camera, spawned for the host (owned) or by the server.</summary>
+    private static PlayerAntarctic SpawnedPlayer(bool owned)
+    {
+        var player = AntarcticPlayersTests.PlayerObject(out _);
+        var camera = new GameObject("Camera");
+        camera.transform.SetParent(player.transform);
+        camera.AddComponent<PlayerCameraController>().m_Camera = camera.AddComponent<Camera>();
+        player.gameObject.SetActive(true);
+        if (owned)
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+        else
+            NetworkServer.Spawn(player.gameObject);
+        return player;
+    }
+
+    [Fact]
+    public void EscapeControllerFinishesTheRoundOnceEveryPlayerOfItHasEscaped()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        ValneliaNetworkManager.Instance.StartHost();
+        var escape = new GameObject("Escape").AddComponent<EscapeController>();
+        try
+        {
+            var local = SpawnedPlayer(owned: true);
+            var other = SpawnedPlayer(owned: false);
+            Assert.True(NetworkRoundController.IsOngoingRound);
+
+            // The local player's escape pauses its input for the sequence, then takes its player out
+            // of the level; the other player remains, so the round goes on.
+            escape.OnPlayerEscaped(local);
+            Assert.False(((Player)local).PlayerController.enabled);
+            RunFrames(100);
+            Assert.True(local == null);
+            Assert.True(local.Escaped);
+            Assert.Equal(PlayerAntarctic.EPlayerState.GameOver, local.PlayerState);
+            Assert.True(NetworkRoundController.IsOngoingRound);
+            Assert.Equal(new[] { other }, PlayerAntarctic.Players);
+
+            // Once the other has escaped too, every stored player has: the round ends and the server
+            // takes everyone back to the lobby.
+            escape.OnPlayerEscaped(other, EEscapeType.Delta7_SnowTruck);
+            RunFrames(100);
+            Assert.Equal(EEscapeType.Delta7_SnowTruck, escape.playerEscapeStates[other].escapeType);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(escape.gameObject);
+            foreach (var player in Player.AllPlayers.ToList())
+                UnityEngine.Object.DestroyImmediate(player.gameObject);
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public void SecurityDoorOpensAfterTheRebootAndClosesWhenTheEscapeCountdownRunsOut()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var door = new GameObject("Security Door");
+        var laptop = new GameObject("Security Laptop").AddComponent<InteractableLaptop>();
+        var messages = new List<string>();
+        Application.LogCallback log = (message, _, _) => messages.Add(message);
+        Application.logMessageReceived += log;
+        try
+        {
+            door.SetActive(false);
+            door.AddComponent<Animation>().clip.length = 2f;
+            var controller = door.AddComponent<SecurityDoorInteractionsController>();
+            controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
+            laptop.rebootCompleted = new UnityEvent();
+            controller.securityOverrideLaptop = laptop;
+            controller.timeToEscape = 30;
+            controller.escapeTimeNotificaitonInterval = 10;
+            controller.escapeTimeNotificationFormat = "The door closes in {0}";
+            controller.escapeDoorClosingNotification = "The door is closing";
+            controller.doorAnimationDelay = 1f;
+            controller.doorAnimationDuration = 2f;
+            controller.doorClosed = new UnityEvent();
+            var closed = 0;
+            controller.doorClosed.AddListener(() => closed++);
+            door.SetActive(true);
+
+            // The first door opens on the server's start; then the lockdown waits.
+            RunFrames(150);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForOpenLockdown, controller.InteractionState);
+
+            // The laptop's reboot opens it 10 s after the reboot's countdown ended.
+            laptop.countdownTimer = new DorteFen.Core.Misc.Timer(0f);
+            laptop.rebootCompleted.Invoke();
+            RunFrames(9 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForOpenLockdown, controller.InteractionState);
+            RunFrames(2 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForCloseLockdown, controller.InteractionState);
+
+            // The escape countdown tells the time left every 10 s, then the door closes.
+            RunFrames(28 * 60);
+            Assert.Equal(0, closed);
+            RunFrames(6 * 60);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.Disabled, controller.InteractionState);
+            Assert.Equal(1, closed);
+            Assert.Equal(new[] { "0:30", "0:20", "0:10" }.Select(t => "[Status] The door closes in " + t), messages.Where(m => m.StartsWith("[Status]")));
+        }
+        finally
+        {
+            Application.logMessageReceived -= log;
+            AntarcticPlayersTests.Stop(manager, door, laptop.gameObject);
+        }
+    }
+
+    private sealed class CountingEmitter : StudioEventEmitter
+    {
+        public int Plays;
+
+        public override void Play() => Plays++;
+    }
+
+    [Fact]
+    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var truck = new GameObject("Snow Truck");
+        try
+        {
+            var driver = SpawnedPlayer(owned: true);
+            var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
+            seats[0].player = driver;
+            var vehicle = truck.AddComponent<ObjectiveVehicle>();
+            vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
+            // The departure clip moves the truck's body, three levels under the animated object.
+            var animation = new GameObject("Departure").AddComponent<Animation>();
+            animation.clip.length = 3f;
+            var angled = new GameObject("Angled").transform;
+            angled.SetParent(animation.transform);
+            var rig = new GameObject("Rig").transform;
+            rig.SetParent(angled);
+            var body = new GameObject("Body").transform;
+            body.SetParent(rig);
+            body.localRotation = Quaternion.Euler(0f, 90f, 0f);
+            var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
+            var dust = new GameObject("Dust");
+            dust.SetActive(false);
+            tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
+            tracks.objectsToActivateOnPlay = new[] { dust };
+            tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
+            var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
+            departure.objectiveVehicle = vehicle;
+            departure.animationSourceObject = animation;
+            departure.tracksAnimationHandler = tracks;
+            departure.animationStartDelay = 0.5f;
+            departure.soundStartDelay = 0.5f;
+            var inside = truck.AddComponent<CountingEmitter>();
+            var outside = truck.AddComponent<CountingEmitter>();
+            departure.insideSound = inside;
+            departure.outsideSound = outside;
+
+            departure.PlayAnimation();
+            Assert.True(dust.activeSelf);
+            RunFrames(40);
+            // The clip's pose (turned and moved on from its rest pose) is the truck's.
+            body.localRotation = Quaternion.Euler(0f, 120f, 10f);
+            body.localPosition = new Vector3(0f, 0.5f, 4f);
+            RunFrames(1);
+            Assert.Equal(body.localPosition, angled.localPosition);
+            Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
+            // The seated local player hears it from inside too; the tracks stop with the clip.
+            Assert.Equal((1, 1), (inside.Plays, outside.Plays));
+            RunFrames(160);
+            Assert.False(dust.activeSelf);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, truck);
+        }
+    }
+
+    [Fact]
+    public unsafe void LightFadesToTheIntensityOfTheLocalPlayersZone()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var zones = new GameObject("Map Zones").AddComponent<MapZonesManager>();
+        var lodging = new GameObject("Lodging").AddComponent<MapZone>();
+        lodging._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Lodging);
+        var research = new GameObject("Research").AddComponent<MapZone>();
+        research._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Research);
+        var lamp = new GameObject("Lamp");
+        Action<MapZone, MapZone> zoneChanged = null;
+        // The zones manager's and the player's position data's native code, played here: the
+        // manager is up, the player is in its zone and its listeners are kept.
+        var played = new (Type, string, IL2CPP.MethodBody)[]
+        {
+            (typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
+            {
+                *(IntPtr*)a[0] = zones.Pointer;
+                return AntarcticPlayersTests.Boxed(true);
+            }),
+            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_get_ActiveZone_Public_get_MapZone_0", (self, _) =>
+                Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DorteFen.Antarctic.Players.PlayerPositionData>(self)._ActiveZone_k__BackingField.Pointer),
+            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0", (_, a) =>
+            {
+                zoneChanged = (Action<MapZone, MapZone>)Il2CppInterop.Runtime.DelegateSupport.ManagedTarget((IntPtr)a[0]);
+                return IntPtr.Zero;
+            }),
+        };
+        foreach (var (wrapper, handle, body) in played)
+            IL2CPP.SetMethodBody(wrapper, handle, body);
+        try
+        {
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var position = new GameObject("Position").AddComponent<DorteFen.Antarctic.Players.PlayerPositionData>();
+            position.transform.SetParent(player.transform);
+            position._ActiveZone_k__BackingField = lodging;
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var light = lamp.AddComponent<Light>();
+            light.intensity = 1f;
+            var controlled = lamp.AddComponent<LightControlledByLocalPlayerMapZone>();
+            controlled.lightSource = light;
+            controlled.lightFadeDuration = 1f;
+            controlled.zoneConfigs = new[]
+            {
+                new LightControlledByLocalPlayerMapZone.ZoneConfig { mapZoneFlags = new EMapZoneTypeFlag(EMapZoneType.Research), lightIntensity = 0.8f },
+                new LightControlledByLocalPlayerMapZone.ZoneConfig { mapZoneFlags = new EMapZoneTypeFlag(EMapZoneType.Lodging), lightIntensity = 0.2f },
+            };
+
+            RunFrames(70);
+            Assert.Equal(0.2f, light.intensity, 3);
+            zoneChanged(lodging, research);
+            RunFrames(70);
+            Assert.Equal(0.8f, light.intensity, 3);
+        }
+        finally
+        {
+            foreach (var (wrapper, handle, _) in played)
+                IL2CPP.SetMethodBody(wrapper, handle, null);
+            AntarcticPlayersTests.Stop(manager, zones.gameObject, lodging.gameObject, research.gameObject, lamp);
+        }
     }
 }
