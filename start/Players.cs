@@ -2,9 +2,13 @@
 // level is loaded on the server (ServerOnSceneLoaded, from its inGamePlayerPrefabs): that is native
 // code, which is not here, so in its place the level's server hands the host's connection its
 // player through Mirror's own AddPlayerForConnection, and the player's own start callbacks set it
-// up. The prefab is an asset, so this names its objects and components and the references it sets.
+// up. The player is the level's, PlayerAntarctic, with Core's components and the level's own
+// (health, freeze, trip, vehicle seats, audio occlusion, body light). The prefab is an asset, so this names its objects and components and the references it sets.
 // Its local objects (shown only for the local player) hold the player's HUD.
 using System.Reflection;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Players;
+using DorteFen.Antarctic.Players.Misc;
 using DorteFen.Antarctic.UI;
 using DorteFen.Antarctic.UI.Notifications;
 using DorteFen.Core.Data;
@@ -15,6 +19,7 @@ using DorteFen.Core.Players;
 using DorteFen.Core.Players.Animation;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using FMODUnity;
 using Mirror;
 using TMPro;
 using UnityEngine;
@@ -25,7 +30,7 @@ namespace Start;
 public static class Players
 {
     /// <summary>Spawns the host's player at the position, as its in-game player prefab holds it.</summary>
-    public static Player SpawnLocal(Vector3 position)
+    public static PlayerAntarctic SpawnLocal(Vector3 position)
     {
         var body = new GameObject("Body").AddComponent<PlayerPrefab>();
         body.gameObject.SetActive(false);
@@ -36,7 +41,7 @@ public static class Players
         go.SetActive(false);
         go.transform.position = position;
         go.AddComponent<NetworkIdentity>();
-        var player = go.AddComponent<Player>();
+        var player = go.AddComponent<PlayerAntarctic>();
         player.ClientData = go.AddComponent<ClientData>();
         var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
         player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
@@ -58,7 +63,19 @@ public static class Players
         collider.colliderConfigs = new[] { 1f, 0.5f, 1.8f, 0.5f }.Select(h => new PlayerCollider.ColliderConfig { height = h, radius = 0.4f }).ToArray();
         Child(go, "Stun").AddComponent<PlayerStunController>();
         Child(go, "Ground").AddComponent<PlayerGroundCheck>();
-        Child(go, "Health").AddComponent<PlayerHealth>();
+        Child(go, "Health").AddComponent<PlayerHealthAntarctic>();
+        Child(go, "Freeze").AddComponent<PlayerFreezeController>();
+        Child(go, "Trip").AddComponent<PlayerTripAnimationController>();
+        Child(go, "Vehicle Seats").AddComponent<PlayerVehicleInteractions>();
+        Child(go, "Audio Occlusion").AddComponent<PlayerAudioOcclusionController>();
+        var bodyLight = Child(go, "Body Light").AddComponent<PlayerBodyLightController>();
+        Set(bodyLight, "lightSource", Child(bodyLight.gameObject, "Lamp").AddComponent<Light>());
+        Set(bodyLight, "intensityForDifficulty", new[] { 1f, 1f, 1f });
+        Set(bodyLight, "meshRenderer", bodyLight.gameObject.AddComponent<MeshRenderer>());
+        Set(bodyLight, "materialTurnedOn", new Material(IL2CPP.NewObject(IntPtr.Zero)));
+        Set(bodyLight, "materialTurnedOff", new Material(IL2CPP.NewObject(IntPtr.Zero)));
+        Set(bodyLight, "switchEventEmitter", bodyLight.gameObject.AddComponent<StudioEventEmitter>());
+        Set(bodyLight, "playerAntarctic", player);
         Child(go, "Camera").AddComponent<PlayerCameraController>().m_Camera = Child(go, "Eyes").AddComponent<Camera>();
         Child(go, "Light").AddComponent<PlayerLightInteractionsController>().player = player;
         go.SetActive(true);
@@ -82,8 +99,14 @@ public static class Players
         return local;
     }
 
-    private static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+    /// <summary>Sets a serialized field (declared by the component's class or a base), as the prefab does.</summary>
+    private static void Set(object target, string field, object value)
+    {
+        var type = target.GetType();
+        while (type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)
+            type = type.BaseType;
+        type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+    }
 
     private static GameObject Child(GameObject parent, string name)
     {

@@ -184,8 +184,8 @@ public static class Scenes
     /// spawned, the host's player is spawned in it.</summary>
     private static void Level()
     {
+        LevelManagers();
         new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
-        new GameObject("Cloth Collision").AddComponent<DorteFen.Antarctic.Map.ClothCollisionController>();
         var objectives = new GameObject("Objectives");
         objectives.AddComponent<NetworkIdentity>();
         objectives.AddComponent<DorteFen.Antarctic.Objectives.ObjectiveManager>();
@@ -231,6 +231,29 @@ public static class Scenes
         spawning.SetActive(true);
         NetworkServer.Spawn(spawning);
         Players.SpawnLocal(Vector3.zero);
+    }
+
+    /// <summary>The level's sub-managers, on the level's root: map zones, maintenance tunnel
+    /// entrances, cloth collision, ambient audio (with its emitter), the low-pass mix, audio
+    /// occlusion, item collision sounds, music, the monsters' throwables, distance highlighting and
+    /// the pre-intro animation.</summary>
+    private static void LevelManagers()
+    {
+        var root = new GameObject("Level");
+        root.SetActive(false);
+        var zones = Child(root, "Map Zones").AddComponent<DorteFen.Antarctic.Map.MapZonesManager>();
+        Child(root, "Maintenance Tunnels").AddComponent<DorteFen.Antarctic.Map.MaintenanceTunnelEntrancePositionMapper>();
+        Child(root, "Cloth Collision").AddComponent<DorteFen.Antarctic.Map.ClothCollisionController>();
+        var ambient = Child(root, "Ambient Audio").AddComponent<AmbientAudioController>();
+        ambient.eventEmitters = new[] { ambient.gameObject.AddComponent<StudioEventEmitter>() };
+        Child(root, "Low Pass").AddComponent<DorteFen.Antarctic.Audio.LowPass.LowPassFilterController>();
+        Child(root, "Audio Occlusion").AddComponent<AudioOcclusionSettings>().mapZonesManager = zones;
+        Child(root, "Item Collision Sounds").AddComponent<ItemCollisionSoundsSettings>();
+        Child(root, "Music").AddComponent<MusicController>();
+        Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
+        Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
+        Child(root, "Pre-Intro").AddComponent<DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager>();
+        root.SetActive(true);
     }
 
     /// <summary>The level's dev tools: debug rendering and the items' debug info on their custom

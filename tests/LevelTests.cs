@@ -2,6 +2,7 @@
 // the lobby's level and difficulty selection, the playtest recording, the intercom and CCTV, the
 // HUD pieces.
 using DorteFen.Antarctic.AI;
+using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
@@ -11,7 +12,6 @@ using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Core;
 using DorteFen.Core.Network;
-using DorteFen.Core.Players;
 using Mirror;
 using DorteFen.Core.UI.MainMenu;
 using DorteFen.Dev;
@@ -154,7 +154,7 @@ public class LevelTests
         try
         {
             Assert.Equal(Constants.DELTA_7_SCENE_NAME, SceneManager.GetActiveScene().name);
-            var player = Player.Local;
+            var player = PlayerAntarctic.Local;
             Assert.True(player != null && player.isLocalPlayer);
             Assert.Same(player.gameObject, NetworkClient.localPlayer.gameObject);
             // The HUD comes with the local player: the host's ping reads 0 ms, the best icon.
