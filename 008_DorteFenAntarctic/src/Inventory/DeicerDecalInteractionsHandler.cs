@@ -133,7 +133,7 @@ namespace DorteFen.Antarctic.Inventory
           MetadataInitTokenRva = 0L,
           MetadataInitFlagRva = 0L)]
         public unsafe DeicerDecalInteractionsHandler()
-          : this(IL2CPP.il2cpp_object_new(DeicerDecalInteractionsHandler.NativeClassPtr))
+          : this(IL2CPP.il2cpp_object_new(NativeClassPtr))
         {
             nint* intPtr1 = null;
             IL2CPP.il2cpp_runtime_invoke(DeicerDecalInteractionsHandler.NativeMethodInfoPtr__ctor_Public_Void_0,
