@@ -78,11 +78,9 @@ public unsafe class AntarcticAudioTests
         var manager = AntarcticPlayersTests.StartHost();
         try
         {
-            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var player = Start.Players.SpawnLocal(Vector3.zero);
             var occlusion = player.GetComponentInChildren<DorteFen.Antarctic.Players.Misc.PlayerAudioOcclusionController>(true);
             occlusion.valneliaDissonancePlayer = occlusion.gameObject.AddComponent<DorteFen.Core.Audio.ValneliaDissonancePlayer>();
-            player.gameObject.SetActive(true);
-            Mirror.NetworkServer.AddPlayerForConnection(Mirror.NetworkServer.localConnection, player.gameObject);
             EngineLoop.Run(2);
             var locker = new GameObject("Locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
             locker.gameObject.AddComponent<HidingSpotLowPassTransitionConfigs>();

@@ -128,9 +128,8 @@ public unsafe class AntarcticPlayersTests
         var remote = PlayerObject(out var remoteLight);
         try
         {
-            var player = PlayerObject(out var bodyLight);
-            player.gameObject.SetActive(true);
-            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var bodyLight = player.GetComponentInChildren<PlayerBodyLightController>();
             Assert.Same(player, PlayerAntarctic.Local);
             // The level's components are found when the player initialises.
             Assert.Same(player.GetComponentInChildren<PlayerFreezeController>(), player.FreezeController);
@@ -184,9 +183,7 @@ public unsafe class AntarcticPlayersTests
         var manager = StartHost();
         try
         {
-            var player = PlayerObject(out _);
-            player.gameObject.SetActive(true);
-            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            var player = Start.Players.SpawnLocal(Vector3.zero);
             var health = Assert.IsType<PlayerHealthAntarctic>(player.PlayerHealth);
             // Its native start registers it as the master low-pass's provider.
             LowPassFilterController.Instance.RegisterLowPassValueProvider(ELowPassType.HP_Master, health);
