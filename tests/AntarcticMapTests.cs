@@ -14,6 +14,7 @@ using Mirror;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using DorteFen.Antarctic.Interatables;
+using DorteFen.Antarctic.Interatables.Puzzles.Frequency;
 using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
 using DorteFen.Antarctic.Objectives.Printer;
 using DorteFen.Core.Interactions;
@@ -259,6 +260,21 @@ public class AntarcticMapTests
         return player;
     }
 
+    /// <summary>Runs the body on a level object, in a host session with the local player spawned.</summary>
+    private static void OnHostWithPlayer(string name, Action<GameObject, PlayerAntarctic> body)
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var go = new GameObject(name);
+        try
+        {
+            body(go, SpawnedPlayer(owned: true));
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, go);
+        }
+    }
+
     [Fact]
     public void EscapeControllerFinishesTheRoundOnceEveryPlayerOfItHasEscaped()
     {
@@ -362,63 +378,53 @@ public class AntarcticMapTests
     }
 
     [Fact]
-    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose()
+    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose() => OnHostWithPlayer("Snow Truck", (truck, driver) =>
     {
-        var manager = AntarcticPlayersTests.StartHost();
-        var truck = new GameObject("Snow Truck");
-        try
-        {
-            var driver = SpawnedPlayer(owned: true);
-            var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
-            seats[0].player = driver;
-            var vehicle = truck.AddComponent<ObjectiveVehicle>();
-            vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
-            // The departure clip moves the truck's body, three levels under the animated object.
-            var animation = new GameObject("Departure").AddComponent<Animation>();
-            animation.clip.length = 3f;
-            var angled = new GameObject("Angled").transform;
-            angled.SetParent(animation.transform);
-            var rig = new GameObject("Rig").transform;
-            rig.SetParent(angled);
-            var body = new GameObject("Body").transform;
-            body.SetParent(rig);
-            body.localRotation = Quaternion.Euler(0f, 90f, 0f);
-            var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
-            var dust = new GameObject("Dust");
-            dust.SetActive(false);
-            tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
-            tracks.objectsToActivateOnPlay = new[] { dust };
-            tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
-            var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
-            departure.objectiveVehicle = vehicle;
-            departure.animationSourceObject = animation;
-            departure.tracksAnimationHandler = tracks;
-            departure.animationStartDelay = 0.5f;
-            departure.soundStartDelay = 0.5f;
-            var inside = truck.AddComponent<CountingEmitter>();
-            var outside = truck.AddComponent<CountingEmitter>();
-            departure.insideSound = inside;
-            departure.outsideSound = outside;
+        var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
+        seats[0].player = driver;
+        var vehicle = truck.AddComponent<ObjectiveVehicle>();
+        vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
+        // The departure clip moves the truck's body, three levels under the animated object.
+        var animation = new GameObject("Departure").AddComponent<Animation>();
+        animation.clip.length = 3f;
+        var angled = new GameObject("Angled").transform;
+        angled.SetParent(animation.transform);
+        var rig = new GameObject("Rig").transform;
+        rig.SetParent(angled);
+        var body = new GameObject("Body").transform;
+        body.SetParent(rig);
+        body.localRotation = Quaternion.Euler(0f, 90f, 0f);
+        var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
+        var dust = new GameObject("Dust");
+        dust.SetActive(false);
+        tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
+        tracks.objectsToActivateOnPlay = new[] { dust };
+        tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
+        var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
+        departure.objectiveVehicle = vehicle;
+        departure.animationSourceObject = animation;
+        departure.tracksAnimationHandler = tracks;
+        departure.animationStartDelay = 0.5f;
+        departure.soundStartDelay = 0.5f;
+        var inside = truck.AddComponent<CountingEmitter>();
+        var outside = truck.AddComponent<CountingEmitter>();
+        departure.insideSound = inside;
+        departure.outsideSound = outside;
 
-            departure.PlayAnimation();
-            Assert.True(dust.activeSelf);
-            RunFrames(40);
-            // The clip's pose (turned and moved on from its rest pose) is the truck's.
-            body.localRotation = Quaternion.Euler(0f, 120f, 10f);
-            body.localPosition = new Vector3(0f, 0.5f, 4f);
-            RunFrames(1);
-            Assert.Equal(body.localPosition, angled.localPosition);
-            Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
-            // The seated local player hears it from inside too; the tracks stop with the clip.
-            Assert.Equal((1, 1), (inside.Plays, outside.Plays));
-            RunFrames(160);
-            Assert.False(dust.activeSelf);
-        }
-        finally
-        {
-            AntarcticPlayersTests.Stop(manager, truck);
-        }
-    }
+        departure.PlayAnimation();
+        Assert.True(dust.activeSelf);
+        RunFrames(40);
+        // The clip's pose (turned and moved on from its rest pose) is the truck's.
+        body.localRotation = Quaternion.Euler(0f, 120f, 10f);
+        body.localPosition = new Vector3(0f, 0.5f, 4f);
+        RunFrames(1);
+        Assert.Equal(body.localPosition, angled.localPosition);
+        Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
+        // The seated local player hears it from inside too; the tracks stop with the clip.
+        Assert.Equal((1, 1), (inside.Plays, outside.Plays));
+        RunFrames(160);
+        Assert.False(dust.activeSelf);
+    });
 
     [Fact]
     public unsafe void LightFadesToTheIntensityOfTheLocalPlayersZone()
@@ -482,4 +488,51 @@ public class AntarcticMapTests
             AntarcticPlayersTests.Stop(manager, zones.gameObject, lodging.gameObject, research.gameObject, lamp);
         }
     }
+
+    [Fact]
+    public void FrequencyPuzzleTunedByItsPlayersInputCompletes() => OnHostWithPlayer("Radio", (radio, player) =>
+    {
+        radio.SetActive(false);
+        var puzzle = radio.AddComponent<FrequencyPuzzle>();
+        puzzle.frequencyRange = new DorteFen.Core.FloatRange(1f, 10f);
+        puzzle.amplitudeRange = new DorteFen.Core.FloatRange(0f, 1f);
+        puzzle.inputSpeedFrequency = puzzle.inputSpeedAmplitude = 0.5f;
+        puzzle.errorMargin = 0.05f;
+        puzzle.maxNoiseOffsetChange = 4f;
+        puzzle.knobSoundValueStepNormalized = 0.1f;
+        puzzle.knobFrequency = new GameObject("Frequency Knob").AddComponent<FrequencyPuzzleKnob>();
+        puzzle.knobAmplitude = new GameObject("Amplitude Knob").AddComponent<FrequencyPuzzleKnob>();
+        puzzle.validWaveRenderer = radio.AddComponent<MeshRenderer>();
+        puzzle.currentWaveRenderer = new GameObject("Current Wave").AddComponent<MeshRenderer>();
+        puzzle.rendererFrequencyParameter = "_Frequency";
+        puzzle.rendererAmplitudeParameter = "_Amplitude";
+        puzzle.rendererNoiseOffsetParameter = "_NoiseOffset";
+        var knob = radio.AddComponent<CountingEmitter>();
+        var completed = radio.AddComponent<CountingEmitter>();
+        puzzle.knobSound = knob;
+        puzzle.loopSound = radio.AddComponent<StudioEventEmitter>();
+        puzzle.completedSound = completed;
+        puzzle.interactionCompleted = new UnityEventPlayer();
+        Player completedBy = null;
+        puzzle.interactionCompleted.AddListener(p => completedBy = p);
+        radio.SetActive(true);
+
+        // The player interacts (as the interaction's native start sets it) and turns each knob
+        // one way, then back, until its wave is within the margin of the target the server
+        // generated; a knob on target is left.
+        puzzle.interactingPlayer = player;
+        var input = ((Player)player).PlayerController.inputData;
+        for (var frame = 0; frame < 400 && !puzzle.IsCompleted; frame++)
+        {
+            var direction = frame < 130 ? 1f : -1f;
+            input.horizontal = puzzle.knobFrequency.IsInputValid ? 0f : direction;
+            input.vertical = puzzle.knobAmplitude.IsInputValid ? 0f : direction;
+            EngineLoop.RunFrame();
+        }
+        Assert.True(puzzle.IsCompleted);
+        Assert.Same(player, completedBy);
+        Assert.Equal(1, completed.Plays);
+        Assert.True(knob.Plays > 0);
+        Assert.True(puzzle.GetCustomStopInteractionInput());
+    });
 }

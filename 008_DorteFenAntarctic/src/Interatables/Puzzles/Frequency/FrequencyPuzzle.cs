@@ -69,7 +69,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
         FMOD.Studio.PARAMETER_ID loopAmplitudeParameterID;
         FMOD.Studio.PARAMETER_ID loopFrequencyParameterID;
 
-        NetworkBehaviour ISyncableDataReceiver.OwnerNetworkBehaviour => this;
+        NetworkBehaviour ISyncableDataReceiver.OwnerNetworkBehaviour => GetComponentInParent<NetworkBehaviour>();
 
         protected override void Awake()
         {
@@ -86,13 +86,15 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
             loopFrequencyParameterID = frequencyDescription.id;
             loopDescription.getParameterDescriptionByName(loopAmplitudeParameterName, out FMOD.Studio.PARAMETER_DESCRIPTION amplitudeDescription);
             loopAmplitudeParameterID = amplitudeDescription.id;
+
+            if (NetworkServer.active) GeneratePuzzle();
         }
 
         void Update()
         {
             // Runs on the server every frame even with no one interacting, and on a client only
             // while this client is interacting.
-            if (!base.IsInteracting && !NetworkServer.active) return;
+            if (base.interactingPlayer == null && !NetworkServer.active) return;
             if (IsCompleted)
             {
                 // Once completed, the last values in the shared property block are reapplied to
@@ -135,22 +137,22 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
 
         void HandleInteractingPlayerInput()
         {
-            // Uses this object's own input for a direct interaction and the last interacting
-            // player's input otherwise.
-            float inputFrequency = base.IsDirectInteraction ? this.input.Gameplay._Extension.GetRawAxis() : lastInteractingPlayer.input.Gameplay._Extension.GetRawAxis();
+            // The interacting player's movement input turns the knobs (its horizontal axis the
+            // frequency, its vertical axis the amplitude); with no one interacting, nothing does.
+            float inputFrequency = base.interactingPlayer != null ? base.interactingPlayer.PlayerController.inputData.horizontal : 0f;
             // Values stay normalized to 0..1. Speed is in units per second, so a speed of 0.5 at
             // full axis takes two seconds to cross the whole range.
             currentValueFrequency = Mathf.Clamp01(currentValueFrequency + Time.deltaTime * inputSpeedFrequency * inputFrequency);
 
-            float inputAmplitude = base.IsDirectInteraction ? this.input.Gameplay._Extension.GetRawSecondaryAxis() : lastInteractingPlayer.input.Gameplay._Extension.GetRawSecondaryAxis();
+            float inputAmplitude = base.interactingPlayer != null ? base.interactingPlayer.PlayerController.inputData.vertical : 0f;
             currentValueAmplitude = Mathf.Clamp01(currentValueAmplitude + Time.deltaTime * inputSpeedAmplitude * inputAmplitude);
         }
 
         void HandleValueInterpolation()
         {
             // Maps the normalized values into the configured ranges.
-            interpolationValueFrequency = frequencyRange.Interpolate(currentValueFrequency);
-            interpolationValueAmplitude = amplitudeRange.Interpolate(currentValueAmplitude);
+            interpolationValueFrequency = Mathf.Lerp(frequencyRange.min, frequencyRange.max, currentValueFrequency);
+            interpolationValueAmplitude = Mathf.Lerp(amplitudeRange.min, amplitudeRange.max, currentValueAmplitude);
         }
 
         void GeneratePuzzle()
@@ -177,7 +179,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
         void SendCurrentValues()
         {
             // A sync is requested only while someone is interacting.
-            if (base.IsInteracting) needsToSyncValues = true;
+            if (base.interactingPlayer != null) needsToSyncValues = true;
         }
 
         public bool ServerPorcessSyncData(ArraySegment<byte> data)
@@ -185,7 +187,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
             if (!needsToSyncValues) return false;
             // With no timer running, this check does not block the sync. The timer only holds a
             // sync back while it exists and has not finished.
-            if (!syncTimer?.IsFinished ?? false) return false;
+            if (!syncTimer?.IsCompleted ?? false) return false;
 
             // Clearing the timer and the request flag makes each request send at most once.
             syncTimer = null;
@@ -202,7 +204,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
         {
             IsCompleted = true;
 
-            interactionCompleted.Invoke();
+            interactionCompleted.Invoke(base.interactingPlayer);
 
             loopSound.Stop();
             completedSound.Play();
@@ -211,7 +213,7 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
         public override bool GetCustomStopInteractionInput()
         {
             // Ends the interaction automatically once the puzzle is solved.
-            return base.IsInteracting && IsCompleted;
+            return base.interactingPlayer != null && IsCompleted;
         }
     }
 }

@@ -90,4 +90,36 @@ public class FrequencyPuzzleKnob : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Turns the knob to its value (0 to 1).
+	/// </summary>
+	public unsafe void OnInputValueUpdated(float value)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInputValueUpdated_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// How far the knob's value is from its target, as a share of the error counted in full.
+	/// </summary>
+	public float ErrorAbsolute { get; private set; }
+
+	/// <summary>
+	/// Whether the knob's value is within the error margin of its target.
+	/// </summary>
+	public bool IsInputValid { get; private set; }
+
+	/// <summary>
+	/// The knob turns to its value and measures it against its target.
+	/// </summary>
+	public void UpdateValue(float value, float validValue, float maxError, float errorMargin)
+	{
+		OnInputValueUpdated(value);
+		float error = Mathf.Abs(value - validValue);
+		ErrorAbsolute = Mathf.Clamp01(error / maxError);
+		IsInputValid = error <= errorMargin;
+	}
 }
