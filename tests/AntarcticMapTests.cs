@@ -16,6 +16,7 @@ using UnityEngine.SceneManagement;
 using DorteFen.Antarctic.Interatables;
 using DorteFen.Antarctic.Interatables.Puzzles.Frequency;
 using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
+using DorteFen.Antarctic.Objectives.HDDReader;
 using DorteFen.Antarctic.Objectives.Printer;
 using DorteFen.Core.Interactions;
 using FMODUnity;
@@ -535,4 +536,49 @@ public class AntarcticMapTests
         Assert.True(knob.Plays > 0);
         Assert.True(puzzle.GetCustomStopInteractionInput());
     });
+
+    [Fact]
+    public void HddReaderCopiesTheInsertedDriveThroughItsErrorToCollection()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var go = new GameObject("HDD Reader");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var reader = go.AddComponent<ObjectiveHDDReader>();
+            reader.interactableInsert = new GameObject("Insert").AddComponent<ObjectiveHDDInteractable>();
+            reader.interactableConfirmError = new GameObject("Confirm Error").AddComponent<ObjectiveHDDInteractable>();
+            reader.interactableCollect = new GameObject("Collect").AddComponent<ObjectiveHDDInteractable>();
+            reader.sfxCopyStarted = reader.sfxError = reader.sfxCopyingLoop = reader.sfxCopyCompleted = go.AddComponent<StudioEventEmitter>();
+            reader.heatmapEntryPosition = go.transform;
+            reader.heatmapIntensity_Error = 3f;
+            reader.numberOfErrors = 1;
+            typeof(ObjectiveHDDReader).GetField("<CopyDuration>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(reader, 2f);
+            var states = new List<ObjectiveHDDReader.ECopyState>();
+            reader.StateChanged += (_, state) => states.Add(state);
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            // The inserted drive copies until its error, halfway, and waits there to be confirmed.
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Copying);
+            RunFrames(120);
+            Assert.Equal(ObjectiveHDDReader.ECopyState.Error, reader.State);
+            Assert.Equal(0.5f, reader.ProgressNormalized);
+            Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == go.transform.position && e.intensity == 3f);
+
+            // Confirmed, it copies on to the end; the copied drive is collected.
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Error);
+            RunFrames(70);
+            Assert.Equal(ObjectiveHDDReader.ECopyState.CopyCompleted, reader.State);
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.CopyCompleted);
+            Assert.Equal(new[] { ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.Error, ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.CopyCompleted, ObjectiveHDDReader.ECopyState.Completed }, states);
+            Assert.Equal(1f, reader.ProgressNormalized);
+            Assert.True(reader.interactableConfirmError.IsDisabled && reader.interactableCollect.IsDisabled);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, go);
+        }
+    }
 }

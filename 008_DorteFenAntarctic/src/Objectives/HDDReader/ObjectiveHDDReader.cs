@@ -120,6 +120,7 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 		{
 		case ECopyState.Copying:
 			ServerSetState(ECopyState.Copying);
+			OnCopyStarted();
 			break;
 		case ECopyState.Error:
 			ServerSetState(ECopyState.Copying);
@@ -134,8 +135,13 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The inserted drive's copy starts on the server.
+	/// </summary>
 	private void OnCopyStarted()
 	{
+		AddHeatmapEntry(heatmapIntensity_Start, heatmapRadius_Start);
+		StartCoroutine(ServerCopyingCoroutine());
 	}
 
 	private void AddHeatmapEntry(float intensity, float radius)
