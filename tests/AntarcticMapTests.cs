@@ -581,4 +581,44 @@ public class AntarcticMapTests
             AntarcticPlayersTests.Stop(manager, go);
         }
     }
+
+    [Fact]
+    public void FireShrinksAsTheExtinguisherHitsItAndGoesOutAtItsRequiredValue()
+    {
+        var go = new GameObject("Fire");
+        try
+        {
+            go.SetActive(false);
+            var fire = go.AddComponent<InteractableFire>();
+            var flames = new GameObject("Flames").AddComponent<UnityEngine.VFX.VisualEffect>();
+            flames.transform.SetParent(go.transform);
+            flames.transform.localScale = Vector3.one * 2f;
+            fire.fireParticles = new Il2CppReferenceArray<UnityEngine.VFX.VisualEffect>(new[] { flames });
+            fire.fireParticleScaleCurve = AnimationCurve.EaseInOut(0f, 1f, 1f, 0f);
+            fire.requiredExtinguisherValue = 10f;
+            fire.fireScaleSmoothingSpeed = 100f;
+            fire.extinguished = new UnityEvent();
+            var outs = 0;
+            fire.extinguished.AddListener(() => outs++);
+            go.SetActive(true);
+            EngineLoop.RunFrame();
+
+            // Half the required value halves the flames; a fire that is out takes no more.
+            fire.ServerOnFireExtinguisherParticleColllision(5f);
+            RunFrames(10);
+            Assert.Equal(1f, flames.transform.localScale.x, 3);
+            Assert.False(fire.isExtinguished);
+            fire.ServerOnFireExtinguisherParticleColllision(6f);
+            fire.ServerOnFireExtinguisherParticleColllision(6f);
+            RunFrames(10);
+            Assert.True(fire.isExtinguished);
+            Assert.Equal(1, outs);
+            Assert.Equal(11f, fire.extinguisherValue);
+            Assert.Equal(0f, flames.transform.localScale.x, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
 }

@@ -194,6 +194,17 @@ public partial class InteractableFire : MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteractableFire.NativeMethodInfoPtr_OnExtinguisherValueChanged_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
+
+    /// <summary>
+    /// The fire extinguisher's particles hit the fire (server), with their value.
+    /// </summary>
+    public unsafe void ServerOnFireExtinguisherParticleColllision(float value)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &value;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteractableFire.NativeMethodInfoPtr_ServerOnFireExtinguisherParticleColllision_Public_Virtual_Final_New_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 820209, XrefRangeEnd = 820218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe InteractableFire() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteractableFire>.NativeClassPtr))
