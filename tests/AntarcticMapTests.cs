@@ -14,7 +14,9 @@ using Mirror;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using DorteFen.Antarctic.Interatables;
+using DorteFen.Antarctic.Interatables.Puzzles.Frequency;
 using DorteFen.Antarctic.Interatables.Puzzles.Switchboard;
+using DorteFen.Antarctic.Objectives.HDDReader;
 using DorteFen.Antarctic.Objectives.Printer;
 using DorteFen.Core.Interactions;
 using FMODUnity;
@@ -259,6 +261,21 @@ public class AntarcticMapTests
         return player;
     }
 
+    /// <summary>Runs the body on a level object, in a host session with the local player spawned.</summary>
+    private static void OnHostWithPlayer(string name, Action<GameObject, PlayerAntarctic> body)
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var go = new GameObject(name);
+        try
+        {
+            body(go, SpawnedPlayer(owned: true));
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, go);
+        }
+    }
+
     [Fact]
     public void EscapeControllerFinishesTheRoundOnceEveryPlayerOfItHasEscaped()
     {
@@ -362,63 +379,53 @@ public class AntarcticMapTests
     }
 
     [Fact]
-    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose()
+    public void SnowTruckDepartsWithItsTracksRollingAndFollowsItsAnimatedPose() => OnHostWithPlayer("Snow Truck", (truck, driver) =>
     {
-        var manager = AntarcticPlayersTests.StartHost();
-        var truck = new GameObject("Snow Truck");
-        try
-        {
-            var driver = SpawnedPlayer(owned: true);
-            var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
-            seats[0].player = driver;
-            var vehicle = truck.AddComponent<ObjectiveVehicle>();
-            vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
-            // The departure clip moves the truck's body, three levels under the animated object.
-            var animation = new GameObject("Departure").AddComponent<Animation>();
-            animation.clip.length = 3f;
-            var angled = new GameObject("Angled").transform;
-            angled.SetParent(animation.transform);
-            var rig = new GameObject("Rig").transform;
-            rig.SetParent(angled);
-            var body = new GameObject("Body").transform;
-            body.SetParent(rig);
-            body.localRotation = Quaternion.Euler(0f, 90f, 0f);
-            var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
-            var dust = new GameObject("Dust");
-            dust.SetActive(false);
-            tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
-            tracks.objectsToActivateOnPlay = new[] { dust };
-            tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
-            var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
-            departure.objectiveVehicle = vehicle;
-            departure.animationSourceObject = animation;
-            departure.tracksAnimationHandler = tracks;
-            departure.animationStartDelay = 0.5f;
-            departure.soundStartDelay = 0.5f;
-            var inside = truck.AddComponent<CountingEmitter>();
-            var outside = truck.AddComponent<CountingEmitter>();
-            departure.insideSound = inside;
-            departure.outsideSound = outside;
+        var seats = new[] { truck.AddComponent<ObjectiveVehicleSeat>(), truck.AddComponent<ObjectiveVehicleSeat>() };
+        seats[0].player = driver;
+        var vehicle = truck.AddComponent<ObjectiveVehicle>();
+        vehicle.seats = new Il2CppReferenceArray<ObjectiveVehicleSeat>(seats);
+        // The departure clip moves the truck's body, three levels under the animated object.
+        var animation = new GameObject("Departure").AddComponent<Animation>();
+        animation.clip.length = 3f;
+        var angled = new GameObject("Angled").transform;
+        angled.SetParent(animation.transform);
+        var rig = new GameObject("Rig").transform;
+        rig.SetParent(angled);
+        var body = new GameObject("Body").transform;
+        body.SetParent(rig);
+        body.localRotation = Quaternion.Euler(0f, 90f, 0f);
+        var tracks = truck.AddComponent<SnowTruckTracksAnimationHandler>();
+        var dust = new GameObject("Dust");
+        dust.SetActive(false);
+        tracks.tracksSets = Array.Empty<SnowTruckTracksAnimationHandler.TracksSet>();
+        tracks.objectsToActivateOnPlay = new[] { dust };
+        tracks.objectsToDeactivateOnPlay = Array.Empty<GameObject>();
+        var departure = truck.AddComponent<SnowTruckDepartureAnimationHandler>();
+        departure.objectiveVehicle = vehicle;
+        departure.animationSourceObject = animation;
+        departure.tracksAnimationHandler = tracks;
+        departure.animationStartDelay = 0.5f;
+        departure.soundStartDelay = 0.5f;
+        var inside = truck.AddComponent<CountingEmitter>();
+        var outside = truck.AddComponent<CountingEmitter>();
+        departure.insideSound = inside;
+        departure.outsideSound = outside;
 
-            departure.PlayAnimation();
-            Assert.True(dust.activeSelf);
-            RunFrames(40);
-            // The clip's pose (turned and moved on from its rest pose) is the truck's.
-            body.localRotation = Quaternion.Euler(0f, 120f, 10f);
-            body.localPosition = new Vector3(0f, 0.5f, 4f);
-            RunFrames(1);
-            Assert.Equal(body.localPosition, angled.localPosition);
-            Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
-            // The seated local player hears it from inside too; the tracks stop with the clip.
-            Assert.Equal((1, 1), (inside.Plays, outside.Plays));
-            RunFrames(160);
-            Assert.False(dust.activeSelf);
-        }
-        finally
-        {
-            AntarcticPlayersTests.Stop(manager, truck);
-        }
-    }
+        departure.PlayAnimation();
+        Assert.True(dust.activeSelf);
+        RunFrames(40);
+        // The clip's pose (turned and moved on from its rest pose) is the truck's.
+        body.localRotation = Quaternion.Euler(0f, 120f, 10f);
+        body.localPosition = new Vector3(0f, 0.5f, 4f);
+        RunFrames(1);
+        Assert.Equal(body.localPosition, angled.localPosition);
+        Assert.True(Quaternion.Angle(body.localRotation, angled.localRotation) < 0.01f);
+        // The seated local player hears it from inside too; the tracks stop with the clip.
+        Assert.Equal((1, 1), (inside.Plays, outside.Plays));
+        RunFrames(160);
+        Assert.False(dust.activeSelf);
+    });
 
     [Fact]
     public unsafe void LightFadesToTheIntensityOfTheLocalPlayersZone()
@@ -480,6 +487,138 @@ public class AntarcticMapTests
             foreach (var (wrapper, handle, _) in played)
                 IL2CPP.SetMethodBody(wrapper, handle, null);
             AntarcticPlayersTests.Stop(manager, zones.gameObject, lodging.gameObject, research.gameObject, lamp);
+        }
+    }
+
+    [Fact]
+    public void FrequencyPuzzleTunedByItsPlayersInputCompletes() => OnHostWithPlayer("Radio", (radio, player) =>
+    {
+        radio.SetActive(false);
+        var puzzle = radio.AddComponent<FrequencyPuzzle>();
+        puzzle.frequencyRange = new DorteFen.Core.FloatRange(1f, 10f);
+        puzzle.amplitudeRange = new DorteFen.Core.FloatRange(0f, 1f);
+        puzzle.inputSpeedFrequency = puzzle.inputSpeedAmplitude = 0.5f;
+        puzzle.errorMargin = 0.05f;
+        puzzle.maxNoiseOffsetChange = 4f;
+        puzzle.knobSoundValueStepNormalized = 0.1f;
+        puzzle.knobFrequency = new GameObject("Frequency Knob").AddComponent<FrequencyPuzzleKnob>();
+        puzzle.knobAmplitude = new GameObject("Amplitude Knob").AddComponent<FrequencyPuzzleKnob>();
+        puzzle.validWaveRenderer = radio.AddComponent<MeshRenderer>();
+        puzzle.currentWaveRenderer = new GameObject("Current Wave").AddComponent<MeshRenderer>();
+        puzzle.rendererFrequencyParameter = "_Frequency";
+        puzzle.rendererAmplitudeParameter = "_Amplitude";
+        puzzle.rendererNoiseOffsetParameter = "_NoiseOffset";
+        var knob = radio.AddComponent<CountingEmitter>();
+        var completed = radio.AddComponent<CountingEmitter>();
+        puzzle.knobSound = knob;
+        puzzle.loopSound = radio.AddComponent<StudioEventEmitter>();
+        puzzle.completedSound = completed;
+        puzzle.interactionCompleted = new UnityEventPlayer();
+        Player completedBy = null;
+        puzzle.interactionCompleted.AddListener(p => completedBy = p);
+        radio.SetActive(true);
+
+        // The player interacts (as the interaction's native start sets it) and turns each knob
+        // one way, then back, until its wave is within the margin of the target the server
+        // generated; a knob on target is left.
+        puzzle.interactingPlayer = player;
+        var input = ((Player)player).PlayerController.inputData;
+        for (var frame = 0; frame < 400 && !puzzle.IsCompleted; frame++)
+        {
+            var direction = frame < 130 ? 1f : -1f;
+            input.horizontal = puzzle.knobFrequency.IsInputValid ? 0f : direction;
+            input.vertical = puzzle.knobAmplitude.IsInputValid ? 0f : direction;
+            EngineLoop.RunFrame();
+        }
+        Assert.True(puzzle.IsCompleted);
+        Assert.Same(player, completedBy);
+        Assert.Equal(1, completed.Plays);
+        Assert.True(knob.Plays > 0);
+        Assert.True(puzzle.GetCustomStopInteractionInput());
+    });
+
+    [Fact]
+    public void HddReaderCopiesTheInsertedDriveThroughItsErrorToCollection()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var go = new GameObject("HDD Reader");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            var reader = go.AddComponent<ObjectiveHDDReader>();
+            reader.interactableInsert = new GameObject("Insert").AddComponent<ObjectiveHDDInteractable>();
+            reader.interactableConfirmError = new GameObject("Confirm Error").AddComponent<ObjectiveHDDInteractable>();
+            reader.interactableCollect = new GameObject("Collect").AddComponent<ObjectiveHDDInteractable>();
+            reader.sfxCopyStarted = reader.sfxError = reader.sfxCopyingLoop = reader.sfxCopyCompleted = go.AddComponent<StudioEventEmitter>();
+            reader.heatmapEntryPosition = go.transform;
+            reader.heatmapIntensity_Error = 3f;
+            reader.numberOfErrors = 1;
+            typeof(ObjectiveHDDReader).GetField("<CopyDuration>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(reader, 2f);
+            var states = new List<ObjectiveHDDReader.ECopyState>();
+            reader.StateChanged += (_, state) => states.Add(state);
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+
+            // The inserted drive copies until its error, halfway, and waits there to be confirmed.
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Copying);
+            RunFrames(120);
+            Assert.Equal(ObjectiveHDDReader.ECopyState.Error, reader.State);
+            Assert.Equal(0.5f, reader.ProgressNormalized);
+            Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == go.transform.position && e.intensity == 3f);
+
+            // Confirmed, it copies on to the end; the copied drive is collected.
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Error);
+            RunFrames(70);
+            Assert.Equal(ObjectiveHDDReader.ECopyState.CopyCompleted, reader.State);
+            reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.CopyCompleted);
+            Assert.Equal(new[] { ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.Error, ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.CopyCompleted, ObjectiveHDDReader.ECopyState.Completed }, states);
+            Assert.Equal(1f, reader.ProgressNormalized);
+            Assert.True(reader.interactableConfirmError.IsDisabled && reader.interactableCollect.IsDisabled);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, go);
+        }
+    }
+
+    [Fact]
+    public void FireShrinksAsTheExtinguisherHitsItAndGoesOutAtItsRequiredValue()
+    {
+        var go = new GameObject("Fire");
+        try
+        {
+            go.SetActive(false);
+            var fire = go.AddComponent<InteractableFire>();
+            var flames = new GameObject("Flames").AddComponent<UnityEngine.VFX.VisualEffect>();
+            flames.transform.SetParent(go.transform);
+            flames.transform.localScale = Vector3.one * 2f;
+            fire.fireParticles = new Il2CppReferenceArray<UnityEngine.VFX.VisualEffect>(new[] { flames });
+            fire.fireParticleScaleCurve = AnimationCurve.EaseInOut(0f, 1f, 1f, 0f);
+            fire.requiredExtinguisherValue = 10f;
+            fire.fireScaleSmoothingSpeed = 100f;
+            fire.extinguished = new UnityEvent();
+            var outs = 0;
+            fire.extinguished.AddListener(() => outs++);
+            go.SetActive(true);
+            EngineLoop.RunFrame();
+
+            // Half the required value halves the flames; a fire that is out takes no more.
+            fire.ServerOnFireExtinguisherParticleColllision(5f);
+            RunFrames(10);
+            Assert.Equal(1f, flames.transform.localScale.x, 3);
+            Assert.False(fire.isExtinguished);
+            fire.ServerOnFireExtinguisherParticleColllision(6f);
+            fire.ServerOnFireExtinguisherParticleColllision(6f);
+            RunFrames(10);
+            Assert.True(fire.isExtinguished);
+            Assert.Equal(1, outs);
+            Assert.Equal(11f, fire.extinguisherValue);
+            Assert.Equal(0f, flames.transform.localScale.x, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
         }
     }
 }
