@@ -235,8 +235,8 @@ public static class Scenes
 
     /// <summary>The level's sub-managers, on the level's root: map zones, maintenance tunnel
     /// entrances, cloth collision, ambient audio (with its emitter), the low-pass mix, audio
-    /// occlusion, item collision sounds, music, the monsters' throwables, distance highlighting and
-    /// the pre-intro animation.</summary>
+    /// occlusion, item collision sounds, music, the AI manager, the monsters' throwables, distance
+    /// highlighting and the pre-intro animation.</summary>
     private static void LevelManagers()
     {
         var root = new GameObject("Level");
@@ -250,6 +250,7 @@ public static class Scenes
         Child(root, "Audio Occlusion").AddComponent<AudioOcclusionSettings>().mapZonesManager = zones;
         Child(root, "Item Collision Sounds").AddComponent<ItemCollisionSoundsSettings>();
         Child(root, "Music").AddComponent<MusicController>();
+        Child(root, "AI").AddComponent<AIManagerAntarctic>();
         Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
         Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
         Child(root, "Pre-Intro").AddComponent<DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager>();
