@@ -49,10 +49,6 @@ namespace DorteFen.Antarctic.Interatables
             {
                 return;
             }
-            if(MainSettingsHolder.Settings is not null)
-            {
-                RuntimeManager.PlayOneShot(AudioSettingsSO.Instance.BurnDecalDissapearAudio, transform.position);
-            }
             IsDeicingCompleted = true;
 
             SyncRequired = true;
@@ -75,17 +71,10 @@ namespace DorteFen.Antarctic.Interatables
             {
                 gameObject.SetActive(false);
             });
-
-            // Plays a quarter second before the object is disabled.
-            DOVirtual.DelayedCall(DecalProjectorAnimatedFadeDuration - 0.25f, () =>
-            {
-                RuntimeManager.PlayOneShot(UISettingsSO.Instance.OpenURLGrantedAudio, transform.position);
-            });
         }
 
         public void OnInteracted()
         {
-            PlayerLocalController.LocalInstance.LocalAssetsController.PlayerAudio.PickupToolAudio();
         }
 
         public void SetDurability(float time)

@@ -388,4 +388,21 @@ public partial class InteractableDeicerObjectsController : MonoBehaviour
 			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(InteractableDeicerObjectsController.NativeFieldInfoPtr__IsCompleted_k__BackingField)) = value;
 		}
 	}
+
+	/// <summary>
+	/// How long a de-iced object's decal fades out before the object is disabled.
+	/// </summary>
+	public const float DecalProjectorAnimatedFadeDuration = 1f;
+
+	/// <summary>
+	/// Asked by a de-icer object once it is done: when every object is, the controller is
+	/// completed and raises interactionCompleted, once.
+	/// </summary>
+	public void CheckForCompletion()
+	{
+		if (_IsCompleted_k__BackingField || !AreAllInteractionsCompleted())
+			return;
+		_IsCompleted_k__BackingField = true;
+		interactionCompleted.Invoke();
+	}
 }
