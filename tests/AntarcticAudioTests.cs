@@ -114,4 +114,43 @@ public unsafe class AntarcticAudioTests
             AntarcticPlayersTests.Stop(manager, level);
         }
     }
+
+    [Fact]
+    public void GatewayAmbienceFadesInWhenTheGatewayOpensAndOutWhenItCloses()
+    {
+        var door = new GameObject("Door").AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
+        door.toggled = new DorteFen.Core.Interactions.UnityEventBool();
+        door.openedByMonster = new DorteFen.Core.Interactions.UnityEventMonster();
+        var go = LevelObject("Gateway ambience");
+        var ambient = go.AddComponent<FmodAmbientObjectGateway>();
+        ambient.gateway = door;
+        ambient.activateWhenOpened = true;
+        ambient.fadeDistance = 10f;
+        ambient.fadeInCurve = AnimationCurve.EaseInOut(0f, 0f, 0.5f, 1f);
+        ambient.fadeOutCurve = AnimationCurve.EaseInOut(0f, 1f, 0.5f, 0f);
+        go.SetActive(true);
+        var near = new Vector3(4f, 0f, 0f);
+        try
+        {
+            Assert.Equal(0f, ambient.GetValueWeightAtPosition(near));
+            // Opened (its toggle on: native code, played here), the ambience fades in over its curve.
+            AntarcticPlayersTests.WithNative(typeof(DorteFen.Core.Interactions.InteractableObjectToggle), "NativeMethodInfoPtr_get_IsToggled_Public_get_Boolean_0", (_, _) => AntarcticPlayersTests.Boxed(true), () =>
+            {
+                door.toggled.Invoke(true);
+                EngineLoop.Run(40);
+                Assert.Equal(1f, ambient.FadeFactor, 1);
+                Assert.Equal(0.6f, ambient.GetValueWeightAtPosition(near), 3);
+            });
+            // Closed, it fades out and is silent.
+            door.toggled.Invoke(false);
+            EngineLoop.Run(40);
+            Assert.Equal(0f, ambient.FadeFactor, 1);
+            Assert.Equal(0f, ambient.GetValueWeightAtPosition(near));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(door.gameObject);
+        }
+    }
 }

@@ -110,10 +110,9 @@ namespace DorteFen.Core.Interactions.Gateways
         protected IGatewayLockObject lockObject;
 
         /// <summary>
-        /// Defaults to false unless a subclass overrides it, and every open/closed check here
-        /// relies on that override.
+        /// The gateway is open while it is toggled on; every open/closed check here relies on it.
         /// </summary>
-        public virtual bool IsOpened { get; }
+        public virtual bool IsOpened => IsToggled;
 
         public bool IsAnimationPlaying => 
             m_Animation.isPlaying;
