@@ -65,7 +65,7 @@ public unsafe class AntarcticPlayersTests
     }
 
     /// <summary>Sets a serialized field as the engine does when it loads the prefab.</summary>
-    private static void Serialize(object component, string field, object value)
+    internal static void Serialize(object component, string field, object value)
     {
         var type = component.GetType();
         while (type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)

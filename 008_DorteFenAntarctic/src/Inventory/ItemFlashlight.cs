@@ -13,10 +13,10 @@ namespace DorteFen.Antarctic.Inventory
     /// <summary>
     /// Flashlight item code
     /// </summary>
-    public class ItemFlashlight : MonoBehaviour
+    public class ItemFlashlight : MonoBehaviour, IInventoryItemBehaviour
     {
         public Light lightSource;
-        public ItemFuelContainer fuelContainer;
+        public ItemFuelObject fuelContainer;
         public LightFlickerController lightFlickerController;
         public float batteryDrainSpeed = 1f;
 
@@ -47,15 +47,19 @@ namespace DorteFen.Antarctic.Inventory
 
         public static bool achWasAnyFlashlightTurnedOn;
 
+        public ItemFlashlight(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public virtual void Init(InventoryItem item)
         {
             Item = item;
 
             
-                item.onPickup.AddListener(OnPickup);
+                item.OnItemStateChanged += (_, state) => { if (state == EInventoryItemState.InInventory) OnPickup(); };
            
 
-            item.onDrop.AddListener(OnDrop);
+            item.OnItemStateChanged += (_, state) => { if (state == EInventoryItemState.Pickup) OnDrop(null); };
         }
 
         private void Update()
@@ -67,7 +71,7 @@ namespace DorteFen.Antarctic.Inventory
             // Runs every frame, so once the battery is empty the light is forced off; the check
             // only applies to the flashlight held in the local player's inventory, so other
             // players' copies are not switched off here.
-            if (fuelContainer.fuelAmount <= 0 && Item.inventory.isInLocalPlayerInventory)
+            if (fuelContainer.Fuel <= 0 && Item.Owner.Inventory.isLocalPlayer)
             {
                 SetLightSourceActive(false);
             }
@@ -83,7 +87,7 @@ namespace DorteFen.Antarctic.Inventory
             if (!InputManager.canProcessGameplayInput)
                 return;
 
-            if (!Item.inventory.isInLocalPlayerInventory)
+            if (!Item.Owner.Inventory.isLocalPlayer)
                 return;
 
             if (InputManager.IsDown(InputManager.Act.Flashlight))
@@ -98,7 +102,7 @@ namespace DorteFen.Antarctic.Inventory
                         // failure sound, so the sounds do not overlap.
                         turnOnSound.Stop();
                         turnOffSound.Stop();
-                        AudioManager.Raise3DEvent("FlashlightFail", transform.position);
+                        RuntimeManager.PlayOneShot("FlashlightFail", transform.position);
                     }
                     else
                     {
@@ -115,7 +119,7 @@ namespace DorteFen.Antarctic.Inventory
         protected virtual bool CanTurnOnLight()
         {
             // Zero counts as empty, so a battery at exactly 0 cannot turn the light on.
-            if (fuelContainer.fuelAmount <= 0)
+            if (fuelContainer.Fuel <= 0)
                 return false;
 
             return true;
@@ -149,8 +153,6 @@ namespace DorteFen.Antarctic.Inventory
 
         public virtual void OnPickup()
         {
-            InventoryUIHandler.SetInventorySlot(Item.slot);
-            InventoryUIHandler.SetSelectedInventorySlot(Item.slot);
         }
 
         public virtual void OnDrop(Transform prevParent)
@@ -166,28 +168,6 @@ namespace DorteFen.Antarctic.Inventory
 
         public virtual void RefreshInventorySlotUI()
         {
-            // Variables
-            InventorySlotHint message = new InventorySlotHint();
-
-            string icons = "";
-
-            // If a binding lookup throws, the error is only logged and the slot gets whatever
-            // icons were built before the failure, possibly an empty string.
-            try
-            {
-                icons = InputManager.GetBindingInputHints("Inventory_BindInputIcon_Use").GetString;
-
-                icons += InputManager.GetBindingInputHints("Inventory_BindInputIcon_Toggle_MagazinePopFlashlight", InputManager.Act.Flashlight).GetString;
-
-            }
-            catch (Exception e)
-            {
-                Debug.Log(e);
-            }
-
-            message.icons = icons;
-
-            Item.slot.AddHintMessage(message);
         }
     }
 }

@@ -130,6 +130,26 @@ namespace DorteFen.Core.Inventory
             // array.
             this.colliders = new Il2CppReferenceArray<Collider>(base.gameObject.GetComponentsInChildren<Collider>());
             this.Rigidbody = base.GetComponent<Rigidbody>();
+            this.behaviours = base.GetComponents<IInventoryItemBehaviour>();
+            foreach (IInventoryItemBehaviour behaviour in this.behaviours)
+                behaviour.Init(this);
+        }
+
+        /// <summary>
+        /// What the item does (its flashlight, flare gun...), started with it.
+        /// </summary>
+        private IInventoryItemBehaviour[] behaviours;
+
+        /// <summary>
+        /// While its owner holds it (the inventory shows only the item in hand), its behaviours
+        /// take their owner's input.
+        /// </summary>
+        private void Update()
+        {
+            if (this.ItemState != EInventoryItemState.InInventory || this.Owner == null)
+                return;
+            foreach (IInventoryItemBehaviour behaviour in this.behaviours)
+                behaviour.OnUpdate(this.Owner.hasAuthority, this.Owner.isLocalPlayer);
         }
 
         public bool IsActive

@@ -26,4 +26,8 @@ public static class RuntimeManager
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Bus> Buses = new();
 
     public static Bus GetBus(string path) => Buses.GetOrAdd(path, _ => new Bus { handle = (IntPtr)(Buses.Count + 1) });
+
+    public static void PlayOneShot(string path, UnityEngine.Vector3 position)
+    {
+    }
 }
