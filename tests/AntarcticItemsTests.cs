@@ -5,6 +5,7 @@ using System.Reflection;
 using DorteFen.Antarctic.Inventory;
 using DorteFen.Core.Inventory;
 using UnityEngine;
+using Object = UnityEngine.Object;
 using Xunit;
 using static Game.Tests.AntarcticPlayersTests;
 
@@ -17,6 +18,7 @@ public class AntarcticItemsTests
     {
         var go = new GameObject(name);
         go.SetActive(false);
+        go.AddComponent<Mirror.NetworkIdentity>();
         var item = go.AddComponent<InventoryItem>();
         item.InGameID = id;
         return item;
@@ -61,6 +63,69 @@ public class AntarcticItemsTests
         finally
         {
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void TheFlareGunFiresAFlareThatStunsTheMonsterItHits()
+    {
+        var manager = StartHost();
+        var flareTemplate = new GameObject("Flare");
+        var monsterObject = new GameObject("Monster");
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            var item = ItemObject("Flare Gun", 6);
+            var gun = item.gameObject.AddComponent<ItemFlaregun>();
+            gun.projectile = flareTemplate.AddComponent<FlaregunProjectile>();
+            flareTemplate.AddComponent<Rigidbody>();
+            var stun = new DorteFen.Antarctic.AI.MonsterStunConfig();
+            Serialize(stun, "<Duration>k__BackingField", 2f);
+            gun.projectile.monsterStunConfigs = new[] { stun };
+            gun.projectile.detectStunCollisions = true;
+            gun.projectile.hitBodyBounceVelocity = 3f;
+            gun.projectile.hitBodySound = flareTemplate.AddComponent<FMODUnity.StudioEventEmitter>();
+            gun.projectileLocalVelocity = new Vector3(0f, 2f, 20f);
+            gun.shootDelay = 0.2f;
+            gun.useFlaregunSound = item.gameObject.AddComponent<FMODUnity.StudioEventEmitter>();
+            gun.itemAnimator = item.gameObject.AddComponent<Animator>();
+            gun.numberOfUsesUI = item.gameObject.AddComponent<ItemUISlotNumberOfUses>();
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            item.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+
+            // Its owner fires it (the input device is not here): after the shot's delay the flare
+            // leaves the muzzle at the gun's velocity, turned with the gun, and the spent gun is gone.
+            typeof(ItemFlaregun).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gun, null);
+            EngineLoop.Run(6);
+            Assert.Single(Object.FindObjectsOfType<FlaregunProjectile>());
+            EngineLoop.Run(20);
+            var flare = Assert.Single(Object.FindObjectsOfType<FlaregunProjectile>(), f => f != gun.projectile);
+            Assert.Equal(item.transform.position, flare.transform.position);
+            var velocity = flare.GetComponent<Rigidbody>().velocity;
+            Assert.Equal(20f, velocity.x, 3);
+            Assert.Equal(2f, velocity.y, 3);
+            Assert.All(player.Inventory.AvailableItems, slot => Assert.True(ReferenceEquals(slot, null)));
+            Assert.True(item == null);
+
+            // It meets a monster's body: the monster is stunned and the flare bounces back off it.
+            monsterObject.SetActive(false);
+            monsterObject.AddComponent<Mirror.NetworkIdentity>();
+            var monster = monsterObject.AddComponent<DorteFen.Antarctic.AI.MonsterAntarctic>();
+            var body = new GameObject("Body").AddComponent<CapsuleCollider>();
+            body.transform.SetParent(monsterObject.transform);
+            monsterObject.SetActive(true);
+            Mirror.NetworkServer.Spawn(monsterObject);
+            flare.OnTriggerEnter(body);
+            Assert.True(monster.IsStunned);
+            Assert.Equal(-velocity.normalized * 3f, flare.GetComponent<Rigidbody>().velocity);
+            Object.DestroyImmediate(flare.gameObject);
+        }
+        finally
+        {
+            Stop(manager, flareTemplate, monsterObject);
         }
     }
 }

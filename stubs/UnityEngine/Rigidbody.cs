@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Rigidbody, a wrapped engine component, ForceMode, RigidbodyInterpolation and
 // CollisionDetectionMode. Physics is not simulated here:
-// the network sync wrappers only name the type; a body keeps its kinematic flag.
+// the network sync wrappers only name the type; a body keeps its kinematic flag and the velocity
+// set on it (a fired flare's, a dropped vial's), and moves nothing.
 namespace UnityEngine;
 
 public class Rigidbody : Component
@@ -10,6 +11,8 @@ public class Rigidbody : Component
     }
 
     public bool isKinematic { get; set; }
+
+    public Vector3 velocity { get; set; }
 }
 
 public enum ForceMode

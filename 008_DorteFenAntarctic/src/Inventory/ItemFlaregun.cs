@@ -4,6 +4,7 @@ using Mirror;
 using UnityEngine;
 using DorteFen.Antarctic.Misc;
 using DorteFen.Core;
+using DorteFen.Core.Inputs;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.UI.InGame;
 
@@ -46,7 +47,7 @@ namespace DorteFen.Antarctic.Inventory
             this.LockItemSwitching = false;
             // The hint's condition follows wasItemUsed, which becomes true once this flare gun has
             // been fired.
-            InputHintData = new InputHintData("Fire projectile", inputHintFireProjectile, () => wasItemUsed);
+            InputHintData = new InputHintData(inputHintFireProjectile, PlayerInputHandler.GameActions.ItemInteractionA, () => wasItemUsed);
         }
 
         public virtual void OnUpdate(bool hasAuthority, bool isLocalPlayer)
@@ -77,15 +78,14 @@ namespace DorteFen.Antarctic.Inventory
             InventoryItem inventoryItem = itemFlaregun.item;
             // Read before the UI update, so the count used is the one from before this shot; 1 or
             // less means this shot used the last charge.
-            bool flag = inventoryItem.NumberOfUses <= 1;
+            bool flag = itemFlaregun.numberOfUsesUI.RemainingUses <= 1;
             
-            // Only the slot display is lowered here; item.NumberOfUses itself is not changed in
-            // this method. With 3 uses the slot shows 2.
-            itemFlaregun.numberOfUsesUI.SetNumberOfUses(itemFlaregun.item.NumberOfUses - 1);
+            // The uses the item's slot keeps go down by one: with 3 uses the slot shows 2.
+            itemFlaregun.numberOfUsesUI.SetRemainingUses(itemFlaregun.numberOfUsesUI.RemainingUses - 1);
             if (flag)
             {
                 itemFlaregun.LockItemInputs = true;
-                itemFlaregun.numberOfUsesUI.UpdateVisuals();
+                itemFlaregun.numberOfUsesUI.RefreshInventorySlotUI();
                 // Short pause after the visuals update before the server is told the item is used
                 // up.
                 yield return new WaitForSeconds(0.1f);

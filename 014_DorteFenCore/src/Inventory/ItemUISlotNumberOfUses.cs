@@ -205,4 +205,12 @@ public class ItemUISlotNumberOfUses : MonoBehaviour
             *(int*)(self + (int)IL2CPP.il2cpp_field_get_offset(remainingUsesBackingField)) = value;
         }
     }
+
+    public unsafe void SetRemainingUses(int remainingUses)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&remainingUses);
+        IL2CPP.il2cpp_runtime_invoke(setRemainingUsesMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }
