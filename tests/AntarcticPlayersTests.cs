@@ -104,7 +104,8 @@ public unsafe class AntarcticPlayersTests
         Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
         go.AddComponent<CharacterController>();
         Child<PlayerInventory>(go, "Inventory");
-        Child<PlayerController>(go, "Controller").inputData = new PlayerController.InputData();
+        Child<PlayerControllerAntarctic>(go, "Controller").inputData = new PlayerController.InputData();
+        Child<PlayerGroundCheck>(go, "Ground");
         Child<PlayerFreezeController>(go, "Freeze");
         Child<PlayerTripAnimationController>(go, "Trip");
         Child<PlayerVehicleInteractions>(go, "Vehicle Seats");
@@ -205,6 +206,56 @@ public unsafe class AntarcticPlayersTests
         finally
         {
             Stop(manager, level);
+        }
+    }
+
+    [Fact]
+    public void ThePlayersAnimationAndFootstepsFollowItsMovementState()
+    {
+        var manager = StartHost();
+        var player = PlayerObject(out _);
+        var animation = Child<AnimationHandlerAntarctic>(player.gameObject, "Animation");
+        animation.crawlingParameterName = "Crawling";
+        try
+        {
+            player.gameObject.SetActive(true);
+            NetworkServer.Spawn(player.gameObject);
+            EngineLoop.RunFrame();
+            Assert.Equal(EFmodMovementType.Walk, animation.GetFootstepMovementType());
+            // Standing still with nothing in hand, the steps shuffle.
+            Assert.True(animation.GetFootstepShuffleAnyItemInHand());
+
+            // Crawling (its controller's state: native code, played here, as is the animator's
+            // parameter store), the animator's crawl flag is set each frame and the steps are the
+            // crouched ones.
+            var crawl = new List<bool>();
+            var animator = typeof(Animator);
+            IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0", (_, a) => Boxed(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]).GetHashCode()));
+            IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0", (_, a) =>
+            {
+                if (*(int*)a[0] == "Crawling".GetHashCode())
+                    crawl.Add(*(bool*)a[1]);
+                return IntPtr.Zero;
+            });
+            try
+            {
+                EngineLoop.Run(2);
+                WithNative(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrawling_Public_get_Boolean_0", (_, _) => Boxed(true), () =>
+                {
+                    EngineLoop.Run(2);
+                    Assert.Equal(EFmodMovementType.Crouch, animation.GetFootstepMovementType());
+                });
+            }
+            finally
+            {
+                IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0", null);
+                IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0", null);
+            }
+            Assert.Equal(new[] { false, false, true, true }, crawl);
+        }
+        finally
+        {
+            Stop(manager);
         }
     }
 }

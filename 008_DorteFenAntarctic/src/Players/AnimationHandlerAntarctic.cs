@@ -16,7 +16,7 @@ namespace DorteFen.Antarctic.Players
     /// </remarks>
     public class AnimationHandlerAntarctic : AnimationHandler
     {
-        protected new PlayerAntarctic playerAntarctic => base.playerAntarctic as PlayerAntarctic;
+        protected new PlayerAntarctic playerAntarctic => player as PlayerAntarctic;
 
         public PlayerKillAnimationPositionFix killAnimationPositionFix;
 
@@ -24,37 +24,40 @@ namespace DorteFen.Antarctic.Players
         public string random01ParameterName;
         public string crawlingParameterName;
 
+        public AnimationHandlerAntarctic(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Crawling forces body rotation even when the base rules would not.
         /// </summary>
         protected override bool ShouldUpdateBodyRotation()
-            => base.ShouldUpdateBodyRotation() || playerAntarctic.AnimationData.isCrawling;
+            => base.ShouldUpdateBodyRotation() || playerAntarctic.PlayerController.IsCrawling;
 
-        protected override void UpdateAnimatorValues()
+        public override void UpdateAnimatorValues()
         {
             base.UpdateAnimatorValues();
-            animator.SetBool(crawlingParameterName, playerAntarctic.AnimationData.isCrawling);
+            Animator.SetBool(Animator.StringToHash(crawlingParameterName), playerAntarctic.PlayerController.IsCrawling);
         }
 
         public virtual EFmodMovementType GetFootstepMovementType()
         {
-            // Crawling footsteps are used only when the crawl flag is set and the current
-            // locomotion does not block crawling; otherwise walking sounds play.
-            return playerAntarctic.AnimationData.isCrawling &&
-                   !playerAntarctic.Movement.CurrentLocomotion.ShouldBlockCrawling()
-                ? EFmodMovementType.Crawling 
-                : EFmodMovementType.Walking;
+            // Crawling footsteps (the crouched steps' sounds) are used only when the crawl flag is
+            // set; otherwise walking sounds play.
+            return playerAntarctic.PlayerController.IsCrawling
+                ? EFmodMovementType.Crouch 
+                : EFmodMovementType.Walk;
         }
 
         public virtual bool GetFootstepShuffleAnyItemInHand()
         {
-            if (playerAntarctic.ItemManager.CurrentItem)
+            if (playerAntarctic.Inventory.SelectedItem)
             {
                 return false;
             }
             
             // Squared speed is compared, so 0.1 corresponds to a speed of about 0.32.
-            return playerAntarctic.AnimationData.Clipping.velocity.sqrMagnitude <= .1f;
+            return playerAntarctic.Velocity.sqrMagnitude <= .1f;
         }
 
         public override void OnDeathSequenceKill(DeathSequenceConfig config)
