@@ -45,7 +45,7 @@ public class AntarcticMapTests
     [Fact]
     public void GenerationObjectTakesItsPlaceAndQuarterTurnsOnTheGrid()
     {
-        var generator = new GameObject("Map Generator").AddComponent<MapGenerator>();
+        var generator = new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
         var source = new GameObject("Room A").AddComponent<MapGenerationObject>();
         source.Init(generator, new Vector2Int(3, 5), EMapObjectRotation.y270);
         var copy = new GameObject("Room B").AddComponent<MapGenerationObject>();

@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using IL2CPPUtils = Il2CppInterop.Runtime.IL2CPP;
+using Object = System.Object;
 
 namespace DorteFen.Antarctic.Interatables
 {
@@ -399,7 +400,7 @@ namespace DorteFen.Antarctic.Interatables
             IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPPUtils.Il2CppObjectBaseToPtr(sender);
+            *ptr = IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)sender);
             IntPtr intPtr = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMonsterInteractionStarted_Public_Virtual_Final_New_Void_IInteractionSender_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
@@ -717,7 +718,7 @@ namespace DorteFen.Antarctic.Interatables
                 // applies to the store.
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr + (int)IL2CPPUtils.il2cpp_field_get_offset(
-                        NativeFieldInfoPtr_lastInteractingMonster)), IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                        NativeFieldInfoPtr_lastInteractingMonster)), IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
