@@ -236,7 +236,7 @@ public static class Scenes
     /// <summary>The level's sub-managers, on the level's root: map zones, maintenance tunnel
     /// entrances, cloth collision, ambient audio (with its emitter), the low-pass mix, audio
     /// occlusion, item collision sounds, music, the AI manager, the monsters' throwables, distance
-    /// highlighting and the pre-intro animation.</summary>
+    /// highlighting, the pre-intro animation and the escape.</summary>
     private static void LevelManagers()
     {
         var root = new GameObject("Level");
@@ -254,6 +254,7 @@ public static class Scenes
         Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
         Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
         Child(root, "Pre-Intro").AddComponent<DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager>();
+        Child(root, "Escape").AddComponent<DorteFen.Antarctic.Objectives.EscapeController>();
         root.SetActive(true);
     }
 

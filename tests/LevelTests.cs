@@ -7,6 +7,7 @@ using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.Misc;
+using DorteFen.Antarctic.Objectives;
 using DorteFen.Antarctic.Systems.CCTV;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
@@ -147,7 +148,7 @@ public class LevelTests
     }
 
     [Fact]
-    public void LevelComesUpWithTheLocalPlayerAndItsHudThenMonstersSpawnAwayFromIt()
+    public void LevelComesUpWithTheLocalPlayerAndItsHudMonstersSpawnAwayFromItAndItsEscapeEndsTheRound()
     {
         PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
         LoadLevel();
@@ -167,6 +168,11 @@ public class LevelTests
             EngineLoop.Run(400);
             var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
             Assert.True(Vector3.Distance(monster.transform.position, player.transform.position) >= 15f);
+            // The only player escapes: the round ends and the server takes the host back to the lobby.
+            Assert.True(EscapeController.TryGetInstance(out var escape));
+            escape.OnPlayerEscaped(player);
+            EngineLoop.Run(100);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
         }
         finally
         {
