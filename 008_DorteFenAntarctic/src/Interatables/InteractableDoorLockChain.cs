@@ -482,7 +482,7 @@ namespace DorteFen.Antarctic.Interatables
                 // it is still in use.
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr + (int)IL2CPPUtils.il2cpp_field_get_offset(
-                        NativeFieldInfoPtr__Gateway_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                        NativeFieldInfoPtr__Gateway_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
@@ -510,7 +510,7 @@ namespace DorteFen.Antarctic.Interatables
                 IntPtr intPtr = IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr + (int)IL2CPPUtils.il2cpp_field_get_offset(
-                        NativeFieldInfoPtr__InteractionDataContainer_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                        NativeFieldInfoPtr__InteractionDataContainer_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
@@ -548,7 +548,7 @@ namespace DorteFen.Antarctic.Interatables
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr +
                              (int)IL2CPPUtils.il2cpp_field_get_offset(NativeFieldInfoPtr_chainAnimationHandlers)),
-                    IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                    IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
@@ -654,7 +654,7 @@ namespace DorteFen.Antarctic.Interatables
                 IntPtr intPtr = IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr + (int)IL2CPPUtils.il2cpp_field_get_offset(
-                        NativeFieldInfoPtr__StartPosition_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                        NativeFieldInfoPtr__StartPosition_k__BackingField)), IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
@@ -750,7 +750,7 @@ namespace DorteFen.Antarctic.Interatables
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr +
                              (int)IL2CPPUtils.il2cpp_field_get_offset(NativeFieldInfoPtr_activeChainAnimationConfig)),
-                    IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                    IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
@@ -781,7 +781,7 @@ namespace DorteFen.Antarctic.Interatables
                 // keeps the new item reachable.
                 IL2CPPUtils.il2cpp_gc_wbarrier_set_field(intPtr,
                     (IntPtr)((byte*)(void*)intPtr + (int)IL2CPPUtils.il2cpp_field_get_offset(NativeFieldInfoPtr_lockItem)),
-                    IL2CPPUtils.Il2CppObjectBaseToPtr(value));
+                    IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         
