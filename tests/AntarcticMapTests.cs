@@ -621,4 +621,41 @@ public class AntarcticMapTests
             UnityEngine.Object.DestroyImmediate(go);
         }
     }
+
+    [Fact]
+    public void DeicingCompletesOnceEveryIcePatchIsDeicedAndThePatchesFadeOut()
+    {
+        var go = new GameObject("Frozen Door");
+        try
+        {
+            var controller = go.AddComponent<InteractableDeicerObjectsController>();
+            controller.interactionCompleted = new UnityEvent();
+            var completions = 0;
+            controller.interactionCompleted.AddListener(() => completions++);
+            var patches = new[] { "Ice A", "Ice B" }.Select(name =>
+            {
+                var patch = new GameObject(name).AddComponent<InteractableDeicerObject>();
+                patch.decalProjector = patch.gameObject.AddComponent<UnityEngine.Rendering.HighDefinition.DecalProjector>();
+                patch.Init(controller);
+                return patch;
+            }).ToArray();
+            controller.deicerObjects = new Il2CppReferenceArray<InteractableDeicerObject>(patches);
+            EngineLoop.RunFrame();
+
+            // Past its durability a patch is de-iced; the door is done only with both.
+            patches[0].SetDurability(60f);
+            patches[1].SetDurability(30f);
+            Assert.True(patches[0].IsDeicingCompleted);
+            Assert.Equal(0, completions);
+            patches[1].SetDurability(30f);
+            patches[1].SetDurability(30f);
+            Assert.Equal(1, completions);
+            RunFrames(70);
+            Assert.All(patches, patch => Assert.False(patch.gameObject.activeSelf));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
 }

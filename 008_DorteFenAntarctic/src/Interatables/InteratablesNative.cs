@@ -7,6 +7,8 @@
 //   share of the required value) the effects' scale follows fireParticleScaleCurve, the light's
 //   intensity multiplier lightIntensityCurve and the fire sound's parameter its curve up to
 //   fireSoundMaxIntensityValue.
+// - InteractableDeicerObjectsController: all its interactions are completed once each of its
+//   de-icer objects is de-iced.
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -44,6 +46,8 @@ internal static unsafe class InteratablesNative
 			fire.extinguished?.Invoke();
 		}));
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateFire(Fire(self))));
+		IL2CPP.SetMethodBody(typeof(InteractableDeicerObjectsController), "NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<InteractableDeicerObjectsController>(self).deicerObjects.All(deicerObject => deicerObject.IsDeicingCompleted)));
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
@@ -58,6 +62,13 @@ internal static unsafe class InteratablesNative
 			fire.lightFlickerController.baseIntensityMultiplier = fire.lightIntensityCurve.Evaluate(extinguished);
 		if (fire.fireSound != null)
 			fire.fireSound.SetParameter(fire.fireSoundIntensityParameterName, fire.fireSoundIntensityParameterCurve.Evaluate(extinguished) * fire.fireSoundMaxIntensityValue);
+	}
+
+	private static IntPtr Box(bool value)
+	{
+		var box = IL2CPP.NewObject(IntPtr.Zero);
+		*(bool*)IL2CPP.il2cpp_object_unbox(box) = value;
+		return box;
 	}
 
 	private static IntPtr Void(System.Action body)
