@@ -31,7 +31,7 @@ internal static unsafe class InputsNative
         });
         IL2CPP.SetMethodBody(h, "onInputBindingChangedMethod", (o, a) =>
         {
-            var listeners = Global.PlayerInputHandler?.InputBindingChanged;
+            var listeners = Global.Instance?.playerInputHandler?.InputBindingChanged;
             if (listeners != null)
                 DelegateSupport.ManagedTarget(listeners.Pointer)?.DynamicInvoke();
             return IntPtr.Zero;
