@@ -45,7 +45,7 @@ public class AntarcticMapTests
     [Fact]
     public void GenerationObjectTakesItsPlaceAndQuarterTurnsOnTheGrid()
     {
-        var generator = new GameObject("Map Generator").AddComponent<MapGenerator>();
+        var generator = new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
         var source = new GameObject("Room A").AddComponent<MapGenerationObject>();
         source.Init(generator, new Vector2Int(3, 5), EMapObjectRotation.y270);
         var copy = new GameObject("Room B").AddComponent<MapGenerationObject>();
@@ -615,6 +615,43 @@ public class AntarcticMapTests
             Assert.Equal(1, outs);
             Assert.Equal(11f, fire.extinguisherValue);
             Assert.Equal(0f, flames.transform.localScale.x, 3);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void DeicingCompletesOnceEveryIcePatchIsDeicedAndThePatchesFadeOut()
+    {
+        var go = new GameObject("Frozen Door");
+        try
+        {
+            var controller = go.AddComponent<InteractableDeicerObjectsController>();
+            controller.interactionCompleted = new UnityEvent();
+            var completions = 0;
+            controller.interactionCompleted.AddListener(() => completions++);
+            var patches = new[] { "Ice A", "Ice B" }.Select(name =>
+            {
+                var patch = new GameObject(name).AddComponent<InteractableDeicerObject>();
+                patch.decalProjector = patch.gameObject.AddComponent<UnityEngine.Rendering.HighDefinition.DecalProjector>();
+                patch.Init(controller);
+                return patch;
+            }).ToArray();
+            controller.deicerObjects = new Il2CppReferenceArray<InteractableDeicerObject>(patches);
+            EngineLoop.RunFrame();
+
+            // Past its durability a patch is de-iced; the door is done only with both.
+            patches[0].SetDurability(60f);
+            patches[1].SetDurability(30f);
+            Assert.True(patches[0].IsDeicingCompleted);
+            Assert.Equal(0, completions);
+            patches[1].SetDurability(30f);
+            patches[1].SetDurability(30f);
+            Assert.Equal(1, completions);
+            RunFrames(70);
+            Assert.All(patches, patch => Assert.False(patch.gameObject.activeSelf));
         }
         finally
         {
