@@ -128,4 +128,100 @@ public class AntarcticItemsTests
             Stop(manager, flareTemplate, monsterObject);
         }
     }
+
+    [Fact]
+    public void TheDefibrillatorBringsADeadPlayerBackAtTheNearestRevivePosition()
+    {
+        var manager = StartHost();
+        var target = PlayerObject(out _);
+        var animations = new GameObject("Interaction Animations").AddComponent<DorteFen.Antarctic.Players.PlayerInteractionAnimations>();
+        animations.transform.SetParent(target.transform);
+        new GameObject("Animation").AddComponent<DorteFen.Antarctic.Players.AnimationHandlerAntarctic>().transform.SetParent(target.transform);
+        target.transform.position = new Vector3(4f, 0f, 0f);
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            target.gameObject.SetActive(true);
+            Mirror.NetworkServer.Spawn(target.gameObject);
+            var item = ItemObject("Defibrillator", 7);
+            var defibrillator = item.gameObject.AddComponent<ItemDefibrillator>();
+            defibrillator.item = item;
+            defibrillator.animationConfig = new ItemMedkit.AnimationConfig { reviveDuration = 1f };
+            defibrillator.distanceWhenNoPositionIsValid = 5f;
+            // Beside the target (relative to it): one 2 units from the defibrillator, one 7.
+            defibrillator.preferredRevivePositions = new[]
+            {
+                new ItemDefibrillator.PositionAndRotation { relativePosition = new Vector3(3f, 0f, 0f), relativeForward = -Vector3.right },
+                new ItemDefibrillator.PositionAndRotation { relativePosition = new Vector3(-2f, 0f, 0f), relativeForward = Vector3.right },
+            };
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            player.Inventory.SetSelectedItemIndex(0);
+            EngineLoop.RunFrame();
+
+            // Only a dead player is brought back.
+            Assert.False(defibrillator.IsPlayerValidTarget(target));
+            target.PlayerHealth.playerState = DorteFen.Core.Players.EPlayerState.Dead;
+            EngineLoop.Run(2);
+            Assert.True(defibrillator.IsPlayerValidTarget(target));
+
+            // Its holder uses it on them (the input device is not here): the target is moved to the
+            // nearest revive position, and is alive again after the revive's time.
+            Assert.True(defibrillator.StartRevive(target));
+            Assert.False(defibrillator.StartRevive(target));
+            EngineLoop.Run(30);
+            Assert.Equal(new Vector3(2f, 0f, 0f), target.transform.position);
+            Assert.Equal(DorteFen.Core.Players.EPlayerState.Dead, target.PlayerHealth.playerState);
+            EngineLoop.Run(40);
+            Assert.Equal(DorteFen.Core.Players.EPlayerState.Alive, target.PlayerHealth.playerState);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void TheMedkitRevivesADownedPlayer()
+    {
+        var manager = StartHost();
+        var target = PlayerObject(out _);
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            target.gameObject.SetActive(true);
+            Mirror.NetworkServer.Spawn(target.gameObject);
+            var item = ItemObject("Medkit", 8);
+            var medkit = item.gameObject.AddComponent<ItemMedkit>();
+            medkit.item = item;
+            medkit.vials = 2;
+            medkit.animationConfig = new ItemMedkit.AnimationConfig { reviveDuration = 0.5f };
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            player.Inventory.SetSelectedItemIndex(0);
+            EngineLoop.RunFrame();
+
+            // Only a downed player is revived.
+            Assert.False(medkit.IsPlayerValidTarget(target));
+            target.PlayerHealth.playerState = DorteFen.Core.Players.EPlayerState.Bleedout;
+            EngineLoop.Run(2);
+            Assert.True(medkit.IsPlayerValidTarget(target));
+
+            // Its holder uses it on them: they stand up after the revive's time.
+            Assert.True(medkit.StartRevive(target));
+            Assert.Same(target, medkit.activeReviveTarget);
+            EngineLoop.Run(20);
+            Assert.Equal(DorteFen.Core.Players.EPlayerState.Bleedout, target.PlayerHealth.playerState);
+            EngineLoop.Run(20);
+            Assert.Equal(DorteFen.Core.Players.EPlayerState.Alive, target.PlayerHealth.playerState);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
 }

@@ -51,6 +51,8 @@ public static class Physics
 
     public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) => false;
 
+    public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) => false;
+
     public static bool CheckSphere(Vector3 position, float radius, int layerMask) => false;
 
     public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask)

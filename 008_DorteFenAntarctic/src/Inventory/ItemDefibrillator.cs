@@ -2,11 +2,10 @@ using System;
 using System.Collections;
 using System.Linq;
 using DorteFen.Antarctic.Players;
-using DorteFen.Antarctic.World.Player;
 using DorteFen.Core.Players;
 using DorteFen.Shared;
-using DorteFen.Shared.Players;
 using UnityEngine;
+using UnityEngine.AI;
 
 namespace DorteFen.Antarctic.Inventory
 {
@@ -20,12 +19,12 @@ namespace DorteFen.Antarctic.Inventory
 
     public override EItemAnimationState AnimationStatePose
     {
-      get => EItemAnimationState.Defibing;
+      get => EItemAnimationState.Defibrillator_Pose;
     }
 
     public override EItemAnimationState AnimationStateUse
     {
-      get => EItemAnimationState.Defibing;
+      get => EItemAnimationState.Defibrillator_Use;
     }
 
     public override int GetStartingNumberOfUses() => this.reviveableAtOnce;
@@ -33,7 +32,7 @@ namespace DorteFen.Antarctic.Inventory
     public override bool IsPlayerValidTarget(Player player)
     {
       // Only dead players that are not already being healed by this item qualify.
-      return !this.playersHealing.Contains(player) && PlayerAntarctic.Cast(player)?.playerData.Alive == false;
+      return !this.playersHealing.Contains(player) && player is PlayerAntarctic && player.SyncData.state == EPlayerState.Dead;
     }
 
     public override void SpawnAnimationObject(Transform parent, ItemMedkit.AnimationConfig config)
@@ -44,12 +43,11 @@ namespace DorteFen.Antarctic.Inventory
     public override bool StartRevive(Player player)
     {
       base.StartRevive(player);
-      return player.Cast<PlayerAntarctic>().ReviveStart(this.usingPlayer.NetworkIdentity.netIdentity);
+      return this.usingPlayer.PlayerHealth.StartResurrect(player.PlayerHealth, this.animationConfig.reviveDuration);
     }
 
     public override void OnReviveAnimationStarted(PlayerAntarctic target)
     {
-      target.RpcDoDefibbingEffects();
       this.joltingCoroutine = this.StartCoroutine(this.PlayerJoltingAnimationsCoroutine(target));
       this.StartCoroutine(this.MovePlayerToRevivePositionCoroutine(target));
     }
@@ -65,15 +63,13 @@ namespace DorteFen.Antarctic.Inventory
         float animTime = startTime + joltTriggerTime;
         while (Time.time < animTime)
           yield return null;
-        target.animator.SetTrigger(this.joltAnimatorTrigger);
+        target.AnimationHandler.Animator.SetTrigger(this.joltAnimatorTrigger);
       }
-      // Effects play once more after the last jolt, or straight away if no times are set.
-      target.RpcDoDefibbingEffects();
     }
 
     public IEnumerator MovePlayerToRevivePositionCoroutine(PlayerAntarctic target)
     {
-      PlayerMovementController movement = target.movementController;
+      PlayerInteractionAnimations movement = target.InteractionAnimations;
       ItemDefibrillator.PositionAndRotation validPosition = null;
       float distance = float.MaxValue;
       foreach (ItemDefibrillator.PositionAndRotation preferredPosition in this.preferredRevivePositions)
@@ -85,7 +81,7 @@ namespace DorteFen.Antarctic.Inventory
         Vector3 shitFromAbove = new Vector3(worldPosition.x, 100f, worldPosition.z);
         // The first candidate passing both checks wins outright and ends the search, even if a
         // later one is closer.
-        if (NavMesh.IsNavMeshPosition(worldPosition) && Physics.Raycast(shitFromAbove, Vector3.down, shitFromAbove.y - 50f, LayerMask.GetMask("Ground")))
+        if (NavMesh.SamplePosition(worldPosition, out _, 0.1f, NavMesh.AllAreas) && Physics.Raycast(shitFromAbove, Vector3.down, shitFromAbove.y - 50f, LayerMask.GetMask("Ground")))
         {
           validPosition = preferredPosition;
           distance = 0f;
@@ -104,7 +100,7 @@ namespace DorteFen.Antarctic.Inventory
         validPosition = null;
       // Waits until the target's current input-driven movement finishes before starting the
       // scripted move.
-      while (movement.isBusyForInput)
+      while (movement.IsPlayingAnimation)
       {
         Debug.Log("Waiting for movement to end");
         yield return null;
@@ -121,11 +117,7 @@ namespace DorteFen.Antarctic.Inventory
         position = this.transform.position;
         rotation = this.transform.rotation;
       }
-      // Run state is cleared on the target's tag-prefixed parameters so the animator does not keep
-      // running during the move.
-      target.animator.SetBool(target.tag + "_RUN", false);
-      target.animator.SetTrigger(target.tag + "_RUN_END");
-      yield return movement.MoveAndRotateToCoroutine(position, rotation);
+      yield return movement.MovePlayerToAnimationStartingPositionCoroutine(target, position, rotation, movement.groundPositionLerpTime);
       Debug.Log("Movement finished");
     }
 

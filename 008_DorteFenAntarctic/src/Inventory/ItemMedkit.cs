@@ -2,6 +2,8 @@ using FMODUnity;
 using System;
 using UnityEngine;
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Players;
+using DorteFen.Shared;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
@@ -65,5 +67,53 @@ namespace DorteFen.Antarctic.Inventory
 		/// medkit.
 		/// </summary>
 		public Timer startReviveTimeoutTimer;
+
+		/// <summary>
+		/// How many players it revives at once.
+		/// </summary>
+		public int reviveableAtOnce = 1;
+
+		public System.Collections.Generic.List<Player> playersHealing = new();
+
+		/// <summary>
+		/// The player holding it.
+		/// </summary>
+		public Player usingPlayer => item.Owner;
+
+		public virtual EItemAnimationState AnimationStatePose => EItemAnimationState.Medkit_Pose;
+
+		public virtual EItemAnimationState AnimationStateUse => EItemAnimationState.Medkit_Use;
+
+		public virtual int GetStartingNumberOfUses() => vials;
+
+		/// <summary>
+		/// A downed player that it is not already healing.
+		/// </summary>
+		public virtual bool IsPlayerValidTarget(Player player) => !playersHealing.Contains(player) && player.SyncData.state == EPlayerState.Bleedout;
+
+		/// <summary>
+		/// The revive's prop, placed at its offset under the parent (the reviver's hand).
+		/// </summary>
+		public virtual void SpawnAnimationObject(Transform parent, AnimationConfig config)
+		{
+			spawnedAnimationObject = Instantiate(config.animationObjectPrefab, parent);
+			spawnedAnimationObject.transform.localPosition = config.animationObjectOffset;
+			spawnedAnimationObject.transform.localRotation = config.animationObjectOffsetRotation;
+		}
+
+		/// <summary>
+		/// Its holder starts reviving the player over the revive's duration (the holder's health
+		/// runs the revive); false when the revive cannot start.
+		/// </summary>
+		public virtual bool StartRevive(Player player)
+		{
+			playersHealing.Add(player);
+			activeReviveTarget = player;
+			return usingPlayer.PlayerHealth.StartRevive(player.PlayerHealth, animationConfig.reviveDuration);
+		}
+
+		public virtual void OnReviveAnimationStarted(PlayerAntarctic target)
+		{
+		}
 	}
 }

@@ -14,7 +14,7 @@ namespace DorteFen.Antarctic.Inventory
 
 		private IEnumerator VialDropCoroutine()
 		{
-			var velocityEstimator = gameObject.AddComponent<VelocityEstimator>();
+			var velocityEstimator = new VelocityEstimator { targetTransform = transform };
 			var timer = new Timer();
 			for (int i = 0; i < vials.Length; i++)
 			{
@@ -22,12 +22,12 @@ namespace DorteFen.Antarctic.Inventory
 				// at 0.2 s finish about 0.6 s in.
 				if (i > 0)
 				{
-					timer.motion = 0f;
-					while (timer.motion < vialDropDelay)
+					timer.Start(vialDropDelay);
+					while (!timer.IsCompleted)
 					{
 						yield return null;
 					}
-					timer.Restart();
+					timer.Start(vialDropDelay);
 				}
 
 				if (vialDropObject)

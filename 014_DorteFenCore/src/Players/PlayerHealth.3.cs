@@ -381,5 +381,25 @@ namespace DorteFen.Core.Players
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlayerHealth.NativeMethodInfoPtr_UserCode_RpcStopSpectate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
+
+		/// <summary>
+		/// This player starts reviving the downed player over the time given; false when it cannot.
+		/// </summary>
+		public unsafe bool StartRevive(PlayerHealth target, float reviveTime) => StartReviving(NativeMethodInfoPtr_StartRevive_Public_Boolean_PlayerHealth_Single_0, target, reviveTime);
+
+		/// <summary>
+		/// This player starts bringing the dead player back over the time given; false when it cannot.
+		/// </summary>
+		public unsafe bool StartResurrect(PlayerHealth target, float reviveTime) => StartReviving(NativeMethodInfoPtr_StartResurrect_Public_Boolean_PlayerHealth_Single_0, target, reviveTime);
+
+		private unsafe bool StartReviving(IntPtr method, PlayerHealth target, float reviveTime)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+			args[1] = (IntPtr)(&reviveTime);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
     }
 }

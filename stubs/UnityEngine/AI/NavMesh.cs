@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.AI.NavMesh, the queries on the baked navigation mesh, and its path and
 // filter types. No navigation mesh is baked here, so it answers as an empty world: no path can be
-// calculated.
+// calculated and no point lies on it.
 namespace UnityEngine.AI;
 
 public enum NavMeshPathStatus
@@ -26,6 +26,13 @@ public static class NavMesh
     {
         path.status = NavMeshPathStatus.PathInvalid;
         path.corners = Array.Empty<Vector3>();
+        return false;
+    }
+
+    /// <summary>No mesh is near any point.</summary>
+    public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+    {
+        hit = default;
         return false;
     }
 }
