@@ -48,6 +48,7 @@ namespace DorteFen.Antarctic.Inventory
 
     public override void OnReviveAnimationStarted(PlayerAntarctic target)
     {
+      target.RpcDoDefibbingEffects();
       this.joltingCoroutine = this.StartCoroutine(this.PlayerJoltingAnimationsCoroutine(target));
       this.StartCoroutine(this.MovePlayerToRevivePositionCoroutine(target));
     }
@@ -65,6 +66,8 @@ namespace DorteFen.Antarctic.Inventory
           yield return null;
         target.AnimationHandler.Animator.SetTrigger(this.joltAnimatorTrigger);
       }
+      // Effects play once more after the last jolt, or straight away if no times are set.
+      target.RpcDoDefibbingEffects();
     }
 
     public IEnumerator MovePlayerToRevivePositionCoroutine(PlayerAntarctic target)
@@ -117,6 +120,10 @@ namespace DorteFen.Antarctic.Inventory
         position = this.transform.position;
         rotation = this.transform.rotation;
       }
+      // Run state is cleared on the target's tag-prefixed parameters so the animator does not keep
+      // running during the move.
+      target.AnimationHandler.Animator.SetBool(Animator.StringToHash(target.tag + "_RUN"), false);
+      target.AnimationHandler.Animator.SetTrigger(target.tag + "_RUN_END");
       yield return movement.MovePlayerToAnimationStartingPositionCoroutine(target, position, rotation, movement.groundPositionLerpTime);
       Debug.Log("Movement finished");
     }

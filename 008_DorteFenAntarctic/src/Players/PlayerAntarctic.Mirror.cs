@@ -100,6 +100,17 @@ public partial class PlayerAntarctic
         UserCode_CmdSetBodyLightActive__Boolean(isActive);
     }
 
+    /// <summary>
+    /// The defibrillator's jolt on this player, on every client: its jolt sound plays through its
+    /// audio behaviour (the state nothing else plays).
+    /// </summary>
+    [ClientRpc]
+    public void RpcDoDefibbingEffects()
+    {
+        if (AudioBehaviourController)
+            AudioBehaviourController.SetState(DorteFen.Antarctic.Audio.EPlayerAudioBehaviourState.Defibrillator_Jolting);
+    }
+
     protected void UserCode_CmdSetFreezeValue__Single(float value)
     {
         freezeValue = value;
