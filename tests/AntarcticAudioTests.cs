@@ -153,4 +153,37 @@ public unsafe class AntarcticAudioTests
             UnityEngine.Object.DestroyImmediate(door.gameObject);
         }
     }
+
+    [Fact]
+    public void TheChainLockSoundIsSwitchedOffWhenItsGatewayClosesAndBackOnWhenItOpens()
+    {
+        var door = LevelObject("Door").AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
+        door.toggled = new DorteFen.Core.Interactions.UnityEventBool();
+        var go = LevelObject("Chain lock sound");
+        var emitter = go.AddComponent<StudioEventEmitter>();
+        go.AddComponent<ChainLockSoundHitDirectionHandler>().gateway = door;
+        go.SetActive(true);
+        try
+        {
+            // Closed before its gateway has started, the sound waits for it, then goes off.
+            EngineLoop.RunFrame();
+            Assert.False(door.IsInitialized);
+            door.toggled.Invoke(false);
+            Assert.True(emitter.enabled);
+            door.gameObject.SetActive(true);
+            EngineLoop.RunFrame();
+            Assert.True(door.IsInitialized);
+            Assert.False(emitter.enabled);
+            // Opened, it is on again; closed, off.
+            door.toggled.Invoke(true);
+            Assert.True(emitter.enabled);
+            door.toggled.Invoke(false);
+            Assert.False(emitter.enabled);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(door.gameObject);
+        }
+    }
 }

@@ -20,7 +20,7 @@ namespace DorteFen.Antarctic.Audio
         {
             eventEmitter = GetComponent<StudioEventEmitter>();
             gateway.AddOnInitializeListener(SoundPlayedListener);
-            gateway.AddOnStateChangedListener(new Action<bool>((state) =>
+            gateway.toggled.AddListener((state) =>
             {
                 if (!state)
                 {
@@ -39,7 +39,7 @@ namespace DorteFen.Antarctic.Audio
                     // Opening re-enables the emitter without calling Play.
                     eventEmitter.enabled = true;
                 }
-            }));
+            });
         }
 
         private void SoundPlayedListener()

@@ -1,9 +1,9 @@
 using FMOD.Studio;
 using FMODUnity;
 using System.Collections;
+using System;
 using UnityEngine;
-using DorteFen.Antarctic.Interactions.Interactables;
-using DorteFen.Core.Interactions.Elements;
+using DorteFen.Antarctic.Players;
 using DorteFen.Core.Interactions.Gateways;
 
 namespace DorteFen.Antarctic.Audio
@@ -22,11 +22,9 @@ namespace DorteFen.Antarctic.Audio
         private void Start()
         {
             PARAMETER_DESCRIPTION description;
-            NetworkedGateway door;
             RuntimeManager.StudioSystem.getParameterDescriptionByName(transitionAmbientParameterName, out description);
             transitionAmbientParameterID = description.id;
-            door = outerDoor.GetComponentInChildren<NetworkedGateway>();
-            door.onGatewayStateUpdated += OuterDoorStateChangedListener;
+            outerDoor.toggled.AddListener(OuterDoorStateChangedListener);
             ambient3DSound.AllowFadeout = false;
             StopAllCoroutines();
             if (isObjectActive)
@@ -41,9 +39,9 @@ namespace DorteFen.Antarctic.Audio
             // open. It then subscribes once and ends.
             while (true)
             {
-                if (FmodReverbObject.localPlayerObject != null && isObjectActive)
+                if (PlayerAntarctic.Local != null && PlayerAntarctic.Local.FmodReverbController != null && isObjectActive)
                 {
-                    FmodReverbObject.localPlayerObject.onReverbObjectChange += ReverbObjectChangedListener;
+                    PlayerAntarctic.Local.FmodReverbController.add_ReverbObjectChanged(new Action<FmodReverbObject, FmodReverbObject>(ReverbObjectChangedListener));
                     yield break;
                 }
                 yield return null;
@@ -57,7 +55,7 @@ namespace DorteFen.Antarctic.Audio
             Vector3 adjustedTransitionSoundPosition;
             // Entering the chosen reverb zone sets the parameter back to the closed value of 0,
             // even while the door is open.
-            if (newObject.destinationObject != null && newObject.destinationObject == refreshStateOnObjectActivated)
+            if (newObject != null && newObject == refreshStateOnObjectActivated)
             {
                 ambient3DSound.SetParameter(transitionAmbientParameterName, 0f);
             }

@@ -126,6 +126,32 @@ namespace DorteFen.Core.Interactions.Gateways
             GatewayDirectionTransform ??= transform;
         }
 
+        private System.Action initialized;
+
+        /// <summary>
+        /// The gateway is initialized once it has started, its state as the scene holds it.
+        /// </summary>
+        public bool IsInitialized { get; private set; }
+
+        /// <summary>
+        /// The listener runs when the gateway is initialized, at once if it already is.
+        /// </summary>
+        public void AddOnInitializeListener(System.Action listener)
+        {
+            if (IsInitialized)
+                listener();
+            else
+                initialized += listener;
+        }
+
+        protected virtual void Start()
+        {
+            IsInitialized = true;
+            var listeners = initialized;
+            initialized = null;
+            listeners?.Invoke();
+        }
+
         /// <summary>
         /// Writes no custom sync data, so any matching read for this gateway must consume nothing.
         /// </summary>
