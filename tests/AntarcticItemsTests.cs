@@ -1,6 +1,7 @@
 // The level's items (008 Inventory) as the level holds them: an item's object with its item and
 // what it does beside it, given its serialized fields before it wakes, picked up by the host's
 // player (spawned as the level spawns it) and run by the frame loop.
+using System.Linq;
 using System.Reflection;
 using DorteFen.Antarctic.Inventory;
 using DorteFen.Core.Inventory;
@@ -222,6 +223,40 @@ public class AntarcticItemsTests
         finally
         {
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void ThePrintersInkDropsWithThePrintersVelocity()
+    {
+        var ink = new GameObject("Ink");
+        ink.SetActive(false);
+        ink.AddComponent<Rigidbody>();
+        ink.AddComponent<ItemCollisionSounds>();
+        var printer = new GameObject("Printer");
+        printer.SetActive(false);
+        var drop = printer.AddComponent<ObjectivePrinterInkRigidbodyDrop>();
+        drop.dropdelay = 0.5f;
+        drop.dropObject = ink;
+        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 5, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        printer.SetActive(true);
+        try
+        {
+            // The printer moves at 2 units a second; after its delay its ink drops moving with it.
+            for (int i = 0; i < 45; i++)
+            {
+                EngineLoop.RunFrame();
+                printer.transform.position += Vector3.right * 2f * Time.deltaTime;
+            }
+            var copy = Object.FindObjectsOfType<Rigidbody>(true).Single(body => body.gameObject != ink);
+            Assert.Equal(2f, copy.velocity.x, 0.3f);
+            Assert.Equal(0f, copy.velocity.y);
+        }
+        finally
+        {
+            foreach (var body in Object.FindObjectsOfType<Rigidbody>(true))
+                Object.DestroyImmediate(body.gameObject);
+            Object.DestroyImmediate(printer);
         }
     }
 }

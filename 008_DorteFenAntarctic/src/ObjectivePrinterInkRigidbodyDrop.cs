@@ -13,7 +13,7 @@ public class ObjectivePrinterInkRigidbodyDrop : MonoBehaviour
 
     public IEnumerator DropCoroutine()
 	{
-        VelocityEstimator velocityEstimator = base.GetComponent<VelocityEstimator>();
+        VelocityEstimator velocityEstimator = this.velocityEstimator;
 		// The estimator is fetched before the delay, so it belongs to this printer, not the
 		// spawned copy.
 		yield return new WaitForSeconds(this.dropdelay);
@@ -40,6 +40,21 @@ public class ObjectivePrinterInkRigidbodyDrop : MonoBehaviour
 		}
 		yield break;
 	}
+
+    /// <summary>
+    /// The printer's velocity estimator (serialized, as the game's components hold theirs),
+    /// sampling the printer each fixed step.
+    /// </summary>
+    public VelocityEstimator velocityEstimator;
+
+    public void FixedUpdate()
+    {
+        if (this.velocityEstimator == null)
+            return;
+        if (this.velocityEstimator.targetTransform == null)
+            this.velocityEstimator.targetTransform = base.transform;
+        this.velocityEstimator.Update();
+    }
 
     public float dropdelay;
 

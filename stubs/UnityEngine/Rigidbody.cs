@@ -13,6 +13,9 @@ public class Rigidbody : Component
     public bool isKinematic { get; set; }
 
     public Vector3 velocity { get; set; }
+
+    /// <summary>Nothing settles a body to sleep: no physics step runs.</summary>
+    public bool IsSleeping() => false;
 }
 
 public enum ForceMode

@@ -7,6 +7,11 @@ namespace DorteFen.Antarctic.Inventory;
 
 public partial class ItemCollisionSounds : MonoBehaviour
 {
+    /// <summary>
+    /// The layers it is set to collide on (serialized).
+    /// </summary>
+    public System.Collections.Generic.List<int> collidingLayers = new();
+
     private StudioEventEmitter studioEventEmitter;
     private Rigidbody m_Rigidbody;
 
