@@ -238,7 +238,8 @@ public class AntarcticItemsTests
         var drop = printer.AddComponent<ObjectivePrinterInkRigidbodyDrop>();
         drop.dropdelay = 0.5f;
         drop.dropObject = ink;
-        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 5, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 20, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        var before = Object.FindObjectsOfType<Rigidbody>(true);
         printer.SetActive(true);
         try
         {
@@ -248,13 +249,13 @@ public class AntarcticItemsTests
                 EngineLoop.RunFrame();
                 printer.transform.position += Vector3.right * 2f * Time.deltaTime;
             }
-            var copy = Object.FindObjectsOfType<Rigidbody>(true).Single(body => body.gameObject != ink);
-            Assert.Equal(2f, copy.velocity.x, 0.3f);
+            var copy = Object.FindObjectsOfType<Rigidbody>(true).Except(before).Single();
+            Assert.Equal(2f, copy.velocity.x, 0.25f);
             Assert.Equal(0f, copy.velocity.y);
         }
         finally
         {
-            foreach (var body in Object.FindObjectsOfType<Rigidbody>(true))
+            foreach (var body in Object.FindObjectsOfType<Rigidbody>(true).Except(before))
                 Object.DestroyImmediate(body.gameObject);
             Object.DestroyImmediate(printer);
         }
