@@ -2,7 +2,7 @@ using System;
 using FMODUnity;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using DorteFen.Core.Systems.Singletons;
+using DorteFen.Core;
 
 namespace DorteFen.Antarctic.Audio
 {
@@ -36,8 +36,8 @@ namespace DorteFen.Antarctic.Audio
 
         void ActiveSceneChangedListener(Scene previousScene, Scene newScene)
         {
-            // Skips the reset while no GameInitManager instance exists.
-            if (StaticMonoSingleton<GameInitManager>.Instance == null) return;
+            // Skips the reset while the game's boot objects (Global) are not up.
+            if (Global.Instance == null) return;
             foreach (var param in parametersToReset)
             {
                 RuntimeManager.StudioSystem.setParameterByName(param.Item1, param.Item2);

@@ -1,9 +1,8 @@
 using FMODUnity;
 using UnityEngine;
-using DorteFen.Antarctic.Enemy;
-using DorteFen.Antarctic.Mirror;
+using DorteFen.Antarctic.Players;
+using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
-using DorteFen.Dissonance.Extensions.MirrorIntegration.Character;
 
 namespace DorteFen.Antarctic.Audio
 {
@@ -26,23 +25,24 @@ namespace DorteFen.Antarctic.Audio
             // The parameter is looked up by name once and then set by ID on each update.
             RuntimeManager.StudioSystem.getParameterDescriptionByName(distanceToMonsterParameterName, out FMOD.Studio.PARAMETER_DESCRIPTION parameterDescription);
             distanceToMonsterParameterID = parameterDescription.id;
-            // Passing true here presumably makes the timer repeat, firing every updateInterval
-            // seconds (8 by default).
-            updateTimer = new Timer(updateInterval, UpdateDistanceToMonster, true);
+            // The timer repeats, firing every updateInterval seconds (8 by default).
+            updateTimer = new Timer(updateInterval);
         }
 
         void Update()
         {
-            updateTimer.Update(Time.deltaTime);
+            if (!updateTimer.IsCompleted) return;
+            updateTimer.Start(updateInterval);
+            UpdateDistanceToMonster();
         }
 
         void UpdateDistanceToMonster()
         {
-            if (ActiveCoopRoleManagerNetworkBehaviour.localControllerCustomCharacterEntity == null) return;
-            if ((ActiveCoopRoleManagerNetworkBehaviour.localControllerCustomCharacterEntity as LocalCustomCharacterEntity) == null) return;
+            if (PlayerAntarctic.Local == null) return;
 
-            var allEnemies = AllEnemyNetManagerV2.selfList;
-            var localPlayerEntity = ActiveCoopRoleManagerNetworkBehaviour.localControllerCustomCharacterEntity as LocalCustomCharacterEntity;
+            var aiManager = FindObjectOfType<AIManager>();
+            var allEnemies = aiManager != null ? aiManager.ActiveMonsters : null;
+            var localPlayerEntity = PlayerAntarctic.Local.transform;
 
             if (allEnemies == null) return;
             if (allEnemies.Count == 0) return;
@@ -58,8 +58,7 @@ namespace DorteFen.Antarctic.Audio
                 // nearest enemy.
                 if (enemy == null) continue;
 
-                // Measured to the enemy agent's transform, not to the enemy object itself.
-                float distance = Vector3.Distance(localPlayerEntity.position, enemy.agent.transform.position);
+                float distance = Vector3.Distance(localPlayerEntity.position, enemy.transform.position);
                 if (distance < closestDistance)
                 {
                     closestDistance = distance;
