@@ -258,4 +258,31 @@ public unsafe class AntarcticPlayersTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void TheCameraSwayTurnsTheCameraByItsObjectsRoll()
+    {
+        var ship = new GameObject("Ship");
+        ship.SetActive(false);
+        var camera = new GameObject("Camera").AddComponent<PlayerCameraController>();
+        var sway = ship.AddComponent<ShipLocalPlayerCameraSway>();
+        sway.cameraController = camera;
+        sway.swaySpeed = 6f;
+        sway.worldSwayAxis = Vector3.forward;
+        ship.SetActive(true);
+        try
+        {
+            EngineLoop.Run(3);
+            // Rolled 10 degrees, the camera turns by as much; no tilt is asked for.
+            ship.transform.eulerAngles = new Vector3(0f, 0f, 10f);
+            EngineLoop.RunFrame();
+            Assert.Equal(10f, camera.axes.x, 3);
+            Assert.Equal(0f, camera.axes.z);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(ship);
+            UnityEngine.Object.DestroyImmediate(camera.gameObject);
+        }
+    }
 }

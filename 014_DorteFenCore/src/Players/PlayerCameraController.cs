@@ -49,6 +49,11 @@ namespace DorteFen.Core.Players
 
 		public Vector2 mouseRotation;
 
+		/// <summary>
+		/// The camera's yaw, pitch and roll offsets that a sway adds to (x, y, z).
+		/// </summary>
+		public Vector3 axes;
+
 		public ViewDirectionLimit viewDirectionLimit;
 
 		public bool smoothLockedCamera;
