@@ -260,4 +260,49 @@ public class AntarcticItemsTests
             Object.DestroyImmediate(printer);
         }
     }
+
+    [Fact]
+    public void ADigitalTimerCountsDownRingsAndIsHeardByTheMonstersOfItsConfig()
+    {
+        var go = new GameObject("Digital Timer");
+        go.SetActive(false);
+        var timer = go.AddComponent<ItemDigitalTimer>();
+        timer.countdownSeconds = 2;
+        var display = new GameObject("Display").AddComponent<TMPro.TMP_Text>();
+        timer.countdownText = display;
+        timer.toggleStateCooldown = 0.5f;
+        timer.toggleStateDelay = 0.1f;
+        var heardBy = new DorteFen.Core.AI.Distractors.AIDistractorConfig.Item { _Key_k__BackingField = DorteFen.Core.AI.EMonsterType.Feral };
+        timer._Config_k__BackingField = new DorteFen.Core.AI.Distractors.AIDistractorConfig { items = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DorteFen.Core.AI.Distractors.AIDistractorConfig.Item>(new[] { heardBy }) };
+        var feral = new GameObject("Feral").AddComponent<DorteFen.Core.AI.Monster>();
+        go.SetActive(true);
+        try
+        {
+            // Switched on (the input device is not here), it starts after its switch's delay.
+            timer.ToggleTimer();
+            EngineLoop.Run(10);
+            Assert.Equal("0:02", timer.countdownText.text);
+            Assert.False(timer.CanBeDestroyed(feral));
+            EngineLoop.Run(60);
+            Assert.Equal("0:01", timer.countdownText.text);
+            // At zero it rings: a monster of its config hears it.
+            EngineLoop.Run(60);
+            Assert.Equal("0:00", timer.countdownText.text);
+            Assert.True(timer.isCountdownCompleted);
+            Assert.True(timer.CanBeDestroyed(feral));
+            Assert.Contains(timer, DorteFen.Core.AI.Distractors.DistractorRegistry.GetRegistryList());
+            // Switched again, it is reset and silent.
+            timer.ToggleTimer();
+            EngineLoop.Run(10);
+            Assert.False(timer.isCountdownCompleted);
+            Assert.Equal("0:02", timer.countdownText.text);
+            Assert.False(timer.CanBeDestroyed(feral));
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+            Object.DestroyImmediate(display.gameObject);
+            Object.DestroyImmediate(feral.gameObject);
+        }
+    }
 }

@@ -4,8 +4,17 @@
 //   stuns the monster on the server, with its stun config for the monster's kind (indexed by
 //   EMonsterType), and hits the body (OnHitBody): it bounces back at hitBodyBounceVelocity with
 //   its hit sound.
+// - ItemTimer (the digital and egg timers): toggled, it counts down from countdownSeconds, showing
+//   the whole seconds left (m:ss) and ticking each second; at zero it rings (its loop sound) and,
+//   ringing, is a distractor a monster of a kind in its config can hear and destroy; toggled again
+//   it is reset. The digital timer's toggle waits its toggle cooldown, triggers its switch
+//   animation and sound and toggles after toggleStateDelay.
+using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
+using DorteFen.Core.AI;
+using DorteFen.Core.Misc;
+using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Mirror;
@@ -31,6 +40,43 @@ internal static unsafe class InventoryNative
 			flare.OnHitBody();
 			return IntPtr.Zero;
 		});
+		var t = typeof(ItemTimer);
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_ToggleTimer_Protected_Virtual_New_Void_0", (self, a) => Void(() => ToggleTimer(Timer(self))));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_StartCountdown_Protected_Virtual_New_Void_Single_0", (self, a) => Void(() => StartCountdown(Timer(self), *(float*)a[0])));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_Tick_Protected_Virtual_New_Void_Int32_0", (self, a) => Void(() => Tick(Timer(self), *(int*)a[0])));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_ResetCountdown_Protected_Virtual_New_Void_Boolean_0", (self, a) => Void(() => ResetCountdown(Timer(self), *(bool*)a[0])));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0", (self, a) => Void(() => CountDown(Timer(self))));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_OnCountdownCompleted_Protected_Virtual_New_Void_0", (self, a) => Void(() =>
+		{
+			var timer = Timer(self);
+			timer.isCountdownCompleted = true;
+			timer.audioSourceLoop?.Play();
+		}));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_Config_Public_Virtual_Final_New_get_AIDistractorConfig_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Timer(self)._Config_k__BackingField));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_DorteFen_Core_AI_Distractors_IAIDistractor_get_transform_Private_Virtual_Final_New_Transform_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Timer(self).transform));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_CanBeDestroyed_Public_Virtual_Final_New_Boolean_Monster_0", (self, a) =>
+		{
+			var timer = Timer(self);
+			var monster = Il2CppObjectPool.Get<Monster>((IntPtr)a[0]);
+			bool heard = timer.isCountdownCompleted && timer._Config_k__BackingField?.items != null && System.Linq.Enumerable.Any(timer._Config_k__BackingField.items, item => item.Key == monster.MonsterType);
+			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&heard));
+		});
+		var d = typeof(ItemDigitalTimer);
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_StartCountdown_Protected_Virtual_Void_Single_0", (self, a) => Void(() => StartCountdown(Timer(self), *(float*)a[0])));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_Tick_Protected_Virtual_Void_Int32_0", (self, a) => Void(() => Tick(Timer(self), *(int*)a[0])));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_ResetCountdown_Protected_Virtual_Void_Boolean_0", (self, a) => Void(() => ResetCountdown(Timer(self), *(bool*)a[0])));
+		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_ToggleTimer_Protected_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var timer = Il2CppObjectPool.Get<ItemDigitalTimer>(self);
+			timer.cooldownTimer ??= new Timer();
+			if (timer.cooldownTimer.IsStarted && !timer.cooldownTimer.IsCompleted)
+				return;
+			timer.cooldownTimer.Start(timer.toggleStateCooldown);
+			if (timer.itemAnimator != null)
+				timer.itemAnimator.SetTrigger(timer.animatorSwitchTriggerParameterName);
+			timer.switchEventEmitter?.Play();
+			timer.StartCoroutine(ToggleAfter(timer, timer.toggleStateDelay));
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -39,5 +85,69 @@ internal static unsafe class InventoryNative
 			flare.hitBodySound.Play();
 			return IntPtr.Zero;
 		});
+	}
+
+	private static IntPtr Void(System.Action body)
+	{
+		body();
+		return IntPtr.Zero;
+	}
+
+	private static ItemTimer Timer(IntPtr self) => Il2CppObjectPool.Get<ItemTimer>(self);
+
+	private static bool IsCounting(ItemTimer timer) => timer.timer != null && timer.timer.IsStarted;
+
+	private static void ToggleTimer(ItemTimer timer)
+	{
+		if (IsCounting(timer) || timer.isCountdownCompleted)
+			ResetCountdown(timer, true);
+		else
+			StartCountdown(timer, timer.countdownSeconds);
+	}
+
+	private static IEnumerator ToggleAfter(ItemTimer timer, float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		ToggleTimer(timer);
+	}
+
+	private static void StartCountdown(ItemTimer timer, float seconds)
+	{
+		timer.timer ??= new Timer();
+		timer.timer.Start(seconds);
+		timer.isCountdownCompleted = false;
+		timer.audioSourceStart?.Play();
+		Tick(timer, Mathf.CeilToInt(seconds));
+	}
+
+	private static void Tick(ItemTimer timer, int seconds)
+	{
+		timer.lastTimerUIValue = seconds;
+		if (timer.countdownText != null)
+			timer.countdownText.text = $"{seconds / 60}:{seconds % 60:00}";
+		timer.audioSourceTick?.Play();
+	}
+
+	private static void CountDown(ItemTimer timer)
+	{
+		if (!IsCounting(timer) || timer.isCountdownCompleted)
+			return;
+		int left = timer.timer.IsCompleted ? 0 : Mathf.CeilToInt(timer.timer.RemainingTime);
+		if (left != timer.lastTimerUIValue)
+			Tick(timer, left);
+		if (timer.timer.IsCompleted)
+			timer.OnCountdownCompleted();
+	}
+
+	private static void ResetCountdown(ItemTimer timer, bool playSound)
+	{
+		timer.timer?.Reset();
+		timer.isCountdownCompleted = false;
+		timer.audioSourceLoop?.Stop();
+		if (playSound)
+			timer.audioSourceReset?.Play();
+		timer.lastTimerUIValue = timer.countdownSeconds;
+		if (timer.countdownText != null)
+			timer.countdownText.text = $"{timer.countdownSeconds / 60}:{timer.countdownSeconds % 60:00}";
 	}
 }

@@ -14,8 +14,10 @@ using Il2CppInterop.Common.Attributes;
 
 namespace DorteFen.Antarctic.Inventory
 {
-	public partial class ItemTimer : MonoBehaviour
+	public partial class ItemTimer : MonoBehaviour, DorteFen.Core.AI.Distractors.IAIDistractor
 	{
+		Transform DorteFen.Core.AI.Distractors.IAIDistractor.transform => DorteFen_Core_AI_Distractors_IAIDistractor_get_transform();
+
 		private static readonly IntPtr NativeFieldInfoPtr_countdownSeconds;
 		private static readonly IntPtr NativeFieldInfoPtr__Config_k__BackingField;
 		private static readonly IntPtr NativeFieldInfoPtr_countdownText;
