@@ -305,4 +305,32 @@ public class AntarcticItemsTests
             Object.DestroyImmediate(feral.gameObject);
         }
     }
+
+    [Fact]
+    public void AnEggTimerIsWoundUpBeforeItCountsDown()
+    {
+        var go = new GameObject("Egg Timer");
+        var timer = go.AddComponent<ItemEggTimer>();
+        timer.countdownSeconds = 1;
+        timer.windUpDuration = 0.5f;
+        try
+        {
+            timer.ToggleTimer();
+            EngineLoop.Run(20);
+            Assert.True(timer.isWinding);
+            Assert.Equal(0, timer.lastTimerUIValue);
+            EngineLoop.Run(20);
+            Assert.False(timer.isWinding);
+            Assert.Equal(1, timer.lastTimerUIValue);
+            EngineLoop.Run(70);
+            Assert.True(timer.isCountdownCompleted);
+            // Toggled while ringing, it stops at once.
+            timer.ToggleTimer();
+            Assert.False(timer.isCountdownCompleted);
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+        }
+    }
 }

@@ -8,7 +8,8 @@
 //   the whole seconds left (m:ss) and ticking each second; at zero it rings (its loop sound) and,
 //   ringing, is a distractor a monster of a kind in its config can hear and destroy; toggled again
 //   it is reset. The digital timer's toggle waits its toggle cooldown, triggers its switch
-//   animation and sound and toggles after toggleStateDelay.
+//   animation and sound and toggles after toggleStateDelay; the egg timer is wound up (its
+//   animation, windUpDuration) before it counts down, and stopped at once.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
@@ -77,6 +78,26 @@ internal static unsafe class InventoryNative
 			timer.switchEventEmitter?.Play();
 			timer.StartCoroutine(ToggleAfter(timer, timer.toggleStateDelay));
 		}));
+		var e = typeof(ItemEggTimer);
+		IL2CPP.SetMethodBody(e, "NativeMethodInfoPtr_StartCountdown_Protected_Virtual_Void_Single_0", (self, a) => Void(() => StartCountdown(Timer(self), *(float*)a[0])));
+		IL2CPP.SetMethodBody(e, "NativeMethodInfoPtr_Tick_Protected_Virtual_Void_Int32_0", (self, a) => Void(() => Tick(Timer(self), *(int*)a[0])));
+		IL2CPP.SetMethodBody(e, "NativeMethodInfoPtr_ResetCountdown_Protected_Virtual_Void_Boolean_0", (self, a) => Void(() => ResetCountdown(Timer(self), *(bool*)a[0])));
+		IL2CPP.SetMethodBody(e, "NativeMethodInfoPtr_LateUpdate_Protected_Virtual_Void_0", (self, a) => Void(() => CountDown(Timer(self))));
+		IL2CPP.SetMethodBody(e, "NativeMethodInfoPtr_ToggleTimer_Protected_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var timer = Il2CppObjectPool.Get<ItemEggTimer>(self);
+			if (timer.isWinding)
+				return;
+			if (IsCounting(timer) || timer.isCountdownCompleted)
+			{
+				ResetCountdown(timer, true);
+				return;
+			}
+			timer.isWinding = true;
+			if (timer.itemAnimator != null)
+				timer.itemAnimator.SetTrigger(timer.animatorTriggerParameterName);
+			timer.StartCoroutine(WindUp(timer));
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -109,6 +130,13 @@ internal static unsafe class InventoryNative
 	{
 		yield return new WaitForSeconds(delay);
 		ToggleTimer(timer);
+	}
+
+	private static IEnumerator WindUp(ItemEggTimer timer)
+	{
+		yield return new WaitForSeconds(timer.windUpDuration);
+		timer.isWinding = false;
+		StartCountdown(timer, timer.countdownSeconds);
 	}
 
 	private static void StartCountdown(ItemTimer timer, float seconds)
