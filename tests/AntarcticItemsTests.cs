@@ -333,4 +333,47 @@ public class AntarcticItemsTests
             Object.DestroyImmediate(go);
         }
     }
+
+    [Fact]
+    public void TheFireExtinguisherSpraysWhileItsCanisterHoldsFuel()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            var item = ItemObject("Fire Extinguisher", 9);
+            var extinguisher = item.gameObject.AddComponent<ItemFireExtinguisher>();
+            extinguisher.extinguisherParticle = item.gameObject.AddComponent<UnityEngine.VFX.VisualEffect>();
+            extinguisher.fuelDrainSpeed = 1f;
+            var canister = item.gameObject.AddComponent<ItemFuelObject>();
+            Serialize(canister, "<MaxFuel>k__BackingField", 1f);
+            Serialize(canister, "<Fuel>k__BackingField", 0.5f);
+            extinguisher.fuelContainer = item.gameObject.AddComponent<ItemFuelContainer>();
+            Serialize(extinguisher.fuelContainer, "<CurrentFuelObject>k__BackingField", canister);
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            Assert.Same(item, extinguisher.item);
+
+            // Its owner presses use (the input device is not here): it sprays and drains its canister.
+            extinguisher.OnStartUsingItem();
+            Assert.True(extinguisher.isUsingItem);
+            Assert.True(extinguisher.extinguisherParticle.isPlaying);
+            EngineLoop.Run(15);
+            Assert.Equal(0.5f - 15 * Time.deltaTime, canister.Fuel, 3);
+
+            // Empty, it stops.
+            EngineLoop.Run(30);
+            Assert.Equal(0f, canister.Fuel);
+            Assert.False(extinguisher.isUsingItem);
+            Assert.False(extinguisher.extinguisherParticle.isPlaying);
+            extinguisher.OnStartUsingItem();
+            Assert.False(extinguisher.isUsingItem);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
 }

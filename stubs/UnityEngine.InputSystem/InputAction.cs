@@ -43,6 +43,8 @@ public class InputAction : Il2CppSystem.Object
 
     public bool WasPerformedThisFrame() => false;
 
+    public bool WasReleasedThisFrame() => false;
+
     /// <summary>The callback data handed to action listeners, boxed natively.</summary>
     public class CallbackContext : Il2CppSystem.ValueType
     {

@@ -10,10 +10,17 @@
 //   it is reset. The digital timer's toggle waits its toggle cooldown, triggers its switch
 //   animation and sound and toggles after toggleStateDelay; the egg timer is wound up (its
 //   animation, windUpDuration) before it counts down, and stopped at once.
+// - ItemFireExtinguisher: held by the local player, its use input pressed starts it and released
+//   stops it; in use it sprays (its effect, its turn-on and loop sounds, its animator's active
+//   flag) and drains its canister (its fuel container's fuel object) at fuelDrainSpeed a second,
+//   stopping when the canister is empty or missing.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
+using DorteFen.Core;
 using DorteFen.Core.AI;
+using DorteFen.Core.Inputs;
+using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
 using UnityEngine;
 using Il2CppInterop.Runtime;
@@ -98,6 +105,53 @@ internal static unsafe class InventoryNative
 				timer.itemAnimator.SetTrigger(timer.animatorTriggerParameterName);
 			timer.StartCoroutine(WindUp(timer));
 		}));
+		var x = typeof(ItemFireExtinguisher);
+		IL2CPP.SetMethodBody(x, "NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0", (self, a) => Void(() => Extinguisher(self).item = Il2CppObjectPool.Get<InventoryItem>((IntPtr)a[0])));
+		IL2CPP.SetMethodBody(x, "NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0", (self, a) => Void(() =>
+		{
+			var extinguisher = Extinguisher(self);
+			if (*(bool*)a[1] && InputManager.canProcessGameplayInput)
+			{
+				var use = PlayerInputHandler.GameActions.ItemInteractionA;
+				if (use.WasPerformedThisFrame() && !extinguisher.isUsingItem)
+					extinguisher.OnStartUsingItem();
+				else if (use.WasReleasedThisFrame() && extinguisher.isUsingItem)
+					extinguisher.OnStopUsingItem();
+			}
+			if (extinguisher.isUsingItem)
+				extinguisher.ReduceFuelLevel();
+		}));
+		IL2CPP.SetMethodBody(x, "NativeMethodInfoPtr_OnStartUsingItem_Private_Void_0", (self, a) => Void(() =>
+		{
+			var extinguisher = Extinguisher(self);
+			var canister = extinguisher.fuelContainer?.CurrentFuelObject;
+			if (extinguisher.isUsingItem || canister == null || canister.Fuel <= 0f)
+				return;
+			extinguisher.isUsingItem = true;
+			extinguisher.extinguisherParticle?.Play();
+			extinguisher.audioTurnOn?.Play();
+			extinguisher.audioLoop?.Play();
+			extinguisher.itemAnimator?.SetBool(Animator.StringToHash(extinguisher.animatorActiveBoolParameterName ?? ""), true);
+		}));
+		IL2CPP.SetMethodBody(x, "NativeMethodInfoPtr_OnStopUsingItem_Private_Void_0", (self, a) => Void(() =>
+		{
+			var extinguisher = Extinguisher(self);
+			if (!extinguisher.isUsingItem)
+				return;
+			extinguisher.isUsingItem = false;
+			extinguisher.extinguisherParticle?.Stop();
+			extinguisher.audioLoop?.Stop();
+			extinguisher.audioTurnOff?.Play();
+			extinguisher.itemAnimator?.SetBool(Animator.StringToHash(extinguisher.animatorActiveBoolParameterName ?? ""), false);
+		}));
+		IL2CPP.SetMethodBody(x, "NativeMethodInfoPtr_ReduceFuelLevel_Private_Void_0", (self, a) => Void(() =>
+		{
+			var extinguisher = Extinguisher(self);
+			var canister = extinguisher.fuelContainer?.CurrentFuelObject;
+			canister?.RemoveFuel(extinguisher.fuelDrainSpeed * Time.deltaTime);
+			if (canister == null || canister.Fuel <= 0f)
+				extinguisher.OnStopUsingItem();
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -113,6 +167,8 @@ internal static unsafe class InventoryNative
 		body();
 		return IntPtr.Zero;
 	}
+
+	private static ItemFireExtinguisher Extinguisher(IntPtr self) => Il2CppObjectPool.Get<ItemFireExtinguisher>(self);
 
 	private static ItemTimer Timer(IntPtr self) => Il2CppObjectPool.Get<ItemTimer>(self);
 

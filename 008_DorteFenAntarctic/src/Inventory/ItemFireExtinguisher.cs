@@ -11,8 +11,20 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace DorteFen.Antarctic.Inventory;
 
-public class ItemFireExtinguisher : global::UnityEngine.MonoBehaviour
+public class ItemFireExtinguisher : global::UnityEngine.MonoBehaviour, global::DorteFen.Core.Inventory.IInventoryItemBehaviour
 {
+    /// <summary>
+    /// Each frame its owner holds it: its use input, and its fuel while in use.
+    /// </summary>
+    public virtual unsafe void OnUpdate(bool hasAuthority, bool isLocalPlayer)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2];
+        ptr[0] = (IntPtr)(&hasAuthority);
+        ptr[1] = (IntPtr)(&isLocalPlayer);
+        IL2CPP.il2cpp_runtime_invoke(ItemFireExtinguisher.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr_fuelContainer;
     
     private static readonly IntPtr NativeFieldInfoPtr_inputHintKeyUseItem;
