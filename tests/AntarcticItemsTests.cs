@@ -376,4 +376,57 @@ public class AntarcticItemsTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void TheMotionTrackerShowsTheMonstersInFrontOfItWithinItsRange()
+    {
+        var manager = StartHost();
+        var ai = new GameObject("AI").AddComponent<DorteFen.Core.AI.AIManager>();
+        var monsters = new[] { new Vector3(0f, 0f, 5f), new Vector3(0f, 0f, -5f), new Vector3(0f, 0f, 30f) }.Select(position =>
+        {
+            var monster = new GameObject("Monster").AddComponent<DorteFen.Core.AI.Monster>();
+            monster.transform.position = position;
+            ai.OnMonsterAIEnabled(monster);
+            return monster.gameObject;
+        }).ToArray();
+        var dot = new GameObject("Dot");
+        var dots = new GameObject("Dots");
+        var distance = new GameObject("Distance");
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            var item = ItemObject("Motion Tracker", 10);
+            var tracker = item.gameObject.AddComponent<ItemMotionTracker>();
+            tracker.range = 10f;
+            tracker.angle = 90f;
+            tracker.refreshInterval = 1f;
+            tracker.dotPrefab = dot;
+            tracker.dotsParent = dots.transform;
+            tracker.distanceText = distance.AddComponent<TMPro.TMP_Text>();
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            item.transform.position = Vector3.zero;
+            item.transform.rotation = Quaternion.identity;
+
+            // Switched on (the input device is not here), it scans: one dot, for the monster ahead
+            // within its range.
+            tracker.SetTrackerActive(true);
+            EngineLoop.Run(2);
+            Assert.True(tracker.isTrackerActive);
+            Assert.Equal(1, tracker.dotsParent.childCount);
+            Assert.Equal(new Vector3(0f, 0.5f, 0f), tracker.dotsParent.GetChild(0).localPosition);
+            Assert.Equal("5m", tracker.distanceText.text);
+
+            // Switched off, its dots are gone.
+            tracker.SetTrackerActive(false);
+            EngineLoop.Run(2);
+            Assert.Equal(0, tracker.dotsParent.childCount);
+        }
+        finally
+        {
+            Stop(manager, monsters.Concat(new[] { ai.gameObject, dot, dots, distance }).ToArray());
+        }
+    }
 }

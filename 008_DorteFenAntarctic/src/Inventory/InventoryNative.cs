@@ -14,6 +14,12 @@
 //   stops it; in use it sprays (its effect, its turn-on and loop sounds, its animator's active
 //   flag) and drains its canister (its fuel container's fuel object) at fuelDrainSpeed a second,
 //   stopping when the canister is empty or missing.
+// - ItemMotionTracker: held by the local player, its switch input (after its toggle cooldown and
+//   its switch animation, toggleStateDelay later) turns it on or off; on (its canvas shown, its
+//   switch sound, trackerTurnedOn/Off) it scans every refreshInterval: each active monster within
+//   range and within half its angle of the tracker's facing (on the ground plane) gets a dot
+//   under dotsParent, placed as seen from the tracker over its range; the nearest one's distance
+//   is shown and beeped (trackerRefreshed). Off, its dots are gone.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
@@ -152,6 +158,47 @@ internal static unsafe class InventoryNative
 			if (canister == null || canister.Fuel <= 0f)
 				extinguisher.OnStopUsingItem();
 		}));
+		var m = typeof(ItemMotionTracker);
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0", (self, a) => Void(() => Tracker(self).item = Il2CppObjectPool.Get<InventoryItem>((IntPtr)a[0])));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0", (self, a) => Void(() =>
+		{
+			var tracker = Tracker(self);
+			if (*(bool*)a[1] && InputManager.canProcessGameplayInput && PlayerInputHandler.GameActions.ItemInteractionA.WasPerformedThisFrame()
+				&& (tracker.toggleStateTimer == null || tracker.toggleStateTimer.IsCompleted))
+			{
+				tracker.toggleStateTimer ??= new Timer();
+				tracker.toggleStateTimer.Start(tracker.toggleStateCooldown);
+				if (tracker.itemAnimator != null)
+					tracker.itemAnimator.SetTrigger(tracker.animatorSwitchTriggerParameterName);
+				tracker.StartCoroutine(SwitchAfter(tracker, !tracker.isTrackerActive, tracker.toggleStateDelay));
+			}
+			if (!tracker.isTrackerActive || (tracker.refreshTimer != null && tracker.refreshTimer.IsStarted && !tracker.refreshTimer.IsCompleted))
+				return;
+			tracker.refreshTimer ??= new Timer();
+			tracker.refreshTimer.Start(tracker.refreshInterval);
+			Scan(tracker);
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_SetTrackerActive_Private_Void_Boolean_0", (self, a) => Void(() =>
+		{
+			var tracker = Tracker(self);
+			bool active = *(bool*)a[0];
+			tracker.isTrackerActive = active;
+			if (tracker.canvas != null)
+				tracker.canvas.enabled = active;
+			tracker.turnOnOffSound?.Play();
+			(active ? tracker.trackerTurnedOn : tracker.trackerTurnedOff)?.Invoke();
+			tracker.refreshTimer?.Reset();
+			if (!active)
+				tracker.RemoveAllDots();
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_RemoveAllDots_Private_Void_0", (self, a) => Void(() =>
+		{
+			var parent = Tracker(self).dotsParent;
+			if (parent == null)
+				return;
+			for (int i = parent.childCount - 1; i >= 0; i--)
+				UnityEngine.Object.Destroy(parent.GetChild(i).gameObject);
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -169,6 +216,48 @@ internal static unsafe class InventoryNative
 	}
 
 	private static ItemFireExtinguisher Extinguisher(IntPtr self) => Il2CppObjectPool.Get<ItemFireExtinguisher>(self);
+
+	private static ItemMotionTracker Tracker(IntPtr self) => Il2CppObjectPool.Get<ItemMotionTracker>(self);
+
+	private static IEnumerator SwitchAfter(ItemMotionTracker tracker, bool active, float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		tracker.SetTrackerActive(active);
+	}
+
+	private static void Scan(ItemMotionTracker tracker)
+	{
+		tracker.RemoveAllDots();
+		var origin = tracker.transform.position;
+		var facing = Vector3.ProjectOnPlane(tracker.transform.forward, Vector3.up);
+		var facingRotation = Quaternion.Inverse(Quaternion.LookRotation(facing == Vector3.zero ? Vector3.forward : facing));
+		float closest = float.MaxValue;
+		var aiManager = UnityEngine.Object.FindObjectOfType<AIManager>();
+		var monsters = aiManager != null ? aiManager.ActiveMonsters : null;
+		for (int i = 0; monsters != null && i < monsters.Count; i++)
+		{
+			var monster = monsters[i];
+			if (monster == null)
+				continue;
+			var offset = Vector3.ProjectOnPlane(monster.transform.position - origin, Vector3.up);
+			if (offset.magnitude > tracker.range || Vector3.Angle(facing, offset) > tracker.angle / 2f)
+				continue;
+			closest = Mathf.Min(closest, offset.magnitude);
+			if (tracker.dotPrefab == null || tracker.dotsParent == null)
+				continue;
+			var seen = facingRotation * offset / tracker.range;
+			var dot = UnityEngine.Object.Instantiate(tracker.dotPrefab, tracker.dotsParent);
+			dot.transform.localPosition = new Vector3(seen.x, seen.z, 0f);
+		}
+		if (closest < float.MaxValue)
+		{
+			if (tracker.distanceText != null)
+				tracker.distanceText.text = $"{closest:0}m";
+			tracker.beepSound?.SetParameter(tracker.beepDistanceParameterName ?? "", closest / tracker.range);
+			tracker.beepSound?.Play();
+		}
+		tracker.trackerRefreshed?.Invoke();
+	}
 
 	private static ItemTimer Timer(IntPtr self) => Il2CppObjectPool.Get<ItemTimer>(self);
 

@@ -11,8 +11,31 @@ using DorteFen.Core.Misc;
 
 namespace DorteFen.Antarctic.Inventory
 {
-    public partial class ItemMotionTracker : MonoBehaviour
+    public partial class ItemMotionTracker : MonoBehaviour, IInventoryItemBehaviour
     {
+        /// <summary>
+        /// Each frame its owner holds it: its switch input, and its scans while it is on.
+        /// </summary>
+        public virtual unsafe void OnUpdate(bool hasAuthority, bool isLocalPlayer)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&hasAuthority);
+            args[1] = (IntPtr)(&isLocalPlayer);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
+        /// Switches the tracker on or off.
+        /// </summary>
+        public unsafe void SetTrackerActive(bool active)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&active);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrackerActive_Private_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_refreshInterval;
         private static readonly IntPtr NativeFieldInfoPtr_range;
         private static readonly IntPtr NativeFieldInfoPtr_angle;
