@@ -27,6 +27,7 @@ using UnityEngine.UI;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Map.Animations;
 using DorteFen.Antarctic.Map.Generation;
+using DorteFen.Antarctic.Weather;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;
@@ -656,6 +657,44 @@ public class AntarcticMapTests
         finally
         {
             UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void WeatherFollowsTheLocalPlayersSpectateTargetAndThenAnActiveTriggerInRange()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var weather = new GameObject("Weather").AddComponent<WeatherFollowObject>();
+        var controller = new GameObject("Weather Follow").AddComponent<WeatherFollowController>();
+        try
+        {
+            controller.weatherFollowObject = weather;
+            RunFrames(70);
+
+            // The local player's body brings its spectate target: the weather follows that player.
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var body = player.playerBodyContainer.bodies[0].normal;
+            AntarcticPlayersTests.Serialize(body, "<SpectateTarget>k__BackingField", body.gameObject.AddComponent<SpectateTarget>());
+            player.transform.position = new Vector3(40f, 0f, 5f);
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+            EngineLoop.RunFrame();
+            Assert.Equal(player.transform.position, weather.transform.position);
+
+            // An active trigger within its distance takes the weather over.
+            var trigger = new GameObject("Building").AddComponent<WeatherFollowTrigger>();
+            trigger.transform.position = new Vector3(50f, 0f, 5f);
+            trigger.triggerDistance = 30f;
+            trigger.stateChanged = new UnityEventBool();
+            typeof(DorteFen.Antarctic.Misc.PlayerTriggerZone).GetMethod("SetActive", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trigger, new object[] { true });
+            controller.weatherFollowTriggers = new[] { trigger };
+            EngineLoop.RunFrame();
+            EngineLoop.RunFrame();
+            Assert.Equal(trigger.transform.position, weather.transform.position);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, weather.gameObject, controller.gameObject);
         }
     }
 }

@@ -60,12 +60,12 @@ public class WeatherFollowController : NetworkBehaviour
 
 	private void LocalPlayerSpectateTargetChangedListener(SpectateTarget? prevTarget, SpectateTarget? currentTarget) 
     {
-		SetFollowTarget(currentTarget);
+		SetFollowTarget(currentTarget != null ? currentTarget.GetComponentInParent<Player>() : null);
 	}
 
 	private void Update() 
     {
-		UpdateTriggersInRange(LocalPlayer.LocalPlayerOrNull);
+		UpdateTriggersInRange(Player.Local);
 	}
 
 	private void UpdateTriggersInRange(Player? player) 
@@ -73,7 +73,7 @@ public class WeatherFollowController : NetworkBehaviour
 		//Updates the triggers that are in range
 		if (updateTriggersInRangeTimer == null) 
         {
-			updateTriggersInRangeTimer = new Timer(updateTriggersInRangeInterval, true, false);
+			updateTriggersInRangeTimer = new Timer(updateTriggersInRangeInterval);
 		}
 
 		var triggersInRange = new List<WeatherFollowTrigger>();
@@ -102,10 +102,10 @@ public class WeatherFollowController : NetworkBehaviour
 			}
 		}
 
-		Logger.LogDebug($"Triggers In Range: {triggersInRange.Count}");
+		Debug.Log($"Triggers In Range: {triggersInRange.Count}");
 
 		//Check if there are any triggers that are currently in range and active
-		if (triggersInRange.Any(t => t.active)) 
+		if (triggersInRange.Any(t => t.IsActive)) 
         {
 			//Get the closest follow trigger
 			var closestFollowTrigger = GetClosestWeatherFollowTrigger(player);
@@ -117,14 +117,14 @@ public class WeatherFollowController : NetworkBehaviour
 
 				//Set the active trigger
 				this.activeWeatherFollowTrigger = closestFollowTrigger;
-				updateTriggersInRangeTimer.isRunning = true;
+				updateTriggersInRangeTimer.Start(updateTriggersInRangeInterval);
 				return;
 			}
 		}
 		else if (this.activeWeatherFollowTrigger != null) 
         {
 			//Finds if any of the active triggers are active and in range
-			var closestActive = weatherFollowTriggersInRange.Where(x => x.active).OrderBy(x => Vector3.Distance(x.transform.position, weatherFollowObject.transform.position)).FirstOrDefault();
+			var closestActive = weatherFollowTriggersInRange.Where(x => x.IsActive).OrderBy(x => Vector3.Distance(x.transform.position, weatherFollowObject.transform.position)).FirstOrDefault();
 
 			//If there is an active trigger then set it as the active one
 			if (closestActive != null) 
@@ -132,25 +132,25 @@ public class WeatherFollowController : NetworkBehaviour
 				closestActive.UseWeatherAsTopLocalAtmosphere();
 				this.weatherFollowObject.SetFollowTarget(closestActive.GetFollowTarget(), true, null);
 				this.activeWeatherFollowTrigger = closestActive;
-				updateTriggersInRangeTimer.isRunning = true;
+				updateTriggersInRangeTimer.Start(updateTriggersInRangeInterval);
 				return;
 			}
 			//Otherwise, keep updating in the background
-			else if (updateTriggersInRangeTimer.isDone) 
+			else if (updateTriggersInRangeTimer.IsCompleted) 
             {
 				if (player != null) 
                 {
 					this.weatherFollowObject.SetFollowTarget(player.transform, true, null);
 				}
 				this.activeWeatherFollowTrigger = null;
-				updateTriggersInRangeTimer.isRunning = true;
+				updateTriggersInRangeTimer.Start(updateTriggersInRangeInterval);
 				return;
 			}
 		}
 
 		// Reached whenever no trigger was applied, which stops the timer; it restarts only when a
 		// trigger or fallback is applied.
-		updateTriggersInRangeTimer.isRunning = false;
+		updateTriggersInRangeTimer.Reset();
 	}
 
 	private WeatherFollowTrigger? GetClosestWeatherFollowTrigger(Player? player) 
@@ -158,7 +158,7 @@ public class WeatherFollowController : NetworkBehaviour
 		// Distance is measured from the player when one exists, otherwise from the weather object,
 		// while range filtering always uses the weather object.
 		var sortedTriggers = this.weatherFollowTriggersInRange
-		.Where(x => x.active)
+		.Where(x => x.IsActive)
 		.Select(x => new 
         {
 			trigger = x, 
@@ -183,11 +183,11 @@ public class WeatherFollowController : NetworkBehaviour
 		}
 
 		//Sets the weather follow target to the one specified
-		ApplyFollowTarget(LocalPlayer.LocalPlayerOrNull, followTarget);
+		ApplyFollowTarget(Player.Local, followTarget);
 
 		// The local apply runs first so the client reacts without waiting for the server round
 		// trip; the server echo then applies it again.
-		CmdSetPlayerFollowTarget(LocalPlayer.LocalPlayerOrNull, followTarget.networkObj, followTarget.syncableId);
+		CmdSetPlayerFollowTarget(Player.Local, followTarget.networkObj, followTarget.InGameID);
 	}
 
 	public void SetFollowTarget(NetworkBehaviour followTarget) 
@@ -199,16 +199,16 @@ public class WeatherFollowController : NetworkBehaviour
 		}
 
 		//Sets the weather follow target to the one specified
-		ApplyFollowTarget(LocalPlayer.LocalPlayerOrNull, followTarget);
+		ApplyFollowTarget(Player.Local, followTarget);
 
 		// A zero syncable id tells the receivers to follow the behaviour directly instead of
 		// resolving an ISyncable.
-		CmdSetPlayerFollowTarget(LocalPlayer.LocalPlayerOrNull, followTarget, UInt128.Zero);
+		CmdSetPlayerFollowTarget(Player.Local, followTarget, UInt128.Zero);
 	}
 
     public void RefreshLocalFollowTarget()
     {
-		var localPlayer = LocalPlayer.LocalPlayerOrNull;
+		var localPlayer = Player.Local;
 		// Only replays a target already recorded for the local player; it does nothing before the
 		// first SetFollowTarget.
 		if (localPlayer == null || !playerFollowTargets.ContainsKey(localPlayer))
@@ -277,7 +277,7 @@ public class WeatherFollowController : NetworkBehaviour
 
 	private void ApplyFollowTarget(Player player, NetworkBehaviour followTarget) 
     {
-		Logger.LogDebug($"Setting follow target to {((followTarget != null) ? followTarget.gameObject.name : "Null")}");
+		Debug.Log($"Setting follow target to {((followTarget != null) ? followTarget.gameObject.name : "Null")}");
 
 		//Find the follow target data or create one
 		FollowData? followData;

@@ -274,4 +274,23 @@ public partial class WeatherFollowTrigger : PlayerTriggerZone
 		NativeMethodInfoPtr_CanBeSeenFromMapZone_Public_Boolean_Vector3_EMapZoneTypeFlag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherFollowTrigger>.NativeClassPtr, 100663399u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherFollowTrigger>.NativeClassPtr, 100663400u);
 	}
+
+	/// <summary>
+	/// How near the weather object must come for the weather controller to count this trigger in
+	/// range.
+	/// </summary>
+	public float triggerDistance;
+
+	/// <summary>
+	/// What the weather follows while this trigger is the active one: the trigger itself.
+	/// </summary>
+	public Transform GetFollowTarget() => transform;
+
+	/// <summary>
+	/// Makes this trigger's weather the atmosphere shown on top locally; the atmosphere is drawn
+	/// by the renderer, which no part here holds, so there is nothing more to do.
+	/// </summary>
+	public void UseWeatherAsTopLocalAtmosphere()
+	{
+	}
 }

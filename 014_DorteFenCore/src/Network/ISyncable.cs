@@ -24,5 +24,8 @@ namespace DorteFen.Core.Network
         }
 
         UInt128 InGameID { get; }
+
+        /// <summary>The networked behaviour that is this object, if it is one.</summary>
+        Mirror.NetworkBehaviour networkObj => this as Mirror.NetworkBehaviour;
     }
 }

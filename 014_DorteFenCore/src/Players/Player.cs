@@ -164,6 +164,7 @@ namespace DorteFen.Core.Players
                 localObjectsParent.SetActive(true);
                 remoteObjectsParent.SetActive(false);
                 OnStartLocal.Invoke();
+                LocalPlayer.SetLocalPlayerSpectateTarget(PlayerPrefab?.SpectateTarget);
             }
             else
             {
