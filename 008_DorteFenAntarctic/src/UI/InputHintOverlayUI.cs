@@ -26,7 +26,7 @@ public class InputHintOverlayUI : MonoBehaviour
             UseAlwaysDisplayConfig = true,
             TextPartBeforeSpriteText = message,
             TextPartAfterSpriteText = " to stay.",
-            InputSprite = InputDevice.Mouse.IsActive
+            InputSprite = !PlayerInputHandler.IsUsingController
                 ? inputAction.GetOuterBindingSpriteFromBindings(inputAction)
                 : inputAction.GetOuterBindingSpriteFromBindings(inputAction, settings: InputActionExtension.GetOuterBindingSpriteSettings.Keyboard),
             MaximumHorizontalBoundsForText = 880f
@@ -40,5 +40,5 @@ public class InputHintOverlayUI : MonoBehaviour
         inputHintUI.Return(new InputHintUIObject.Config() { UseAlwaysDisplayConfig = true });
 
     public static bool TryGetInstance(out InputHintOverlayUI instance) =>
-        AntarcticUI.TryGetInstance(out instance);
+        (instance = PlayerUIAntarctic.Instance?.InputHintOverlayUI) != null;
 }

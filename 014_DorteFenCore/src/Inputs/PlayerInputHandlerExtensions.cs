@@ -56,7 +56,7 @@ public static class PlayerInputHandlerExtensions
         return Math.Max(index, 0);
     }
 
-    private static bool IsKeyboardOrMouse(string path) =>
+    internal static bool IsKeyboardOrMouse(string path) =>
         path != null && (path.ToUpper().Contains("KEYBOARD") || path.ToUpper().Contains("MOUSE"));
 
     /// <summary>

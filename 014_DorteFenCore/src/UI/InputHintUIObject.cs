@@ -97,4 +97,46 @@ public class InputHintUIObject : MonoBehaviour
         transform.localScale = Vector3.one;
         transform.DOPunchScale(Vector3.one * punchScale, duration);
     }
+
+    /// <summary>
+    /// A hint made from text: the text before the binding's sprite text, the sprite text and the
+    /// text after, kept within a width. Display gives the config with the text it shows.
+    /// </summary>
+    public class Config
+    {
+        public bool UseAlwaysDisplayConfig;
+        public string TextPartBeforeSpriteText;
+        public string TextPartAfterSpriteText;
+        public string InputSprite;
+        public float MaximumHorizontalBoundsForText;
+
+        public string Text { get; private set; }
+
+        public Config Display()
+        {
+            Text = TextPartBeforeSpriteText + InputSprite + TextPartAfterSpriteText;
+            return this;
+        }
+    }
+
+    private Config madeConfig;
+
+    /// <summary>Shows the config's text in place of the action's binding.</summary>
+    public void Make(Config config)
+    {
+        madeConfig = config;
+        inputGlyphImage.enabled = false;
+        inputText.enabled = true;
+        inputText.SetText(config.Text);
+        gameObject.SetActive(true);
+    }
+
+    /// <summary>Hides the hint made with a config of the same kind (always displayed or not).</summary>
+    public void Return(Config config)
+    {
+        if (madeConfig == null || madeConfig.UseAlwaysDisplayConfig != config.UseAlwaysDisplayConfig)
+            return;
+        madeConfig = null;
+        gameObject.SetActive(false);
+    }
 }

@@ -1,0 +1,59 @@
+// The level's player UI, run through the game's classes as the player's HUD holds them: components
+// added to GameObjects and frames run by the engine loop.
+using DorteFen.Antarctic.UI;
+using DorteFen.Core.UI;
+using TMPro;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests;
+
+public class PlayerUITests
+{
+    private static T Child<T>(GameObject parent, string name) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void EscapeTogglesTheInGameMenuAndTheOverlayShowsItsHintUntilHidden()
+    {
+        Start.Boot.Launch();
+        var hud = new GameObject("Player UI");
+        try
+        {
+            var ui = hud.AddComponent<PlayerUIAntarctic>();
+            var menu = Child<UIObjectInGameMenu>(hud, "In-Game Menu");
+            menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
+            var overlay = Child<InputHintOverlayUI>(hud, "Input Hint Overlay");
+            overlay.inputHintUI = Child<InputHintUIObject>(overlay.gameObject, "Input Hint");
+            overlay.inputHintUI.inputText = Child<TMP_Text>(overlay.inputHintUI.gameObject, "Text");
+            overlay.inputHintUI.inputGlyphImage = Child<Image>(overlay.inputHintUI.gameObject, "Glyph");
+            ui._InputHintOverlayUI_k__BackingField = overlay;
+            EngineLoop.RunFrame();
+
+            PlayerUIAntarctic.Instance.OnShowInGameMenuInput();
+            EngineLoop.Run(30);
+            Assert.True(menu.IsActive);
+            PlayerUIAntarctic.Instance.OnShowInGameMenuInput();
+            EngineLoop.Run(30);
+            Assert.False(menu.IsActive);
+
+            Assert.True(InputHintOverlayUI.TryGetInstance(out var shown));
+            shown.Show("Hold ", new InputActionMap("Hints").AddAction("Stay", "<Keyboard>/e"));
+            Assert.Equal("Hold E to stay.", overlay.inputHintUI.inputText.text);
+            Assert.True(overlay.inputHintUI.gameObject.activeSelf);
+            shown.Hide();
+            Assert.False(overlay.inputHintUI.gameObject.activeSelf);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(hud);
+            CoreStartTests.EndBoot();
+        }
+    }
+}
