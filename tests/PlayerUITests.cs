@@ -46,6 +46,8 @@ public class PlayerUITests
             Assert.True(InputHintOverlayUI.TryGetInstance(out var shown));
             shown.Show("Hold ", new InputActionMap("Hints").AddAction("Stay", "<Keyboard>/e"));
             Assert.Equal("Hold E to stay.", overlay.inputHintUI.inputText.text);
+            // Only a config of the kind it was made with returns the hint.
+            overlay.inputHintUI.Return(new InputHintUIObject.Config());
             Assert.True(overlay.inputHintUI.gameObject.activeSelf);
             shown.Hide();
             Assert.False(overlay.inputHintUI.gameObject.activeSelf);

@@ -100,7 +100,8 @@ public class InputHintUIObject : MonoBehaviour
 
     /// <summary>
     /// A hint made from text: the text before the binding's sprite text, the sprite text and the
-    /// text after, kept within a width. Display gives the config with the text it shows.
+    /// text after, and the widest the text may lay out (nothing is laid out here). Display gives
+    /// the config with the text it shows.
     /// </summary>
     public class Config
     {

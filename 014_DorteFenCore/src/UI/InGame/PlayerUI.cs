@@ -7,8 +7,8 @@ namespace DorteFen.Core.UI.InGame;
 
 /// <summary>
 /// Managed proxy over the native PlayerUI, the local player's HUD that each level's player UI
-/// derives from: its input listener opens the in-game menu through OnShowInGameMenuInput, which
-/// the level's player UI overrides.
+/// derives from: the in-game menu input (Escape) runs OnShowInGameMenuInput, which the level's
+/// player UI overrides.
 /// </summary>
 public class PlayerUI : MonoBehaviour
 {
