@@ -238,7 +238,8 @@ public class AntarcticItemsTests
         var drop = printer.AddComponent<ObjectivePrinterInkRigidbodyDrop>();
         drop.dropdelay = 0.5f;
         drop.dropObject = ink;
-        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 5, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 20, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        var before = Object.FindObjectsOfType<Rigidbody>(true);
         printer.SetActive(true);
         try
         {
@@ -248,15 +249,88 @@ public class AntarcticItemsTests
                 EngineLoop.RunFrame();
                 printer.transform.position += Vector3.right * 2f * Time.deltaTime;
             }
-            var copy = Object.FindObjectsOfType<Rigidbody>(true).Single(body => body.gameObject != ink);
-            Assert.Equal(2f, copy.velocity.x, 0.3f);
+            var copy = Object.FindObjectsOfType<Rigidbody>(true).Except(before).Single();
+            Assert.Equal(2f, copy.velocity.x, 0.25f);
             Assert.Equal(0f, copy.velocity.y);
         }
         finally
         {
-            foreach (var body in Object.FindObjectsOfType<Rigidbody>(true))
+            foreach (var body in Object.FindObjectsOfType<Rigidbody>(true).Except(before))
                 Object.DestroyImmediate(body.gameObject);
             Object.DestroyImmediate(printer);
+        }
+    }
+
+    [Fact]
+    public void ADigitalTimerCountsDownRingsAndIsHeardByTheMonstersOfItsConfig()
+    {
+        var go = new GameObject("Digital Timer");
+        go.SetActive(false);
+        var timer = go.AddComponent<ItemDigitalTimer>();
+        timer.countdownSeconds = 2;
+        var display = new GameObject("Display").AddComponent<TMPro.TMP_Text>();
+        timer.countdownText = display;
+        timer.toggleStateCooldown = 0.5f;
+        timer.toggleStateDelay = 0.1f;
+        var heardBy = new DorteFen.Core.AI.Distractors.AIDistractorConfig.Item { _Key_k__BackingField = DorteFen.Core.AI.EMonsterType.Feral };
+        timer._Config_k__BackingField = new DorteFen.Core.AI.Distractors.AIDistractorConfig { items = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DorteFen.Core.AI.Distractors.AIDistractorConfig.Item>(new[] { heardBy }) };
+        var feral = new GameObject("Feral").AddComponent<DorteFen.Core.AI.Monster>();
+        go.SetActive(true);
+        try
+        {
+            // Switched on (the input device is not here), it starts after its switch's delay.
+            timer.ToggleTimer();
+            EngineLoop.Run(10);
+            Assert.Equal("0:02", timer.countdownText.text);
+            Assert.False(timer.CanBeDestroyed(feral));
+            EngineLoop.Run(60);
+            Assert.Equal("0:01", timer.countdownText.text);
+            // At zero it rings: a monster of its config hears it.
+            EngineLoop.Run(60);
+            Assert.Equal("0:00", timer.countdownText.text);
+            Assert.True(timer.isCountdownCompleted);
+            Assert.True(timer.CanBeDestroyed(feral));
+            Assert.Contains(timer, DorteFen.Core.AI.Distractors.DistractorRegistry.GetRegistryList());
+            // Switched again, it is reset and silent.
+            timer.ToggleTimer();
+            EngineLoop.Run(10);
+            Assert.False(timer.isCountdownCompleted);
+            Assert.Equal("0:02", timer.countdownText.text);
+            Assert.False(timer.CanBeDestroyed(feral));
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+            Object.DestroyImmediate(display.gameObject);
+            Object.DestroyImmediate(feral.gameObject);
+        }
+    }
+
+    [Fact]
+    public void AnEggTimerIsWoundUpBeforeItCountsDown()
+    {
+        var go = new GameObject("Egg Timer");
+        var timer = go.AddComponent<ItemEggTimer>();
+        timer.countdownSeconds = 1;
+        timer.windUpDuration = 0.5f;
+        try
+        {
+            timer.ToggleTimer();
+            EngineLoop.Run(20);
+            Assert.True(timer.isWinding);
+            Assert.Equal(0, timer.lastTimerUIValue);
+            EngineLoop.Run(20);
+            Assert.False(timer.isWinding);
+            Assert.Equal(1, timer.lastTimerUIValue);
+            EngineLoop.Run(70);
+            Assert.True(timer.isCountdownCompleted);
+            // Toggled while ringing, it stops at once.
+            timer.ToggleTimer();
+            Assert.False(timer.isCountdownCompleted);
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
         }
     }
 }
