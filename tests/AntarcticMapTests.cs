@@ -28,6 +28,9 @@ using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Map.Animations;
 using DorteFen.Antarctic.Map.Generation;
 using DorteFen.Antarctic.Weather;
+using DorteFen.Antarctic.FX;
+using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Antarctic.Players.Tablet.Notes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;
@@ -695,6 +698,54 @@ public class AntarcticMapTests
         finally
         {
             AntarcticPlayersTests.Stop(manager, weather.gameObject, controller.gameObject);
+        }
+    }
+
+    [Fact]
+    public void PickingUpNotesAddsThemToTheLocalPlayersTabletOnce()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var level = new GameObject("Notes");
+        try
+        {
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var tabletController = new GameObject("Tablet").AddComponent<PlayerObjectiveTabletController>();
+            tabletController.transform.SetParent(player.transform);
+            var tablet = tabletController._ObjectiveTablet_k__BackingField = tabletController.gameObject.AddComponent<PlayerObjectiveTablet>();
+            var notesTab = tablet._NotesTab_k__BackingField = tablet.gameObject.AddComponent<PlayerObjectiveTabletNotesTab>();
+            notesTab.notesList = new GameObject("Notes List").AddComponent<NotesTabUINotesList>();
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+
+            var note = ScriptableObject.CreateInstance<NotesTabNoteObject>();
+            note._ID_k__BackingField = 3;
+            InteractableNotesPickup Pickup()
+            {
+                var pickup = new GameObject("Note Pickup").AddComponent<InteractableNotesPickup>();
+                pickup.transform.SetParent(level.transform);
+                pickup.notesToUnlock = new[] { note };
+                pickup.soundCollect = pickup.gameObject.AddComponent<StudioEventEmitter>();
+                AntarcticPlayersTests.Serialize(pickup, "interactableCollider", pickup.gameObject.AddComponent<BoxCollider>());
+                AntarcticPlayersTests.Serialize(pickup, "highlightController", new GameObject("Highlight").AddComponent<InteractableDistanceHighlightController>());
+                EngineLoop.RunFrame();
+                return pickup;
+            }
+
+            // Picked up (twice), the note is in the tablet's notes list once and the pickup is used up.
+            var first = Pickup();
+            Assert.True(first.GetComponent<BoxCollider>().enabled);
+            first.OnInteract(player, 0f, null);
+            first.OnInteract(player, 0f, null);
+            var entries = notesTab.notesList.GetComponentsInChildren<NotesTabUINotesListElementNote>(true);
+            Assert.Same(note, Assert.Single(entries).Note);
+            Assert.False(first.GetComponent<BoxCollider>().enabled);
+
+            // Another pickup of a note the player holds starts used up.
+            Assert.False(Pickup().GetComponent<BoxCollider>().enabled);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, level);
         }
     }
 }

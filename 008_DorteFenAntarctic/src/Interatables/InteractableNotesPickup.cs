@@ -2,12 +2,10 @@ using System.Linq;
 using FMODUnity;
 using Mirror;
 using UnityEngine;
-using DorteFen.Antarctic.Core;
+using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.FX;
-using DorteFen.Antarctic.Interactables;
 using DorteFen.Antarctic.Players.Tablet.Notes;
 using DorteFen.Core.Interactions;
-using DorteFen.Core.Managers;
 
 namespace DorteFen.Antarctic.Interatables
 {
@@ -20,6 +18,11 @@ namespace DorteFen.Antarctic.Interatables
 
         [SerializeField] private Collider interactableCollider;
         [SerializeField] private InteractableDistanceHighlightController highlightController;
+
+        // Whether the local player is in range of the pickup, looks at it, and sees it outlined.
+        private bool InsideRange { get; set; }
+        private bool HasFocus { get; set; }
+        private bool Outline { get; set; }
 
         #endregion
 
@@ -45,15 +48,15 @@ namespace DorteFen.Antarctic.Interatables
         {
             // Reads the local player's database, so the starting state reflects only this client's
             // notes.
-            var notesDatabase = PlayerManager.LocalPlayer.tablet.characterController.notesDatabase;
+            var notesDatabase = PlayerAntarctic.Local.ObjectiveTabletController.ObjectiveTablet.NotesTab;
 
             foreach (NotesTabNoteObject note in notesToUnlock)
             {
                 // Notes with codedValue below 1 are ignored, so a pickup holding only such notes
                 // counts as fully unlocked and starts disabled.
-                if (note.codedValue < 1) continue;
+                if (note.ID < 1) continue;
 
-                if (!notesDatabase.GetNoteAlreadyUnlocked(note.codedValue)) return false;
+                if (!notesDatabase.notesList.GetComponentsInChildren<NotesTabUINotesListElementNote>(true).Any(entry => entry.Note == note)) return false;
             }
 
             return true;
@@ -86,7 +89,7 @@ namespace DorteFen.Antarctic.Interatables
             Outline = false;
 
             foreach (NotesTabNoteObject note in notesToUnlock)
-                PlayerManager.LocalPlayer.tablet.characterController.notesDatabase.UnlockNote(note.ToDatabaseNote());
+                PlayerAntarctic.Local.ObjectiveTabletController.ObjectiveTablet.NotesTab.AddNote(note);
 
             soundCollect.Play();
             DeactivateInteractable();

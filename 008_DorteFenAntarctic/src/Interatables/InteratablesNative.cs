@@ -9,10 +9,16 @@
 //   fireSoundMaxIntensityValue.
 // - InteractableDeicerObjectsController: all its interactions are completed once each of its
 //   de-icer objects is de-iced.
+// - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
+//   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
+//   list as an entry for that note (Init hands the entry its list and its note), unless the list
+//   holds one already.
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Antarctic.Players.Tablet.Notes;
 
 namespace DorteFen.Antarctic.Interatables;
 
@@ -48,9 +54,35 @@ internal static unsafe class InteratablesNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateFire(Fire(self))));
 		IL2CPP.SetMethodBody(typeof(InteractableDeicerObjectsController), "NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0", (self, a) =>
 			Box(Il2CppObjectPool.Get<InteractableDeicerObjectsController>(self).deicerObjects.All(deicerObject => deicerObject.IsDeicingCompleted)));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletController), "NativeMethodInfoPtr_get_ObjectiveTablet_Public_get_PlayerObjectiveTablet_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTabletController>(self)._ObjectiveTablet_k__BackingField));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTablet), "NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTablet>(self)._NotesTab_k__BackingField));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletNotesTab), "NativeMethodInfoPtr_AddNote_Public_Void_NotesTabNoteObject_0", (self, a) => Void(() =>
+			AddNote(Il2CppObjectPool.Get<PlayerObjectiveTabletNotesTab>(self).notesList, Il2CppObjectPool.Get<NotesTabNoteObject>((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(typeof(NotesTabNoteObject), "NativeMethodInfoPtr_get_ID_Public_get_UInt16_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<NotesTabNoteObject>(self)._ID_k__BackingField));
+		var n = typeof(NotesTabUINotesListElementNote);
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_Init_Public_Void_NotesTabUINotesList_NotesTabNoteObject_0", (self, a) => Void(() =>
+		{
+			var entry = Il2CppObjectPool.Get<NotesTabUINotesListElementNote>(self);
+			entry.list = Il2CppObjectPool.Get<NotesTabUINotesList>((IntPtr)a[0]);
+			entry._Note_k__BackingField = Il2CppObjectPool.Get<NotesTabNoteObject>((IntPtr)a[1]);
+		}));
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_get_Note_Public_get_NotesTabNoteObject_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<NotesTabUINotesListElementNote>(self)._Note_k__BackingField));
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
+
+	private static void AddNote(NotesTabUINotesList list, NotesTabNoteObject note)
+	{
+		if (list.GetComponentsInChildren<NotesTabUINotesListElementNote>(true).Any(entry => entry.Note == note))
+			return;
+		var entry = new GameObject(note.name).AddComponent<NotesTabUINotesListElementNote>();
+		entry.transform.SetParent(list.transform);
+		entry.Init(list, note);
+	}
 
 	private static void UpdateFire(InteractableFire fire)
 	{
@@ -64,10 +96,10 @@ internal static unsafe class InteratablesNative
 			fire.fireSound.SetParameter(fire.fireSoundIntensityParameterName, fire.fireSoundIntensityParameterCurve.Evaluate(extinguished) * fire.fireSoundMaxIntensityValue);
 	}
 
-	private static IntPtr Box(bool value)
+	private static IntPtr Box<T>(T value) where T : unmanaged
 	{
 		var box = IL2CPP.NewObject(IntPtr.Zero);
-		*(bool*)IL2CPP.il2cpp_object_unbox(box) = value;
+		*(T*)IL2CPP.il2cpp_object_unbox(box) = value;
 		return box;
 	}
 
