@@ -748,4 +748,49 @@ public class AntarcticMapTests
             AntarcticPlayersTests.Stop(manager, level);
         }
     }
+
+    [Fact]
+    public void KeycardScannerUnlocksItsDoorAfterItsDelayForAKeycardWithAccessOnly()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var door = new GameObject("Door");
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var validator = new InteractionLockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>(), navmeshCut = door.AddComponent<NavmeshCut>() };
+            var scanner = door.AddComponent<InteractableKeycardScanner>();
+            scanner.targetInteracitonValidator = validator;
+            scanner.unlockDelay = 0.5f;
+            var access = ScriptableObject.CreateInstance<DorteFen.Core.Inventory.InventoryItemSO>();
+            scanner.keycardsWithAccess = new Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>(new[] { access });
+            EngineLoop.RunFrame();
+            Assert.False(validator.Validate((null, null)));
+
+            // With no keycard the player is denied.
+            scanner.OnInteract(player, 0f, null);
+            RunFrames(60);
+            Assert.False(scanner.IsUnlocked());
+
+            // Holding a keycard with access, the scanner unlocks after its delay, and the door with it.
+            var card = new GameObject("Keycard");
+            card.SetActive(false);
+            card.AddComponent<NetworkIdentity>();
+            var item = card.AddComponent<DorteFen.Core.Inventory.InventoryItem>();
+            item.InGameID = 9;
+            AntarcticPlayersTests.Serialize(item, "<Item>k__BackingField", access);
+            card.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            player.Inventory.SetSelectedItemIndex(0);
+            scanner.OnInteract(player, 0f, null);
+            Assert.False(scanner.IsUnlocked());
+            RunFrames(60);
+            Assert.True(scanner.IsUnlocked());
+            Assert.True(validator.Validate((null, null)));
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, door);
+        }
+    }
 }

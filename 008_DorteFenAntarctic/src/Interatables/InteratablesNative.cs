@@ -9,6 +9,10 @@
 //   fireSoundMaxIntensityValue.
 // - InteractableDeicerObjectsController: all its interactions are completed once each of its
 //   de-icer objects is de-iced.
+// - InteractableKeycardScanner: from its Start it locks its target's validator; a player who
+//   interacts with the locked scanner holding a keycard with access is granted access and the scanner
+//   unlocks after its unlock delay (unlocked is raised), else access is denied; once every scanner of
+//   its group (or the scanner alone) is unlocked, its target's validator unlocks.
 // - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
 //   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
 //   list as an entry for that note (Init hands the entry its list and its note), unless the list
@@ -18,6 +22,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Core.Players;
 using DorteFen.Antarctic.Players.Tablet.Notes;
 
 namespace DorteFen.Antarctic.Interatables;
@@ -54,6 +59,48 @@ internal static unsafe class InteratablesNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateFire(Fire(self))));
 		IL2CPP.SetMethodBody(typeof(InteractableDeicerObjectsController), "NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0", (self, a) =>
 			Box(Il2CppObjectPool.Get<InteractableDeicerObjectsController>(self).deicerObjects.All(deicerObject => deicerObject.IsDeicingCompleted)));
+		var k = typeof(InteractableKeycardScanner);
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() => Scanner(self).targetInteracitonValidator?.AddLock(new IInteractionLock(self))));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInteract_Public_Virtual_Void_IInteractionSender_Single_NetworkReader_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			var player = Il2CppObjectPool.Get<Player>((IntPtr)a[0]);
+			if (scanner.LockState != InteractableKeycardScanner.ELockState.Locked)
+				return;
+			if (scanner.IsItemValidToInteract(player?.Inventory.SelectedItem, scanner.keycardsWithAccess))
+				scanner.OnValidInteraction();
+			else
+				scanner.OnInvalidInteraction();
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsItemValidToInteract_Protected_Boolean_InventoryItem_Il2CppReferenceArray_1_InventoryItemSO_0", (self, a) =>
+		{
+			var item = Il2CppObjectPool.Get<DorteFen.Core.Inventory.InventoryItem>((IntPtr)a[0]);
+			var validItems = Il2CppObjectPool.Get<Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>>((IntPtr)a[1]);
+			return Box(item != null && validItems != null && validItems.Any(valid => valid == item.Item));
+		});
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnValidInteraction_Private_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			scanner.accessGrantedEventEmitter?.Play();
+			scanner.StartCoroutine(UnlockAfterDelay(scanner));
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInvalidInteraction_Private_Void_0", (self, a) => Void(() => Scanner(self).accessDeniedEventEmitter?.Play()));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Unlock_Public_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			scanner._LockState_k__BackingField = InteractableKeycardScanner.ELockState.Unlocked;
+			scanner.unlocked?.Invoke();
+			scanner.OnUnlocked();
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_get_LockState_Public_get_ELockState_0", (self, a) => Box(Scanner(self)._LockState_k__BackingField));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Scanner(self).LockState == InteractableKeycardScanner.ELockState.Unlocked));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnUnlocked_Public_Virtual_Final_New_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			var group = scanner.scannerGroup?._Scanners_k__BackingField;
+			if (group == null || group.All(other => other.IsUnlocked()))
+				scanner.targetInteracitonValidator?.Unlock();
+		}));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletController), "NativeMethodInfoPtr_get_ObjectiveTablet_Public_get_PlayerObjectiveTablet_0", (self, a) =>
 			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTabletController>(self)._ObjectiveTablet_k__BackingField));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTablet), "NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0", (self, a) =>
@@ -74,6 +121,14 @@ internal static unsafe class InteratablesNative
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
+
+	private static InteractableKeycardScanner Scanner(IntPtr self) => Il2CppObjectPool.Get<InteractableKeycardScanner>(self);
+
+	private static System.Collections.IEnumerator UnlockAfterDelay(InteractableKeycardScanner scanner)
+	{
+		yield return new WaitForSeconds(scanner.unlockDelay);
+		scanner.Unlock();
+	}
 
 	private static void AddNote(NotesTabUINotesList list, NotesTabNoteObject note)
 	{
