@@ -793,4 +793,35 @@ public class AntarcticMapTests
             AntarcticPlayersTests.Stop(manager, door);
         }
     }
+
+    [Fact]
+    public void ChainLockedDoorStaysLockedUntilTheBlowtorchCutsItsChain()
+    {
+        var door = new GameObject("Door");
+        try
+        {
+            door.SetActive(false);
+            var gateway = door.AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
+            var chainObject = new GameObject("Chain");
+            chainObject.transform.SetParent(door.transform);
+            var chain = chainObject.AddComponent<InteractableDoorLockChain>();
+            var cutObject = new GameObject("Chain Cut");
+            cutObject.transform.SetParent(chain.transform);
+            var cuttable = cutObject.AddComponent<InteractableBlowtorchDoorLockChain>();
+            var handler = door.AddComponent<LockDoorCustomHandler>();
+            handler.lockOnStart = true;
+            handler.doorLockChain = chain;
+            door.SetActive(true);
+            EngineLoop.RunFrame();
+            Assert.True(gateway.IsLocked());
+
+            cuttable.OnCuttingCompleted();
+            Assert.False(chain.IsLocked());
+            Assert.False(gateway.IsLocked());
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(door);
+        }
+    }
 }

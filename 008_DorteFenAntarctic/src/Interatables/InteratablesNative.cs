@@ -13,6 +13,11 @@
 //   interacts with the locked scanner holding a keycard with access is granted access and the scanner
 //   unlocks after its unlock delay (unlocked is raised), else access is denied; once every scanner of
 //   its group (or the scanner alone) is unlocked, its target's validator unlocks.
+// - Chain locks: a LockDoorCustomHandler set to lock on start locks its door's chain (facing its
+//   lock direction) and its latch; a chain takes the gateway above it, and locked it is the
+//   gateway's lock object, so the gateway is locked while the chain is; a blowtorch cut of the chain
+//   (the lock object of the chain above it) destroys the lock with its force, and the gateway is
+//   free.
 // - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
 //   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
 //   list as an entry for that note (Init hands the entry its list and its note), unless the list
@@ -23,6 +28,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Antarctic.Players.Tablet;
 using DorteFen.Core.Players;
+using DorteFen.Core.Interactions.Gateways;
 using DorteFen.Antarctic.Players.Tablet.Notes;
 
 namespace DorteFen.Antarctic.Interatables;
@@ -101,6 +107,46 @@ internal static unsafe class InteratablesNative
 			if (group == null || group.All(other => other.IsUnlocked()))
 				scanner.targetInteracitonValidator?.Unlock();
 		}));
+		var h = typeof(LockDoorCustomHandler);
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() =>
+		{
+			var handler = Il2CppObjectPool.Get<LockDoorCustomHandler>(self);
+			if (handler.lockOnStart)
+				handler.Lock();
+		}));
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Lock_Public_Void_0", (self, a) => Void(() =>
+		{
+			var handler = Il2CppObjectPool.Get<LockDoorCustomHandler>(self);
+			handler.doorLockChain?.LockCustom(handler.transform.TransformDirection(handler.chainLockLocalDirection));
+			handler.doorLatch?.LockCustom();
+		}));
+		var c = typeof(InteractableDoorLockChain);
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_get_Gateway_Public_get_InteractableGateway_0", (self, a) =>
+		{
+			var chain = Chain(self);
+			if (chain._Gateway_k__BackingField == null)
+				chain._Gateway_k__BackingField = chain.GetComponentInParent<InteractableGateway>();
+			return IL2CPP.Il2CppObjectBaseToPtr(chain._Gateway_k__BackingField);
+		});
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_LockCustom_Public_Void_Vector3_0", (self, a) => Void(() =>
+		{
+			Chain(self).isLocked = true;
+			Chain(self).Gateway?.SetLockObject(new IGatewayLockObject(self));
+		}));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Chain(self).isLocked));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_OnLockDestroyed_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0", (self, a) => Void(() => Chain(self).isLocked = false));
+		IL2CPP.SetMethodBody(typeof(IGatewayLockObject), "NativeMethodInfoPtr_IsLocked_Public_Abstract_Virtual_New_Boolean_0", (self, a) => Box(Chain(self).IsLocked()));
+		var b = typeof(InteractableBlowtorchDoorLockChain);
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_Awake_Private_Void_0", (self, a) => Void(() =>
+		{
+			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
+			cuttable.lockObject = new IGatewayLockObject(IL2CPP.Il2CppObjectBaseToPtr(cuttable.GetComponentInParent<InteractableDoorLockChain>()));
+		}));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_OnCuttingCompleted_Protected_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
+			Chain(cuttable.lockObject.Pointer).OnLockDestroyed(null, cuttable.destroyLockForce, true);
+		}));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletController), "NativeMethodInfoPtr_get_ObjectiveTablet_Public_get_PlayerObjectiveTablet_0", (self, a) =>
 			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTabletController>(self)._ObjectiveTablet_k__BackingField));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTablet), "NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0", (self, a) =>
@@ -121,6 +167,8 @@ internal static unsafe class InteratablesNative
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
+
+	private static InteractableDoorLockChain Chain(IntPtr self) => Il2CppObjectPool.Get<InteractableDoorLockChain>(self);
 
 	private static InteractableKeycardScanner Scanner(IntPtr self) => Il2CppObjectPool.Get<InteractableKeycardScanner>(self);
 
