@@ -28,6 +28,9 @@ using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Map.Animations;
 using DorteFen.Antarctic.Map.Generation;
 using DorteFen.Antarctic.Weather;
+using DorteFen.Antarctic.FX;
+using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Antarctic.Players.Tablet.Notes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;
@@ -695,6 +698,130 @@ public class AntarcticMapTests
         finally
         {
             AntarcticPlayersTests.Stop(manager, weather.gameObject, controller.gameObject);
+        }
+    }
+
+    [Fact]
+    public void PickingUpNotesAddsThemToTheLocalPlayersTabletOnce()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var level = new GameObject("Notes");
+        try
+        {
+            var player = AntarcticPlayersTests.PlayerObject(out _);
+            var tabletController = new GameObject("Tablet").AddComponent<PlayerObjectiveTabletController>();
+            tabletController.transform.SetParent(player.transform);
+            var tablet = tabletController._ObjectiveTablet_k__BackingField = tabletController.gameObject.AddComponent<PlayerObjectiveTablet>();
+            var notesTab = tablet._NotesTab_k__BackingField = tablet.gameObject.AddComponent<PlayerObjectiveTabletNotesTab>();
+            notesTab.notesList = new GameObject("Notes List").AddComponent<NotesTabUINotesList>();
+            player.gameObject.SetActive(true);
+            NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+
+            var note = ScriptableObject.CreateInstance<NotesTabNoteObject>();
+            note._ID_k__BackingField = 3;
+            InteractableNotesPickup Pickup()
+            {
+                var pickup = new GameObject("Note Pickup").AddComponent<InteractableNotesPickup>();
+                pickup.transform.SetParent(level.transform);
+                pickup.notesToUnlock = new[] { note };
+                pickup.soundCollect = pickup.gameObject.AddComponent<StudioEventEmitter>();
+                AntarcticPlayersTests.Serialize(pickup, "interactableCollider", pickup.gameObject.AddComponent<BoxCollider>());
+                AntarcticPlayersTests.Serialize(pickup, "highlightController", new GameObject("Highlight").AddComponent<InteractableDistanceHighlightController>());
+                EngineLoop.RunFrame();
+                return pickup;
+            }
+
+            // Picked up (twice), the note is in the tablet's notes list once and the pickup is used up.
+            var first = Pickup();
+            Assert.True(first.GetComponent<BoxCollider>().enabled);
+            first.OnInteract(player, 0f, null);
+            first.OnInteract(player, 0f, null);
+            var entries = notesTab.notesList.GetComponentsInChildren<NotesTabUINotesListElementNote>(true);
+            Assert.Same(note, Assert.Single(entries).Note);
+            Assert.False(first.GetComponent<BoxCollider>().enabled);
+
+            // Another pickup of a note the player holds starts used up.
+            Assert.False(Pickup().GetComponent<BoxCollider>().enabled);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, level);
+        }
+    }
+
+    [Fact]
+    public void KeycardScannerUnlocksItsDoorAfterItsDelayForAKeycardWithAccessOnly()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var door = new GameObject("Door");
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var validator = new InteractionLockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>(), navmeshCut = door.AddComponent<NavmeshCut>() };
+            var scanner = door.AddComponent<InteractableKeycardScanner>();
+            scanner.targetInteracitonValidator = validator;
+            scanner.unlockDelay = 0.5f;
+            var access = ScriptableObject.CreateInstance<DorteFen.Core.Inventory.InventoryItemSO>();
+            scanner.keycardsWithAccess = new Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>(new[] { access });
+            EngineLoop.RunFrame();
+            Assert.False(validator.Validate((null, null)));
+
+            // With no keycard the player is denied.
+            scanner.OnInteract(player, 0f, null);
+            RunFrames(60);
+            Assert.False(scanner.IsUnlocked());
+
+            // Holding a keycard with access, the scanner unlocks after its delay, and the door with it.
+            var card = new GameObject("Keycard");
+            card.SetActive(false);
+            card.AddComponent<NetworkIdentity>();
+            var item = card.AddComponent<DorteFen.Core.Inventory.InventoryItem>();
+            item.InGameID = 9;
+            AntarcticPlayersTests.Serialize(item, "<Item>k__BackingField", access);
+            card.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            player.Inventory.SetSelectedItemIndex(0);
+            scanner.OnInteract(player, 0f, null);
+            Assert.False(scanner.IsUnlocked());
+            RunFrames(60);
+            Assert.True(scanner.IsUnlocked());
+            Assert.True(validator.Validate((null, null)));
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, door);
+        }
+    }
+
+    [Fact]
+    public void ChainLockedDoorStaysLockedUntilTheBlowtorchCutsItsChain()
+    {
+        var door = new GameObject("Door");
+        try
+        {
+            door.SetActive(false);
+            var gateway = door.AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
+            var chainObject = new GameObject("Chain");
+            chainObject.transform.SetParent(door.transform);
+            var chain = chainObject.AddComponent<InteractableDoorLockChain>();
+            var cutObject = new GameObject("Chain Cut");
+            cutObject.transform.SetParent(chain.transform);
+            var cuttable = cutObject.AddComponent<InteractableBlowtorchDoorLockChain>();
+            var handler = door.AddComponent<LockDoorCustomHandler>();
+            handler.lockOnStart = true;
+            handler.doorLockChain = chain;
+            door.SetActive(true);
+            EngineLoop.RunFrame();
+            Assert.True(gateway.IsLocked());
+
+            cuttable.OnCuttingCompleted();
+            Assert.False(chain.IsLocked());
+            Assert.False(gateway.IsLocked());
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(door);
         }
     }
 }
