@@ -11,6 +11,7 @@ using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.Players.Misc;
 using DorteFen.Antarctic.UI;
 using DorteFen.Antarctic.UI.Notifications;
+using DorteFen.Core.Audio;
 using DorteFen.Core.Data;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Inventory;
@@ -67,7 +68,7 @@ public static class Players
         Child(go, "Freeze").AddComponent<PlayerFreezeController>();
         Child(go, "Trip").AddComponent<PlayerTripAnimationController>();
         Child(go, "Vehicle Seats").AddComponent<PlayerVehicleInteractions>();
-        Child(go, "Audio Occlusion").AddComponent<PlayerAudioOcclusionController>();
+        Child(go, "Audio Occlusion").AddComponent<PlayerAudioOcclusionController>().valneliaDissonancePlayer = go.AddComponent<ValneliaDissonancePlayer>();
         var bodyLight = Child(go, "Body Light").AddComponent<PlayerBodyLightController>();
         Set(bodyLight, "lightSource", Child(bodyLight.gameObject, "Lamp").AddComponent<Light>());
         Set(bodyLight, "intensityForDifficulty", new[] { 1f, 1f, 1f });

@@ -12,11 +12,13 @@ using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.Misc;
 using DorteFen.Antarctic.Systems.CCTV;
+using DorteFen.Antarctic.Systems.Intercom;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Antarctic.UI.Notifications;
 using DorteFen.Core;
 using DorteFen.Core.Inputs;
+using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Network;
 using DorteFen.Core.UI;
 using DorteFen.Core.UI.InGame;
@@ -233,29 +235,54 @@ public static class Scenes
         Players.SpawnLocal(Vector3.zero);
     }
 
-    /// <summary>The level's sub-managers, on the level's root: map zones, maintenance tunnel
-    /// entrances, cloth collision, ambient audio (with its emitter), the low-pass mix, audio
-    /// occlusion, item collision sounds, music, the AI manager, the monsters' throwables, distance
-    /// highlighting, the pre-intro animation and the escape.</summary>
+    /// <summary>The level's root, its manager (LevelManagerAntarctic), with the sub-managers it
+    /// names: map zones, maintenance tunnel entrances, cloth collision, ambient audio (with its
+    /// emitter), the low-pass mix, audio occlusion, item collision sounds, music, the AI manager,
+    /// the monsters' throwables, distance highlighting, the pre-intro animation, the escape and the
+    /// intercom; and the registry of the objects that players' lights reach.</summary>
     private static void LevelManagers()
     {
         var root = new GameObject("Level");
         root.SetActive(false);
-        var zones = Child(root, "Map Zones").AddComponent<DorteFen.Antarctic.Map.MapZonesManager>();
-        Child(root, "Maintenance Tunnels").AddComponent<DorteFen.Antarctic.Map.MaintenanceTunnelEntrancePositionMapper>();
-        Child(root, "Cloth Collision").AddComponent<DorteFen.Antarctic.Map.ClothCollisionController>();
-        var ambient = Child(root, "Ambient Audio").AddComponent<AmbientAudioController>();
+        var level = root.AddComponent<LevelManagerAntarctic>();
+        var zones = level._MapZonesManager_k__BackingField = Child(root, "Map Zones").AddComponent<DorteFen.Antarctic.Map.MapZonesManager>();
+        level._MaintenanceTunnelEntrancePositionMapper_k__BackingField = Child(root, "Maintenance Tunnels").AddComponent<DorteFen.Antarctic.Map.MaintenanceTunnelEntrancePositionMapper>();
+        level._ClothCollisionController_k__BackingField = Child(root, "Cloth Collision").AddComponent<DorteFen.Antarctic.Map.ClothCollisionController>();
+        var ambient = level._AmbientAudioController_k__BackingField = Child(root, "Ambient Audio").AddComponent<AmbientAudioController>();
         ambient.eventEmitters = new[] { ambient.gameObject.AddComponent<StudioEventEmitter>() };
         Child(root, "Low Pass").AddComponent<DorteFen.Antarctic.Audio.LowPass.LowPassFilterController>();
-        Child(root, "Audio Occlusion").AddComponent<AudioOcclusionSettings>().mapZonesManager = zones;
-        Child(root, "Item Collision Sounds").AddComponent<ItemCollisionSoundsSettings>();
+        var occlusion = level._AudioOcclusionSettings_k__BackingField = Child(root, "Audio Occlusion").AddComponent<AudioOcclusionSettings>();
+        occlusion.mapZonesManager = zones;
+        level._ItemCollisionSoundsSettings_k__BackingField = Child(root, "Item Collision Sounds").AddComponent<ItemCollisionSoundsSettings>();
         Child(root, "Music").AddComponent<MusicController>();
         Child(root, "AI").AddComponent<AIManagerAntarctic>();
-        Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
-        Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
-        Child(root, "Pre-Intro").AddComponent<DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager>();
-        Child(root, "Escape").AddComponent<DorteFen.Antarctic.Objectives.EscapeController>();
+        level._AIThrowablesContainer_k__BackingField = Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
+        level._DistanceHighlightManager_k__BackingField = Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
+        level._PreIntroAnimationManager_k__BackingField = Child(root, "Pre-Intro").AddComponent<DorteFen.Antarctic.Map.Animations.PreIntroAnimationManager>();
+        level._EscapeController_k__BackingField = Child(root, "Escape").AddComponent<DorteFen.Antarctic.Objectives.EscapeController>();
+        level._IntercomController_k__BackingField = Intercom(root);
+        Child(root, "Light Interactions").AddComponent<LightInteractionObjectsRegistry>();
         root.SetActive(true);
+    }
+
+    /// <summary>The intercom: its voice handler with one playback speaker, the controller with its
+    /// start and end sounds and the spot a speaking player stands on, and the interactable.</summary>
+    private static IntercomController Intercom(GameObject root)
+    {
+        var intercom = Child(root, "Intercom");
+        intercom.AddComponent<NetworkIdentity>();
+        var handler = intercom.AddComponent<IntercomVoiceHandler>();
+        handler.speakers = new Il2CppSystem.Collections.Generic.List<IntercomPlaybackSpeaker>();
+        handler.speakers.Add(Child(intercom, "Speaker").AddComponent<IntercomPlaybackSpeaker>());
+        var controller = intercom.AddComponent<IntercomController>();
+        controller.sfxStartInteraction = intercom.AddComponent<StudioEventEmitter>();
+        controller.sfxEndInteraction = intercom.AddComponent<StudioEventEmitter>();
+        controller.animationDuration = 2f;
+        controller.playerBoolParameterName = "Intercom";
+        controller.playerAnimationPosition = Child(intercom, "Player Position").transform;
+        controller.playerAnimationPosition.position = new Vector3(5f, 0f, 5f);
+        intercom.AddComponent<IntercomInteractable>().controller = controller;
+        return controller;
     }
 
     /// <summary>The level's dev tools: debug rendering and the items' debug info on their custom

@@ -9,6 +9,7 @@ using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.Misc;
 using DorteFen.Antarctic.Objectives;
 using DorteFen.Antarctic.Systems.CCTV;
+using DorteFen.Antarctic.Systems.Intercom;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Core;
@@ -176,6 +177,46 @@ public class LevelTests
         }
         finally
         {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
+    public unsafe void IntercomSpeakerIsSetByItsInteractionAnimatesAndIsResetWhenAnotherTakesIt()
+    {
+        var bools = new List<string>();
+        var setBool = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.String", "System.Boolean");
+        IL2CPP.SetMethodBody(setBool, (_, a) => { bools.Add(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) + " " + *(bool*)a[1]); return IntPtr.Zero; });
+        LoadLevel();
+        var other = new GameObject("Other Player");
+        try
+        {
+            var intercom = IntercomController.Instance;
+            var interactable = intercom.GetComponent<IntercomInteractable>();
+            var player = PlayerAntarctic.Local;
+            interactable.OnInteract(player, 0f, null);
+            Assert.True(IntercomController.IsLocalPlayerSpeaking());
+            // The speaker steps up to the intercom, its controls off for half the animation.
+            Assert.Equal(new[] { "Intercom True" }, bools);
+            Assert.Equal(intercom.playerAnimationPosition.position, player.transform.position);
+            Assert.False(player.GetComponentInChildren<DorteFen.Core.Players.PlayerController>().enabled);
+            EngineLoop.Run(70);
+            Assert.True(player.GetComponentInChildren<DorteFen.Core.Players.PlayerController>().enabled);
+            Assert.False(intercom.isPlayingAnimation);
+            Assert.Same(player, intercom.VoiceHandler.SpeakingPlayer);
+
+            // Another player takes the intercom: the local client resets the speaker.
+            other.SetActive(false);
+            var remote = other.AddComponent<PlayerAntarctic>();
+            interactable.OnInteract(remote, 0f, null);
+            Assert.Same(remote, intercom.VoiceHandler.SpeakingPlayer);
+            EngineLoop.RunFrame();
+            Assert.Null(intercom.VoiceHandler.SpeakingPlayer);
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(setBool, null);
+            Object.DestroyImmediate(other);
             CoreStartTests.EndBoot();
         }
     }

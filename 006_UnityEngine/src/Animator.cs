@@ -540,6 +540,7 @@ public unsafe partial class Animator : Behaviour
         NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "StringToHash", "System.Int32", "System.String");
         NativeMethodInfoPtr_CrossFade_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "CrossFade", "System.Void", "System.String", "System.Single");
         NativeMethodInfoPtr_SetFloat_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetFloat", "System.Void", "System.String", "System.Single");
+        NativeMethodInfoPtr_SetBool_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.String", "System.Boolean");
         set_updateMode_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, AnimatorUpdateMode>>("UnityEngine.Animator::set_updateMode_Injected");
         set_runtimeAnimatorController_Injected = IL2CPP.ResolveICall<System.Action<IntPtr, IntPtr>>("UnityEngine.Animator::set_runtimeAnimatorController_Injected");
     }
@@ -672,6 +673,20 @@ public unsafe partial class Animator : Behaviour
         __params[0] = &layerIndex;
         __params[1] = &weight;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLayerWeight_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetBool_Public_Void_String_Boolean_0;
+
+    /// <summary>
+    ///   <para>Sets the value of a bool parameter, named by its name.</para>
+    /// </summary>
+    public void SetBool(string name, bool value)
+    {
+        var __params = stackalloc void*[2];
+        __params[0] = (System.IntPtr*)IL2CPP.ManagedStringToIl2Cpp(name);
+        __params[1] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBool_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Input System's Keyboard. None is connected: `current` is null.
+// Stand-in for the Input System's Keyboard. One is connected (`current`), and no key is pressed on it.
 using UnityEngine.InputSystem.Controls;
 
 namespace UnityEngine.InputSystem;
@@ -15,7 +15,7 @@ public class Keyboard : InputDevice
     {
     }
 
-    public static Keyboard current => null;
+    public static Keyboard current { get; } = new Keyboard();
 
     public KeyControl enterKey { get; }
 

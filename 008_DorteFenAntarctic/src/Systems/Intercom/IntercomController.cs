@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using Mirror;
 using DorteFen.Antarctic.Utilities;
-using DorteFen.Antarctic.Dissonance;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core.Players;
 
@@ -27,6 +26,11 @@ namespace DorteFen.Antarctic.Systems.Intercom
         bool waitingForServerResponse = false;
         public bool isPlayingAnimation = false;
 
+        /// <summary>
+        /// The intercom's speaker is held by its voice handler.
+        /// </summary>
+        public bool IsOwnerValid => VoiceHandler != null;
+
         private void Awake()
         {
             Instance = this;
@@ -39,7 +43,7 @@ namespace DorteFen.Antarctic.Systems.Intercom
             {
                 if (GetStopInteractionInput())
                 {
-                    CmdResetActiveSpeaker(PlayerAntarctic.LocalPlayer);
+                    CmdResetActiveSpeaker(PlayerAntarctic.Local);
                     waitingForServerResponse = true;
                 }
             }
@@ -48,19 +52,19 @@ namespace DorteFen.Antarctic.Systems.Intercom
         [Command(requiresAuthority = false)]
         void CmdResetActiveSpeaker(PlayerAntarctic player)
         {
-            SoundController.RpcPlayOneShotAt(player.transform.position, sfxEndInteraction.EventReference);
+            RuntimeManager.PlayOneShot(sfxEndInteraction.EventReference, player.transform.position);
             RpcSetActiveSpeaker(null);
         }
 
         [ClientRpc(includeOwner = false)]
         void RpcSetActiveSpeaker(PlayerAntarctic player)
         {
-            if (PlayerAntarctic.LocalPlayer)
+            if (PlayerAntarctic.Local)
             {
                 if (player != null)
                     VoiceHandler.SetActiveSpeaker(player);
                 else
-                    VoiceHandler.ResetActiveSpeaker();
+                    VoiceHandler.SetActiveSpeaker(null);
             }
 
             VoiceHandler.UpdateSpeakerVisuals();
@@ -74,8 +78,8 @@ namespace DorteFen.Antarctic.Systems.Intercom
 
         bool GetStopInteractionInput()
         {
-            if ((UnityEngine.InputSystem.Keyboard.current.enterKey.wasPressedThisFrame && VoiceHandler.ActiveSpeaker == PlayerAntarctic.LocalPlayer)
-                || VoiceHandler.ActiveSpeaker != PlayerAntarctic.LocalPlayer)
+            if ((UnityEngine.InputSystem.Keyboard.current.enterKey.wasPressedThisFrame && VoiceHandler.SpeakingPlayer == PlayerAntarctic.Local)
+                || VoiceHandler.SpeakingPlayer != PlayerAntarctic.Local)
                 return true;
 
             return false;
@@ -86,7 +90,7 @@ namespace DorteFen.Antarctic.Systems.Intercom
             if (isPlayingAnimation)
                 return;
             VoiceHandler.UpdateSpeakerVisuals();
-            if (player == PlayerAntarctic.LocalPlayer)
+            if (player == PlayerAntarctic.Local)
                 StartCoroutine(PlayerAnimationCoroutine(player, true));
             else
                 StartCoroutine(PlayerAnimationCoroutine(player, false));
@@ -96,34 +100,34 @@ namespace DorteFen.Antarctic.Systems.Intercom
         {
             isPlayingAnimation = true;
             PlayerInteractionAnimations interactionsHandler = player.GetComponent<PlayerInteractionAnimations>();
-            if (player == PlayerAntarctic.LocalPlayer)
+            if (player == PlayerAntarctic.Local)
             {
                 if (entering)
                 {
                     CharacterController characterController = player.GetComponent<CharacterController>();
-                    ThirdPersonController controller = player.GetComponent<ThirdPersonController>();
+                    PlayerController controller = player.GetComponentInChildren<PlayerController>();
                     
                     controller.enabled = false;
                     characterController.enabled = false;
-                    player.animator.SetBool(playerBoolParameterName, true);
+                    player.PlayerPrefab.Animator.SetBool(playerBoolParameterName, true);
                     player.transform.position = playerAnimationPosition.position;
                     player.transform.rotation = playerAnimationPosition.rotation;
                     if (isServer)
                         TargetInteractMessageFailed(player.connectionToClient);
 
-                    yield return new WaitForSeconds(interactionsHandler.animationDuration / 2);
+                    yield return new WaitForSeconds(animationDuration / 2);
 
                     characterController.enabled = true;
                     controller.enabled = true;
                 }
                 else
                 {
-                    player.animator.SetBool(playerBoolParameterName, false);
+                    player.PlayerPrefab.Animator.SetBool(playerBoolParameterName, false);
                 }
             }
             else
             {
-                yield return new WaitForSeconds(interactionsHandler.animationDuration / 2);
+                yield return new WaitForSeconds(animationDuration / 2);
             }
             isPlayingAnimation = false;
         }
@@ -134,12 +138,12 @@ namespace DorteFen.Antarctic.Systems.Intercom
                 return false;
             if (Instance.VoiceHandler == null)
                 return false;
-            return Instance.VoiceHandler.ActiveSpeaker == PlayerAntarctic.LocalPlayer;
+            return Instance.VoiceHandler.SpeakingPlayer == PlayerAntarctic.Local;
         }
 
         bool IInventoryItemSwitchingBlocker.ShouldBlockItemSwitching()
         {
-            return VoiceHandler != null && VoiceHandler.ActiveSpeaker != null;
+            return VoiceHandler != null && VoiceHandler.SpeakingPlayer != null;
         }
     }
 }

@@ -2,6 +2,7 @@ using Mirror;
 using System;
 using UnityEngine;
 using DorteFen.Antarctic.Systems.Intercom;
+using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Players;
@@ -23,6 +24,8 @@ namespace DorteFen.Antarctic.Systems.Intercom
 
         public virtual ToggleString InputHintKey { get; private set; }
 
+        public virtual bool UseCustomCursor => false;
+
         public virtual ECursorType CustomInteractCursor { get; private set; }
 
         public virtual ECursorType CustomCantInteractCursor { get; private set; }
@@ -37,6 +40,17 @@ namespace DorteFen.Antarctic.Systems.Intercom
         public virtual bool IsDisabled => IsOnCooldown || controller == null || !controller.IsOwnerValid;
 
         public virtual bool IsOnCooldown { get; private set; }
+
+        public virtual bool CanInteract(IInteractionSender interactionSender, bool validateOnServer = true) => !IsDisabled;
+
+        /// <summary>
+        /// The player who used the intercom becomes its speaker and steps up to it.
+        /// </summary>
+        public virtual void OnInteract(IInteractionSender interactionSender, float cooldown, NetworkReader reader)
+        {
+            controller.VoiceHandler.SetActiveSpeaker(interactionSender as PlayerAntarctic);
+            controller.OnPlayerInteracted(interactionSender as PlayerAntarctic);
+        }
 
         public virtual string GetCantInteractMessage(Player player)
         {

@@ -82,6 +82,8 @@ public class IntercomVoiceHandler : NetworkBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_RegisterSpeaker_Public_Void_IntercomPlaybackSpeaker_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSpeakerVisuals_Public_Void_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ReceiveMicrophoneData_Public_Virtual_Final_New_Void_ArraySegment_1_Single_WaveFormat_0;
@@ -560,6 +562,15 @@ public class IntercomVoiceHandler : NetworkBehaviour
 	}
 
 	/// <summary>
+	/// Shows on the intercom's speakers whether a player is speaking.
+	/// </summary>
+	public unsafe void UpdateSpeakerVisuals()
+	{
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSpeakerVisuals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+	}
+
+	/// <summary>
 	/// Passes the speaker through to the native registration. Any duplicate or null handling is the
 	/// native method's own.
 	/// </summary>
@@ -834,6 +845,7 @@ public class IntercomVoiceHandler : NetworkBehaviour
 		NativeMethodInfoPtr_InvokeUserCode_CmdSendData = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IntercomVoiceHandler>.NativeClassPtr, 100663716);
 		NativeMethodInfoPtr_UserCode_RpcSendData = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IntercomVoiceHandler>.NativeClassPtr, 100663717);
 		NativeMethodInfoPtr_InvokeUserCode_RpcSendData = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IntercomVoiceHandler>.NativeClassPtr, 100663718);
+		NativeMethodInfoPtr_UpdateSpeakerVisuals_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntercomVoiceHandler>.NativeClassPtr, false, "UpdateSpeakerVisuals", "System.Void");
 	}
 
 	/// <summary>
