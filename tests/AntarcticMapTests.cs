@@ -824,4 +824,48 @@ public class AntarcticMapTests
             UnityEngine.Object.DestroyImmediate(door);
         }
     }
+
+    [Fact]
+    public void KeypadUnlocksItsDoorOnlyForThePasswordItsTextShows()
+    {
+        var door = new GameObject("Door");
+        try
+        {
+            door.SetActive(false);
+            var validator = new InteractionLockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>(), navmeshCut = door.AddComponent<NavmeshCut>() };
+            var keypad = door.AddComponent<InteractableKeypad>();
+            keypad.passwordLength = 4;
+            keypad.targetInteracitonValidator = validator;
+            keypad.sfxClick = door.AddComponent<StudioEventEmitter>();
+            var buttons = Enumerable.Range(0, 10).Select(digit =>
+            {
+                var button = new GameObject($"Button {digit}").AddComponent<InteractableKeypadButton>();
+                button.gameObject.AddComponent<Button>();
+                button.number = (byte)digit;
+                button.interactableKeypad = keypad;
+                return button.GetComponent<Button>();
+            }).ToArray();
+            var text = door.AddComponent<InteractableKaypadPasswordText>();
+            text.interactableKeypad = keypad;
+            text.passwordText = door.AddComponent<TMPro.TMP_Text>();
+            door.SetActive(true);
+            EngineLoop.RunFrame();
+            var password = text.passwordText.text;
+            Assert.Equal(4, password.Length);
+            Assert.False(validator.Validate((null, null)));
+
+            // A wrong code fails and entry starts over; the shown password unlocks the door.
+            foreach (var digit in password.Select(c => (c - '0' + 1) % 10))
+                buttons[digit].onClick.Invoke();
+            Assert.False(keypad.IsUnlocked());
+            foreach (var digit in password)
+                buttons[digit - '0'].onClick.Invoke();
+            Assert.True(keypad.IsUnlocked());
+            Assert.True(validator.Validate((null, null)));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(door);
+        }
+    }
 }

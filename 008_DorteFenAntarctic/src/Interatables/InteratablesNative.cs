@@ -18,6 +18,10 @@
 //   gateway's lock object, so the gateway is locked while the chain is; a blowtorch cut of the chain
 //   (the lock object of the chain above it) destroys the lock with its force, and the gateway is
 //   free.
+// - InteractableKeypad: from its Awake it draws a password of passwordLength digits and locks its
+//   target's validator; its password text shows the password. Each digit clicked is entered (as on a
+//   host); once passwordLength digits are in, a valid password unlocks the keypad and its target's
+//   validator (interactionCompleted), an invalid one fails (interactionFailed), and entry restarts.
 // - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
 //   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
 //   list as an entry for that note (Init hands the entry its list and its note), unless the list
@@ -147,6 +151,23 @@ internal static unsafe class InteratablesNative
 			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
 			Chain(cuttable.lockObject.Pointer).OnLockDestroyed(null, cuttable.destroyLockForce, true);
 		}));
+		var p = typeof(InteractableKeypad);
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var keypad = Keypad(self);
+			keypad.validPassword = Enumerable.Range(0, keypad.passwordLength).Select(_ => (byte)UnityEngine.Random.Range(0, 10)).ToArray();
+			keypad.serverInputPassword = new byte[keypad.passwordLength];
+			keypad.targetInteracitonValidator?.AddLock(new IInteractionLock(self));
+		}));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_GetValidPasswordString_Public_String_0", (self, a) => IL2CPP.ManagedStringToIl2Cpp(string.Concat(Keypad(self).validPassword)));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_ServerIsInputPasswordValid_Private_Boolean_0", (self, a) => Box(Keypad(self).serverInputPassword.SequenceEqual(Keypad(self).validPassword)));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Keypad(self).isUnlocked));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnClickedNumber_Public_Void_Byte_0", (self, a) => Void(() => EnterDigit(Keypad(self), *(byte*)a[0])));
+		IL2CPP.SetMethodBody(typeof(InteractableKaypadPasswordText), "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() =>
+		{
+			var text = Il2CppObjectPool.Get<InteractableKaypadPasswordText>(self);
+			text.passwordText.text = text.interactableKeypad.GetValidPasswordString();
+		}));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletController), "NativeMethodInfoPtr_get_ObjectiveTablet_Public_get_PlayerObjectiveTablet_0", (self, a) =>
 			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTabletController>(self)._ObjectiveTablet_k__BackingField));
 		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTablet), "NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0", (self, a) =>
@@ -167,6 +188,30 @@ internal static unsafe class InteratablesNative
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
+
+	private static InteractableKeypad Keypad(IntPtr self) => Il2CppObjectPool.Get<InteractableKeypad>(self);
+
+	private static void EnterDigit(InteractableKeypad keypad, byte number)
+	{
+		if (keypad.isUnlocked)
+			return;
+		keypad.serverInputPassword[keypad.inputIndex++] = number;
+		if (keypad.inputIndex < keypad.passwordLength)
+			return;
+		keypad.inputIndex = 0;
+		if (keypad.ServerIsInputPasswordValid())
+		{
+			keypad.isUnlocked = true;
+			keypad.sfxSuccess?.Play();
+			keypad.targetInteracitonValidator?.Unlock();
+			keypad.interactionCompleted?.Invoke(null);
+		}
+		else
+		{
+			keypad.sfxFail?.Play();
+			keypad.interactionFailed?.Invoke(null);
+		}
+	}
 
 	private static InteractableDoorLockChain Chain(IntPtr self) => Il2CppObjectPool.Get<InteractableDoorLockChain>(self);
 
