@@ -69,9 +69,7 @@ public static class Clicks
                 Press("Start Game");
                 break;
             case "menu":
-                // Escape opens the in-game menu through PlayerUIAntarctic's input listener, which is
-                // not built (see README, "Left out"): in its place the menu is toggled.
-                Object.FindObjectOfType<UIObjectInGameMenu>().Toggle();
+                PlayerUIAntarctic.Instance.OnShowInGameMenuInput();
                 break;
             default:
                 Console.Error.WriteLine($"Unknown click '{name}' (one of: {string.Join(", ", Names)})");

@@ -18,6 +18,7 @@ using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using DorteFen.Core.Players.Animation;
+using DorteFen.Core.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using FMODUnity;
@@ -84,11 +85,12 @@ public static class Players
         return player;
     }
 
-    /// <summary>The player's HUD: in-game menu, ping (its icons are art, here blank), stamina and
-    /// notifications.</summary>
+    /// <summary>The player's HUD: the player UI with its in-game menu, ping (its icons are art, here
+    /// blank), stamina, notifications and input hint overlay.</summary>
     private static GameObject Hud(GameObject local)
     {
         var hud = Child(local, "Player UI");
+        var ui = hud.AddComponent<PlayerUIAntarctic>();
         var menu = Child(hud, "In-Game Menu").AddComponent<UIObjectInGameMenu>();
         menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
         var ping = Child(hud, "Ping").AddComponent<LocalPlayerPingUI>();
@@ -97,6 +99,10 @@ public static class Players
         ping.pingIconsSet = Enumerable.Range(0, 6).Select(_ => new Sprite(IL2CPP.NewObject(IntPtr.Zero))).ToArray();
         Child(hud, "Stamina").AddComponent<StaminaUIController>();
         Child(hud, "Notifications").AddComponent<NotificationUIController>();
+        var overlay = ui._InputHintOverlayUI_k__BackingField = Child(hud, "Input Hint Overlay").AddComponent<InputHintOverlayUI>();
+        overlay.inputHintUI = Child(overlay.gameObject, "Input Hint").AddComponent<InputHintUIObject>();
+        overlay.inputHintUI.inputText = Child(overlay.inputHintUI.gameObject, "Text").AddComponent<TMP_Text>();
+        overlay.inputHintUI.inputGlyphImage = Child(overlay.inputHintUI.gameObject, "Glyph").AddComponent<Image>();
         return local;
     }
 

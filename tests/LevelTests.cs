@@ -133,8 +133,16 @@ public class LevelTests
         finally
         {
             PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, "");
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
+    }
+
+    /// <summary>Ends the boot and unloads the level, so that no later test finds its objects.</summary>
+    private static void EndLevel()
+    {
+        CoreStartTests.EndBoot();
+        SceneManager.RegisterScene("Empty", () => { });
+        SceneManager.LoadScene("Empty");
     }
 
     /// <summary>Boots, hosts and starts the host's level, as the start's default run does.</summary>
@@ -177,7 +185,7 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -217,7 +225,7 @@ public class LevelTests
         {
             IL2CPP.SetMethodBody(setBool, null);
             Object.DestroyImmediate(other);
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -241,7 +249,7 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -261,7 +269,7 @@ public class LevelTests
         finally
         {
             IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", null);
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -279,7 +287,7 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
