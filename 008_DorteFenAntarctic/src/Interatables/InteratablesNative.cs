@@ -9,10 +9,27 @@
 //   fireSoundMaxIntensityValue.
 // - InteractableDeicerObjectsController: all its interactions are completed once each of its
 //   de-icer objects is de-iced.
+// - InteractableKeycardScanner: from its Start it locks its target's validator; a player who
+//   interacts with the locked scanner holding a keycard with access is granted access and the scanner
+//   unlocks after its unlock delay (unlocked is raised), else access is denied; once every scanner of
+//   its group (or the scanner alone) is unlocked, its target's validator unlocks.
+// - Chain locks: a LockDoorCustomHandler set to lock on start locks its door's chain (facing its
+//   lock direction) and its latch; a chain takes the gateway above it, and locked it is the
+//   gateway's lock object, so the gateway is locked while the chain is; a blowtorch cut of the chain
+//   (the lock object of the chain above it) destroys the lock with its force, and the gateway is
+//   free.
+// - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
+//   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
+//   list as an entry for that note (Init hands the entry its list and its note), unless the list
+//   holds one already.
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Core.Players;
+using DorteFen.Core.Interactions.Gateways;
+using DorteFen.Antarctic.Players.Tablet.Notes;
 
 namespace DorteFen.Antarctic.Interatables;
 
@@ -48,9 +65,127 @@ internal static unsafe class InteratablesNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateFire(Fire(self))));
 		IL2CPP.SetMethodBody(typeof(InteractableDeicerObjectsController), "NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0", (self, a) =>
 			Box(Il2CppObjectPool.Get<InteractableDeicerObjectsController>(self).deicerObjects.All(deicerObject => deicerObject.IsDeicingCompleted)));
+		var k = typeof(InteractableKeycardScanner);
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() => Scanner(self).targetInteracitonValidator?.AddLock(new IInteractionLock(self))));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInteract_Public_Virtual_Void_IInteractionSender_Single_NetworkReader_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			var player = Il2CppObjectPool.Get<Player>((IntPtr)a[0]);
+			if (scanner.LockState != InteractableKeycardScanner.ELockState.Locked)
+				return;
+			if (scanner.IsItemValidToInteract(player?.Inventory.SelectedItem, scanner.keycardsWithAccess))
+				scanner.OnValidInteraction();
+			else
+				scanner.OnInvalidInteraction();
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsItemValidToInteract_Protected_Boolean_InventoryItem_Il2CppReferenceArray_1_InventoryItemSO_0", (self, a) =>
+		{
+			var item = Il2CppObjectPool.Get<DorteFen.Core.Inventory.InventoryItem>((IntPtr)a[0]);
+			var validItems = Il2CppObjectPool.Get<Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>>((IntPtr)a[1]);
+			return Box(item != null && validItems != null && validItems.Any(valid => valid == item.Item));
+		});
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnValidInteraction_Private_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			scanner.accessGrantedEventEmitter?.Play();
+			scanner.StartCoroutine(UnlockAfterDelay(scanner));
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInvalidInteraction_Private_Void_0", (self, a) => Void(() => Scanner(self).accessDeniedEventEmitter?.Play()));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Unlock_Public_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			scanner._LockState_k__BackingField = InteractableKeycardScanner.ELockState.Unlocked;
+			scanner.unlocked?.Invoke();
+			scanner.OnUnlocked();
+		}));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_get_LockState_Public_get_ELockState_0", (self, a) => Box(Scanner(self)._LockState_k__BackingField));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Scanner(self).LockState == InteractableKeycardScanner.ELockState.Unlocked));
+		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnUnlocked_Public_Virtual_Final_New_Void_0", (self, a) => Void(() =>
+		{
+			var scanner = Scanner(self);
+			var group = scanner.scannerGroup?._Scanners_k__BackingField;
+			if (group == null || group.All(other => other.IsUnlocked()))
+				scanner.targetInteracitonValidator?.Unlock();
+		}));
+		var h = typeof(LockDoorCustomHandler);
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() =>
+		{
+			var handler = Il2CppObjectPool.Get<LockDoorCustomHandler>(self);
+			if (handler.lockOnStart)
+				handler.Lock();
+		}));
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Lock_Public_Void_0", (self, a) => Void(() =>
+		{
+			var handler = Il2CppObjectPool.Get<LockDoorCustomHandler>(self);
+			handler.doorLockChain?.LockCustom(handler.transform.TransformDirection(handler.chainLockLocalDirection));
+			handler.doorLatch?.LockCustom();
+		}));
+		var c = typeof(InteractableDoorLockChain);
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_get_Gateway_Public_get_InteractableGateway_0", (self, a) =>
+		{
+			var chain = Chain(self);
+			if (chain._Gateway_k__BackingField == null)
+				chain._Gateway_k__BackingField = chain.GetComponentInParent<InteractableGateway>();
+			return IL2CPP.Il2CppObjectBaseToPtr(chain._Gateway_k__BackingField);
+		});
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_LockCustom_Public_Void_Vector3_0", (self, a) => Void(() =>
+		{
+			Chain(self).isLocked = true;
+			Chain(self).Gateway?.SetLockObject(new IGatewayLockObject(self));
+		}));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Chain(self).isLocked));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_OnLockDestroyed_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0", (self, a) => Void(() => Chain(self).isLocked = false));
+		IL2CPP.SetMethodBody(typeof(IGatewayLockObject), "NativeMethodInfoPtr_IsLocked_Public_Abstract_Virtual_New_Boolean_0", (self, a) => Box(Chain(self).IsLocked()));
+		var b = typeof(InteractableBlowtorchDoorLockChain);
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_Awake_Private_Void_0", (self, a) => Void(() =>
+		{
+			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
+			cuttable.lockObject = new IGatewayLockObject(IL2CPP.Il2CppObjectBaseToPtr(cuttable.GetComponentInParent<InteractableDoorLockChain>()));
+		}));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_OnCuttingCompleted_Protected_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
+			Chain(cuttable.lockObject.Pointer).OnLockDestroyed(null, cuttable.destroyLockForce, true);
+		}));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletController), "NativeMethodInfoPtr_get_ObjectiveTablet_Public_get_PlayerObjectiveTablet_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTabletController>(self)._ObjectiveTablet_k__BackingField));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTablet), "NativeMethodInfoPtr_get_NotesTab_Public_get_PlayerObjectiveTabletNotesTab_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<PlayerObjectiveTablet>(self)._NotesTab_k__BackingField));
+		IL2CPP.SetMethodBody(typeof(PlayerObjectiveTabletNotesTab), "NativeMethodInfoPtr_AddNote_Public_Void_NotesTabNoteObject_0", (self, a) => Void(() =>
+			AddNote(Il2CppObjectPool.Get<PlayerObjectiveTabletNotesTab>(self).notesList, Il2CppObjectPool.Get<NotesTabNoteObject>((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(typeof(NotesTabNoteObject), "NativeMethodInfoPtr_get_ID_Public_get_UInt16_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<NotesTabNoteObject>(self)._ID_k__BackingField));
+		var n = typeof(NotesTabUINotesListElementNote);
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_Init_Public_Void_NotesTabUINotesList_NotesTabNoteObject_0", (self, a) => Void(() =>
+		{
+			var entry = Il2CppObjectPool.Get<NotesTabUINotesListElementNote>(self);
+			entry.list = Il2CppObjectPool.Get<NotesTabUINotesList>((IntPtr)a[0]);
+			entry._Note_k__BackingField = Il2CppObjectPool.Get<NotesTabNoteObject>((IntPtr)a[1]);
+		}));
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_get_Note_Public_get_NotesTabNoteObject_0", (self, a) =>
+			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<NotesTabUINotesListElementNote>(self)._Note_k__BackingField));
 	}
 
 	private static InteractableFire Fire(IntPtr self) => Il2CppObjectPool.Get<InteractableFire>(self);
+
+	private static InteractableDoorLockChain Chain(IntPtr self) => Il2CppObjectPool.Get<InteractableDoorLockChain>(self);
+
+	private static InteractableKeycardScanner Scanner(IntPtr self) => Il2CppObjectPool.Get<InteractableKeycardScanner>(self);
+
+	private static System.Collections.IEnumerator UnlockAfterDelay(InteractableKeycardScanner scanner)
+	{
+		yield return new WaitForSeconds(scanner.unlockDelay);
+		scanner.Unlock();
+	}
+
+	private static void AddNote(NotesTabUINotesList list, NotesTabNoteObject note)
+	{
+		if (list.GetComponentsInChildren<NotesTabUINotesListElementNote>(true).Any(entry => entry.Note == note))
+			return;
+		var entry = new GameObject(note.name).AddComponent<NotesTabUINotesListElementNote>();
+		entry.transform.SetParent(list.transform);
+		entry.Init(list, note);
+	}
 
 	private static void UpdateFire(InteractableFire fire)
 	{
@@ -64,10 +199,10 @@ internal static unsafe class InteratablesNative
 			fire.fireSound.SetParameter(fire.fireSoundIntensityParameterName, fire.fireSoundIntensityParameterCurve.Evaluate(extinguished) * fire.fireSoundMaxIntensityValue);
 	}
 
-	private static IntPtr Box(bool value)
+	private static IntPtr Box<T>(T value) where T : unmanaged
 	{
 		var box = IL2CPP.NewObject(IntPtr.Zero);
-		*(bool*)IL2CPP.il2cpp_object_unbox(box) = value;
+		*(T*)IL2CPP.il2cpp_object_unbox(box) = value;
 		return box;
 	}
 
