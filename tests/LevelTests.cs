@@ -9,6 +9,7 @@ using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.Misc;
 using DorteFen.Antarctic.Objectives;
 using DorteFen.Antarctic.Systems.CCTV;
+using DorteFen.Antarctic.Systems.Intercom;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Core;
@@ -132,8 +133,16 @@ public class LevelTests
         finally
         {
             PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, "");
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
+    }
+
+    /// <summary>Ends the boot and unloads the level, so that no later test finds its objects.</summary>
+    private static void EndLevel()
+    {
+        CoreStartTests.EndBoot();
+        SceneManager.RegisterScene("Empty", () => { });
+        SceneManager.LoadScene("Empty");
     }
 
     /// <summary>Boots, hosts and starts the host's level, as the start's default run does.</summary>
@@ -176,7 +185,47 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
+        }
+    }
+
+    [Fact]
+    public unsafe void IntercomSpeakerIsSetByItsInteractionAnimatesAndIsResetWhenAnotherTakesIt()
+    {
+        var bools = new List<string>();
+        var setBool = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.String", "System.Boolean");
+        IL2CPP.SetMethodBody(setBool, (_, a) => { bools.Add(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) + " " + *(bool*)a[1]); return IntPtr.Zero; });
+        LoadLevel();
+        var other = new GameObject("Other Player");
+        try
+        {
+            var intercom = IntercomController.Instance;
+            var interactable = intercom.GetComponent<IntercomInteractable>();
+            var player = PlayerAntarctic.Local;
+            interactable.OnInteract(player, 0f, null);
+            Assert.True(IntercomController.IsLocalPlayerSpeaking());
+            // The speaker steps up to the intercom, its controls off for half the animation.
+            Assert.Equal(new[] { "Intercom True" }, bools);
+            Assert.Equal(intercom.playerAnimationPosition.position, player.transform.position);
+            Assert.False(player.GetComponentInChildren<DorteFen.Core.Players.PlayerController>().enabled);
+            EngineLoop.Run(70);
+            Assert.True(player.GetComponentInChildren<DorteFen.Core.Players.PlayerController>().enabled);
+            Assert.False(intercom.isPlayingAnimation);
+            Assert.Same(player, intercom.VoiceHandler.SpeakingPlayer);
+
+            // Another player takes the intercom: the local client resets the speaker.
+            other.SetActive(false);
+            var remote = other.AddComponent<PlayerAntarctic>();
+            interactable.OnInteract(remote, 0f, null);
+            Assert.Same(remote, intercom.VoiceHandler.SpeakingPlayer);
+            EngineLoop.RunFrame();
+            Assert.Null(intercom.VoiceHandler.SpeakingPlayer);
+        }
+        finally
+        {
+            IL2CPP.SetMethodBody(setBool, null);
+            Object.DestroyImmediate(other);
+            EndLevel();
         }
     }
 
@@ -200,7 +249,7 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -220,7 +269,7 @@ public class LevelTests
         finally
         {
             IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", null);
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
@@ -238,7 +287,7 @@ public class LevelTests
         }
         finally
         {
-            CoreStartTests.EndBoot();
+            EndLevel();
         }
     }
 
