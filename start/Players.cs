@@ -3,12 +3,17 @@
 // code, which is not here, so in its place the level's server hands the host's connection its
 // player through Mirror's own AddPlayerForConnection, and the player's own start callbacks set it
 // up. The player is the level's, PlayerAntarctic, with Core's components and the level's own
-// (health, freeze, trip, vehicle seats, audio occlusion, body light). The prefab is an asset, so this names its objects and components and the references it sets.
+// (controller, animation, interaction animations, health, freeze, trip, crawling, position, noise
+// meter, reverb, breathing and panic voice, vehicle seats, audio occlusion, body light, tablet). The prefab is an asset, so this names its objects and components and the references it sets.
 // Its local objects (shown only for the local player) hold the player's HUD.
 using System.Reflection;
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.NoiseMeter;
 using DorteFen.Antarctic.Players;
+using DorteFen.Antarctic.Players.Animation;
 using DorteFen.Antarctic.Players.Misc;
+using DorteFen.Antarctic.Players.Tablet;
+using DorteFen.Antarctic.Players.Tablet.Notes;
 using DorteFen.Antarctic.UI;
 using DorteFen.Antarctic.UI.Notifications;
 using DorteFen.Core.Audio;
@@ -39,6 +44,7 @@ public static class Players
         Set(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
         Set(body, "<HandItemsParent>k__BackingField", Child(body.gameObject, "Hand").transform);
         Set(body, "<LookDirectionPivots>k__BackingField", new Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
+        Set(body, "<SpectateTarget>k__BackingField", body.gameObject.AddComponent<SpectateTarget>());
         var go = new GameObject("Player");
         go.SetActive(false);
         go.transform.position = position;
@@ -52,10 +58,19 @@ public static class Players
         Set(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
         go.AddComponent<CharacterController>();
         Child(go, "Inventory").AddComponent<PlayerInventory>();
-        var controller = Child(go, "Controller").AddComponent<PlayerController>();
+        var controller = Child(go, "Controller").AddComponent<PlayerControllerAntarctic>();
         controller.inputData = new PlayerController.InputData();
         controller.runSpeed = 4f;
-        Child(go, "Animation").AddComponent<AnimationHandler>();
+        var animation = Child(go, "Animation").AddComponent<AnimationHandlerAntarctic>();
+        animation.crawlingParameterName = "Crawling";
+        animation.killAnimationPositionFix = go.AddComponent<PlayerKillAnimationPositionFix>();
+        go.AddComponent<PlayerInteractionAnimations>();
+        Child(go, "Crawling").AddComponent<PlayerCrawlingDetector>().player = player;
+        Child(go, "Position").AddComponent<PlayerPositionData>();
+        Child(go, "Noise Meter").AddComponent<PlayerNoiseMeter>();
+        Child(go, "Reverb").AddComponent<FmodReverbController>();
+        AudioBehaviour(Child(go, "Audio Behaviour"), player);
+        Tablet(Child(go, "Tablet"));
         var collider = Child(go, "Collider").AddComponent<PlayerCollider>();
         collider.player = player;
         collider.capsuleCollider = collider.gameObject.AddComponent<CapsuleCollider>();
@@ -104,6 +119,26 @@ public static class Players
         overlay.inputHintUI.inputText = Child(overlay.inputHintUI.gameObject, "Text").AddComponent<TMP_Text>();
         overlay.inputHintUI.inputGlyphImage = Child(overlay.inputHintUI.gameObject, "Glyph").AddComponent<Image>();
         return local;
+    }
+
+    /// <summary>The player's breathing and panic voice: the freezing sound and one sound a state
+    /// (every state but the default), each with its emitter.</summary>
+    private static void AudioBehaviour(GameObject go, PlayerAntarctic player)
+    {
+        var audio = go.AddComponent<PlayerAudioBehaviourController>();
+        audio.player = player;
+        audio.freezingSound = go.AddComponent<StudioEventEmitter>();
+        audio.stateConfigs = Enum.GetValues<EPlayerAudioBehaviourState>().Skip(1)
+            .Select(_ => new PlayerAudioBehaviourController.StateConfig { priority = 1, emitters = new[] { go.AddComponent<StudioEventEmitter>() } })
+            .ToArray();
+    }
+
+    /// <summary>The objective tablet the player holds, with its notes tab and the tab's notes list.</summary>
+    private static void Tablet(GameObject go)
+    {
+        var tablet = go.AddComponent<PlayerObjectiveTabletController>()._ObjectiveTablet_k__BackingField = go.AddComponent<PlayerObjectiveTablet>();
+        var notes = tablet._NotesTab_k__BackingField = Child(go, "Notes").AddComponent<PlayerObjectiveTabletNotesTab>();
+        notes.notesList = Child(notes.gameObject, "Notes List").AddComponent<NotesTabUINotesList>();
     }
 
     /// <summary>Sets a serialized field (declared by the component's class or a base), as the prefab does.</summary>

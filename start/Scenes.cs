@@ -16,6 +16,7 @@ using DorteFen.Antarctic.Systems.Intercom;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
 using DorteFen.Antarctic.UI;
 using DorteFen.Antarctic.UI.Notifications;
+using DorteFen.Antarctic.Weather;
 using DorteFen.Core;
 using DorteFen.Core.Inputs;
 using DorteFen.Core.Interactions.Light;
@@ -59,7 +60,8 @@ public static class Scenes
     /// the game's Global (GlobalAntarctic) with the objects its fields name (the global UI, the
     /// scene loader with its loading screen, the collectibles manager, the input handler, the audio
     /// fade, which fades the sound in as the lobby and each level load), the network manager with
-    /// its Steam transport, the Steam join callbacks and the cursor controller.</summary>
+    /// its Steam transport, the Steam join callbacks, the cursor controller and the reset of FMOD's
+    /// global parameters on each scene change.</summary>
     private static void Persistent()
     {
         var root = new GameObject("Global");
@@ -81,6 +83,7 @@ public static class Scenes
         global.globalUI = Child(root, "Global UI").AddComponent<GlobalUI>();
         global.globalUI.fadeImage = Child(global.globalUI.gameObject, "Fade", active: false).AddComponent<Image>();
         Child(root, "Cursor").AddComponent<CursorController>();
+        root.AddComponent<FmodGlobalParametersResetHandler>();
         root.SetActive(true);
         SettingsScreen.Build(global.globalUI.gameObject);
     }
@@ -181,7 +184,8 @@ public static class Scenes
 
     /// <summary>A level, which the server loads when the host starts it: the map generator, the
     /// cloth collision controller, the objective manager, the playtest recording, the player list,
-    /// a CCTV camera with its screen, the post-processing volume with its vignette and the AI
+    /// a CCTV camera with its screen, the post-processing volume with its vignette, the weather that
+    /// follows the local player, the listener's FMOD parameters and the AI
     /// spawning manager with its spawn points and monster prefabs. Once its networked objects are
     /// spawned, the host's player is spawned in it.</summary>
     private static void Level()
@@ -205,6 +209,10 @@ public static class Scenes
         volume.GetComponent<Volume>().profile.components.Add(ScriptableObject.CreateInstance<Vignette>());
         volume.AddComponent<VignetteController>();
         volume.SetActive(true);
+        var weather = new GameObject("Weather Follow");
+        weather.AddComponent<NetworkIdentity>();
+        weather.AddComponent<WeatherFollowController>().weatherFollowObject = new GameObject("Weather").AddComponent<WeatherFollowObject>();
+        new GameObject("FMOD Listener Parameters").AddComponent<FmodListenerGlobalParametersController>();
         DevTools();
         // The server spawns the level's networked objects, the monsters' spawning manager and the
         // host's player; a client is sent them.

@@ -157,7 +157,7 @@ public class LevelTests
     }
 
     [Fact]
-    public void LevelComesUpWithTheLocalPlayerAndItsHudMonstersSpawnAwayFromItAndItsEscapeEndsTheRound()
+    public void LevelComesUpWithTheLocalPlayerItsHudAndWeatherMonstersSpawnAwayFromItAndItsEscapeEndsTheRound()
     {
         PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
         LoadLevel();
@@ -167,6 +167,10 @@ public class LevelTests
             var player = PlayerAntarctic.Local;
             Assert.True(player != null && player.isLocalPlayer);
             Assert.Same(player.gameObject, NetworkClient.localPlayer.gameObject);
+            // Its controller is the level's (the crawl state is read through it), and it holds its
+            // tablet, where picked-up notes go.
+            Assert.NotNull(player.PlayerController);
+            Assert.NotNull(player.ObjectiveTabletController.ObjectiveTablet.NotesTab.notesList);
             // The HUD comes with the local player: the host's ping reads 0 ms, the best icon.
             var ping = player.GetComponentInChildren<LocalPlayerPingUI>();
             EngineLoop.Run(40);
@@ -177,6 +181,10 @@ public class LevelTests
             EngineLoop.Run(400);
             var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
             Assert.True(Vector3.Distance(monster.transform.position, player.transform.position) >= 15f);
+            // The weather follows the local player (its body's spectate target).
+            player.transform.position = new Vector3(3f, 0f, 4f);
+            EngineLoop.RunFrame();
+            Assert.Equal(player.transform.position, Object.FindObjectOfType<DorteFen.Antarctic.Weather.WeatherFollowObject>().transform.position);
             // The only player escapes: the round ends and the server takes the host back to the lobby.
             Assert.True(EscapeController.TryGetInstance(out var escape));
             escape.OnPlayerEscaped(player);
