@@ -171,6 +171,9 @@ public class LevelTests
             // tablet, where picked-up notes go.
             Assert.NotNull(player.PlayerController);
             Assert.NotNull(player.ObjectiveTabletController.ObjectiveTablet.NotesTab.notesList);
+            // A defibrillator's jolt plays its sound through the player's audio behaviour.
+            player.RpcDoDefibbingEffects();
+            Assert.Equal(DorteFen.Antarctic.Audio.EPlayerAudioBehaviourState.Defibrillator_Jolting, player.AudioBehaviourController.CurrentState);
             // The HUD comes with the local player: the host's ping reads 0 ms, the best icon.
             var ping = player.GetComponentInChildren<LocalPlayerPingUI>();
             EngineLoop.Run(40);
