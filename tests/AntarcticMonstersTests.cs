@@ -166,11 +166,13 @@ public class AntarcticMonstersTests
     }
 
     [Fact]
-    public unsafe void MonsterTracksItsMapZoneAndVelocity()
+    public unsafe void MonsterTracksItsMapZoneAndVelocityAndKnowsWhenItIsInTunnels()
     {
+        var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
         var room = new GameObject("Room").AddComponent<MapZone>();
         var roomFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+        var inTunnelsBools = new List<bool>();
         // The map's own native code: its zones manager is up, and the room covers x below 1.5.
         using var played = new Played()
             .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
@@ -184,17 +186,28 @@ public class AntarcticMonstersTests
                 *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
                 return Boxed(inside);
             })
-            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag));
+            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
+            .Play(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.Int32", "System.Boolean"), (_, a) =>
+            {
+                inTunnelsBools.Add(*(bool*)a[1]);
+                return IntPtr.Zero;
+            });
         var go = new GameObject("Monster");
         try
         {
             go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
             var data = go.AddComponent<MonsterPositionData>();
             data.updateInterval = 0.1f;
             data.velocityEstimator = new VelocityEstimator { velocitySamples = 30, fixedFramesPerSample = 1, velocityMultiplier = 1f };
             var changes = new List<(MapZone, MapZone)>();
             data.add_ActiveMapZoneChanged((System.Action<MapZone, MapZone>)((from, to) => changes.Add((from, to))));
+            go.AddComponent<MonsterAntarctic>();
+            new GameObject("Body").AddComponent<Animator>().transform.SetParent(go.transform);
+            var tunnels = go.AddComponent<MonsterTunnelMovementController>();
+            tunnels.tunnelZonesFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 12 } };
             go.SetActive(true);
+            NetworkServer.Spawn(go);
 
             // The zone is looked up every updateInterval.
             EngineLoop.Run(4);
@@ -204,6 +217,10 @@ public class AntarcticMonstersTests
             Assert.Same(room, data.ActiveZone);
             Assert.False(data.IsOutside);
             Assert.Equal(4ul, data.ActiveZoneType.value.S0);
+            // The room is a tunnel: the monster is in tunnels, and its animator is told so once.
+            EngineLoop.Run(2);
+            Assert.True(tunnels.IsInTunnels);
+            Assert.Equal(new[] { true }, inTunnelsBools);
 
             // Walking out at 3 units a second, the monster leaves the room and is outside.
             for (var frame = 0; frame < 60; frame++)
@@ -215,11 +232,12 @@ public class AntarcticMonstersTests
             Assert.True(data.IsOutside);
             Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
             Assert.InRange(data.Velocity.x, 2.8f, 3.2f);
+            Assert.False(tunnels.IsInTunnels);
+            Assert.Equal(new[] { true, false }, inTunnelsBools);
         }
         finally
         {
-            foreach (var o in new[] { go, zones.gameObject, room.gameObject })
-                UnityEngine.Object.DestroyImmediate(o);
+            Stop(manager, go, zones.gameObject, room.gameObject);
         }
     }
 

@@ -14,10 +14,19 @@
 //   on to the player and follows them each late update at its head offsets; detached, it lets go.
 // - StunMonster (task): takes its monster on awake, stuns it with its shared config and succeeds
 //   when the stun took.
+// - MonsterAntarctic keeps its MonsterPositionData from OnStartServer. MonsterTunnelMovementController
+//   takes its monster, animator and the in-tunnels parameter's id when it starts on a client; each
+//   fixed step on the server the monster is in tunnels while its zone's type shares a bit with
+//   tunnelZonesFlag, a synced state whose change sets the animator's in-tunnels bool.
+// - PlayerDetectionList keeps the time each player was last detected; AddPlayerToPlayerDetectionList
+//   (task) detects its player; WasAnyPlayerDetectedRecently (task) succeeds with the player detected
+//   last when that was within maxTimeSinceDetection; IsInTunnels (task) takes the monster's tunnel
+//   controller on awake and succeeds while the monster is in tunnels.
 using System.Runtime.CompilerServices;
 using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Tasks;
+using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core.Players;
@@ -75,7 +84,9 @@ internal static unsafe class AIAntarcticNative
 			monster.serverCapsuleCollider = monster.GetComponent<CapsuleCollider>();
 			if (monster.serverCapsuleCollider != null)
 				monster.serverDefaultColliderRadius = monster.serverCapsuleCollider.radius;
+			monster._MonsterPositionData_k__BackingField = monster.GetComponent<MonsterPositionData>();
 		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_MonsterPositionData_Public_get_MonsterPositionData_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Monster(self)._MonsterPositionData_k__BackingField));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_IsStunned_Public_get_Boolean_0", (self, a) => Box(Monster(self).isStunned));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_NetworkisStunned_Public_get_Boolean_0", (self, a) => Box(Monster(self).isStunned));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_CanBeStunned_Protected_Virtual_New_Boolean_0", (self, a) => Box(!Monster(self).isStunned));
@@ -137,7 +148,63 @@ internal static unsafe class AIAntarcticNative
 			var task = Il2CppObjectPool.Get<StunMonster>(self);
 			return Box(task.monster.ServerStunMonster(task.stunConfig.Value) ? TaskStatus.Success : TaskStatus.Failure);
 		});
+
+		var t = typeof(MonsterTunnelMovementController);
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0", (self, a) => Void(() =>
+		{
+			var tunnels = Tunnels(self);
+			tunnels.monster = tunnels.GetComponent<MonsterAntarctic>();
+			tunnels.animator = tunnels.GetComponentInChildren<Animator>();
+			tunnels.animatorInTunnelsParameterID = Animator.StringToHash(tunnels.animatorInTunnelsParameterName);
+		}));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_FixedUpdate_Private_Void_0", (self, a) => Void(() =>
+		{
+			var tunnels = Tunnels(self);
+			if (!tunnels.isServer || tunnels.monster?.MonsterPositionData == null)
+				return;
+			var inTunnels = tunnels.monster.MonsterPositionData.ActiveZoneType.HasFlag(tunnels.tunnelZonesFlag);
+			if (inTunnels == tunnels.isInTunnels)
+				return;
+			tunnels.isInTunnels = inTunnels;
+			tunnels.animator?.SetBool(tunnels.animatorInTunnelsParameterID, inTunnels);
+		}));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_IsInTunnels_Public_get_Boolean_0", (self, a) => Box(Tunnels(self).isInTunnels));
+		IL2CPP.SetMethodBody(t, "NativeMethodInfoPtr_get_NetworkisInTunnels_Public_get_Boolean_0", (self, a) => Box(Tunnels(self).isInTunnels));
+
+		var l = typeof(PlayerDetectionList);
+		IL2CPP.SetMethodBody(l, "NativeMethodInfoPtr__ctor_Public_Void_0", (self, a) => Void(() =>
+			Il2CppObjectPool.Get<PlayerDetectionList>(self).detectedPlayers = new Il2CppSystem.Collections.Generic.Dictionary<Player, float>()));
+		IL2CPP.SetMethodBody(l, "NativeMethodInfoPtr_OnPlayerDetected_Public_Void_Player_0", (self, a) => Void(() =>
+			Il2CppObjectPool.Get<PlayerDetectionList>(self).detectedPlayers[Player((IntPtr)a[0])] = Time.time));
+		IL2CPP.SetMethodBody(l, "NativeMethodInfoPtr_GetTimeSinceLastPlayerDetection_Public_Single_Player_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<PlayerDetectionList>(self).detectedPlayers.TryGetValue(Player((IntPtr)a[0]), out var time) ? Time.time - time : float.MaxValue));
+		IL2CPP.SetMethodBody(typeof(AddPlayerToPlayerDetectionList), "NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0", (self, a) =>
+		{
+			var task = Il2CppObjectPool.Get<AddPlayerToPlayerDetectionList>(self);
+			task.playerDetectionList.Value.OnPlayerDetected(task.player.Value);
+			return Box(TaskStatus.Success);
+		});
+		IL2CPP.SetMethodBody(typeof(WasAnyPlayerDetectedRecently), "NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0", (self, a) =>
+		{
+			var task = Il2CppObjectPool.Get<WasAnyPlayerDetectedRecently>(self);
+			var list = task.playerDetectionList.Value;
+			var last = list.detectedPlayers.Keys.OrderBy(list.GetTimeSinceLastPlayerDetection).FirstOrDefault();
+			if (last == null || list.GetTimeSinceLastPlayerDetection(last) > task.maxTimeSinceDetection.Value)
+				return Box(TaskStatus.Failure);
+			task.outPlayer.Value = last;
+			return Box(TaskStatus.Success);
+		});
+		var i = typeof(IsInTunnels);
+		IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_OnAwake", (self, a) => Void(() =>
+		{
+			var task = Il2CppObjectPool.Get<IsInTunnels>(self);
+			task.tunnelMovementController = task.GetComponent<MonsterTunnelMovementController>();
+		}));
+		IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_OnUpdate", (self, a) =>
+			Box(Il2CppObjectPool.Get<IsInTunnels>(self).tunnelMovementController.IsInTunnels ? TaskStatus.Success : TaskStatus.Failure));
 	}
+
+	private static MonsterTunnelMovementController Tunnels(IntPtr self) => Il2CppObjectPool.Get<MonsterTunnelMovementController>(self);
 
 	private static MonsterPositionData PositionData(IntPtr self) => Il2CppObjectPool.Get<MonsterPositionData>(self);
 
