@@ -8,11 +8,13 @@ using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Feral;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
+using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
+using DorteFen.Core.AI.Variables;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using FMODUnity;
@@ -162,6 +164,53 @@ public class AntarcticMonstersTests
         finally
         {
             UnityEngine.Object.DestroyImmediate(monster);
+        }
+    }
+
+    [Fact]
+    public void MonstersTreeDetectsAPlayerRemembersThemForAWhileAndKnowsItIsInTunnels()
+    {
+        var manager = StartHost();
+        var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
+        var room = new GameObject("Tunnel").AddComponent<MapZone>();
+        using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } });
+        var player = LevelPlayer(new Vector3(5f, 0f, 0f));
+        var go = new GameObject("Monster");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            go.AddComponent<MonsterPositionData>().updateInterval = 0.1f;
+            go.AddComponent<MonsterAntarctic>();
+            go.AddComponent<MonsterTunnelMovementController>().tunnelZonesFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+            // The monster has been in the tunnel for ten seconds when it meets the player.
+            EngineLoop.Run(600);
+
+            var detected = new SharedPlayerDetectionList { Value = new PlayerDetectionList() };
+            var seen = new SharedPlayer();
+            BehaviorTree Tree(params Task[] tasks)
+            {
+                var tree = go.AddComponent<BehaviorTree>();
+                foreach (var task in tasks)
+                    tree.AddTask(task);
+                EngineLoop.Run(tasks.Length + 2);
+                return tree;
+            }
+            WasAnyPlayerDetectedRecently Recently() => new() { playerDetectionList = detected, maxTimeSinceDetection = new SharedFloat { Value = 5f }, outPlayer = seen };
+            var tree = Tree(new AddPlayerToPlayerDetectionList { playerDetectionList = detected, player = new SharedPlayer { Value = player } }, Recently(), new IsInTunnels());
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+            Assert.Same(player, seen.Value);
+            // Five seconds later the player is forgotten.
+            seen.Value = null;
+            EngineLoop.Run(300);
+            Assert.Equal(TaskStatus.Failure, Tree(Recently()).ExecutionStatus);
+            Assert.Null(seen.Value);
+        }
+        finally
+        {
+            Stop(manager, go, zones.gameObject, room.gameObject);
         }
     }
 
