@@ -236,6 +236,8 @@ public class AntarcticMonstersTests
                 return Boxed(inside);
             })
             .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
+            .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaPosition", (_, _) => Boxed(new Vector3(3f / 60f, 0f, 0f)))
+            .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaRotation", (_, _) => Boxed(Quaternion.identity))
             .Play(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.Int32", "System.Boolean"), (_, a) =>
             {
                 inTunnelsBools.Add(*(bool*)a[1]);
@@ -252,7 +254,10 @@ public class AntarcticMonstersTests
             var changes = new List<(MapZone, MapZone)>();
             data.add_ActiveMapZoneChanged((System.Action<MapZone, MapZone>)((from, to) => changes.Add((from, to))));
             go.AddComponent<MonsterAntarctic>();
-            new GameObject("Body").AddComponent<Animator>().transform.SetParent(go.transform);
+            var body = new GameObject("Body");
+            body.transform.SetParent(go.transform);
+            body.AddComponent<Animator>();
+            var rootMotion = body.AddComponent<MonsterRootMotionHandler>();
             var tunnels = go.AddComponent<MonsterTunnelMovementController>();
             tunnels.tunnelZonesFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 12 } };
             go.SetActive(true);
@@ -271,18 +276,24 @@ public class AntarcticMonstersTests
             Assert.True(tunnels.IsInTunnels);
             Assert.Equal(new[] { true }, inTunnelsBools);
 
-            // Walking out at 3 units a second, the monster leaves the room and is outside.
+            // Walking out at 3 units a second by its animation's root motion (the engine's animation
+            // moves it each frame), the monster leaves the room and is outside.
             for (var frame = 0; frame < 60; frame++)
             {
-                go.transform.position += new Vector3(3f / 60f, 0f, 0f);
+                rootMotion.OnAnimatorMove();
                 EngineLoop.RunFrame();
             }
+            Assert.True(rootMotion.IsActive);
             Assert.Equal(((MapZone)room, (MapZone)null), changes.Last());
             Assert.True(data.IsOutside);
             Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
             Assert.InRange(data.Velocity.x, 2.8f, 3.2f);
             Assert.False(tunnels.IsInTunnels);
             Assert.Equal(new[] { true, false }, inTunnelsBools);
+            // With no animator move the monster stands, and its root motion is no longer active.
+            EngineLoop.Run(2);
+            Assert.Equal(3f, go.transform.position.x, 0.001f);
+            Assert.False(rootMotion.IsActive);
         }
         finally
         {

@@ -22,6 +22,10 @@
 //   (task) detects its player; WasAnyPlayerDetectedRecently (task) succeeds with the player detected
 //   last when that was within maxTimeSinceDetection; IsInTunnels (task) takes the monster's tunnel
 //   controller on awake and succeeds while the monster is in tunnels.
+// - MonsterRootMotionHandler (beside the monster's animator): enabled, it takes the animator and the
+//   monster above it; each animator move it keeps the animation's position and rotation deltas, and
+//   on the next update the monster is moved by them. It is active in the frame of an animator move
+//   and the next.
 using System.Runtime.CompilerServices;
 using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Antarctic.AI.Dave;
@@ -29,6 +33,7 @@ using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
+using DorteFen.Core.AI;
 using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
@@ -202,7 +207,35 @@ internal static unsafe class AIAntarcticNative
 		}));
 		IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_OnUpdate", (self, a) =>
 			Box(Il2CppObjectPool.Get<IsInTunnels>(self).tunnelMovementController.IsInTunnels ? TaskStatus.Success : TaskStatus.Failure));
+
+		var r = typeof(MonsterRootMotionHandler);
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_OnEnable_Private_Void_0", (self, a) => Void(() =>
+		{
+			var handler = RootMotion(self);
+			handler.animator = handler.GetComponent<Animator>();
+			handler.monster = handler.GetComponentInParent<Monster>();
+		}));
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0", (self, a) => Void(() =>
+		{
+			var handler = RootMotion(self);
+			handler.lastPositionDelta = handler.animator.deltaPosition;
+			handler.lastRotationDelta = handler.animator.deltaRotation;
+			handler.hasPendingMove = true;
+			handler.lastActiveFrame = Time.frameCount;
+		}));
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() =>
+		{
+			var handler = RootMotion(self);
+			if (!handler.hasPendingMove || handler.monster == null)
+				return;
+			handler.hasPendingMove = false;
+			var monster = handler.monster.transform;
+			monster.SetPositionAndRotation(monster.position + handler.lastPositionDelta, handler.lastRotationDelta * monster.rotation);
+		}));
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0", (self, a) => Box(Time.frameCount - RootMotion(self).lastActiveFrame <= 1));
 	}
+
+	private static MonsterRootMotionHandler RootMotion(IntPtr self) => Il2CppObjectPool.Get<MonsterRootMotionHandler>(self);
 
 	private static MonsterTunnelMovementController Tunnels(IntPtr self) => Il2CppObjectPool.Get<MonsterTunnelMovementController>(self);
 
