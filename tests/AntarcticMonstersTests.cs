@@ -15,6 +15,8 @@ using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.Interactions.Monsters;
+using DorteFen.Core.Map;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using FMODUnity;
@@ -168,7 +170,7 @@ public class AntarcticMonstersTests
     }
 
     [Fact]
-    public void MonstersTreeDetectsAPlayerRemembersThemForAWhileAndKnowsItIsInTunnels()
+    public void MonstersTreeDetectsAPlayerRemembersThemForAWhileAndKnowsTunnelsAndHidingSpots()
     {
         var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
@@ -199,9 +201,12 @@ public class AntarcticMonstersTests
                 return tree;
             }
             WasAnyPlayerDetectedRecently Recently() => new() { playerDetectionList = detected, maxTimeSinceDetection = new SharedFloat { Value = 5f }, outPlayer = seen };
-            var tree = Tree(new AddPlayerToPlayerDetectionList { playerDetectionList = detected, player = new SharedPlayer { Value = player } }, Recently(), new IsInTunnels());
+            IsHidingSpot Hiding(IMonsterInteractionReceiver receiver) => new() { interactionReceiver = new SharedIMonsterInteractionReceiver { Value = receiver } };
+            var tree = Tree(new AddPlayerToPlayerDetectionList { playerDetectionList = detected, player = new SharedPlayer { Value = player } }, Recently(), new IsInTunnels(),
+                Hiding(go.AddComponent<HidingSpotController>()));
             Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
             Assert.Same(player, seen.Value);
+            Assert.Equal(TaskStatus.Failure, Tree(Hiding(go.AddComponent<MonsterInteractableObstacle>())).ExecutionStatus);
             // Five seconds later the player is forgotten.
             seen.Value = null;
             EngineLoop.Run(300);

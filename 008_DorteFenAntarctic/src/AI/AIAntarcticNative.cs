@@ -21,7 +21,8 @@
 // - PlayerDetectionList keeps the time each player was last detected; AddPlayerToPlayerDetectionList
 //   (task) detects its player; WasAnyPlayerDetectedRecently (task) succeeds with the player detected
 //   last when that was within maxTimeSinceDetection; IsInTunnels (task) takes the monster's tunnel
-//   controller on awake and succeeds while the monster is in tunnels.
+//   controller on awake and succeeds while the monster is in tunnels; IsHidingSpot (task) succeeds
+//   when its interaction receiver is a hiding spot.
 // - MonsterRootMotionHandler (beside the monster's animator): enabled, it takes the animator and the
 //   monster above it; each animator move it keeps the animation's position and rotation deltas, and
 //   on the next update the monster is moved by them. It is active in the frame of an animator move
@@ -34,6 +35,7 @@ using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core.AI;
+using DorteFen.Core.Map;
 using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
 using Il2CppInterop.Runtime;
@@ -207,6 +209,8 @@ internal static unsafe class AIAntarcticNative
 		}));
 		IL2CPP.SetMethodBody(i, "NativeMethodInfoPtr_OnUpdate", (self, a) =>
 			Box(Il2CppObjectPool.Get<IsInTunnels>(self).tunnelMovementController.IsInTunnels ? TaskStatus.Success : TaskStatus.Failure));
+		IL2CPP.SetMethodBody(typeof(IsHidingSpot), "NativeMethodInfoPtr_OnUpdate", (self, a) =>
+			Box(Il2CppObjectPool.Get<IsHidingSpot>(self).interactionReceiver.Value is HidingSpotController ? TaskStatus.Success : TaskStatus.Failure));
 
 		var r = typeof(MonsterRootMotionHandler);
 		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_OnEnable_Private_Void_0", (self, a) => Void(() =>

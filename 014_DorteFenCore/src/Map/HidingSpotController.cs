@@ -15,7 +15,7 @@ namespace DorteFen.Core.Map;
 /// or forwards the call to the native method, so state is held natively and not in this managed
 /// object.
 /// </summary>
-public class HidingSpotController : UnityEngine.MonoBehaviour
+public class HidingSpotController : UnityEngine.MonoBehaviour, IMonsterInteractionReceiver
 {
 	/// <summary>
 	/// This struct is copied straight out of native memory by LastPlayerInteractionData and the
