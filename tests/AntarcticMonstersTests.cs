@@ -8,11 +8,15 @@ using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Feral;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
+using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
+using DorteFen.Core.AI.Variables;
+using DorteFen.Core.Interactions.Monsters;
+using DorteFen.Core.Map;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using FMODUnity;
@@ -166,11 +170,63 @@ public class AntarcticMonstersTests
     }
 
     [Fact]
-    public unsafe void MonsterTracksItsMapZoneAndVelocity()
+    public void MonstersTreeDetectsAPlayerRemembersThemForAWhileAndKnowsTunnelsAndHidingSpots()
     {
+        var manager = StartHost();
+        var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
+        var room = new GameObject("Tunnel").AddComponent<MapZone>();
+        using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } });
+        var player = LevelPlayer(new Vector3(5f, 0f, 0f));
+        var go = new GameObject("Monster");
+        try
+        {
+            go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
+            go.AddComponent<MonsterPositionData>().updateInterval = 0.1f;
+            go.AddComponent<MonsterAntarctic>();
+            go.AddComponent<MonsterTunnelMovementController>().tunnelZonesFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+            // The monster has been in the tunnel for ten seconds when it meets the player.
+            EngineLoop.Run(600);
+
+            var detected = new SharedPlayerDetectionList { Value = new PlayerDetectionList() };
+            var seen = new SharedPlayer();
+            BehaviorTree Tree(params Task[] tasks)
+            {
+                var tree = go.AddComponent<BehaviorTree>();
+                foreach (var task in tasks)
+                    tree.AddTask(task);
+                EngineLoop.Run(tasks.Length + 2);
+                return tree;
+            }
+            WasAnyPlayerDetectedRecently Recently() => new() { playerDetectionList = detected, maxTimeSinceDetection = new SharedFloat { Value = 5f }, outPlayer = seen };
+            IsHidingSpot Hiding(IMonsterInteractionReceiver receiver) => new() { interactionReceiver = new SharedIMonsterInteractionReceiver { Value = receiver } };
+            var tree = Tree(new AddPlayerToPlayerDetectionList { playerDetectionList = detected, player = new SharedPlayer { Value = player } }, Recently(), new IsInTunnels(),
+                Hiding(go.AddComponent<HidingSpotController>()));
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+            Assert.Same(player, seen.Value);
+            Assert.Equal(TaskStatus.Failure, Tree(Hiding(go.AddComponent<MonsterInteractableObstacle>())).ExecutionStatus);
+            // Five seconds later the player is forgotten.
+            seen.Value = null;
+            EngineLoop.Run(300);
+            Assert.Equal(TaskStatus.Failure, Tree(Recently()).ExecutionStatus);
+            Assert.Null(seen.Value);
+        }
+        finally
+        {
+            Stop(manager, go, zones.gameObject, room.gameObject);
+        }
+    }
+
+    [Fact]
+    public unsafe void MonsterTracksItsMapZoneAndVelocityAndKnowsWhenItIsInTunnels()
+    {
+        var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
         var room = new GameObject("Room").AddComponent<MapZone>();
         var roomFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+        var inTunnelsBools = new List<bool>();
         // The map's own native code: its zones manager is up, and the room covers x below 1.5.
         using var played = new Played()
             .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
@@ -184,17 +240,33 @@ public class AntarcticMonstersTests
                 *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
                 return Boxed(inside);
             })
-            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag));
+            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
+            .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaPosition", (_, _) => Boxed(new Vector3(3f / 60f, 0f, 0f)))
+            .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaRotation", (_, _) => Boxed(Quaternion.identity))
+            .Play(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.Int32", "System.Boolean"), (_, a) =>
+            {
+                inTunnelsBools.Add(*(bool*)a[1]);
+                return IntPtr.Zero;
+            });
         var go = new GameObject("Monster");
         try
         {
             go.SetActive(false);
+            go.AddComponent<NetworkIdentity>();
             var data = go.AddComponent<MonsterPositionData>();
             data.updateInterval = 0.1f;
             data.velocityEstimator = new VelocityEstimator { velocitySamples = 30, fixedFramesPerSample = 1, velocityMultiplier = 1f };
             var changes = new List<(MapZone, MapZone)>();
             data.add_ActiveMapZoneChanged((System.Action<MapZone, MapZone>)((from, to) => changes.Add((from, to))));
+            go.AddComponent<MonsterAntarctic>();
+            var body = new GameObject("Body");
+            body.transform.SetParent(go.transform);
+            body.AddComponent<Animator>();
+            var rootMotion = body.AddComponent<MonsterRootMotionHandler>();
+            var tunnels = go.AddComponent<MonsterTunnelMovementController>();
+            tunnels.tunnelZonesFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 12 } };
             go.SetActive(true);
+            NetworkServer.Spawn(go);
 
             // The zone is looked up every updateInterval.
             EngineLoop.Run(4);
@@ -204,22 +276,33 @@ public class AntarcticMonstersTests
             Assert.Same(room, data.ActiveZone);
             Assert.False(data.IsOutside);
             Assert.Equal(4ul, data.ActiveZoneType.value.S0);
+            // The room is a tunnel: the monster is in tunnels, and its animator is told so once.
+            EngineLoop.Run(2);
+            Assert.True(tunnels.IsInTunnels);
+            Assert.Equal(new[] { true }, inTunnelsBools);
 
-            // Walking out at 3 units a second, the monster leaves the room and is outside.
+            // Walking out at 3 units a second by its animation's root motion (the engine's animation
+            // moves it each frame), the monster leaves the room and is outside.
             for (var frame = 0; frame < 60; frame++)
             {
-                go.transform.position += new Vector3(3f / 60f, 0f, 0f);
+                rootMotion.OnAnimatorMove();
                 EngineLoop.RunFrame();
             }
+            Assert.True(rootMotion.IsActive);
             Assert.Equal(((MapZone)room, (MapZone)null), changes.Last());
             Assert.True(data.IsOutside);
             Assert.Equal(EMapZoneTypeFlag.Default.value.S0, data.ActiveZoneType.value.S0);
             Assert.InRange(data.Velocity.x, 2.8f, 3.2f);
+            Assert.False(tunnels.IsInTunnels);
+            Assert.Equal(new[] { true, false }, inTunnelsBools);
+            // With no animator move the monster stands, and its root motion is no longer active.
+            EngineLoop.Run(2);
+            Assert.Equal(3f, go.transform.position.x, 0.001f);
+            Assert.False(rootMotion.IsActive);
         }
         finally
         {
-            foreach (var o in new[] { go, zones.gameObject, room.gameObject })
-                UnityEngine.Object.DestroyImmediate(o);
+            Stop(manager, go, zones.gameObject, room.gameObject);
         }
     }
 
