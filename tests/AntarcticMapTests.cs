@@ -62,6 +62,53 @@ public class AntarcticMapTests
     }
 
     [Fact]
+    public void GridGeneratorLaysTheSameConnectionAndRoomsForTheSameSeed()
+    {
+        var level = new GameObject("Level Map").AddComponent<DorteFen.Antarctic.Map.MapGenerator>();
+        var rooms = new[] { new Vector2Int(2, 3), new Vector2Int(1, 2), new Vector2Int(2, 2) }.Select(size =>
+        {
+            var room = new GameObject("Room").AddComponent<MapGenerationObject>();
+            AntarcticPlayersTests.Serialize(room, "<Size>k__BackingField", size);
+            room.defaultGridTile = DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile.Room;
+            return room;
+        }).ToArray();
+        var generators = new List<GameObject> { level.gameObject };
+        string Generate(int seed)
+        {
+            level._Seed_k__BackingField = seed;
+            var go = new GameObject("Map Generator");
+            generators.Add(go);
+            go.SetActive(false);
+            var generator = go.AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
+            generator.gridSize = new Vector2Int(10, 10);
+            generator.startAndEndConnectionData = new() { a = new() { position = new Vector2Int(0, 0) }, b = new() { position = new Vector2Int(9, 9) } };
+            generator.intialConnectionObstaclesPercent = 30f;
+            generator.roomSpawnTries = 100;
+            generator.roomObjects = new Il2CppReferenceArray<MapGenerationObject>(rooms);
+            go.SetActive(true);
+
+            // The connection joins start to end across its tiles, and each room is placed beside it.
+            var tiles = (DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile[])(Il2CppStructArray<DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile>)generator.pathfindingGrid._Tiles_k__BackingField;
+            var reached = new HashSet<int> { 0 };
+            for (var front = new List<int> { 0 }; front.Count > 0;)
+                front = front.SelectMany(i => new[] { i + 1, i - 1, i + 10, i - 10 }.Where(n => n >= 0 && n < 100 && Math.Abs(n % 10 - i % 10) <= 1 && tiles[n] == DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile.Connection && reached.Add(n))).ToList();
+            Assert.Contains(99, reached);
+            Assert.Equal(3, generator.spawnedObjects.Count);
+            return string.Concat(tiles.Select(t => (int)t)) + string.Join(";", generator.spawnedObjects.ToArray().Select(o => $"{o.Position.x},{o.Position.y},{o.Rotation}"));
+        }
+        try
+        {
+            Assert.Equal(Generate(7), Generate(7));
+            Assert.NotEqual(Generate(7), Generate(8));
+        }
+        finally
+        {
+            foreach (var go in generators.Concat(rooms.Select(r => r.gameObject)))
+                UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
     public void ItemsControllerFindsTheSpawnersRoomsAndHidesTheirItems()
     {
         var room = new GameObject("Storage Room").AddComponent<MapItemsSpawningRoom>();

@@ -1,5 +1,6 @@
 // Stand-in for Il2CppSystem.Random, the wrapped native random number generator (handed to and
-// from native code by pointer); its numbers are drawn from a System.Random.
+// from native code by pointer); its numbers are drawn from a System.Random, seeded when made
+// with a seed.
 namespace Il2CppSystem;
 
 public class Random : Object
@@ -8,7 +9,11 @@ public class Random : Object
     {
     }
 
+    public Random(int Seed) => source = new System.Random(Seed);
+
     private readonly System.Random source = new();
 
     public double NextDouble() => source.NextDouble();
+
+    public int Next(int minValue, int maxValue) => source.Next(minValue, maxValue);
 }

@@ -46,8 +46,9 @@ namespace DorteFen.Antarctic.Map.Generation
 
         public void CopyComponentDataFrom(MapGenerationObject source)
         {
-            // Copies placement by rerunning Init with the source's grid, position and rotation, so
-            // the copy ends up in the same grid as the source.
+            // Copies the size, and the placement by rerunning Init with the source's grid, position
+            // and rotation, so the copy ends up in the same grid as the source.
+            Size = source.Size;
             Init(source.mapGenerationGrid!, source.Position, source.Rotation);
         }
 
