@@ -10,6 +10,8 @@ using DorteFen.Antarctic.Audio.Dev;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
+using DorteFen.Antarctic.Map.Generation;
+using DorteFen.Antarctic.Map.Generation.GridPathfinding;
 using DorteFen.Antarctic.Misc;
 using DorteFen.Antarctic.Systems.CCTV;
 using DorteFen.Antarctic.Systems.Intercom;
@@ -191,7 +193,26 @@ public static class Scenes
     private static void Level()
     {
         LevelManagers();
-        new GameObject("Map Generator").AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
+        // The level's map generator takes the lobby's seed when it wakes; the grid generator, woken
+        // after it, lays the map from that seed with the level's rooms (prefabs, which are assets:
+        // blank rooms of their sizes here).
+        new GameObject("Level Map").AddComponent<DorteFen.Antarctic.Map.MapGenerator>();
+        var map = new GameObject("Map Generator");
+        map.SetActive(false);
+        var generator = map.AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
+        generator.gridSize = new Vector2Int(10, 10);
+        generator.startAndEndConnectionData = new() { a = new() { position = new Vector2Int(0, 0) }, b = new() { position = new Vector2Int(9, 9) } };
+        generator.intialConnectionObstaclesPercent = 30f;
+        generator.roomSpawnTries = 100;
+        generator.roomObjects = new[] { new Vector2Int(2, 3), new Vector2Int(1, 2), new Vector2Int(2, 2) }.Select(size =>
+        {
+            var room = new GameObject("Room").AddComponent<MapGenerationObject>();
+            room.gameObject.SetActive(false);
+            typeof(MapGenerationObject).GetProperty("Size").SetValue(room, size);
+            room.defaultGridTile = EGridTile.Room;
+            return room;
+        }).ToArray();
+        map.SetActive(true);
         var objectives = new GameObject("Objectives");
         objectives.AddComponent<NetworkIdentity>();
         objectives.AddComponent<DorteFen.Antarctic.Objectives.ObjectiveManager>();

@@ -167,6 +167,9 @@ public class LevelTests
             var player = PlayerAntarctic.Local;
             Assert.True(player != null && player.isLocalPlayer);
             Assert.Same(player.gameObject, NetworkClient.localPlayer.gameObject);
+            // The map is laid from the lobby's seed, with the level's rooms.
+            Assert.Equal(DorteFen.Core.Global.GetLobbySeed(), DorteFen.Antarctic.Map.MapGenerator.Instance.Seed);
+            Assert.Equal(3, Object.FindObjectOfType<DorteFen.Antarctic.Map.Generation.MapGenerator>().spawnedObjects.Count);
             // Its controller is the level's (the crawl state is read through it), and it holds its
             // tablet, where picked-up notes go.
             Assert.NotNull(player.PlayerController);
