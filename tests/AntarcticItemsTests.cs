@@ -238,7 +238,8 @@ public class AntarcticItemsTests
         var drop = printer.AddComponent<ObjectivePrinterInkRigidbodyDrop>();
         drop.dropdelay = 0.5f;
         drop.dropObject = ink;
-        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 20, fixedFramesPerSample = 1, velocityMultiplier = 1f };
+        // 21 samples span 20 fixed steps, 24 frames, whatever part of a step earlier tests left over.
+        drop.velocityEstimator = new DorteFen.Core.Misc.VelocityEstimator { velocitySamples = 21, fixedFramesPerSample = 1, velocityMultiplier = 1f };
         var before = Object.FindObjectsOfType<Rigidbody>(true);
         printer.SetActive(true);
         try

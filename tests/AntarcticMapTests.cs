@@ -504,7 +504,8 @@ public class AntarcticMapTests
         puzzle.inputSpeedFrequency = puzzle.inputSpeedAmplitude = 0.5f;
         puzzle.errorMargin = 0.05f;
         puzzle.maxNoiseOffsetChange = 4f;
-        puzzle.knobSoundValueStepNormalized = 0.1f;
+        // Below a frame's turn (1/120), so the knobs sound whatever targets the server drew.
+        puzzle.knobSoundValueStepNormalized = 0.005f;
         puzzle.knobFrequency = new GameObject("Frequency Knob").AddComponent<FrequencyPuzzleKnob>();
         puzzle.knobAmplitude = new GameObject("Amplitude Knob").AddComponent<FrequencyPuzzleKnob>();
         puzzle.validWaveRenderer = radio.AddComponent<MeshRenderer>();
