@@ -430,4 +430,40 @@ public class AntarcticItemsTests
             Stop(manager, monsters.Concat(new[] { ai.gameObject, dot, dots, distance }).ToArray());
         }
     }
+
+    [Fact]
+    public void ThePickedUpBackpackGoesOnThePlayersBodyAndBackWhenDropped()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            var item = ItemObject("Backpack", 11);
+            var backpack = item.gameObject.AddComponent<ItemBackpack>();
+            backpack.backpackTransform = new GameObject("Model").transform;
+            backpack.backpackTransform.SetParent(item.transform);
+            backpack.backpackTransform.localPosition = Vector3.up;
+            var places = Enumerable.Range(0, 3).Select(i => new ItemInHandPositionConfig.Config { position = new Vector3(0f, i, -0.2f), euler = new Vector3(0f, 180f, 0f) });
+            backpack.positionConfig = new ItemInHandPositionConfig { configs = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ItemInHandPositionConfig.Config>(places.ToArray()) };
+            item.gameObject.SetActive(true);
+
+            // Picked up, it sits on its owner's body where the config places it for that body.
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            Assert.Same(player.PlayerPrefab.transform, backpack.backpackTransform.parent);
+            Assert.Equal(new Vector3(0f, (int)player.CurrentBody, -0.2f), backpack.backpackTransform.localPosition);
+            Assert.Equal(180f, backpack.backpackTransform.localEulerAngles.y, 3);
+
+            // Dropped, it is back in its item where it was.
+            player.Inventory.RemoveItem(item);
+            Assert.Same(item.transform, backpack.backpackTransform.parent);
+            Assert.Equal(Vector3.up, backpack.backpackTransform.localPosition);
+            Assert.Equal(Quaternion.identity, backpack.backpackTransform.localRotation);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
 }

@@ -20,6 +20,9 @@
 //   range and within half its angle of the tracker's facing (on the ground plane) gets a dot
 //   under dotsParent, placed as seen from the tracker over its range; the nearest one's distance
 //   is shown and beeped (trackerRefreshed). Off, its dots are gone.
+// - ItemBackpack: started with its item, it keeps where its model (backpackTransform) sits; picked
+//   up, the model goes on its owner's body (the body's prefab), placed by positionConfig's entry
+//   for the body kind (EPlayerBody); dropped, it goes back where it sat.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
@@ -199,6 +202,40 @@ internal static unsafe class InventoryNative
 			for (int i = parent.childCount - 1; i >= 0; i--)
 				UnityEngine.Object.Destroy(parent.GetChild(i).gameObject);
 		}));
+		var b = typeof(ItemBackpack);
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0", (self, a) => Void(() =>
+		{
+			var backpack = Backpack(self);
+			backpack.item = Il2CppObjectPool.Get<InventoryItem>((IntPtr)a[0]);
+			backpack.defaultParent = backpack.backpackTransform.parent;
+			backpack.defaultLocalPosition = backpack.backpackTransform.localPosition;
+			backpack.defaultLocalRotation = backpack.backpackTransform.localRotation;
+			backpack.item.OnItemStateChanged += (_, state) =>
+			{
+				if (state == EInventoryItemState.InInventory)
+					backpack.OnPickup();
+				else if (state == EInventoryItemState.Pickup)
+					backpack.OnDrop(null);
+			};
+		}));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_OnPickup_Public_Virtual_Final_New_Void_0", (self, a) => Void(() => Backpack(self).AttachToPlayerBody()));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_Transform_0", (self, a) => Void(() => Backpack(self).RestoreOriginalTransform()));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_AttachToPlayerBody_Private_Void_0", (self, a) => Void(() =>
+		{
+			var backpack = Backpack(self);
+			var owner = backpack.item.Owner;
+			var place = backpack.positionConfig.configs[(int)owner.CurrentBody];
+			backpack.backpackTransform.SetParent(owner.PlayerPrefab.transform);
+			backpack.backpackTransform.localPosition = place.position;
+			backpack.backpackTransform.localRotation = Quaternion.Euler(place.euler);
+		}));
+		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_RestoreOriginalTransform_Private_Void_0", (self, a) => Void(() =>
+		{
+			var backpack = Backpack(self);
+			backpack.backpackTransform.SetParent(backpack.defaultParent);
+			backpack.backpackTransform.localPosition = backpack.defaultLocalPosition;
+			backpack.backpackTransform.localRotation = backpack.defaultLocalRotation;
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -214,6 +251,8 @@ internal static unsafe class InventoryNative
 		body();
 		return IntPtr.Zero;
 	}
+
+	private static ItemBackpack Backpack(IntPtr self) => Il2CppObjectPool.Get<ItemBackpack>(self);
 
 	private static ItemFireExtinguisher Extinguisher(IntPtr self) => Il2CppObjectPool.Get<ItemFireExtinguisher>(self);
 

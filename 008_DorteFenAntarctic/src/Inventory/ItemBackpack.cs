@@ -11,7 +11,7 @@ namespace DorteFen.Antarctic.Inventory
 	/// Managed proxy over the native ItemBackpack; every member forwards to the native object, so
 	/// behaviour lives in the game code, not here.
 	/// </summary>
-	public class ItemBackpack : MonoBehaviour
+	public class ItemBackpack : MonoBehaviour, IInventoryItemBehaviour
 	{
 		static ItemBackpack()
 		{
@@ -88,6 +88,15 @@ namespace DorteFen.Antarctic.Inventory
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 			IL2CPP.il2cpp_runtime_invoke(ItemBackpack.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_InventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public virtual unsafe void OnUpdate(bool hasAuthority, bool isLocalPlayer)
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			ptr[0] = (IntPtr)(&hasAuthority);
+			ptr[1] = (IntPtr)(&isLocalPlayer);
+			IL2CPP.il2cpp_runtime_invoke(ItemBackpack.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
