@@ -30,6 +30,7 @@ using DorteFen.Core.UI.MainMenu;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Dev;
 using FMODUnity;
+using Il2CppInterop.Runtime;
 using Mirror;
 using TMPro;
 using UnityEngine;
@@ -217,9 +218,7 @@ public static class Scenes
         objectives.AddComponent<NetworkIdentity>();
         objectives.AddComponent<DorteFen.Antarctic.Objectives.ObjectiveManager>();
         new GameObject("Playtest Recording").AddComponent<PlaytestRecordingController>();
-        var playerList = new GameObject("Player List");
-        playerList.AddComponent<NetworkIdentity>();
-        playerList.AddComponent<PlayerListUI>();
+        PlayerList();
         var cctv = new GameObject("CCTV Camera");
         var camera = cctv.AddComponent<Camera>();
         cctv.AddComponent<CCTVCameraController>().renderCamera = camera;
@@ -262,6 +261,26 @@ public static class Scenes
         spawning.SetActive(true);
         NetworkServer.Spawn(spawning);
         Players.SpawnLocal(Vector3.zero);
+    }
+
+    /// <summary>The player list: the local ping text, the ping icons (art, here blank), the
+    /// intervals of the ping's updates, the parent of its entries and the entry's prefab (name,
+    /// ping icon and kick button).</summary>
+    private static void PlayerList()
+    {
+        var go = new GameObject("Player List");
+        go.AddComponent<NetworkIdentity>();
+        var list = go.AddComponent<PlayerListUI>();
+        list.pingText = Child(go, "Ping Text").AddComponent<TMP_Text>();
+        list.pingIconsSet = Enumerable.Range(0, 6).Select(_ => new Sprite(IL2CPP.NewObject(IntPtr.Zero))).ToArray();
+        list.maxPing = 300;
+        list.localPingUpdateInterval = 0.5f;
+        list.onlinePingUpdateInterval = 1f;
+        list.listObjectsParent = Child(go, "Entries").AddComponent<RectTransform>();
+        var entry = list.playerListUIObjectPrefab = Child(go, "Entry", active: false).AddComponent<PlayerListUIObject>();
+        entry.nameText = Child(entry.gameObject, "Name").AddComponent<TMP_Text>();
+        entry.pingIconImage = Child(entry.gameObject, "Ping").AddComponent<Image>();
+        entry.kickButton = Child(entry.gameObject, "Kick").AddComponent<Button>();
     }
 
     /// <summary>The level's root, its manager (LevelManagerAntarctic), with the sub-managers it

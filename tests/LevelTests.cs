@@ -268,6 +268,32 @@ public class LevelTests
     }
 
     [Fact]
+    public void PlayerListShowsAnEntryAPlayerWithItsPingAndTheKickedClientLeaves()
+    {
+        LoadLevel();
+        try
+        {
+            var list = Object.FindObjectOfType<PlayerListUI>();
+            Assert.Equal(1, list.listObjectsParent.childCount);
+            var entry = list.listObjectsParent.GetChild(0).GetComponent<PlayerListUIObject>();
+            Assert.Same(PlayerAntarctic.Local.ClientData, entry.Client);
+            Assert.False(entry.kickButton.gameObject.activeSelf);
+            // A round trip over the max ping: the local text says it, the entry shows the worst icon.
+            NetworkClient.connection.rttStats.Value = 0.4;
+            EngineLoop.Run(65);
+            Assert.Equal("400ms", list.pingText.text);
+            Assert.Same(list.pingIconsSet[0], entry.pingIconImage.sprite);
+            list.ServerKickPlayer(entry.Client);
+            EngineLoop.Run(65);
+            Assert.False(NetworkClient.active);
+        }
+        finally
+        {
+            EndLevel();
+        }
+    }
+
+    [Fact]
     public unsafe void LevelsDevToolsRunEveryFrame()
     {
         var updates = 0;
