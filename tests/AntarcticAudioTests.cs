@@ -1,10 +1,14 @@
 // The level's audio (008 Audio) as the level sets it up: its controllers are components of the
 // level's objects, given their serialized fields before they wake, and run by the frame loop.
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.Audio.LowPass;
+using DorteFen.Antarctic.Audio.NoiseMeter;
+using DorteFen.Core.AI;
 using DorteFen.Core;
 using FMODUnity;
 using Il2CppInterop.Runtime;
+using Mirror;
 using UnityEngine;
 using Xunit;
 
@@ -184,6 +188,59 @@ public unsafe class AntarcticAudioTests
         {
             UnityEngine.Object.DestroyImmediate(go);
             UnityEngine.Object.DestroyImmediate(door.gameObject);
+        }
+    }
+
+    [Fact]
+    public void ChaseMusicPlaysWhileTheLocalPlayerIsChasedAndItsDelayAfterItsVoicePanicsByARunningMonsterAndItsNoiseMeterHoldsItsNoises()
+    {
+        var music = LevelObject("Music").AddComponent<MusicController>();
+        music.musicEventEmitter = music.gameObject.AddComponent<StudioEventEmitter>();
+        music.chaseMusicDeactivationDelay = 1f;
+        music.gameObject.SetActive(true);
+        var manager = AntarcticPlayersTests.StartHost();
+        var go = LevelObject("Monster");
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            go.AddComponent<NetworkIdentity>();
+            var monster = go.AddComponent<MonsterAntarctic>();
+            go.transform.position = new Vector3(10f, 0f, 0f);
+            go.SetActive(true);
+            NetworkServer.Spawn(go);
+            EngineLoop.Run(2);
+            Assert.Equal(EFmodMusicType.PolarBase, music.activeMusicType);
+            // The monster's chase of the local player: its chase music, until the delay after the chase.
+            monster.ServerOnChaseStarted(player);
+            EngineLoop.RunFrame();
+            Assert.Equal(EFmodMusicType.ChaseFeral, music.activeMusicType);
+            monster.ServerOnChaseEnded(player);
+            EngineLoop.Run(50);
+            Assert.Equal(EFmodMusicType.ChaseFeral, music.activeMusicType);
+            EngineLoop.Run(20);
+            Assert.Equal(EFmodMusicType.PolarBase, music.activeMusicType);
+
+            // The monster runs (its AI's state, native code) within panic range: at the voice's next
+            // update the player panics.
+            var state = (IntPtr)typeof(Monster).GetField("NativeFieldInfoPtr_state", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            *(EMonsterState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(monster) + (int)IL2CPP.il2cpp_field_get_offset(state)) = EMonsterState.Run;
+            EngineLoop.Run(120);
+            Assert.Equal(EPlayerAudioBehaviourState.Panic, player.AudioBehaviourController.CurrentState);
+
+            // Its noise meter reads the loudest noise it holds, each for its lifetime.
+            var meter = player.GetComponentInChildren<PlayerNoiseMeter>();
+            meter.AddEntry(new NoiseMeterEntry { intensity = 0.25f, lifetime = 1f });
+            meter.AddEntry(new NoiseMeterEntry { intensity = 0.5f, lifetime = 0.5f });
+            EngineLoop.RunFrame();
+            Assert.Equal(0.5f, meter.GetValue());
+            EngineLoop.Run(30);
+            Assert.Equal(0.25f, meter.GetValue());
+            EngineLoop.Run(30);
+            Assert.Equal(0f, meter.GetValue());
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, go, music.gameObject);
         }
     }
 }

@@ -9,7 +9,7 @@
 //   (when not stunned already), its synced stun state is set, StunStateChanged is raised, the
 //   collider grows by colliderSizeMultiplierWhenStunned, and after the config's Duration all is as
 //   before. A chase started or ended on the server goes to the clients (the RPC), where the
-//   ChaseStarted / ChaseEnded event is raised with the player.
+//   ChaseStarted / ChaseEnded event is raised with the player and the level's music is told.
 // - MonsterDave: attached to a player on the server, it tells the clients (the RPC), where it holds
 //   on to the player and follows them each late update at its head offsets; detached, it lets go.
 // - StunMonster (task): takes its monster on awake, stuns it with its shared config and succeeds
@@ -32,6 +32,7 @@ using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Antarctic.AI.Dave;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.AI.Variables;
+using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core.AI;
@@ -121,8 +122,18 @@ internal static unsafe class AIAntarcticNative
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_ServerOnChaseEnded_Public_Virtual_Void_Player_0", (self, a) => Void(() => Monster(self).RpcOnChaseEnded(Player((IntPtr)a[0]))));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_RpcOnChaseStarted_Private_Void_Player_0", (self, a) => Void(() => Monster(self).UserCode_RpcOnChaseStarted__Player(Player((IntPtr)a[0]))));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_RpcOnChaseEnded_Private_Void_Player_0", (self, a) => Void(() => Monster(self).UserCode_RpcOnChaseEnded__Player(Player((IntPtr)a[0]))));
-		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseStarted__Player_Protected_Void_Player_0", (self, a) => Void(() => Monster(self).ChaseStarted?.Invoke(Player((IntPtr)a[0]))));
-		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseEnded__Player_Protected_Void_Player_0", (self, a) => Void(() => Monster(self).ChaseEnded?.Invoke(Player((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseStarted__Player_Protected_Void_Player_0", (self, a) => Void(() =>
+		{
+			Monster(self).ChaseStarted?.Invoke(Player((IntPtr)a[0]));
+			if (MusicController.Instance != null)
+				MusicController.Instance.OnMonsterChaseStarted(Monster(self), Player((IntPtr)a[0]));
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_UserCode_RpcOnChaseEnded__Player_Protected_Void_Player_0", (self, a) => Void(() =>
+		{
+			Monster(self).ChaseEnded?.Invoke(Player((IntPtr)a[0]));
+			if (MusicController.Instance != null)
+				MusicController.Instance.OnMonsterChaseEnded(Monster(self), Player((IntPtr)a[0]));
+		}));
 		IL2CPP.SetMethodBody(typeof(MonsterAntarctic.MonsterChaseEventHandler), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Player_0", (self, a) => Void(() =>
 			(DelegateSupport.ManagedTarget(self) as Action<Player>)?.Invoke(Player((IntPtr)a[0]))));
 

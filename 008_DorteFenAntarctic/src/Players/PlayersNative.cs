@@ -9,11 +9,27 @@
 //   seat's player and inside the vehicle, and rides with the seat each frame (its position and
 //   facing); it leaves the seat (OnPlayerLeftSeat, or its command to leave the active seat) and is
 //   outside again. Seated, it does not switch items. Its low-pass is the value it was set to.
+// - MusicController: the level's music (Instance from its Awake). From its Start, after
+//   musicStartDelay, its emitter plays with a random base music (randomBaseMusicParameterName, up
+//   to its max value). A monster's chase of a player (OnMonsterChaseStarted, until
+//   OnMonsterChaseEnded) counts for the local player when it is the chased one or within
+//   chaseMusicMaxDistanceToOtherPlayers of them. Each frame the music type (musicTypeParameterName)
+//   is the chasing monster kind's chase while so and chaseMusicDeactivationDelay after; else the
+//   kind's encounter while such a monster is within encounterMaxDistanceToMonster
+//   (the encounter parameter rises to its max at encounterMinDistanceToMonster); else the base.
+// - PlayerNoiseMeter: the noises added to it (AddEntry) each last their lifetime, counted down each
+//   frame, and are then removed; its value (GetValue) is the loudest noise it holds, none while it
+//   is muted (until muteEndTime).
 using System.Collections;
 using System.Runtime.CompilerServices;
+using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.NoiseMeter;
 using DorteFen.Antarctic.Inventory;
 using DorteFen.Antarctic.Objectives.Vehicles;
+using DorteFen.Core.AI;
+using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
+using FMOD.Studio;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -58,6 +74,123 @@ internal static unsafe class PlayersNative
 			float value = Seats(self).lowPassValue;
 			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&value));
 		});
+
+		var n = typeof(PlayerNoiseMeter);
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_AddEntry_Public_Void_NoiseMeterEntry_0", (self, a) => Void(() => Entries(Meter(self)).Add(*(NoiseMeterEntry*)a[0])));
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() =>
+		{
+			var entries = Entries(Meter(self));
+			for (var i = 0; i < entries.Count; i++)
+			{
+				var entry = entries[i];
+				entry.lifetime -= Time.deltaTime;
+				entries[i] = entry;
+			}
+			Meter(self).RemoveOldEntries();
+		}));
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_RemoveOldEntries_Private_Void_0", (self, a) => Void(() =>
+		{
+			var entries = Entries(Meter(self));
+			for (var i = entries.Count - 1; i >= 0; i--)
+				if (entries[i].lifetime <= 0f)
+					entries.RemoveAt(i);
+		}));
+		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_GetValue_Public_Single_0", (self, a) =>
+		{
+			var meter = Meter(self);
+			var value = 0f;
+			if (Time.time >= meter.muteEndTime)
+				foreach (var entry in Entries(meter).ToArray())
+					value = Mathf.Max(value, entry.intensity);
+			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&value));
+		});
+
+		var m = typeof(MusicController);
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_Instance_Public_Static_get_MusicController_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(MusicController._Instance_k__BackingField));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_MusicController_0", (self, a) => Void(() =>
+			MusicController._Instance_k__BackingField = (IntPtr)a[0] == IntPtr.Zero ? null : Music((IntPtr)a[0])));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_Awake_Private_Void_0", (self, a) => Void(() =>
+		{
+			var music = Music(self);
+			MusicController.Instance = music;
+			music.monstersChasingPlayers = new Il2CppSystem.Collections.Generic.Dictionary<Monster, Player>();
+			music.chaseDeactivationTimer = new Timer();
+			music.activeMusicType = EFmodMusicType.None;
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_Start_Private_IEnumerator_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(StartMusic(Music(self)).WrapToIl2Cpp()));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateMusic(Music(self))));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_ShouldUpdateMusicForMonster_Private_Boolean_Monster_0", (self, a) =>
+		{
+			var monster = Il2CppObjectPool.Get<Monster>((IntPtr)a[0]);
+			return Box(monster != null && (monster.MonsterType == EMonsterType.Feral || monster.MonsterType == EMonsterType.Stalker));
+		});
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterChaseStarted_Public_Void_Monster_Player_0", (self, a) => Void(() =>
+		{
+			var monster = Il2CppObjectPool.Get<Monster>((IntPtr)a[0]);
+			if (Music(self).ShouldUpdateMusicForMonster(monster))
+				Music(self).monstersChasingPlayers[monster] = Il2CppObjectPool.Get<Player>((IntPtr)a[1]);
+		}));
+		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterChaseEnded_Public_Void_Monster_Player_0", (self, a) => Void(() =>
+			Music(self).monstersChasingPlayers.Remove(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+	}
+
+	private static PlayerNoiseMeter Meter(IntPtr self) => Il2CppObjectPool.Get<PlayerNoiseMeter>(self);
+
+	private static Il2CppSystem.Collections.Generic.List<NoiseMeterEntry> Entries(PlayerNoiseMeter meter) =>
+		meter.entries ??= new Il2CppSystem.Collections.Generic.List<NoiseMeterEntry>();
+
+	private static MusicController Music(IntPtr self) => Il2CppObjectPool.Get<MusicController>(self);
+
+	private static IEnumerator StartMusic(MusicController music)
+	{
+		yield return new WaitForSeconds(music.musicStartDelay);
+		var description = music.musicEventEmitter.EventDescription;
+		description.getParameterDescriptionByName(music.musicTypeParameterName, out var type);
+		description.getParameterDescriptionByName(music.randomBaseMusicParameterName, out var randomBase);
+		description.getParameterDescriptionByName(music.encounterParameterName, out var encounter);
+		(music.musicTypeParameterID, music.randomBaseMusicParameterID, music.encounterParameterID) = (type.id, randomBase.id, encounter.id);
+		music.musicEventEmitter.Play();
+		music.musicEventEmitter.SetParameter(music.randomBaseMusicParameterID, UnityEngine.Random.Range(0, music.randomBaseMusicParameterMaxValue + 1));
+		music.musicStarted = true;
+	}
+
+	private static void UpdateMusic(MusicController music)
+	{
+		if (!music.musicStarted)
+			return;
+		var local = PlayerAntarctic.Local;
+		var chased = false;
+		foreach (var chase in music.monstersChasingPlayers)
+			if (local != null && chase.Key != null && chase.Value != null &&
+				(chase.Value == local || Vector3.Distance(chase.Value.transform.position, local.transform.position) <= music.chaseMusicMaxDistanceToOtherPlayers))
+			{
+				chased = true;
+				music.lastChasingMonster = chase.Key.MonsterType;
+			}
+		if (music.wasChased && !chased)
+			music.chaseDeactivationTimer.Start(music.chaseMusicDeactivationDelay);
+		music.wasChased = chased;
+		var encounter = 0f;
+		var type = EFmodMusicType.PolarBase;
+		if (chased || (music.chaseDeactivationTimer.IsStarted && !music.chaseDeactivationTimer.IsCompleted))
+			type = music.lastChasingMonster == EMonsterType.Stalker ? EFmodMusicType.ChaseStalker : EFmodMusicType.ChaseFeral;
+		else if (local != null)
+			foreach (var monster in UnityEngine.Object.FindObjectsOfType<Monster>())
+			{
+				var distance = Vector3.Distance(monster.transform.position, local.transform.position);
+				if (distance > music.encounterMaxDistanceToMonster || !music.ShouldUpdateMusicForMonster(monster))
+					continue;
+				var value = music.encounterParameterMaxValue * Mathf.Clamp01((music.encounterMaxDistanceToMonster - distance) / (music.encounterMaxDistanceToMonster - music.encounterMinDistanceToMonster));
+				if (value < encounter)
+					continue;
+				encounter = value;
+				type = monster.MonsterType == EMonsterType.Stalker ? EFmodMusicType.EncounterStalker : EFmodMusicType.Encounter;
+			}
+		music.musicEventEmitter.SetParameter(music.encounterParameterID, encounter);
+		if (type == music.activeMusicType)
+			return;
+		music.activeMusicType = type;
+		music.musicEventEmitter.SetParameter(music.musicTypeParameterID, (float)type);
 	}
 
 	private static PlayerVehicleInteractions Seats(IntPtr self) => Il2CppObjectPool.Get<PlayerVehicleInteractions>(self);
