@@ -192,7 +192,7 @@ public unsafe class AntarcticAudioTests
     }
 
     [Fact]
-    public void ChaseMusicPlaysWhileTheLocalPlayerIsChasedAndItsDelayAfterItsVoicePanicsByARunningMonsterAndItsNoiseMeterHoldsItsNoises()
+    public void ChaseMusicPlaysWhileTheLocalPlayerIsChasedAndItsDelayAfterItsVoicePanicsByARunningMonsterAndItsNoiseMeterHoldsItsNoisesAndAOneShotPlaysAfterItsDelay()
     {
         var music = LevelObject("Music").AddComponent<MusicController>();
         music.musicEventEmitter = music.gameObject.AddComponent<StudioEventEmitter>();
@@ -237,6 +237,19 @@ public unsafe class AntarcticAudioTests
             Assert.Equal(0.25f, meter.GetValue());
             EngineLoop.Run(30);
             Assert.Equal(0f, meter.GetValue());
+
+            // A one-shot set to play on start plays one of its sounds after its delay.
+            var shot = LevelObject("One-shot").AddComponent<PlayRandomSound>();
+            var emitter = shot.gameObject.AddComponent<AntarcticMapTests.CountingEmitter>();
+            shot.eventEmitters = new[] { emitter };
+            shot.playOnStart = true;
+            shot.playOnStartRandomDelay = new DorteFen.Core.ToggleFloatRange { enabled = true, value = new DorteFen.Core.FloatRange(0.5f, 0.5f) };
+            shot.gameObject.SetActive(true);
+            EngineLoop.Run(25);
+            Assert.Equal(0, emitter.Plays);
+            EngineLoop.Run(10);
+            Assert.Equal(1, emitter.Plays);
+            UnityEngine.Object.DestroyImmediate(shot.gameObject);
         }
         finally
         {

@@ -422,7 +422,7 @@ public class AntarcticMapTests
         }
     }
 
-    private sealed class CountingEmitter : StudioEventEmitter
+    internal sealed class CountingEmitter : StudioEventEmitter
     {
         public int Plays;
 

@@ -17,6 +17,8 @@
 //   is the chasing monster kind's chase while so and chaseMusicDeactivationDelay after; else the
 //   kind's encounter while such a monster is within encounterMaxDistanceToMonster
 //   (the encounter parameter rises to its max at encounterMinDistanceToMonster); else the base.
+// - PlayRandomSound: plays one of its emitters at random (PlaySound); set to play on start, it does
+//   so from its Start, after a random delay within playOnStartRandomDelay when that is enabled.
 // - PlayerNoiseMeter: the noises added to it (AddEntry) each last their lifetime, counted down each
 //   frame, and are then removed; its value (GetValue) is the loudest noise it holds, none while it
 //   is muted (until muteEndTime).
@@ -75,6 +77,15 @@ internal static unsafe class PlayersNative
 			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&value));
 		});
 
+		var r = typeof(PlayRandomSound);
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_PlaySound_Public_Void_0", (self, a) => Void(() =>
+		{
+			var emitters = Il2CppObjectPool.Get<PlayRandomSound>(self).eventEmitters;
+			if (emitters != null && emitters.Length > 0)
+				emitters[UnityEngine.Random.Range(0, emitters.Length)]?.Play();
+		}));
+		IL2CPP.SetMethodBody(r, "NativeMethodInfoPtr_Start_Private_IEnumerator_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(PlayOnStart(Il2CppObjectPool.Get<PlayRandomSound>(self)).WrapToIl2Cpp()));
+
 		var n = typeof(PlayerNoiseMeter);
 		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_AddEntry_Public_Void_NoiseMeterEntry_0", (self, a) => Void(() => Entries(Meter(self)).Add(*(NoiseMeterEntry*)a[0])));
 		IL2CPP.SetMethodBody(n, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() =>
@@ -132,6 +143,16 @@ internal static unsafe class PlayersNative
 		}));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterChaseEnded_Public_Void_Monster_Player_0", (self, a) => Void(() =>
 			Music(self).monstersChasingPlayers.Remove(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+	}
+
+	private static IEnumerator PlayOnStart(PlayRandomSound sound)
+	{
+		if (!sound.playOnStart)
+			yield break;
+		var delay = sound.playOnStartRandomDelay;
+		if (delay != null && delay.enabled && delay.value != null)
+			yield return new WaitForSeconds(UnityEngine.Random.Range(delay.value.min, delay.value.max));
+		sound.PlaySound();
 	}
 
 	private static PlayerNoiseMeter Meter(IntPtr self) => Il2CppObjectPool.Get<PlayerNoiseMeter>(self);
