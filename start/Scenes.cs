@@ -302,7 +302,9 @@ public static class Scenes
         var occlusion = level._AudioOcclusionSettings_k__BackingField = Child(root, "Audio Occlusion").AddComponent<AudioOcclusionSettings>();
         occlusion.mapZonesManager = zones;
         level._ItemCollisionSoundsSettings_k__BackingField = Child(root, "Item Collision Sounds").AddComponent<ItemCollisionSoundsSettings>();
-        Child(root, "Music").AddComponent<MusicController>();
+        var music = Child(root, "Music", false).AddComponent<MusicController>();
+        music.musicEventEmitter = music.gameObject.AddComponent<StudioEventEmitter>();
+        music.gameObject.SetActive(true);
         Child(root, "AI").AddComponent<AIManagerAntarctic>();
         level._AIThrowablesContainer_k__BackingField = Child(root, "AI Throwables").AddComponent<AIThrowablesContainer>();
         level._DistanceHighlightManager_k__BackingField = Child(root, "Distance Highlight").AddComponent<DistanceHighlightManager>();
