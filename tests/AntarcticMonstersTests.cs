@@ -32,15 +32,6 @@ namespace Game.Tests;
 
 public class AntarcticMonstersTests
 {
-    /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
-    private static void Serialize(object component, string field, object value)
-    {
-        var type = component.GetType();
-        while (type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)
-            type = type.BaseType;
-        type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
-    }
-
     /// <summary>Plays native methods of the game (their code is not here) for one test, then puts
     /// back what was there.</summary>
     private sealed class Played : IDisposable

@@ -75,7 +75,34 @@ public unsafe class AntarcticPlayersTests
         type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
     }
 
-    private static T Child<T>(GameObject parent, string name) where T : Component
+    /// <summary>
+    /// A player prefab's common part, inactive: the player with its body container (a body holding
+    /// the animator and the hand items' parent), its local and remote object parents, velocity
+    /// estimator, character controller and inventory.
+    /// </summary>
+    internal static T PlayerPrefab<T>() where T : Player
+    {
+        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
+        body.gameObject.SetActive(false);
+        Serialize(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
+        Serialize(body, "<HandItemsParent>k__BackingField", new GameObject("Hand").transform);
+        Serialize(body, "<LookDirectionPivots>k__BackingField", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
+        var go = new GameObject("Player");
+        go.SetActive(false);
+        go.AddComponent<NetworkIdentity>();
+        var player = go.AddComponent<T>();
+        player.ClientData = go.AddComponent<ClientData>();
+        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        Serialize(player, "localObjectsParent", new GameObject("Local"));
+        Serialize(player, "remoteObjectsParent", new GameObject("Remote"));
+        Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
+        go.AddComponent<CharacterController>();
+        Child<PlayerInventory>(go, "Inventory");
+        return player;
+    }
+
+    internal static T Child<T>(GameObject parent, string name) where T : Component
     {
         var child = new GameObject(name);
         child.transform.SetParent(parent.transform);
@@ -89,23 +116,8 @@ public unsafe class AntarcticPlayersTests
     /// </summary>
     internal static PlayerAntarctic PlayerObject(out PlayerBodyLightController bodyLight)
     {
-        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
-        body.gameObject.SetActive(false);
-        Serialize(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
-        Serialize(body, "<HandItemsParent>k__BackingField", new GameObject("Hand").transform);
-        Serialize(body, "<LookDirectionPivots>k__BackingField", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
-        var go = new GameObject("Player");
-        go.SetActive(false);
-        go.AddComponent<NetworkIdentity>();
-        var player = go.AddComponent<PlayerAntarctic>();
-        player.ClientData = go.AddComponent<ClientData>();
-        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
-        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
-        Serialize(player, "localObjectsParent", new GameObject("Local"));
-        Serialize(player, "remoteObjectsParent", new GameObject("Remote"));
-        Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
-        go.AddComponent<CharacterController>();
-        Child<PlayerInventory>(go, "Inventory");
+        var player = PlayerPrefab<PlayerAntarctic>();
+        var go = player.gameObject;
         Child<PlayerControllerAntarctic>(go, "Controller").inputData = new PlayerController.InputData();
         Child<PlayerGroundCheck>(go, "Ground");
         Child<PlayerFreezeController>(go, "Freeze");

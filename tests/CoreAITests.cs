@@ -22,6 +22,7 @@ using Il2CppInterop.Runtime;
 using Pathfinding;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.AntarcticPlayersTests;
 using Task = BehaviorDesigner.Runtime.Tasks.Task;
 using TaskStatus = BehaviorDesigner.Runtime.Tasks.TaskStatus;
 
@@ -359,16 +360,6 @@ public class CoreAITests
         Assert.Equal(player.transform.position, agent.Destination);
         foreach (var o in new Component[] { eyes, player, agent })
             UnityEngine.Object.DestroyImmediate(o.gameObject);
-    }
-
-    /// <summary>Sets a serialized field as the engine does when it loads the scene.</summary>
-    private static void Serialize(object target, string field, object value)
-    {
-        const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        var type = target.GetType();
-        while (type.GetField(field, all) == null)
-            type = type.BaseType;
-        type.GetField(field, all).SetValue(target, value);
     }
 
     /// <summary>A monster with its agent, animator and interactions controller, started.</summary>

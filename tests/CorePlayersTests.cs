@@ -26,41 +26,12 @@ using Mirror;
 using Mirror.FizzySteam;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.AntarcticPlayersTests;
 
 namespace Game.Tests;
 
 public unsafe class CorePlayersTests
 {
-    private static NetworkManager StartHost()
-    {
-        if (NetworkManager.singleton != null)
-            UnityEngine.Object.DestroyImmediate(NetworkManager.singleton.gameObject);
-        var go = new GameObject("NetworkManager");
-        go.AddComponent<FizzySteamworks>();
-        var manager = go.AddComponent<NetworkManager>();
-        manager.StartHost();
-        return manager;
-    }
-
-    private static void Stop(NetworkManager manager)
-    {
-        foreach (var player in Player.AllPlayers.ToList())
-            UnityEngine.Object.DestroyImmediate(player.gameObject);
-        manager.StopHost();
-        UnityEngine.Object.DestroyImmediate(manager.gameObject);
-    }
-
-    /// <summary>Sets a serialized field as the engine does when it loads the prefab.</summary>
-    internal static void Serialize(object component, string field, object value) =>
-        component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
-
-    private static T Child<T>(GameObject parent, string name) where T : Component
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child.AddComponent<T>();
-    }
-
     /// <summary>
     /// The player prefab: the player with its body container (a body holding the animator and the
     /// hand items' parent), its local and remote object parents and velocity estimator, and its
@@ -68,23 +39,8 @@ public unsafe class CorePlayersTests
     /// </summary>
     internal static Player SpawnLocalPlayer()
     {
-        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
-        body.gameObject.SetActive(false);
-        Serialize(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
-        Serialize(body, "<HandItemsParent>k__BackingField", new GameObject("Hand").transform);
-        Serialize(body, "<LookDirectionPivots>k__BackingField", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
-        var go = new GameObject("Player");
-        go.SetActive(false);
-        go.AddComponent<NetworkIdentity>();
-        var player = go.AddComponent<Player>();
-        player.ClientData = go.AddComponent<ClientData>();
-        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
-        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
-        Serialize(player, "localObjectsParent", new GameObject("Local"));
-        Serialize(player, "remoteObjectsParent", new GameObject("Remote"));
-        Serialize(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
-        go.AddComponent<CharacterController>();
-        Child<PlayerInventory>(go, "Inventory");
+        var player = PlayerPrefab<Player>();
+        var go = player.gameObject;
         var controller = Child<PlayerController>(go, "Controller");
         controller.inputData = new PlayerController.InputData();
         controller.runSpeed = 4f;
@@ -121,13 +77,6 @@ public unsafe class CorePlayersTests
         {
             IL2CPP.SetMethodBody(method, previous);
         }
-    }
-
-    private static unsafe IntPtr Boxed<T>(T value) where T : unmanaged
-    {
-        var box = IL2CPP.NewObject(IntPtr.Zero);
-        *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
-        return box;
     }
 
     private static void RunFor(float seconds)

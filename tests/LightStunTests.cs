@@ -8,6 +8,7 @@ using Mirror;
 using UnityEngine;
 using Xunit;
 using static Game.Tests.CorePlayersTests;
+using static Game.Tests.AntarcticPlayersTests;
 
 namespace Game.Tests;
 
