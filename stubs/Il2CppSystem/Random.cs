@@ -9,7 +9,7 @@ public class Random : Object
     {
     }
 
-    public Random(int Seed) => source = new System.Random(Seed);
+    public Random(int seed) => source = new System.Random(seed);
 
     private readonly System.Random source = new();
 
