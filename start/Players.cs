@@ -39,8 +39,10 @@ public static class Players
     /// <summary>Spawns the host's player at the position, as its in-game player prefab holds it.</summary>
     public static PlayerAntarctic SpawnLocal(Vector3 position)
     {
-        var body = new GameObject("Body").AddComponent<PlayerPrefab>();
-        body.gameObject.SetActive(false);
+        // The body prefab is an asset: it stays active under an inactive holder, so its copies are.
+        var prefabs = new GameObject("Body Prefabs");
+        prefabs.SetActive(false);
+        var body = Child(prefabs, "Body").AddComponent<PlayerPrefab>();
         Set(body, "<Animator>k__BackingField", body.gameObject.AddComponent<Animator>());
         Set(body, "<HandItemsParent>k__BackingField", Child(body.gameObject, "Hand").transform);
         Set(body, "<LookDirectionPivots>k__BackingField", new Il2CppReferenceArray<AnimationHandler.LookDirectionPivot>(0));
