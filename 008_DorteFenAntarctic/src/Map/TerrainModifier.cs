@@ -8,8 +8,7 @@ using UnityEngine.AI;
 namespace DorteFen.Antarctic.Map;
 
 /// <summary>
-/// Holds handles into the native static class; the field and method pointers here are never
-/// assigned in the shown code, so they stay IntPtr.Zero unless set elsewhere.
+/// Holds handles into the native static class, resolved in the static constructor.
 /// </summary>
 public static class TerrainModifier
 {

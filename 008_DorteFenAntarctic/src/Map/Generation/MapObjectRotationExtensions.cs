@@ -6,8 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 namespace DorteFen.Antarctic.Map.Generation;
 
 /// <summary>
-/// Declares handles for angle and rotation conversions; they are never assigned here, so both stay
-/// zero.
+/// Declares handles for angle and rotation conversions, resolved in the static constructor.
 /// </summary>
 public static class MapObjectRotationExtensions
 {

@@ -8,8 +8,8 @@ using UnityEngine;
 namespace DorteFen.Antarctic.Interatables.Puzzles.ElectricBox;
 
 /// <summary>
-/// Holds only native method handles for the direction helpers; none is assigned here and no managed
-/// wrapper method uses them, so each stays zero.
+/// Holds only native method handles for the direction helpers, resolved in the static constructor;
+/// no managed wrapper method uses them.
 /// </summary>
 public static unsafe class PieceDirectionFlagExtensions
 {
