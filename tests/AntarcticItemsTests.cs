@@ -387,7 +387,6 @@ public class AntarcticItemsTests
         {
             var monster = new GameObject("Monster").AddComponent<DorteFen.Core.AI.Monster>();
             monster.transform.position = position;
-            ai.OnMonsterAIEnabled(monster);
             return monster.gameObject;
         }).ToArray();
         var dot = new GameObject("Dot");

@@ -479,41 +479,21 @@ public class AntarcticMapTests
     });
 
     [Fact]
-    public unsafe void LightFadesToTheIntensityOfTheLocalPlayersZone()
+    public void LightFadesToTheIntensityOfTheLocalPlayersZone()
     {
         var manager = AntarcticPlayersTests.StartHost();
         var zones = new GameObject("Map Zones").AddComponent<MapZonesManager>();
-        var lodging = new GameObject("Lodging").AddComponent<MapZone>();
+        var lodging = AntarcticMonstersTests.Zone("Lodging", 0, Vector3.zero, new Vector3(10f, 10f, 10f));
         lodging._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Lodging);
-        var research = new GameObject("Research").AddComponent<MapZone>();
+        var research = AntarcticMonstersTests.Zone("Research", 0, new Vector3(20f, 0f, 0f), new Vector3(10f, 10f, 10f));
         research._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag(EMapZoneType.Research);
         var lamp = new GameObject("Lamp");
-        Action<MapZone, MapZone> zoneChanged = null;
-        // The zones manager's and the player's position data's native code, played here: the
-        // manager is up, the player is in its zone and its listeners are kept.
-        var played = new (Type, string, IL2CPP.MethodBody)[]
-        {
-            (typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
-            {
-                *(IntPtr*)a[0] = zones.Pointer;
-                return AntarcticPlayersTests.Boxed(true);
-            }),
-            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_get_ActiveZone_Public_get_MapZone_0", (self, _) =>
-                Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DorteFen.Antarctic.Players.PlayerPositionData>(self)._ActiveZone_k__BackingField.Pointer),
-            (typeof(DorteFen.Antarctic.Players.PlayerPositionData), "NativeMethodInfoPtr_add_ActiveMapZoneChanged_Public_add_Void_MapZoneChangeEventHandler_0", (_, a) =>
-            {
-                zoneChanged = (Action<MapZone, MapZone>)Il2CppInterop.Runtime.DelegateSupport.ManagedTarget((IntPtr)a[0]);
-                return IntPtr.Zero;
-            }),
-        };
-        foreach (var (wrapper, handle, body) in played)
-            IL2CPP.SetMethodBody(wrapper, handle, body);
         try
         {
             var player = AntarcticPlayersTests.PlayerObject(out _);
             var position = new GameObject("Position").AddComponent<DorteFen.Antarctic.Players.PlayerPositionData>();
             position.transform.SetParent(player.transform);
-            position._ActiveZone_k__BackingField = lodging;
+            position.updateInterval = 0.1f;
             player.gameObject.SetActive(true);
             NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
             var light = lamp.AddComponent<Light>();
@@ -527,16 +507,16 @@ public class AntarcticMapTests
                 new LightControlledByLocalPlayerMapZone.ZoneConfig { mapZoneFlags = new EMapZoneTypeFlag(EMapZoneType.Lodging), lightIntensity = 0.2f },
             };
 
+            // The light waits for the local player's zone, then fades to its intensity, and to the
+            // next zone's as the player walks into it.
             RunFrames(70);
             Assert.Equal(0.2f, light.intensity, 3);
-            zoneChanged(lodging, research);
+            player.transform.position = new Vector3(20f, 0f, 0f);
             RunFrames(70);
             Assert.Equal(0.8f, light.intensity, 3);
         }
         finally
         {
-            foreach (var (wrapper, handle, _) in played)
-                IL2CPP.SetMethodBody(wrapper, handle, null);
             AntarcticPlayersTests.Stop(manager, zones.gameObject, lodging.gameObject, research.gameObject, lamp);
         }
     }

@@ -1,6 +1,6 @@
 // The level's monsters (008 AI) as the level sets them up: a host session runs, the monster's
 // components are given their serialized fields before they wake, and the frame loop runs them.
-// Where the monster's logic is the game's native code (not here), a test plays that code.
+// The engine's animator is not here: a test that watches what the monster tells it plays it.
 using System.Reflection;
 using BehaviorDesigner.Runtime;
 using DorteFen.Antarctic.AI;
@@ -9,19 +9,25 @@ using DorteFen.Antarctic.AI.Feral;
 using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.AI.Variables;
+using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.AI;
+using DorteFen.Core.AI.Pathfinding;
+using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.AI.Variables;
+using DorteFen.Core.AI.Vents;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.Map;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
 using FMODUnity;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Mirror;
+using Pathfinding;
 using UnityEngine;
 using Xunit;
 using static Game.Tests.AntarcticPlayersTests;
@@ -32,8 +38,8 @@ namespace Game.Tests;
 
 public class AntarcticMonstersTests
 {
-    /// <summary>Plays native methods of the game (their code is not here) for one test, then puts
-    /// back what was there.</summary>
+    /// <summary>Plays native methods of the engine's animator (its code is not here) for one test,
+    /// then puts back what was there.</summary>
     private sealed class Played : IDisposable
     {
         private readonly List<(IntPtr, IL2CPP.MethodBody)> previous = new();
@@ -120,44 +126,17 @@ public class AntarcticMonstersTests
         }
     }
 
-    [Fact]
-    public unsafe void AntarcticTasksRunTheirNativeBodiesInTheMonstersTree()
+    /// <summary>A map zone of the level: a box of the size around the position, of the zone types
+    /// whose bits the flag holds.</summary>
+    internal static MapZone Zone(string name, ulong flag, Vector3 position, Vector3 size)
     {
-        var tasks = new Task[]
-        {
-            new DifficultyCheck(), new NavMeshRaycastPositionAwayFromPlayers(), new FindPositionAwayFromPlayers(), new ChaseTargetAntarctic(),
-            new DropThrowableObject(), new IsInTunnels(), new StalkerAmbush(), new StalkerShouldStartAmbush(), new StunMonster(),
-            new AddPlayerToPlayerDetectionList(), new CanThrowObjectAtPlayer(), new IsHidingSpot(), new IsPlayerInMapZone(), new JumpAtPlayersFace(),
-            new MoveToClosestTunnelEntrance(), new MutePlayerNoiseDetection(), new ThrowObjectAtPlayer(), new WasAnyPlayerDetectedRecently(),
-            new CanSeeAndReachPlayerNearPosition(), new CanHearAndReachPlayerDuringChase(), new AttachToPlayersFace(), new DetachFromPlayersFace(),
-            new CanHearAndReachPlayerAntarctic(),
-        };
-        var ran = new List<IntPtr>();
-        using var played = new Played();
-        foreach (var type in tasks.Select(t => t.GetType()).Distinct())
-        {
-            // A task's own native step: its update, else its start or its awake where its base updates it.
-            var handles = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Select(f => f.Name).ToList();
-            var step = new[] { "NativeMethodInfoPtr_OnUpdate", "NativeMethodInfoPtr_OnStart", "NativeMethodInfoPtr_OnAwake" }.First(h => handles.Any(n => n.StartsWith(h)));
-            played.Play(type, step, (obj, _) =>
-            {
-                ran.Add(obj);
-                return Boxed(TaskStatus.Success);
-            });
-        }
-        var monster = new GameObject("Monster");
-        try
-        {
-            var tree = monster.AddComponent<BehaviorTree>();
-            foreach (var task in tasks)
-                tree.AddTask(task);
-            EngineLoop.Run(tasks.Length + 2);
-            Assert.Equal(tasks.Select(t => t.Pointer).Order(), ran.Order());
-        }
-        finally
-        {
-            UnityEngine.Object.DestroyImmediate(monster);
-        }
+        var zone = new GameObject(name).AddComponent<MapZone>();
+        zone.transform.position = position;
+        var box = zone.gameObject.AddComponent<BoxCollider>();
+        box.size = size;
+        zone.boundsColliders = new Il2CppReferenceArray<BoxCollider>(new[] { box });
+        zone._ZoneTypeFlag_k__BackingField = new EMapZoneTypeFlag { value = new UInt128 { S0 = flag } };
+        return zone;
     }
 
     [Fact]
@@ -165,8 +144,7 @@ public class AntarcticMonstersTests
     {
         var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
-        var room = new GameObject("Tunnel").AddComponent<MapZone>();
-        using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } });
+        var room = Zone("Tunnel", 4, Vector3.zero, new Vector3(100f, 10f, 100f));
         var player = LevelPlayer(new Vector3(5f, 0f, 0f));
         var go = new GameObject("Monster");
         try
@@ -193,10 +171,15 @@ public class AntarcticMonstersTests
             }
             WasAnyPlayerDetectedRecently Recently() => new() { playerDetectionList = detected, maxTimeSinceDetection = new SharedFloat { Value = 5f }, outPlayer = seen };
             IsHidingSpot Hiding(IMonsterInteractionReceiver receiver) => new() { interactionReceiver = new SharedIMonsterInteractionReceiver { Value = receiver } };
+            var spot = go.AddComponent<HidingSpotController>();
             var tree = Tree(new AddPlayerToPlayerDetectionList { playerDetectionList = detected, player = new SharedPlayer { Value = player } }, Recently(), new IsInTunnels(),
-                Hiding(go.AddComponent<HidingSpotController>()));
+                Hiding(spot));
             Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
             Assert.Same(player, seen.Value);
+            // The player hiding in the spot is the player (no one, while it is empty).
+            Assert.Null(spot.PlayerInside);
+            spot._PlayerInside_k__BackingField = player;
+            Assert.Same(player, spot.PlayerInside);
             Assert.Equal(TaskStatus.Failure, Tree(Hiding(go.AddComponent<MonsterInteractableObstacle>())).ExecutionStatus);
             // Five seconds later the player is forgotten.
             seen.Value = null;
@@ -215,23 +198,11 @@ public class AntarcticMonstersTests
     {
         var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
-        var room = new GameObject("Room").AddComponent<MapZone>();
-        var roomFlag = new EMapZoneTypeFlag { value = new UInt128 { S0 = 4 } };
+        // The room covers x below 1.5.
+        var room = Zone("Room", 4, new Vector3(-48.5f, 0f, 0f), new Vector3(100f, 10f, 10f));
         var inTunnelsBools = new List<bool>();
-        // The map's own native code: its zones manager is up, and the room covers x below 1.5.
+        // The engine's animation moves the monster 3 units a second and is told its in-tunnels bool.
         using var played = new Played()
-            .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
-            {
-                *(IntPtr*)a[0] = zones.Pointer;
-                return Boxed(true);
-            })
-            .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
-            {
-                var inside = ((Vector3*)a[0])->x < 1.5f;
-                *(IntPtr*)a[1] = inside ? room.Pointer : IntPtr.Zero;
-                return Boxed(inside);
-            })
-            .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
             .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaPosition", (_, _) => Boxed(new Vector3(3f / 60f, 0f, 0f)))
             .Play(typeof(Animator), "NativeMethodInfoPtr_get_deltaRotation", (_, _) => Boxed(Quaternion.identity))
             .Play(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.Int32", "System.Boolean"), (_, a) =>
@@ -298,24 +269,29 @@ public class AntarcticMonstersTests
     }
 
     [Fact]
-    public void MonsterIsStunnedForItsConfigsDurationThenRecoversAndBroadcastsItsChase()
+    public void StalkerIsStunnedForItsConfigsDurationThenRecoversAndItsChaseOfItsTargetPlaysTheStalkerChase()
     {
         var manager = StartHost();
-        var go = new GameObject("Monster");
-        var player = new GameObject("Player").AddComponent<Player>();
+        var music = new GameObject("Music");
+        music.SetActive(false);
+        var controller = music.AddComponent<MusicController>();
+        controller.musicEventEmitter = music.AddComponent<StudioEventEmitter>();
+        music.SetActive(true);
+        var go = new GameObject("Stalker");
         try
         {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
             go.SetActive(false);
             go.AddComponent<NetworkIdentity>();
             var collider = go.AddComponent<CapsuleCollider>();
             collider.radius = 0.5f;
-            var monster = go.AddComponent<MonsterAntarctic>();
+            var monster = go.AddComponent<MonsterStalker>();
             monster.colliderSizeMultiplierWhenStunned = 2f;
             var stunned = new List<bool>();
             monster.add_StunStateChanged((System.Action<bool>)stunned.Add);
-            var chases = new List<string>();
-            monster.add_ChaseStarted((System.Action<Player>)(p => chases.Add("started " + p.name)));
-            monster.add_ChaseEnded((System.Action<Player>)(p => chases.Add("ended " + p.name)));
+            var chases = new List<(string, Player)>();
+            monster.add_ChaseStarted((System.Action<Player>)(p => chases.Add(("started", p))));
+            monster.add_ChaseEnded((System.Action<Player>)(p => chases.Add(("ended", p))));
             var config = new MonsterStunConfig();
             Serialize(config, "<Duration>k__BackingField", 1.5f);
             var tree = go.AddComponent<BehaviorTree>();
@@ -334,15 +310,19 @@ public class AntarcticMonstersTests
             Assert.Equal(0.5f, collider.radius);
             Assert.Equal(new[] { true, false }, stunned);
 
-            monster.ServerOnChaseStarted(player);
+            // It is after no player until given one; its chase of them plays the Stalker's chase.
+            Assert.Null(monster.Target);
+            monster.Target = player;
+            Assert.Same(player, monster.Target);
+            monster.ServerOnChaseStarted(monster.Target);
+            EngineLoop.RunFrame();
+            Assert.Equal(EFmodMusicType.ChaseStalker, controller.activeMusicType);
             monster.ServerOnChaseEnded(player);
-            Assert.Equal(new[] { "started Player", "ended Player" }, chases);
+            Assert.Equal(new (string, Player)[] { ("started", player), ("ended", player) }, chases);
         }
         finally
         {
-            UnityEngine.Object.DestroyImmediate(go);
-            UnityEngine.Object.DestroyImmediate(player.gameObject);
-            Stop(manager);
+            Stop(manager, go, music);
         }
     }
 
@@ -388,6 +368,7 @@ public class AntarcticMonstersTests
         far.position = new Vector3(40f, 0f, 0f);
         var feral = MonsterPrefab("Feral", AntarcticLevelMonsterSpawningPropertyType.None);
         var given = MonsterPrefab("Given", AntarcticLevelMonsterSpawningPropertyType.GivenInitially);
+        var ai = new GameObject("AI").AddComponent<AIManagerAntarctic>();
         try
         {
             SpawningManager(new[] { near, far }, feral, given);
@@ -405,6 +386,8 @@ public class AntarcticMonstersTests
             Assert.Equal(5, first.Count);
             Assert.All(first, m => Assert.Equal(AntarcticLevelMonsterSpawningPropertyType.None, m.spawningPropertyType));
             Assert.All(first, m => Assert.Equal(far.position, m.transform.position));
+            // Each tells the level's AI manager its AI is on: the motion tracker, the music and FMOD find them.
+            Assert.Equal(first.OrderBy(m => m.netId), ai.ActiveMonsters.ToArray().OfType<MonsterAntarctic>().OrderBy(m => m.netId));
 
             // A later game on this machine spawns only the GivenInitially monster, at 7 s.
             foreach (var monster in first)
@@ -413,12 +396,14 @@ public class AntarcticMonstersTests
             EngineLoop.Run(430);
             var later = Assert.Single(Spawned());
             Assert.Equal(AntarcticLevelMonsterSpawningPropertyType.GivenInitially, later.spawningPropertyType);
+            // The destroyed ones have left the active monsters.
+            Assert.Same(later, Assert.Single(ai.ActiveMonsters.ToArray()));
             EngineLoop.Run(1200);
             Assert.Single(Spawned());
         }
         finally
         {
-            foreach (var go in new[] { player.gameObject, near.gameObject, far.gameObject, feral.gameObject, given.gameObject })
+            foreach (var go in new[] { player.gameObject, near.gameObject, far.gameObject, feral.gameObject, given.gameObject, ai.gameObject })
                 UnityEngine.Object.DestroyImmediate(go);
             CoreStartTests.EndBoot();
         }
@@ -431,30 +416,12 @@ public class AntarcticMonstersTests
         public override void Play() => Plays++;
     }
 
-    /// <summary>The map's own native code for one room: the zones manager is up, every position lies
-    /// in the room, and zone flags share a type when they share a bit.</summary>
-    private static unsafe Played MapWithOneRoom(MapZonesManager zones, MapZone room, EMapZoneTypeFlag roomFlag) => new Played()
-        .Play(typeof(MapZonesManager), "TryGetInstanceMethod", (_, a) =>
-        {
-            *(IntPtr*)a[0] = zones.Pointer;
-            return Boxed(true);
-        })
-        .Play(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (_, a) =>
-        {
-            *(IntPtr*)a[1] = room.Pointer;
-            return Boxed(true);
-        })
-        .Play(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag", (_, _) => Boxed(roomFlag))
-        .Play(typeof(EMapZoneTypeFlag), "NativeMethodInfoPtr_HasFlag_Public_Boolean_EMapZoneTypeFlag_0", (self, a) =>
-            Boxed((((EMapZoneTypeFlag*)self)->value.S0 & ((EMapZoneTypeFlag*)a[0])->value.S0) != 0));
-
     [Fact]
     public void MonsterPlaysAWeightedAmbientSoundOnClientsWhileAPlayerInItsZoneIsAtItsDistance()
     {
         var manager = StartHost();
         var zones = new GameObject("Map zones").AddComponent<MapZonesManager>();
-        var room = new GameObject("Room").AddComponent<MapZone>();
-        using var map = MapWithOneRoom(zones, room, new EMapZoneTypeFlag { value = new UInt128 { S0 = 5 } });
+        var room = Zone("Room", 5, Vector3.zero, new Vector3(100f, 10f, 100f));
         var player = LevelPlayer(new Vector3(20f, 0f, 0f));
         var go = new GameObject("Monster");
         try
@@ -495,54 +462,6 @@ public class AntarcticMonstersTests
     }
 
     [Fact]
-    public unsafe void StalkerThrowablesAndFeralSoundsHandTheirEventsToTheirNativeCode()
-    {
-        var calls = new List<(string, IntPtr, IntPtr)>();
-        IL2CPP.MethodBody Record(string name) => (self, a) =>
-        {
-            calls.Add((name, self, a == null ? IntPtr.Zero : (IntPtr)a[0]));
-            return IntPtr.Zero;
-        };
-        using var played = new Played()
-            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_Start", Record("ambush start"))
-            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_OnTriggerEnter", Record("ambush enter"))
-            .Play(typeof(StalkerAmbushController), "NativeMethodInfoPtr_OnTriggerExit", Record("ambush exit"))
-            .Play(typeof(AIThrowablesContainer), "NativeMethodInfoPtr_Start", Record("throwables start"))
-            .Play(typeof(FeralWalkSoundDistanceParameterHandler), "NativeMethodInfoPtr_Start", Record("walk start"))
-            .Play(typeof(FeralWalkSoundDistanceParameterHandler), "NativeMethodInfoPtr_Update", Record("walk update"))
-            .Play(typeof(FeralBreatheSoundHandler), "NativeMethodInfoPtr_Feral_Breathe", Record("breathe"));
-        var stalker = new GameObject("Stalker");
-        var point = new GameObject("Ambush point");
-        var feral = new GameObject("Feral");
-        var throwables = new GameObject("Throwables");
-        try
-        {
-            var ambush = stalker.AddComponent<StalkerAmbushController>();
-            var trigger = point.AddComponent<BoxCollider>();
-            point.AddComponent<StalkerAmbushPoint>();
-            var walk = feral.AddComponent<FeralWalkSoundDistanceParameterHandler>();
-            var breathe = feral.AddComponent<FeralBreatheSoundHandler>();
-            var container = throwables.AddComponent<AIThrowablesContainer>();
-            EngineLoop.Run(1);
-            // The engine's physics and animation events, which are not here, call these.
-            ambush.OnTriggerEnter(trigger);
-            ambush.OnTriggerExit(trigger);
-            breathe.Feral_Breathe();
-            Assert.Equal(new[]
-            {
-                ("ambush start", ambush.Pointer, IntPtr.Zero), ("walk start", walk.Pointer, IntPtr.Zero), ("throwables start", container.Pointer, IntPtr.Zero),
-                ("walk update", walk.Pointer, IntPtr.Zero), ("ambush enter", ambush.Pointer, trigger.Pointer), ("ambush exit", ambush.Pointer, trigger.Pointer),
-                ("breathe", breathe.Pointer, IntPtr.Zero),
-            }, calls);
-        }
-        finally
-        {
-            foreach (var o in new[] { stalker, point, feral, throwables })
-                UnityEngine.Object.DestroyImmediate(o);
-        }
-    }
-
-    [Fact]
     public void FaceAttachingMonsterHoldsOnToItsPlayersHeadUntilItIsDetached()
     {
         var manager = StartHost();
@@ -574,6 +493,51 @@ public class AntarcticMonstersTests
             UnityEngine.Object.DestroyImmediate(go);
             UnityEngine.Object.DestroyImmediate(player.gameObject);
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void StalkerClimbsIntoAVentDropsOutAtItsFarEntranceAndGoesOnToItsDestination()
+    {
+        var go = new GameObject("Stalker");
+        go.AddComponent<FollowerEntity>();
+        go.SetActive(false);
+        go.AddComponent<CustomNavMeshAgent>();
+        var stalker = go.AddComponent<MonsterStalker>();
+        var handler = go.AddComponent<StalkerVentDropAnimationHandler>();
+        handler.monster = stalker;
+        handler.climbAnimationConfig = new StalkerVentDropAnimationHandler.AnimationConfig { animationEndTime = 0.5f };
+        handler.dropAnimationConfig = new StalkerVentDropAnimationHandler.AnimationConfig { animationEndTime = 1f };
+        go.SetActive(true);
+        var vent = CoreAITests.Vent(Vector3.zero, new Vector3(10f, 0f, 0f));
+        var tree = go.AddComponent<BehaviorTree>();
+        tree.AddTask(new MoveToUsingVents
+        {
+            applyMovementSettings = new SharedBool(),
+            targetVent = new SharedAIVent { Value = vent, pathType = EVentPathType.A_to_B },
+            ventTravelSettings = new SharedAIVentTravelSettings { Value = new AIVentTravelSettings { movementSpeed = 2f } },
+            destinationAfterLeavingVents = new Vector3(12f, 0f, 0f),
+        });
+        try
+        {
+            // With no graph scanned the walk to the vent ends at once: the Stalker takes the vent
+            // and climbs in for its climb's length, then comes out at the far entrance, gives the
+            // vent back and drops (1 s at vent speed 2), and goes on to its destination.
+            EngineLoop.Run(25);
+            Assert.True(vent.IsBeingUsedBy(stalker));
+            Assert.Equal(Vector3.zero, go.transform.position);
+            EngineLoop.Run(10);
+            Assert.Equal(new Vector3(10f, 0f, 0f), go.transform.position);
+            Assert.False(vent.IsBeingUsedBy(stalker));
+            EngineLoop.Run(25);
+            Assert.Equal(TaskStatus.Running, tree.ExecutionStatus);
+            EngineLoop.Run(10);
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(vent.gameObject);
         }
     }
 }

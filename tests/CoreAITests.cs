@@ -92,21 +92,6 @@ public class CoreAITests
     }
 
     [Fact]
-    public void MonstersRegisterWithTheAIManagerAreFoundAndLeave()
-    {
-        var manager = new GameObject("AI").AddComponent<AIManager>();
-        var feral = new GameObject("Feral").AddComponent<Monster>();
-        var stalker = new GameObject("Stalker").AddComponent<Monster>();
-        manager.OnMonsterAIEnabled(feral);
-        manager.OnMonsterAIEnabled(stalker);
-        Assert.Equal(new[] { feral, stalker }, manager.ActiveMonsters.ToArray());
-        manager.OnMonsterAIDisabled(feral);
-        Assert.Equal(new[] { stalker }, manager.ActiveMonsters.ToArray());
-        foreach (var o in new Component[] { manager, feral, stalker })
-            UnityEngine.Object.DestroyImmediate(o.gameObject);
-    }
-
-    [Fact]
     public void NavAgentFollowsItsPathAtItsSpeedAndStopsAtItsArriveDistance()
     {
         var agent = Agent(Vector3.zero);
@@ -175,27 +160,6 @@ public class CoreAITests
         EngineLoop.Run(180);
         Assert.True(timer.IsCompleted);
         UnityEngine.Object.DestroyImmediate(tree.gameObject);
-    }
-
-    [Fact]
-    public unsafe void DestroyDistractorTaskTakesItsMonstersAgentAndRunsAsTheNativeTaskAnswers()
-    {
-        var agent = Agent(Vector3.zero);
-        var monster = agent.gameObject.AddComponent<Monster>();
-        var task = new DestroyDistractor();
-        BehaviorTree tree = null;
-        var update = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyDistractor>.NativeClassPtr, 100668507);
-        WithNative(update, (obj, _) =>
-        {
-            var box = IL2CPP.NewObject(IntPtr.Zero);
-            *(TaskStatus*)IL2CPP.il2cpp_object_unbox(box) = obj == task.Pointer ? TaskStatus.Success : TaskStatus.Failure;
-            return box;
-        }, () => tree = Run(agent.gameObject, task));
-
-        Assert.Same(agent, task.navMeshAgent);
-        Assert.Same(monster, task.monster);
-        Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
-        UnityEngine.Object.DestroyImmediate(agent.gameObject);
     }
 
     [Fact]
@@ -472,8 +436,22 @@ public class CoreAITests
         UnityEngine.Object.DestroyImmediate(manager);
     }
 
+    /// <summary>A vent the level's map lays: its two entrances, each with its point on the navigation mesh.</summary>
+    internal static AIVent Vent(Vector3 a, Vector3 b)
+    {
+        var vent = new GameObject("Vent").AddComponent<AIVent>();
+        foreach (var (entrance, position) in new[] { ("A", a), ("B", b) })
+        {
+            var go = new GameObject("Entrance " + entrance);
+            go.transform.SetParent(vent.transform);
+            Serialize(vent, $"<Entrance{entrance}>k__BackingField", go.AddComponent<AIVentEntrance>());
+            Serialize(vent, $"<Entrance{entrance}NavMeshPosition>k__BackingField", position);
+        }
+        return vent;
+    }
+
     [Fact]
-    public unsafe void ShouldUseVentAsksTheVentManagerOnceItsIntervalHasPassedAndItsAgentIsUnderWay()
+    public void ShouldUseVentAsksTheLevelsVentManagerOnceItsIntervalHasPassedAndItsAgentIsUnderWayForAFreeVent()
     {
         var agent = Agent(Vector3.zero);
         var path = ABPath.FakePath(Vector3.zero, new Vector3(40f, 0f, 0f));
@@ -481,84 +459,68 @@ public class CoreAITests
         path.vectorPath.Add(new Vector3(40f, 0f, 0f));
         agent.SetPath(path);
         var manager = new GameObject("Vents").AddComponent<AIVentManager>();
-        var vent = new GameObject("Vent").AddComponent<AIVent>();
-        var answer = new AIVentManager.GetVentResult(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AIVentManager.GetVentResult>.NativeClassPtr)) { ChosenVent = vent };
+        var taken = Vent(Vector3.zero, Vector3.one);
+        var other = new GameObject("Other monster").AddComponent<Monster>();
+        taken.StartUsingVent(other);
+        var vent = Vent(Vector3.zero, Vector3.one);
         var cooldown = new Timer(0.1f);
         var task = new ShouldUseVent { updateInterval = 1f, cooldownTimer = new SharedTimer { Value = cooldown }, ventTravelSettings = new SharedAIVentTravelSettings { Value = new AIVentTravelSettings() }, result = new SharedAIVent(), navMeshAgent = agent };
-        var vents = Il2CppClassPointerStore<AIVentManager>.NativeClassPtr;
-        var asked = 0;
         var statuses = new List<TaskStatus>();
-        WithNative(IL2CPP.GetIl2CppMethod(vents, false, "get_Instance", "DorteFen.Core.AI.Vents.AIVentManager"), (_, _) => manager.Pointer, () =>
-        WithNative(IL2CPP.GetIl2CppMethod(vents, false, "GetVent", "DorteFen.Core.AI.Vents.AIVentManager+GetVentResult", "DorteFen.Core.AI.Variables.AIVentTravelSettings"), (obj, _) =>
+        Run(agent.gameObject, task);
+        // The tree asks it each frame; off the navigation graph its check waits 8 s of fixed
+        // steps, running, before it asks the manager, which chooses the vent no monster is in.
+        for (var frame = 0; frame < 500; frame++)
         {
-            asked += obj == manager.Pointer ? 1 : 0;
-            return answer.Pointer;
-        }, () =>
-        {
-            Run(agent.gameObject, task);
-            // The tree asks it each frame; off the navigation graph its check waits 8 s of fixed
-            // steps, running, before it asks the manager.
-            for (var frame = 0; frame < 500; frame++)
-            {
-                statuses.Add(task.OnUpdate());
-                EngineLoop.Run(1);
-            }
-        }));
+            statuses.Add(task.OnUpdate());
+            EngineLoop.Run(1);
+        }
 
         Assert.Equal(TaskStatus.Failure, statuses[50]);
         Assert.Equal(TaskStatus.Running, statuses[100]);
-        Assert.Equal(1, asked);
         Assert.Same(vent, task.result.Value);
         Assert.False(cooldown.IsStarted);
         Assert.Equal(TaskStatus.Failure, statuses[499]);
-        foreach (var o in new Component[] { agent, manager, vent })
+        foreach (var o in new Component[] { agent, manager, taken, other, vent })
             UnityEngine.Object.DestroyImmediate(o.gameObject);
     }
 
     [Fact]
-    public unsafe void MonsterWalksToAVentCrossesItThroughItsAnimationsAndGoesOnToItsDestination()
+    public void WanderingMonsterWalksThePathItFindsAndLaterTasksMoveItAgain()
     {
+        // The level's pathfinding, with a point graph of nodes 2 units apart.
+        var astar = new GameObject("Pathfinding").AddComponent<AstarPath>();
+        var nodes = new GameObject("Nodes").transform;
+        for (var x = -8; x <= 8; x += 2)
+            for (var z = -8; z <= 8; z += 2)
+            {
+                var node = new GameObject("Node").transform;
+                node.SetParent(nodes);
+                node.position = new Vector3(x, 0f, z);
+            }
+        ((PointGraph)astar.data.AddGraph(typeof(PointGraph))).root = nodes;
+        astar.Scan();
         var agent = Agent(Vector3.zero);
-        var monster = agent.gameObject.AddComponent<Monster>();
-        agent.gameObject.AddComponent<BasicVentAnimationsHandler>();
-        var vent = new GameObject("Vent").AddComponent<AIVent>();
-        var task = new MoveToUsingVents
+        MoveToPosition MoveTo(Vector3 target) => new() { applyMovementSettings = new SharedBool(), targetPlayer = new SharedPlayer(), targetGameObject = new SharedGameObject(), targetPosition = target, updateDestinationDistance = 1f };
+        var wander = new AIRandomWander { applyMovementSettings = new SharedBool(), pointDistanceMin = 3f, pointDistanceMax = 4f };
+        try
         {
-            applyMovementSettings = new SharedBool(),
-            targetVent = new SharedAIVent { Value = vent, pathType = EVentPathType.B_to_A },
-            ventTravelSettings = new SharedAIVentTravelSettings { Value = new AIVentTravelSettings { movementSpeed = 2f } },
-            destinationAfterLeavingVents = new Vector3(5f, 0f, 0f),
-        };
-        var calls = new List<string>();
-        IL2CPP.MethodBody Animation(string what, float length) => (obj, args) =>
+            // It walks to its first destination, then wanders off along the path its search found
+            // (a frame after it asked) until it stands at its end.
+            var tree = Run(agent.gameObject, MoveTo(new Vector3(4f, 0f, 0f)), wander);
+            EngineLoop.Run(300);
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+            var wanderedTo = wander.path.endPoint;
+            Assert.True(Vector3.Distance(wanderedTo, new Vector3(4f, 0f, 0f)) > 1f);
+            Assert.InRange(Vector3.Distance(agent.transform.position, wanderedTo), 0f, 0.6f);
+            // A later task moves it on.
+            Run(agent.gameObject, MoveTo(new Vector3(-4f, 0f, -4f)));
+            EngineLoop.Run(330);
+            Assert.InRange(Vector3.Distance(agent.transform.position, new Vector3(-4f, 0f, -4f)), 0f, 0.6f);
+        }
+        finally
         {
-            calls.Add(what + " " + *(EVentPathType*)args[1]);
-            var box = IL2CPP.NewObject(IntPtr.Zero);
-            *(float*)IL2CPP.il2cpp_object_unbox(box) = length;
-            return box;
-        };
-        var handler = Il2CppClassPointerStore<BasicVentAnimationsHandler>.NativeClassPtr;
-        BehaviorTree tree = null;
-        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668054), Animation("enter", 0.5f), () =>
-        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668056), Animation("crawl", 0f), () =>
-        WithNative(IL2CPP.GetIl2CppMethodByToken(handler, 100668055), Animation("leave", 1f), () =>
-        {
-            // With no graph scanned the walk to the vent ends at once: the monster takes the vent
-            // and enters it, crawls once entered, and gives the vent back as it leaves (P14).
-            tree = Run(agent.gameObject, task);
-            Assert.Equal(new[] { "enter B_to_A" }, calls);
-            Assert.True(vent.IsBeingUsedBy(monster));
-            EngineLoop.Run(35);
-            Assert.Equal(new[] { "enter B_to_A", "crawl B_to_A", "leave B_to_A" }, calls);
-            Assert.False(vent.IsBeingUsedBy(monster));
-            Assert.Equal(TaskStatus.Running, tree.ExecutionStatus);
-            EngineLoop.Run(35);
-        })));
-
-        // It went on to its destination at its vent speed, and arrived.
-        Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
-        Assert.Equal(2f, agent.speed);
-        foreach (var o in new Component[] { agent, vent })
-            UnityEngine.Object.DestroyImmediate(o.gameObject);
+            foreach (var o in new Component[] { agent, nodes, astar })
+                UnityEngine.Object.DestroyImmediate(o.gameObject);
+        }
     }
 }

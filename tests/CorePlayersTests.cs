@@ -499,6 +499,7 @@ public unsafe class CorePlayersTests
     public void RoomsHoldTheirBoundsGridCellsNeighboursAndDoorways()
     {
         var manager = new GameObject("Rooms").AddComponent<RoomManager>();
+        var astar = new GameObject("Pathfinding").AddComponent<AstarPath>();
         var a = Room("A", Vector3.zero, new Vector2Int(0, 0));
         var b = Room("B", new Vector3(10f, 0f, 0f), new Vector2Int(1, 0));
         var door = new GameObject("Door").AddComponent<InteractableGateway>();
@@ -529,7 +530,7 @@ public unsafe class CorePlayersTests
         }
         finally
         {
-            foreach (var o in UnityEngine.Object.FindObjectsOfType<Component>().Where(c => c is RoomController or RoomManager or InteractableGateway or GatewayPositionMapper))
+            foreach (var o in UnityEngine.Object.FindObjectsOfType<Component>().Where(c => c is RoomController or RoomManager or InteractableGateway or GatewayPositionMapper or AstarPath))
                 UnityEngine.Object.DestroyImmediate(o.gameObject);
         }
     }

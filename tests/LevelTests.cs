@@ -187,6 +187,10 @@ public class LevelTests
             EngineLoop.Run(400);
             var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
             Assert.True(Vector3.Distance(monster.transform.position, player.transform.position) >= 15f);
+            // It is a Stalker, the level's AI manager's active monster; the level's zones manager is up.
+            Assert.Equal(DorteFen.Core.AI.EMonsterType.Stalker, monster.GetComponent<MonsterAntarctic>().MonsterType);
+            Assert.Same(monster.GetComponent<MonsterAntarctic>(), Assert.Single(Object.FindObjectOfType<AIManagerAntarctic>().ActiveMonsters.ToArray()));
+            Assert.True(DorteFen.Antarctic.Map.MapZonesManager.TryGetInstance(out _));
             // The weather follows the local player (its body's spectate target).
             player.transform.position = new Vector3(3f, 0f, 4f);
             EngineLoop.RunFrame();

@@ -1,7 +1,7 @@
 // Stand-in for the A* Pathfinding Project's FollowerEntity, the movement component that follows a
 // path: it moves its object along the corners of the path it is given at maxSpeed, turning toward
 // the way it goes at rotationSpeed, and stops once within stopDistance of the end, for real. A search for a path
-// to its destination goes through AstarPath, which holds no graph here, so a search finds none.
+// to its destination goes through the scene's AstarPath and is followed once found, on a later frame.
 using UnityEngine;
 
 namespace Pathfinding
@@ -10,6 +10,7 @@ namespace Pathfinding
     {
         private readonly List<Vector3> corners = new();
         private int nextCorner;
+        private Path searching;
 
         public float maxSpeed = 5f;
         public float rotationSpeed = 600f;
@@ -33,8 +34,8 @@ namespace Pathfinding
 
         public bool hasPath => corners.Count > 0;
 
-        /// <summary>Searches end at once, so none is ever pending.</summary>
-        public bool pathPending => false;
+        /// <summary>Whether a search it asked for has not come back yet.</summary>
+        public bool pathPending => searching != null;
 
         public bool isTraversingOffMeshLink => false;
 
@@ -58,9 +59,10 @@ namespace Pathfinding
         public Vector3 steeringTarget => hasPath ? corners[nextCorner] : position;
 
         /// <summary>Follows the path's corners; a null path clears the current one, a failed path is
-        /// refused.</summary>
+        /// refused. A search under way is dropped.</summary>
         public bool SetPath(Path path)
         {
+            searching = null;
             corners.Clear();
             nextCorner = 0;
             if (path == null)
@@ -74,14 +76,19 @@ namespace Pathfinding
             return true;
         }
 
-        /// <summary>Asks for a path from the agent to its destination.</summary>
+        /// <summary>Asks for a path from the agent to its destination, followed once it is found
+        /// (unless another path was set or searched for meanwhile).</summary>
         public void SearchPath()
         {
             if (AstarPath.active == null)
                 return;
-            var path = ABPath.Construct(position, destination);
+            var path = ABPath.Construct(position, destination, p =>
+            {
+                if (p == searching)
+                    SetPath(p);
+            });
             AstarPath.StartPath(path);
-            SetPath(path);
+            searching = path;
         }
 
         private void Update()

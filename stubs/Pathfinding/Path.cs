@@ -1,6 +1,7 @@
 // Stand-in for the A* Pathfinding Project's path requests: a path from a start to an end point,
-// its corners (vectorPath), its state and its callback. A request is searched at once by
-// AstarPath.StartPath; with no graph scanned it ends in an error with no corners or nodes.
+// its corners (vectorPath), its state and its callback. A request given to AstarPath.StartPath is
+// searched on a later frame; CalculatePath searches at once. With no graph scanned it ends in an
+// error with no corners or nodes.
 using UnityEngine;
 
 namespace Pathfinding
@@ -91,14 +92,14 @@ namespace Pathfinding
         /// <summary>A path that is not queued: the caller searches it with CalculatePath.</summary>
         public static ABPath FakePath(Vector3 start, Vector3 end) => Construct(start, end);
 
-        /// <summary>Searches the path on the calling thread, as AstarPath.StartPath does.</summary>
-        public void CalculatePath() => AstarPath.StartPath(this);
+        /// <summary>Searches the path on the calling thread.</summary>
+        public void CalculatePath() => AstarPath.Search(this);
 
-        /// <summary>Searches the path again toward another end point.</summary>
+        /// <summary>Requests the path again toward another end point.</summary>
         public void CalculatePathRaw(Vector3 end)
         {
             originalEndPoint = endPoint = end;
-            CalculatePath();
+            AstarPath.StartPath(this);
         }
     }
 }

@@ -27,15 +27,21 @@
 //   monster above it; each animator move it keeps the animation's position and rotation deltas, and
 //   on the next update the monster is moved by them. It is active in the frame of an animator move
 //   and the next.
+// - Monster: a monster's kind (MonsterType) is its class's: a Stalker's, a Dave's, else a Feral's.
+// - StalkerVentDropAnimationHandler: the Stalker climbs into a vent and drops out of it, answering
+//   the climb's and the drop's lengths (their configs' animationEndTime); moving through the vent,
+//   it comes to the far entrance's point on the navigation mesh.
 using System.Runtime.CompilerServices;
 using BehaviorDesigner.Runtime.Tasks;
 using DorteFen.Antarctic.AI.Dave;
+using DorteFen.Antarctic.AI.Stalker;
 using DorteFen.Antarctic.AI.Tasks;
 using DorteFen.Antarctic.AI.Variables;
 using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Map;
 using DorteFen.Antarctic.Players;
 using DorteFen.Core.AI;
+using DorteFen.Core.AI.Vents;
 using DorteFen.Core.Map;
 using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
@@ -136,6 +142,20 @@ internal static unsafe class AIAntarcticNative
 		}));
 		IL2CPP.SetMethodBody(typeof(MonsterAntarctic.MonsterChaseEventHandler), "NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Player_0", (self, a) => Void(() =>
 			(DelegateSupport.ManagedTarget(self) as Action<Player>)?.Invoke(Player((IntPtr)a[0]))));
+
+		IL2CPP.SetMethodBody(typeof(Monster), "NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<Monster>(self) switch { MonsterStalker => EMonsterType.Stalker, MonsterDave => EMonsterType.Dave, _ => EMonsterType.Feral }));
+		var v = typeof(StalkerVentDropAnimationHandler);
+		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_HandleVentEnteringAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<StalkerVentDropAnimationHandler>(self).climbAnimationConfig.animationEndTime));
+		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_HandleVentLeavingAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0", (self, a) =>
+			Box(Il2CppObjectPool.Get<StalkerVentDropAnimationHandler>(self).dropAnimationConfig.animationEndTime));
+		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_OnVentMovement_Public_Virtual_Final_New_Void_AIVent_EVentPathType_0", (self, a) => Void(() =>
+		{
+			var vent = Il2CppObjectPool.Get<AIVent>((IntPtr)a[0]);
+			Il2CppObjectPool.Get<StalkerVentDropAnimationHandler>(self).monster.transform.position =
+				*(EVentPathType*)a[1] == EVentPathType.A_to_B ? vent.EntranceBNavMeshPosition : vent.EntranceANavMeshPosition;
+		}));
 
 		var d = typeof(MonsterDave);
 		IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr_ServerOnAttachedToPlayer_Public_Void_PlayerAntarctic_0", (self, a) => Void(() => Attacher(self).RpcOnAttachedToPlayer(Antarctic((IntPtr)a[0]))));

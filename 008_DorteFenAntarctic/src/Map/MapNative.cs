@@ -4,8 +4,13 @@
 // Default zone's flag and All every zone's. HasFlag of a zone type tests its bit, HasFlag of a flag
 // tests for any shared bit, HasAllFlags for all of them; equal flags hold the same bits. A zone's
 // flag is the one it holds.
+// The level's zones manager is the one in the scene (TryGetInstance); the zone at a position is,
+// of the zones whose bounds colliders (boxes in their transforms' space) hold it, the one of
+// highest priority (TryGetZoneAtPosition).
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
 
 namespace DorteFen.Antarctic.Map;
 
@@ -36,6 +41,27 @@ internal static unsafe class MapNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EMapZoneTypeFlag_EMapZoneTypeFlag_0", (self, a) => Box(!Same(*(EMapZoneTypeFlag*)a[0], *(EMapZoneTypeFlag*)a[1])));
 		IL2CPP.SetMethodBody(typeof(MapZone), "NativeMethodInfoPtr_get_ZoneTypeFlag_Public_get_EMapZoneTypeFlag_0", (self, a) =>
 			Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapZone>(self)._ZoneTypeFlag_k__BackingField));
+		IL2CPP.SetMethodBody(typeof(MapZonesManager), "TryGetInstanceMethod", (self, a) =>
+		{
+			var zones = UnityEngine.Object.FindObjectOfType<MapZonesManager>();
+			*(IntPtr*)a[0] = IL2CPP.Il2CppObjectBaseToPtr(zones);
+			return Box(zones != null);
+		});
+		IL2CPP.SetMethodBody(typeof(MapZonesManager), "TryGetZoneAtPositionMethod", (self, a) =>
+		{
+			var position = *(Vector3*)a[0];
+			var zone = UnityEngine.Object.FindObjectsOfType<MapZone>()
+				.Where(z => z.boundsColliders != null && z.boundsColliders.Any(box => Holds(box, position)))
+				.OrderByDescending(z => z._Priority_k__BackingField).FirstOrDefault();
+			*(IntPtr*)a[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
+			return Box(zone != null);
+		});
+	}
+
+	private static bool Holds(BoxCollider box, Vector3 position)
+	{
+		var local = box.transform.InverseTransformPoint(position);
+		return Mathf.Abs(local.x) <= box.size.x / 2f && Mathf.Abs(local.y) <= box.size.y / 2f && Mathf.Abs(local.z) <= box.size.z / 2f;
 	}
 
 	private static EMapZoneTypeFlag Flag(EMapZoneType type)

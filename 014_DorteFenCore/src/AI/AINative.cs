@@ -9,6 +9,11 @@
 //   to it, else where it started.
 // - AIManager: from its Awake it keeps the list of active monsters; a monster whose AI is enabled
 //   is added to it, one whose AI is disabled leaves it.
+// - Monster: enabled, it joins the level's AI manager's active monsters (OnMonsterAIEnabled);
+//   disabled, it leaves them. The player it is after (Target) is the one it was given.
+// - AIVentManager: the one in the scene is the instance; asked for a vent (GetVent), it chooses
+//   one that can be crossed (both entrances known) and that no monster is crossing, else answers
+//   that none was found.
 // - MonsterInteractionData: made with a receiver, its settings, the network time and a seed, it
 //   hands back the receiver and the settings.
 // - AIDistractorConfig.Item: answers the monster kind it is for, its animator trigger and its
@@ -24,6 +29,7 @@ using DorteFen.Core.AI.Components;
 using DorteFen.Core.AI.Distractors;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.AI.Pathfinding;
+using DorteFen.Core.AI.Vents;
 using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Players;
 using DorteFen.Core.Misc;
@@ -76,6 +82,25 @@ internal static unsafe class AINative
         IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_get_ActiveMonsters_Public_get_List_1_Monster_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(Manager(self).activeMonsters));
         IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterAIEnabled_Public_Void_Monster_0", (self, a) => Void(() => Manager(self).activeMonsters.Add(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
         IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterAIDisabled_Public_Void_Monster_0", (self, a) => Void(() => Manager(self).activeMonsters.Remove(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+
+        var monster = typeof(Monster);
+        var target = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster>.NativeClassPtr, "<Target>k__BackingField"));
+        IL2CPP.SetMethodBody(monster, "NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0", (self, a) => Void(() =>
+            UnityEngine.Object.FindObjectOfType<AIManager>()?.OnMonsterAIEnabled(Il2CppObjectPool.Get<Monster>(self))));
+        IL2CPP.SetMethodBody(monster, "NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0", (self, a) => Void(() =>
+            UnityEngine.Object.FindObjectOfType<AIManager>()?.OnMonsterAIDisabled(Il2CppObjectPool.Get<Monster>(self))));
+        IL2CPP.SetMethodBody(monster, "NativeMethodInfoPtr_get_Target_Public_get_Player_0", (self, a) => *(IntPtr*)(self + (int)target));
+        IL2CPP.SetMethodBody(monster, "NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0", (self, a) => Void(() => *(IntPtr*)(self + (int)target) = (IntPtr)a[0]));
+
+        var v = typeof(AIVentManager);
+        IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_get_Instance_Public_Static_get_AIVentManager_0", (self, a) => IL2CPP.Il2CppObjectBaseToPtr(UnityEngine.Object.FindObjectOfType<AIVentManager>()));
+        IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_GetVent_Public_GetVentResult_AIVentTravelSettings_0", (self, a) =>
+        {
+            var result = new AIVentManager.GetVentResult(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AIVentManager.GetVentResult>.NativeClassPtr));
+            result.ChosenVent = UnityEngine.Object.FindObjectsOfType<AIVent>().FirstOrDefault(vent => vent.CanVentBeNavigated() && vent.ContainsNoActors());
+            result.SuccessOrNot = result.ChosenVent != null ? AIVentManager.GetVentResult.Result.Success : AIVentManager.GetVentResult.Result.NoVentFound;
+            return result.Pointer;
+        });
 
         var d = typeof(MonsterInteractionData);
         IL2CPP.SetMethodBody(d, "NativeMethodInfoPtr__ctor_Public_Void_IMonsterInteractionReceiver_MonsterInteractionSettings_Single_Int32_0", (self, a) => Void(() =>

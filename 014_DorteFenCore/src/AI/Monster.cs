@@ -21,6 +21,8 @@ public class Monster : NetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Target_Public_get_Player_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
 
 	static Monster()
 	{
@@ -35,6 +37,8 @@ public class Monster : NetworkBehaviour
 		NativeMethodInfoPtr_get_MonsterType_Public_Virtual_New_get_EMonsterType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_MonsterType", "DorteFen.Core.AI.EMonsterType");
 		NativeMethodInfoPtr_get_Target_Public_get_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_Target", "DorteFen.Core.Players.Player");
 		NativeMethodInfoPtr_set_Target_Public_set_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "set_Target", "System.Void", "DorteFen.Core.Players.Player");
+		NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "OnEnable", "System.Void");
+		NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "OnDisable", "System.Void");
 	}
 
 	public unsafe Monster()
@@ -78,6 +82,22 @@ public class Monster : NetworkBehaviour
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result;
+	}
+
+	/// <summary>
+	/// The engine's calls as the monster's AI is enabled and disabled; the monster tells the level's
+	/// AI manager.
+	/// </summary>
+	protected virtual unsafe void OnEnable()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	protected virtual unsafe void OnDisable()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -15,7 +15,7 @@ namespace DorteFen.Antarctic.AI.Stalker;
 /// memory at base.Pointer, and every method forwards through il2cpp_runtime_invoke, so no game
 /// logic runs in this class.
 /// </summary>
-public class StalkerVentDropAnimationHandler : NetworkBehaviour
+public class StalkerVentDropAnimationHandler : NetworkBehaviour, DorteFen.Core.AI.IAIVentAnimationsHandler
 {
 	/// <summary>
 	/// Timing data for one vent animation: movementStartTime, movementEndTime and animationEndTime
@@ -517,6 +517,27 @@ public class StalkerVentDropAnimationHandler : NetworkBehaviour
 		// that runs.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// The monster's climb into the vent and its drop out of it, whose lengths are answered, and its
+	/// way through the vent between them.
+	/// </summary>
+	public unsafe float HandleVentEnteringAnimation(AIVent vent, EVentPathType type) => *(float*)IL2CPP.il2cpp_object_unbox(InvokeVent(NativeMethodInfoPtr_HandleVentEnteringAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0, vent, type));
+
+	public unsafe float HandleVentLeavingAnimation(AIVent vent, EVentPathType type) => *(float*)IL2CPP.il2cpp_object_unbox(InvokeVent(NativeMethodInfoPtr_HandleVentLeavingAnimation_Public_Virtual_Final_New_Single_AIVent_EVentPathType_0, vent, type));
+
+	public void OnVentMovement(AIVent vent, EVentPathType type) => InvokeVent(NativeMethodInfoPtr_OnVentMovement_Public_Virtual_Final_New_Void_AIVent_EVentPathType_0, vent, type);
+
+	private unsafe nint InvokeVent(nint method, AIVent vent, EVentPathType type)
+	{
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(vent);
+		intPtr[1] = (nint)(&type);
+		IntPtr exception;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result;
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 565308, RefRangeEnd = 565309, XrefRangeStart = 565308, XrefRangeEnd = 565309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -60,6 +60,8 @@ namespace DorteFen.Core.AI.Tasks
 
         protected override bool SetDestination(Vector3 destination)
         {
+            // A task that moves resumes the agent an earlier task's end stopped.
+            navMeshAgent.IsStopped = false;
 
             //Calculate new destination only if new target
             if (targetIsPosition)

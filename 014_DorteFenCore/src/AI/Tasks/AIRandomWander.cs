@@ -8,8 +8,8 @@ using DorteFen.Core.AI.Variables;
 namespace DorteFen.Core.AI.Tasks;
 
 /// <summary>
-/// Behaviour-tree roam task: while path is null it requests a route to a random point, and defers
-/// to the base movement update once a route exists.
+/// Behaviour-tree roam task: while path is null it requests a route to a random point; the route,
+/// once found, goes to the agent, and the task runs until the agent has arrived.
 /// </summary>
 public class AIRandomWander : AINavMeshMovement
 {
@@ -34,16 +34,16 @@ public class AIRandomWander : AINavMeshMovement
 
     public override TaskStatus OnUpdate()
     {
-        // A null path means no route has been accepted yet, so the task reports Running instead of
-        // moving.
-        if (path == null)
+        // A null path means no route has been requested yet, and one being looked for has not been
+        // accepted yet, so the task reports Running instead of moving.
+        if (path == null || lookingForDestination)
         {
             HandleLookingForNextDestination();
             TaskStatus result = TaskStatus.Running;
             return result;
         }
 
-        return base.OnUpdate();
+        return HasArrived() ? TaskStatus.Success : TaskStatus.Running;
     }
     
     public void HandleLookingForNextDestination()
@@ -73,6 +73,8 @@ public class AIRandomWander : AINavMeshMovement
                 case AIUtils.EPathValidationStatus.Success:
                     path = ((ABPath)p);
                     pathValidationProgress = 1;
+                    navMeshAgent.IsStopped = false;
+                    navMeshAgent.SetPath(path);
                     break;
                 
                 case AIUtils.EPathValidationStatus.Fail:
