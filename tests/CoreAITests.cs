@@ -30,7 +30,7 @@ namespace Game.Tests;
 
 public class CoreAITests
 {
-    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
+    /// <summary>Plays a native method of the engine's animator (its code is not here) while the action runs.</summary>
     private static unsafe void WithNative(IntPtr method, IL2CPP.MethodBody body, System.Action action)
     {
         var previous = IL2CPP.SetMethodBody(method, body);
