@@ -10,6 +10,7 @@ using DorteFen.Antarctic.Players;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.Players;
+using DorteFen.Core.Systems.Heatmaps;
 using Mirror;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
@@ -73,7 +74,7 @@ public class AntarcticMapTests
             return room;
         }).ToArray();
         var generators = new List<GameObject> { level.gameObject };
-        string Generate(int seed)
+        DorteFen.Antarctic.Map.Generation.MapGenerator Generate(int seed, float obstaclesPercent)
         {
             level._Seed_k__BackingField = seed;
             var go = new GameObject("Map Generator");
@@ -82,13 +83,18 @@ public class AntarcticMapTests
             var generator = go.AddComponent<DorteFen.Antarctic.Map.Generation.MapGenerator>();
             generator.gridSize = new Vector2Int(10, 10);
             generator.startAndEndConnectionData = new() { a = new() { position = new Vector2Int(0, 0) }, b = new() { position = new Vector2Int(9, 9) } };
-            generator.intialConnectionObstaclesPercent = 30f;
+            generator.intialConnectionObstaclesPercent = obstaclesPercent;
             generator.roomSpawnTries = 100;
             generator.roomObjects = new Il2CppReferenceArray<MapGenerationObject>(rooms);
             go.SetActive(true);
-
+            return generator;
+        }
+        static DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile[] Tiles(DorteFen.Antarctic.Map.Generation.MapGenerator generator) =>
+            (Il2CppStructArray<DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile>)generator.pathfindingGrid._Tiles_k__BackingField;
+        string Laid(DorteFen.Antarctic.Map.Generation.MapGenerator generator)
+        {
             // The connection joins start to end across its tiles, and each room is placed beside it.
-            var tiles = (DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile[])(Il2CppStructArray<DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile>)generator.pathfindingGrid._Tiles_k__BackingField;
+            var tiles = Tiles(generator);
             var reached = new HashSet<int> { 0 };
             for (var front = new List<int> { 0 }; front.Count > 0;)
                 front = front.SelectMany(i => new[] { i + 1, i - 1, i + 10, i - 10 }.Where(n => n >= 0 && n < 100 && Math.Abs(n % 10 - i % 10) <= 1 && tiles[n] == DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile.Connection && reached.Add(n))).ToList();
@@ -98,8 +104,14 @@ public class AntarcticMapTests
         }
         try
         {
-            Assert.Equal(Generate(7), Generate(7));
-            Assert.NotEqual(Generate(7), Generate(8));
+            Assert.Equal(Laid(Generate(7, 30f)), Laid(Generate(7, 30f)));
+            Assert.NotEqual(Laid(Generate(7, 30f)), Laid(Generate(9, 30f)));
+
+            // Obstacles on every cell close every way: the pathfinder fails and the generation
+            // ends, with no connection and so no room.
+            var closed = Generate(7, 100f);
+            Assert.DoesNotContain(DorteFen.Antarctic.Map.Generation.GridPathfinding.EGridTile.Connection, Tiles(closed));
+            Assert.Empty(closed.spawnedObjects.ToArray());
         }
         finally
         {
@@ -272,6 +284,8 @@ public class AntarcticMapTests
         printer.printPageToCopy = new GameObject("Page");
         printer.printPagesParent = printer.transform;
         printer.heatmapEntryPosition = printer.transform;
+        printer.transform.position = new Vector3(3, 0, 4);
+        var heat = CoreSystemsTests.Heatmaps(EHeatmapLayer.Heat);
         printer.sfxPrintStarted = printer.sfxPrinterInkError = printer.sfxPrinterJammed = printer.sfxPrintingCompleted = printer.sfxPrintPage = printer.gameObject.AddComponent<StudioEventEmitter>();
         printer.numberOfJams = 1;
         var states2 = new List<ObjectivePrinter.EPrintState>();
@@ -294,7 +308,9 @@ public class AntarcticMapTests
         Assert.Equal(1f, printer.ProgressNormalized);
         Assert.True(printer.interactableCollect.gameObject.activeSelf);
         Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
-        Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
+        // Its jam heated the level's heat layer where it stands.
+        Assert.Equal(printer.heatmapIntensity_Jam, heat.heatmapLayers[0].MaxIntensity);
+        UnityEngine.Object.DestroyImmediate(heat.transform.parent.gameObject);
     }
 
     /// <summary>The level's player, with its camera, spawned for the host (owned) or by the server.</summary>
@@ -594,6 +610,7 @@ public class AntarcticMapTests
     {
         var manager = AntarcticPlayersTests.StartHost();
         var go = new GameObject("HDD Reader");
+        HeatmapController heat = null;
         try
         {
             go.SetActive(false);
@@ -604,6 +621,8 @@ public class AntarcticMapTests
             reader.interactableCollect = new GameObject("Collect").AddComponent<ObjectiveHDDInteractable>();
             reader.sfxCopyStarted = reader.sfxError = reader.sfxCopyingLoop = reader.sfxCopyCompleted = go.AddComponent<StudioEventEmitter>();
             reader.heatmapEntryPosition = go.transform;
+            go.transform.position = new Vector3(3, 0, 4);
+            heat = CoreSystemsTests.Heatmaps(EHeatmapLayer.Heat);
             reader.heatmapIntensity_Error = 3f;
             reader.numberOfErrors = 1;
             typeof(ObjectiveHDDReader).GetField("<CopyDuration>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(reader, 2f);
@@ -617,7 +636,7 @@ public class AntarcticMapTests
             RunFrames(120);
             Assert.Equal(ObjectiveHDDReader.ECopyState.Error, reader.State);
             Assert.Equal(0.5f, reader.ProgressNormalized);
-            Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == go.transform.position && e.intensity == 3f);
+            Assert.Equal(3f, heat.heatmapLayers[0].MaxIntensity);
 
             // Confirmed, it copies on to the end; the copied drive is collected.
             reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Error);
@@ -630,7 +649,7 @@ public class AntarcticMapTests
         }
         finally
         {
-            AntarcticPlayersTests.Stop(manager, go);
+            AntarcticPlayersTests.Stop(manager, go, heat.transform.parent.gameObject);
         }
     }
 

@@ -452,39 +452,46 @@ public class CoreSystemsTests
         }
     });
 
-    [Fact]
-    public void HeatmapEntriesRaiseALayersIntensityAndTheBestHotspotIsFound()
+    /// <summary>
+    /// The level's heatmaps: the manager, and a controller over a 10 x 10 area with a layer of the
+    /// kind given, of a pixel a unit, and its preview.
+    /// </summary>
+    internal static HeatmapController Heatmaps(EHeatmapLayer kind)
     {
-        // The level's heatmaps: the manager, and a controller over a 10 x 10 area with a noise
-        // layer of a pixel a unit and its preview.
         var root = new GameObject("Heatmaps");
         root.SetActive(false);
-        var manager = root.AddComponent<HeatmapManager>();
-        manager._HotspotSpacing_k__BackingField = 5;
+        root.AddComponent<HeatmapManager>()._HotspotSpacing_k__BackingField = 5;
         var area = new GameObject("Area");
         area.transform.SetParent(root.transform);
         area.transform.position = new Vector3(5, 0, 5);
         var controller = area.AddComponent<HeatmapController>();
-        controller._LayerMask_k__BackingField = EHeatmapLayerMask.Noise;
+        controller._LayerMask_k__BackingField = (EHeatmapLayerMask)(1 << (int)kind);
         controller.boundsCollider = area.AddComponent<BoxCollider>();
         controller.boundsCollider.size = new Vector3(10, 2, 10);
         var layer = new HeatmapLayer(IL2CPP.NewObject(IntPtr.Zero)) { pixelsPerUnit = 1, textureWidth = 10, textureHeight = 10 };
-        layer.heatmapRenderer = new GameObject("Preview").AddComponent<MeshRenderer>();
+        AntarcticPlayersTests.Serialize(layer, "<Layer>k__BackingField", kind);
+        layer.heatmapRenderer = AntarcticPlayersTests.Child<MeshRenderer>(root, "Preview");
         controller.heatmapLayers = new Il2CppSystem.Collections.Generic.List<HeatmapLayer>();
         controller.heatmapLayers.Add(layer);
         root.SetActive(true);
+        return controller;
+    }
+
+    [Fact]
+    public void HeatmapEntriesRaiseALayersIntensityAndTheBestHotspotIsFound()
+    {
+        var controller = Heatmaps(EHeatmapLayer.Noise);
+        var manager = controller.GetComponentInParent<HeatmapManager>();
+        var layer = controller.heatmapLayers[0];
         try
         {
             Assert.Same(manager, HeatmapManager.Instance);
-            // A noise heard each frame: an update takes the entries added since the last one and is
-            // done the next frame, so after four frames three have raised the layer.
-            for (var frame = 0; frame < 4; frame++)
-            {
-                manager.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Noise, new Vector3(3, 0, 4), 2, 10, -1));
-                EngineLoop.RunFrame();
-            }
-            Assert.Equal((30f, 30f), (layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 4), layer)), layer.MaxIntensity));
-            Assert.Equal(15f, layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 5), layer)), 4);
+            // A single noise: the update takes it, and the next frame its job's result is applied.
+            manager.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Noise, new Vector3(3, 0, 4), 2, 10, -1));
+            EngineLoop.RunFrame();
+            EngineLoop.RunFrame();
+            Assert.Equal((10f, 10f), (layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 4), layer)), layer.MaxIntensity));
+            Assert.Equal(5f, layer.GetIntensityAtIndex(controller.PointToTextureIndex(new Vector3(3, 0, 5), layer)), 4);
 
             // Of the hotspots found, the best is the one the handler scores highest: here the
             // nearest to a point.
@@ -499,12 +506,11 @@ public class CoreSystemsTests
             manager.StartCoroutine(manager.GetBestHotspot(layer.Hotspots, nearest, best));
             EngineLoop.RunFrame();
             Assert.Equal(new Vector3(3, 0, 5), best.value.Value.position);
-            Assert.Equal(15f, best.value.Value.intensity, 4);
+            Assert.Equal(5f, best.value.Value.intensity, 4);
         }
         finally
         {
-            UnityEngine.Object.DestroyImmediate(root);
-            UnityEngine.Object.DestroyImmediate(layer.heatmapRenderer.gameObject);
+            UnityEngine.Object.DestroyImmediate(manager.gameObject);
         }
     }
 

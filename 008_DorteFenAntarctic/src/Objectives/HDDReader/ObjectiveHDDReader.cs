@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Serialization;
 using DorteFen.Antarctic.Map;
-using DorteFen.Antarctic.Objectives.Printer;
+using DorteFen.Core.Systems.Heatmaps;
 
 namespace DorteFen.Antarctic.Objectives.HDDReader;
 
@@ -146,7 +146,7 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 
 	private void AddHeatmapEntry(float intensity, float radius)
 	{
-		DessertChaosPositionHeatmap.AddEntry(heatmapEntryPosition.position, intensity, radius);
+		HeatmapManager.Instance.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Heat, heatmapEntryPosition.position, radius, intensity, 0f));
 	}
 
 	/// <summary>

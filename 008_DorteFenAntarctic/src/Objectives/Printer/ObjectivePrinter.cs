@@ -10,6 +10,7 @@ using DorteFen.Antarctic.Objectives.Printer;
 using DorteFen.Core;
 using DorteFen.Core.Interactions;
 using DorteFen.Core.Misc;
+using DorteFen.Core.Systems.Heatmaps;
 using Random = UnityEngine.Random;
 
 namespace DorteFen.Antarctic.Objectives.Printer
@@ -223,7 +224,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
 
         private void AddHeatmapEntry(float intensity, float radius)
         {
-            DessertChaosPositionHeatmap.AddEntry(heatmapEntryPosition.position, intensity, radius);
+            HeatmapManager.Instance.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Heat, heatmapEntryPosition.position, radius, intensity, 0f));
         }
 
         [ClientRpc(includeOwner = true)]

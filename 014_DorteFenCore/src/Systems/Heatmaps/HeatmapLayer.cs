@@ -142,9 +142,6 @@ public class HeatmapLayer : Il2CppSystem.Object
                                                 + $"Call '{nameof(heatmapController.SetupHeatmapForLayer)}' first, then '{nameof(UpdateHeatmapEntries)}'.");
         }
             
-        // If nothing has to be updated, return.
-        if (entries.Count == 0) return;
-
         // Each call moves the state one step: Idle schedules the job and sets
         // CalculatingNewTexture, and the next call completes the job, applies the results and
         // returns to Idle. One recompute therefore spans at least two calls.
@@ -204,6 +201,9 @@ public class HeatmapLayer : Il2CppSystem.Object
             // Schedule a job to recalculate the texture.
             case HeatmapController.ETextureUpdateState.Idle:
                 
+                // If nothing has to be updated, return.
+                if (entries.Count == 0) return;
+
                 // Return if this heatmap has already been updated this frame.
                 if (Mathf.Approximately(TimeOfLastUpdate, Time.time)) return;
                 
