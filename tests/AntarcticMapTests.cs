@@ -906,7 +906,7 @@ public class AntarcticMapTests
             keypad.sfxClick = door.AddComponent<StudioEventEmitter>();
             var buttons = Enumerable.Range(0, 10).Select(digit =>
             {
-                var button = new GameObject($"Button {digit}").AddComponent<InteractableKeypadButton>();
+                var button = AntarcticPlayersTests.Child<InteractableKeypadButton>(door, $"Button {digit}");
                 button.gameObject.AddComponent<Button>();
                 button.number = (byte)digit;
                 button.interactableKeypad = keypad;
@@ -920,6 +920,10 @@ public class AntarcticMapTests
             var password = text.passwordText.text;
             Assert.Equal(4, password.Length);
             Assert.False(validator.Validate((null, null)));
+            // The buttons can be pressed once the player's interaction animation starts.
+            Assert.DoesNotContain(buttons, b => b.interactable);
+            keypad.OnAnimationStarted(null);
+            Assert.All(buttons, b => Assert.True(b.interactable));
 
             // A wrong code fails and entry starts over; the shown password unlocks the door.
             foreach (var digit in password.Select(c => (c - '0' + 1) % 10))
@@ -929,6 +933,8 @@ public class AntarcticMapTests
                 buttons[digit - '0'].onClick.Invoke();
             Assert.True(keypad.IsUnlocked());
             Assert.True(validator.Validate((null, null)));
+            keypad.StopInteraction();
+            Assert.DoesNotContain(buttons, b => b.interactable);
         }
         finally
         {

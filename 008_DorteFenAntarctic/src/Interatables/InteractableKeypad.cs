@@ -300,6 +300,20 @@ public class InteractableKeypad : ContinuousInteractionBasic
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		/// <summary>
+		/// Its buttons are made interactable, or not.
+		/// </summary>
+		public unsafe void SetButtonsInteractable(bool interactable, bool flag)
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc;
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			args[0] = (System.IntPtr)(&interactable);
+			args[1] = (System.IntPtr)(&flag);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetButtonsInteractable_Private_Void_Boolean_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public virtual unsafe bool IsUnlocked()
 		{

@@ -18,10 +18,12 @@
 //   gateway's lock object, so the gateway is locked while the chain is; a blowtorch cut of the chain
 //   (the lock object of the chain above it) destroys the lock with its force, and the gateway is
 //   free.
-// - InteractableKeypad: from its Awake it draws a password of passwordLength digits and locks its
-//   target's validator; its password text shows the password. Each digit clicked is entered (as on a
-//   host); once passwordLength digits are in, a valid password unlocks the keypad and its target's
-//   validator (interactionCompleted), an invalid one fails (interactionFailed), and entry restarts.
+// - InteractableKeypad: from its Awake it draws a password of passwordLength digits, locks its
+//   target's validator and takes the keypad buttons under it; its password text shows the password.
+//   Its buttons are interactable from the player's interaction animation's start until the
+//   interaction stops. Each digit clicked is entered (as on a host); once passwordLength digits are
+//   in, a valid password unlocks the keypad and its target's validator (interactionCompleted), an
+//   invalid one fails (interactionFailed), and entry restarts.
 // - The notes pickup's notes go to the local player's tablet (the tablet controller's tablet, the
 //   tablet's notes tab: the ones they hold; a note's ID is the one it holds): the notes tab adds a note to its notes
 //   list as an entry for that note (Init hands the entry its list and its note), unless the list
@@ -158,6 +160,14 @@ internal static unsafe class InteratablesNative
 			keypad.validPassword = Enumerable.Range(0, keypad.passwordLength).Select(_ => (byte)UnityEngine.Random.Range(0, 10)).ToArray();
 			keypad.serverInputPassword = new byte[keypad.passwordLength];
 			keypad.targetInteracitonValidator?.AddLock(new IInteractionLock(self));
+			keypad.keypadButtons = keypad.GetComponentsInChildren<InteractableKeypadButton>(true);
+		}));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnAnimationStarted_Public_Virtual_Void_Player_0", (self, a) => Void(() => Keypad(self).SetButtonsInteractable(true, false)));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_StopInteraction_Public_Virtual_Void_0", (self, a) => Void(() => Keypad(self).SetButtonsInteractable(false, false)));
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_SetButtonsInteractable_Private_Void_Boolean_Boolean_0", (self, a) => Void(() =>
+		{
+			foreach (var button in Keypad(self).keypadButtons)
+				button.SetInteractable(*(bool*)a[0]);
 		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_GetValidPasswordString_Public_String_0", (self, a) => IL2CPP.ManagedStringToIl2Cpp(string.Concat(Keypad(self).validPassword)));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_ServerIsInputPasswordValid_Private_Boolean_0", (self, a) => Box(Keypad(self).serverInputPassword.SequenceEqual(Keypad(self).validPassword)));
