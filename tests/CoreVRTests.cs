@@ -47,11 +47,17 @@ public class CoreVRTests
         return inGame;
     }
 
-    /// <summary>An owned VR player as its prefab is laid out: head camera, play area, calibration.</summary>
+    /// <summary>
+    /// The local player spawned for the host with a VR body (its prefab, kept active under an
+    /// inactive holder): the rig's head camera, play area, calibration and sync.
+    /// </summary>
     private static VRPlayer Rig()
     {
+        var holder = new GameObject("Prefabs");
+        holder.SetActive(false);
         var root = new GameObject("VR Player");
-        root.SetActive(false);
+        root.transform.SetParent(holder.transform);
+        var body = root.AddComponent<VRPlayerPrefab>();
         var cameraParent = Child(root.transform, "Camera Parent");
         var head = Child(cameraParent, "Head");
         var calibration = root.AddComponent<VRPlayerCalibration>();
@@ -59,45 +65,64 @@ public class CoreVRTests
         calibration.calibrationSync = root.AddComponent<VRPlayerCalibrationSync>();
         calibration.playerHeight = ScriptableObject.CreateInstance<FloatSO>();
         calibration.playerHeight.value = 1.7f;
-        var player = root.AddComponent<VRPlayer>();
-        Set(player, "HeadCamera", head.gameObject.AddComponent<Camera>());
-        Set(player, "HeadTransform", head);
-        Set(player, "HeadTransformRemote", Child(root.transform, "Head Remote"));
-        Set(player, "VRPlayAreaTransform", Child(root.transform, "Play Area"));
-        Set(player, "VRPlayerCalibration", calibration);
-        Set(player, "VRPlayerSync", root.AddComponent<VRPlayerSync>());
-        Set(player, "VRPlayerController", root.AddComponent<VRPlayerController>());
-        root.SetActive(true);
-        player.Init(null, null, isOwned: true);
-        return player;
+        var rig = root.AddComponent<VRPlayer>();
+        Set(rig, "HeadCamera", head.gameObject.AddComponent<Camera>());
+        Set(rig, "HeadTransform", head);
+        Set(rig, "HeadTransformRemote", Child(root.transform, "Head Remote"));
+        Set(rig, "VRPlayAreaTransform", Child(root.transform, "Play Area"));
+        Set(rig, "VRPlayerCalibration", calibration);
+        Set(rig, "VRPlayerSync", root.AddComponent<VRPlayerSync>()).VRPlayerSync.serializedSyncComponentsLocal = Array.Empty<GameObject>();
+        Set(rig, "VRPlayerController", root.AddComponent<VRPlayerController>());
+        var player = AntarcticPlayersTests.PlayerPrefab<Player>();
+        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        player.gameObject.SetActive(true);
+        NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, player.gameObject);
+        UnityEngine.Object.DestroyImmediate(holder);
+        return player.VRPlayer;
     }
 
     [Fact]
     public void RigFollowsTheHeadAndCalibratesTheHeight()
     {
-        InGameUI();
-        var player = Rig();
-        var head = player.HeadTransform;
-        head.localPosition = new Vector3(3f, 1.5f, 0f);
-        EngineLoop.RunFrame();
+        var manager = AntarcticPlayersTests.StartHost();
+        var ui = InGameUI();
+        try
+        {
+            // The player joins its body's rig: it is the local VR player, and its sync sends.
+            var player = Rig();
+            Assert.Same(player, VRPlayer.Instance);
+            Assert.Same(Player.Local, player.Player);
+            Assert.True(player.VRPlayerSync.enabled);
+            var head = player.HeadTransform;
+            head.localPosition = new Vector3(3f, 1.5f, 0f);
+            EngineLoop.RunFrame();
 
-        // The remote head copies the head; the body keeps within 1.75 of it on each horizontal axis.
-        Assert.Equal(head.localPosition, player.HeadTransformRemote.localPosition);
-        Assert.Equal(1.25f, player.VRPlayAreaTransform.localPosition.x, 4);
+            // The remote head copies the head; the body keeps within 1.75 of it on each horizontal axis.
+            Assert.Equal(head.localPosition, player.HeadTransformRemote.localPosition);
+            Assert.Equal(1.25f, player.VRPlayAreaTransform.localPosition.x, 4);
 
-        var calibrationUI = new GameObject("Calibration UI").AddComponent<VRHeightCalibrationUI>();
-        calibrationUI.openCalibrationInputUI = new HoldInputButtonUI();
-        EngineLoop.RunFrame();
-        calibrationUI.ShowCalibrationUI();
-        Assert.True(calibrationUI.calibrationCanvas.gameObject.activeSelf);
-        calibrationUI.Confirm();
+            var calibrationUI = new GameObject("Calibration UI").AddComponent<VRHeightCalibrationUI>();
+            calibrationUI.openCalibrationInputUI = new HoldInputButtonUI();
+            EngineLoop.RunFrame();
+            calibrationUI.ShowCalibrationUI();
+            Assert.True(calibrationUI.calibrationCanvas.gameObject.activeSelf);
+            calibrationUI.Confirm();
 
-        // A 1.5 m head on a 1.7 m body: the camera parent is raised by the difference.
-        var calibration = player.VRPlayerCalibration;
-        Assert.Equal(1.5f, calibration.VRHeadHeight);
-        Assert.Equal(0.2f, calibration.cameraParentTransform.localPosition.y, 4);
-        Assert.True(VRHeightCalibrator.Instance.isCalibrated);
-        Assert.False(calibrationUI.calibrationCanvas.gameObject.activeSelf);
+            // A 1.5 m head on a 1.7 m body: the camera parent is raised by the difference, and the
+            // head height is synced for the remote copies.
+            var calibration = player.VRPlayerCalibration;
+            Assert.Equal(1.5f, calibration.VRHeadHeight);
+            Assert.Equal(0.2f, calibration.cameraParentTransform.localPosition.y, 4);
+            Assert.Equal(1.5f, calibration.calibrationSync.playerHeightSync);
+            Assert.True(VRHeightCalibrator.Instance.isCalibrated);
+            Assert.False(calibrationUI.calibrationCanvas.gameObject.activeSelf);
+            UnityEngine.Object.DestroyImmediate(calibrationUI.gameObject);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, ui.gameObject);
+        }
     }
 
     private static VRPlayerSyncTransform SyncTransform(string name, params Transform[] transforms)
@@ -188,26 +213,34 @@ public class CoreVRTests
     [Fact]
     public void InGameMenuFreezesVRMovementAndTheCanvasFollowsTheHead()
     {
+        var manager = AntarcticPlayersTests.StartHost();
         var inGameUI = InGameUI();
-        var player = Rig();
         var canvas = new GameObject("Root Canvas");
-        canvas.AddComponent<Canvas>();
-        var uiManager = canvas.AddComponent<VRUIManager>();
-        uiManager.RotateCanvasWithCamera = true;
-        player.HeadTransform.localPosition = new Vector3(0f, 1.6f, 0f);
-        player.HeadTransform.localRotation = Quaternion.Euler(0f, 90f, 0f);
-        EngineLoop.RunFrame();
-        EngineLoop.RunFrame();
+        try
+        {
+            var player = Rig();
+            canvas.AddComponent<Canvas>();
+            var uiManager = canvas.AddComponent<VRUIManager>();
+            uiManager.RotateCanvasWithCamera = true;
+            player.HeadTransform.localPosition = new Vector3(0f, 1.6f, 0f);
+            player.HeadTransform.localRotation = Quaternion.Euler(0f, 90f, 0f);
+            EngineLoop.RunFrame();
+            EngineLoop.RunFrame();
 
-        // The canvas floats in front of the head, facing the way it looks.
-        Assert.True(Vector3.Distance(new Vector3(0.5f, 1.6f, 0f), canvas.transform.position) < 1e-4f);
-        Assert.Equal(90f, canvas.transform.eulerAngles.y, 3);
+            // The canvas floats in front of the head, facing the way it looks.
+            Assert.True(Vector3.Distance(new Vector3(0.5f, 1.6f, 0f), canvas.transform.position) < 1e-4f);
+            Assert.Equal(90f, canvas.transform.eulerAngles.y, 3);
 
-        var controller = player.VRPlayerController;
-        inGameUI.ToggleInGameMenu();
-        Assert.False(controller._CanControl_k__BackingField);
-        inGameUI.ToggleInGameMenu();
-        Assert.True(controller._CanControl_k__BackingField);
+            var controller = player.VRPlayerController;
+            inGameUI.ToggleInGameMenu();
+            Assert.False(controller._CanControl_k__BackingField);
+            inGameUI.ToggleInGameMenu();
+            Assert.True(controller._CanControl_k__BackingField);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, inGameUI.gameObject, canvas);
+        }
     }
 
     [Fact]

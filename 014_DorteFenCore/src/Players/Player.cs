@@ -273,6 +273,13 @@ namespace DorteFen.Core.Players
                     case IKHandler handler:
                         handler.OnInitialized += OnPlayerIKInitialized;
                         break;
+                    // The VR rig and its sync run for the local player and its remote copies.
+                    case VRPlayer vrPlayer:
+                        vrPlayer.Init(this, prefab, isLocalPlayer);
+                        break;
+                    case VRPlayerSync vrPlayerSync:
+                        vrPlayerSync.Init(this, prefab, isLocalPlayer);
+                        break;
                 }
             }
         }

@@ -3,6 +3,8 @@
 // loads.
 // - VRPlayerPrefab.GetSyncComponentsRemote: the sync modules (IVRSync) of the body's serialized
 //   remote sync objects, in their order.
+// - VRPlayerCalibrationSync.SyncVRHeadHeight: the head height goes to the synced height its remote
+//   copies read (CmdSetPlayerHeight, a plain call on a host, sets the SyncVar).
 // - VRPlayerHand: each frame the hand finds what it hovers (unless its hover is locked: the
 //   interactable of highest hover priority, then the closest, within the hover sphere) and gives
 //   the object it holds its attached update, else the hovered one its hover update. Hover lock
@@ -29,6 +31,8 @@ internal static unsafe class VRNative
     {
         IL2CPP.SetMethodBody(typeof(VRPlayerPrefab), "NativeMethodInfoPtr_GetSyncComponentsRemote_Public_Il2CppReferenceArray_1_IVRSync_0", (self, a) =>
             new Il2CppReferenceArray<IVRSync>(Il2CppObjectPool.Get<VRPlayerPrefab>(self).serializedSyncComponentsRemote.Select(o => o.GetComponent<IVRSync>()).ToArray()).Pointer);
+        IL2CPP.SetMethodBody(typeof(VRPlayerCalibrationSync), "NativeMethodInfoPtr_SyncVRHeadHeight_Public_Void_Single_0", (self, a) =>
+            Void(() => Il2CppObjectPool.Get<VRPlayerCalibrationSync>(self).playerHeightSync = *(float*)a[0]));
 
         var h = typeof(VRPlayerHand);
         IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0", (self, a) => Void(() => Update(Hand(self))));
