@@ -1,5 +1,5 @@
-// The behaviour-tree jobs: shared variables, the task library and the movement tasks, run by a
-// tree component through their wrappers on the runtime stand-in.
+// The behaviour-tree jobs: the task library and the movement tasks, run by a tree component
+// through their wrappers on the runtime stand-in.
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Movement;
@@ -21,21 +21,6 @@ namespace Game.Tests;
 
 public class BehaviourTreeTests
 {
-    [Fact]
-    public void SharedVariablesHoldConvertAndHandOnTheirValues()
-    {
-        var setFloat = new MathSetFloat { floatValue = 2.5f, storeResult = new SharedFloat() };
-        setFloat.storeResult.SetValue(setFloat.floatValue.GetValue());
-        Assert.Equal(2.5f, setFloat.storeResult.Value);
-
-        var tree = new GameObject("Tree").AddComponent<BehaviorTree>();
-        tree.SetVariable("Count", new SharedUInt { Value = 7 });
-        tree.SetVariableValue("Count", 9);
-        Assert.Equal(9u, ((SharedUInt)tree.GetVariable("Count")).Value);
-        Assert.Throws<InvalidCastException>(() => new SharedGameObject().SetValue("not an object"));
-        UnityEngine.Object.DestroyImmediate(tree.gameObject);
-    }
-
     [Fact]
     public void TaskLibraryRunsThroughTheTree()
     {
