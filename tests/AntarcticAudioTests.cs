@@ -87,11 +87,10 @@ public unsafe class AntarcticAudioTests
             occlusion.valneliaDissonancePlayer = occlusion.gameObject.AddComponent<DorteFen.Core.Audio.ValneliaDissonancePlayer>();
             EngineLoop.Run(2);
             var locker = new GameObject("Locker").AddComponent<DorteFen.Core.Map.HidingSpotController>();
-            locker.gameObject.AddComponent<HidingSpotLowPassTransitionConfigs>();
-            var configs = typeof(HidingSpotLowPassTransitionConfigs);
-            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_LowPass_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.8f));
-            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_DelayPlayerEnter_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.5f));
-            IL2CPP.SetMethodBody(configs, "NativeMethodInfoPtr_get_DelayPlayerExit_Public_get_Single_0", (_, _) => AntarcticPlayersTests.Boxed(0.25f));
+            var configs = locker.gameObject.AddComponent<HidingSpotLowPassTransitionConfigs>();
+            configs._LowPass_k__BackingField = 0.8f;
+            configs._DelayPlayerEnter_k__BackingField = 0.5f;
+            configs._DelayPlayerExit_k__BackingField = 0.25f;
             try
             {
                 var lockers = (int)DorteFen.Antarctic.Audio.LowPass.ELowPassType.Lockers;
@@ -108,8 +107,6 @@ public unsafe class AntarcticAudioTests
             }
             finally
             {
-                foreach (var handle in new[] { "NativeMethodInfoPtr_get_LowPass_Public_get_Single_0", "NativeMethodInfoPtr_get_DelayPlayerEnter_Public_get_Single_0", "NativeMethodInfoPtr_get_DelayPlayerExit_Public_get_Single_0" })
-                    IL2CPP.SetMethodBody(configs, handle, null);
                 UnityEngine.Object.DestroyImmediate(locker.gameObject);
             }
         }

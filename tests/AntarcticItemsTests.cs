@@ -68,6 +68,68 @@ public class AntarcticItemsTests
     }
 
     [Fact]
+    public void ADroppedLighterGoesOutAndStopsDraining()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var item = ItemObject("Lighter", 12);
+            var lighter = item.gameObject.AddComponent<ItemLighter>();
+            lighter.lightSource = item.gameObject.AddComponent<Light>();
+            var fluid = item.gameObject.AddComponent<ItemFuelObject>();
+            Serialize(fluid, "<MaxFuel>k__BackingField", 1f);
+            Serialize(fluid, "<Fuel>k__BackingField", 1f);
+            lighter.fuelContainer = fluid;
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            typeof(ItemFlashlight).GetMethod("SetLightSourceActive", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lighter, new object[] { true, false });
+            EngineLoop.Run(6);
+
+            item.Drop();
+            var left = fluid.Fuel;
+            EngineLoop.Run(6);
+            Assert.False(lighter.IsLightSourceActive);
+            Assert.False(lighter.lightSource.enabled);
+            Assert.True(left < 1f);
+            Assert.Equal(left, fluid.Fuel);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void AFlareGunWithUsesLeftKeepsTheRestAfterAShot()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var item = ItemObject("Flare Gun", 13);
+            var gun = item.gameObject.AddComponent<ItemFlaregun>();
+            gun.useFlaregunSound = item.gameObject.AddComponent<FMODUnity.StudioEventEmitter>();
+            gun.itemAnimator = item.gameObject.AddComponent<Animator>();
+            gun.numberOfUsesUI = item.gameObject.AddComponent<ItemUISlotNumberOfUses>();
+            gun.numberOfUsesUI._RemainingUses_k__BackingField = 3;
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+
+            typeof(ItemFlaregun).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gun, null);
+            EngineLoop.Run(30);
+            Assert.Equal(2, gun.numberOfUsesUI.RemainingUses);
+            Assert.Same(item, player.Inventory.AvailableItems[0]);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
     public void TheFlareGunFiresAFlareThatStunsTheMonsterItHits()
     {
         var manager = StartHost();
@@ -208,6 +270,7 @@ public class AntarcticItemsTests
 
             // Only a downed player is revived.
             Assert.False(medkit.IsPlayerValidTarget(target));
+            target.PlayerHealth.bleedoutDuration = 10f;
             target.PlayerHealth.playerState = DorteFen.Core.Players.EPlayerState.Bleedout;
             EngineLoop.Run(2);
             Assert.True(medkit.IsPlayerValidTarget(target));

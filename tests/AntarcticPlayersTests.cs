@@ -7,6 +7,8 @@ using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Audio.LowPass;
 using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.Players.Misc;
+using DorteFen.Core;
+using DorteFen.Core.AI;
 using DorteFen.Core.Data;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
@@ -137,8 +139,10 @@ public unsafe class AntarcticPlayersTests
     }
 
     [Fact]
-    public void BodyLightToggledByTheLocalPlayerIsSyncedAndLightsItsLamp()
+    public void BodyLightToggledByTheLocalPlayerIsSyncedAndLightsItsLampAndTheColdFreezesIt()
     {
+        var level = new GameObject("Low Pass");
+        level.AddComponent<LowPassFilterController>();
         var manager = StartHost();
         var remote = PlayerObject(out var remoteLight);
         try
@@ -150,9 +154,13 @@ public unsafe class AntarcticPlayersTests
             Assert.Same(player.GetComponentInChildren<PlayerFreezeController>(), player.FreezeController);
             Assert.Same(player.GetComponentInChildren<PlayerTripAnimationController>(), player.TripAnimationController);
             Assert.Same(player.GetComponentInChildren<PlayerVehicleInteractions>(), player.VehicleInteractions);
-            // The freeze its controller reports (native code, played here) is sent to the server.
-            WithNative(typeof(PlayerFreezeController), "NativeMethodInfoPtr_get_FreezeValue_Public_get_Single_0", (_, _) => Boxed(0.5f), EngineLoop.RunFrame);
-            Assert.Equal(0.5f, player.FreezeValue);
+            // In the cold, the local player freezes over its time to freeze (10 s): after 5 s it is
+            // half frozen, which goes to the server at the sync interval and into the mix.
+            player.FreezeController.defaultTimeToFreezeInSeconds = 10f;
+            EngineLoop.Run(300);
+            Assert.Equal(0.5f, player.FreezeController.FreezeValue, 1);
+            Assert.Equal(player.FreezeController.FreezeValue, player.FreezeValue, 1);
+            Assert.Equal(player.FreezeValue, LowPassFilterController.Instance.lowPassValues[(int)ELowPassType.Freezing], 1);
             var changes = new List<bool>();
             player.BodyLightStateChanged += changes.Add;
 
@@ -186,40 +194,52 @@ public unsafe class AntarcticPlayersTests
         }
         finally
         {
-            Stop(manager, remote.gameObject);
+            Stop(manager, remote.gameObject, level);
         }
     }
 
     [Fact]
-    public void HealthOnThisLevelBleedsOutLowPassesTheMixAndDies()
+    public void AMonstersKillDownsThePlayerWhoBleedsOutLowPassingTheMixAndDies()
     {
         var level = new GameObject("Low Pass");
         level.AddComponent<LowPassFilterController>();
         var manager = StartHost();
+        var monster = new GameObject("Monster");
         try
         {
             var player = Start.Players.SpawnLocal(Vector3.zero);
             var health = Assert.IsType<PlayerHealthAntarctic>(player.PlayerHealth);
-            // Its native start registers it as the master low-pass's provider.
-            LowPassFilterController.Instance.RegisterLowPassValueProvider(ELowPassType.HP_Master, health);
+            health.bleedoutLowPassValue = new FloatRange(0.6f, 0.6f);
+            health.bleedoutDuration = 2f;
             var master = (int)ELowPassType.HP_Master;
+            monster.AddComponent<NetworkIdentity>();
+            var handler = monster.AddComponent<MonsterAnimationHandler>();
+            handler.defaultKillAnimationConfig = new DeathSequenceConfig { _DeathTime_k__BackingField = 0.5f, playerPosition = new Vector3(0f, 0f, 2f) };
 
-            // Bleeding out, its low-pass (native code, played here) goes into the mix and the
-            // state into the player's sync.
-            health.playerState = EPlayerState.Bleedout;
-            WithNative(typeof(PlayerHealthAntarctic), "NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0", (_, _) => Boxed(0.6f), () => EngineLoop.Run(3));
-            Assert.Equal(0.6f, LowPassFilterController.Instance.lowPassValues[master]);
+            // The monster's kill: the player is held in its death sequence while the kill plays,
+            // then downed; its state goes into the player's sync.
+            health.ServerKillPlayer(monster.AddComponent<Monster>());
+            EngineLoop.Run(15);
+            Assert.True(health._InDeathSequence_k__BackingField);
+            Assert.Equal(EPlayerState.Alive, health.playerState);
+            Assert.Equal(new Vector3(0f, 0f, 2f), player.transform.position);
+            EngineLoop.Run(30);
+            Assert.False(health._InDeathSequence_k__BackingField);
             Assert.Equal(EPlayerState.Bleedout, player.SyncData.state);
             Assert.True(Player.IsAnyPlayerAlive());
 
-            health.playerState = EPlayerState.Dead;
-            EngineLoop.Run(3);
+            // Bleeding out, its low-pass (its Init made it the master's provider) is in the mix
+            // until its time is up and it dies.
+            EngineLoop.Run(60);
+            Assert.Equal(0.6f, LowPassFilterController.Instance.lowPassValues[master]);
+            EngineLoop.Run(60);
+            Assert.Equal(EPlayerState.Dead, health.playerState);
             Assert.Equal(0f, LowPassFilterController.Instance.lowPassValues[master]);
             Assert.False(Player.IsAnyPlayerAlive());
         }
         finally
         {
-            Stop(manager, level);
+            Stop(manager, level, monster);
         }
     }
 
@@ -230,18 +250,21 @@ public unsafe class AntarcticPlayersTests
         var player = PlayerObject(out _);
         var animation = Child<AnimationHandlerAntarctic>(player.gameObject, "Animation");
         animation.crawlingParameterName = "Crawling";
+        Child<PlayerCrawlingDetector>(player.gameObject, "Crawling").player = player;
         try
         {
+            // Running, its crawling detector keeps it from crawling: the steps are walked.
             player.gameObject.SetActive(true);
             NetworkServer.Spawn(player.gameObject);
+            player.PlayerController._IsRunning_k__BackingField = true;
             EngineLoop.RunFrame();
             Assert.Equal(EFmodMovementType.Walk, animation.GetFootstepMovementType());
             // Standing still with nothing in hand, the steps shuffle.
             Assert.True(animation.GetFootstepShuffleAnyItemInHand());
 
-            // Crawling (its controller's state: native code, played here, as is the animator's
-            // parameter store), the animator's crawl flag is set each frame and the steps are the
-            // crouched ones.
+            // Not running nor holding anything, the detector has it crawl: the animator's crawl
+            // flag is set each frame (its parameter store is native code, played here) and the
+            // steps are the crouched ones.
             var crawl = new List<bool>();
             var animator = typeof(Animator);
             IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0", (_, a) => Boxed(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]).GetHashCode()));
@@ -254,18 +277,17 @@ public unsafe class AntarcticPlayersTests
             try
             {
                 EngineLoop.Run(2);
-                WithNative(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrawling_Public_get_Boolean_0", (_, _) => Boxed(true), () =>
-                {
-                    EngineLoop.Run(2);
-                    Assert.Equal(EFmodMovementType.Crouch, animation.GetFootstepMovementType());
-                });
+                player.PlayerController._IsRunning_k__BackingField = false;
+                EngineLoop.Run(2);
+                Assert.Equal(EFmodMovementType.Crouch, animation.GetFootstepMovementType());
             }
             finally
             {
                 IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_StringToHash_Public_Static_Int32_String_0", null);
                 IL2CPP.SetMethodBody(animator, "NativeMethodInfoPtr_SetBool_Public_Void_Int32_Boolean_0", null);
             }
-            Assert.Equal(new[] { false, false, true, true }, crawl);
+            Assert.False(crawl.First());
+            Assert.True(crawl.Last());
         }
         finally
         {

@@ -123,15 +123,19 @@ public unsafe class CorePlayersTests
             EngineLoop.RunFrame();
             var collider = player.PlayerCollider;
             Assert.Equal((1.8f, 0.4f), (collider.DefaultColliderHeight, collider.DefaultColliderRadius));
-            var crouching = Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrouching");
-            var crawling = Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrawling");
-            WithNative(crouching, (_, _) => Boxed(true), () => EngineLoop.RunFrame());
+            // The crouch and crawl its movement stores (native code, which is not here) are what
+            // its controller reports.
+            var controller = player.PlayerController;
+            controller._IsCrouching_k__BackingField = true;
+            EngineLoop.RunFrame();
             Assert.Equal(PlayerCollider.EColliderType.Crouching, collider.colliderType);
             // Nothing is above the player, so it can stand up.
             Assert.True(collider.CanStandUpFromCrouching());
+            controller._IsCrouching_k__BackingField = false;
             EngineLoop.RunFrame();
             Assert.Equal(PlayerCollider.EColliderType.Default, collider.colliderType);
-            WithNative(crawling, (_, _) => Boxed(true), () => EngineLoop.RunFrame());
+            controller._IsCrawling_k__BackingField = true;
+            EngineLoop.RunFrame();
             Assert.Equal(PlayerCollider.EColliderType.Crawling, collider.colliderType);
         }
         finally
@@ -147,6 +151,7 @@ public unsafe class CorePlayersTests
         try
         {
             var player = SpawnLocalPlayer();
+            player.PlayerHealth.bleedoutDuration = 1f;
             player.PlayerHealth.playerState = EPlayerState.Bleedout;
             RunFor(0.05f);
             Assert.Equal(EPlayerState.Bleedout, player.SyncData.state);
@@ -156,17 +161,15 @@ public unsafe class CorePlayersTests
             Assert.False(Player.IsAnyPlayerAlive());
 
             var config = new PlayerStunConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerStunConfig>.NativeClassPtr));
-            WithNative(Handle(typeof(PlayerStunConfig), "NativeMethodInfoPtr_get_Duration"), (_, _) => Boxed(0.5f), () =>
-            {
-                Assert.True(player.StunController.Stun(config));
-                Assert.False(player.StunController.Stun(config));
-                RunFor(0.25f);
-                Assert.True(player.StunController.IsStunned);
-                Assert.False(player.PlayerController.enabled);
-                RunFor(0.35f);
-                Assert.False(player.StunController.IsStunned);
-                Assert.True(player.PlayerController.enabled);
-            });
+            config._Duration_k__BackingField = 0.5f;
+            Assert.True(player.StunController.Stun(config));
+            Assert.False(player.StunController.Stun(config));
+            RunFor(0.25f);
+            Assert.True(player.StunController.IsStunned);
+            Assert.False(player.PlayerController.enabled);
+            RunFor(0.35f);
+            Assert.False(player.StunController.IsStunned);
+            Assert.True(player.PlayerController.enabled);
         }
         finally
         {
@@ -230,10 +233,12 @@ public unsafe class CorePlayersTests
             var running = new List<bool>();
             player.AnimationHandler.RunningStateChanged += running.Add;
             player.PlayerController.lastMoveVector = new Vector3(2f, 4f, 0f);
-            WithNative(Handle(typeof(PlayerController), "NativeMethodInfoPtr_get_IsRunning"), (_, _) => Boxed(true), () => EngineLoop.RunFrame());
-            // The move vector over the run speed.
+            // Running (as its movement, native code, stores it), the move vector over the run speed.
+            player.PlayerController._IsRunning_k__BackingField = true;
+            EngineLoop.RunFrame();
             Assert.Equal(new Vector2(0.5f, 1f), player.AnimationHandler.targetMoveVector);
             // Backpedalling turns the forward part.
+            player.PlayerController._IsRunning_k__BackingField = false;
             player.PlayerController.inputData.vertical = -1f;
             EngineLoop.RunFrame();
             Assert.Equal(new Vector2(0.5f, -1f), player.AnimationHandler.targetMoveVector);

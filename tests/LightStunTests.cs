@@ -15,7 +15,7 @@ namespace Game.Tests;
 public class LightStunTests
 {
     [Fact]
-    public void MonsterInAPlayersLightIsStunnedForItsConfigsDurationAndAgainAfterItsCooldown()
+    public void MonsterInAPlayersLightIsStunnedAndAgainOnlyAfterItsCooldown()
     {
         var manager = AntarcticPlayersTests.StartHost();
         var registry = new GameObject("Light registry").AddComponent<LightInteractionObjectsRegistry>();
@@ -51,10 +51,9 @@ public class LightStunTests
             EngineLoop.RunFrame();
             Assert.Contains(receiver, registry.LightInteractionsReceivers);
             Assert.True(monster.IsStunned);
-            // Recovered after 1.5 s; the light still on it stuns it again only after the 5 s cooldown.
-            EngineLoop.Run(95);
-            Assert.False(monster.IsStunned);
-            EngineLoop.Run(200);
+            // Once it has recovered (the stun's timing is the monsters' test), the light still on it
+            // stuns it again only after the 5 s cooldown.
+            EngineLoop.Run(295);
             Assert.False(monster.IsStunned);
             EngineLoop.Run(10);
             Assert.True(monster.IsStunned);

@@ -23,6 +23,8 @@
 // - ItemBackpack: started with its item, it keeps where its model (backpackTransform) sits; picked
 //   up, the model goes on its owner's body (the body's prefab), placed by positionConfig's entry
 //   for the body kind (EPlayerBody); dropped, it goes back where it sat.
+// - ItemLighter: dropped, it goes out as a dropped flashlight does (and so stops draining).
+// - ItemUISlotNumberOfUses: its remaining uses are the count it holds, which SetRemainingUses sets.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
@@ -244,6 +246,22 @@ internal static unsafe class InventoryNative
 			flare.hitBodySound.Play();
 			return IntPtr.Zero;
 		});
+
+		LoadLighterAndUses();
+	}
+
+	private static void LoadLighterAndUses()
+	{
+		IL2CPP.SetMethodBody(typeof(ItemLighter), "NativeMethodInfoPtr_OnDrop_Public_Virtual_Void_Transform_0", (self, a) => Void(() =>
+			typeof(ItemFlashlight).GetMethod("SetLightSourceActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(Il2CppObjectPool.Get<ItemLighter>(self), new object[] { false, true })));
+		var u = typeof(ItemUISlotNumberOfUses);
+		IL2CPP.SetMethodBody(u, "getRemainingUsesMethod", (self, a) =>
+		{
+			int uses = Il2CppObjectPool.Get<ItemUISlotNumberOfUses>(self)._RemainingUses_k__BackingField;
+			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&uses));
+		});
+		IL2CPP.SetMethodBody(u, "setRemainingUsesMethod", (self, a) => Void(() => Il2CppObjectPool.Get<ItemUISlotNumberOfUses>(self)._RemainingUses_k__BackingField = *(int*)a[0]));
 	}
 
 	private static IntPtr Void(System.Action body)

@@ -67,6 +67,7 @@ public partial class PlayerAntarctic : Player
         CrawlingDetector = GetComponentInChildren<PlayerCrawlingDetector>();
         FmodReverbController = GetComponentInChildren<FmodReverbController>();
         AudioBehaviourController = GetComponentInChildren<PlayerAudioBehaviourController>();
+        FreezeController?.Init(this, PlayerPrefab, isLocalPlayer);
     }
 
     public override void OnStartAuthority()

@@ -79,8 +79,8 @@ public partial class PlayerFreezeController : MonoBehaviour, DorteFen.Antarctic.
 		NativeMethodInfoPtr_set_FreezeValue_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663871);
 		NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663872);
 		NativeMethodInfoPtr_get_ComponentType_Public_Virtual_Final_New_get_EComponentType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663873);
-		// The Init and LocalPlayerStateChangedListener handles are resolved here, but this file
-		// has no wrapper that calls them.
+		// The LocalPlayerStateChangedListener handle is resolved here, but this file has no
+		// wrapper that calls it.
 		NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663874);
 		NativeMethodInfoPtr_LocalPlayerStateChangedListener_Private_Void_EPlayerState_EPlayerState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663875);
 		NativeMethodInfoPtr_FixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerFreezeController>.NativeClassPtr, 100663876);
@@ -387,6 +387,19 @@ public partial class PlayerFreezeController : MonoBehaviour, DorteFen.Antarctic.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(IPlayerComponent.EComponentType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
+	}
+
+	/// <summary>
+	/// The player this controller belongs to sets it up when it initialises its components.
+	/// </summary>
+	public unsafe void Init(Player player, PlayerPrefabBase prefab, bool isLocal)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+		args[2] = (IntPtr)(&isLocal);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]

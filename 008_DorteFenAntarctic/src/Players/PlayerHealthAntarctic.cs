@@ -123,6 +123,8 @@ public partial class PlayerHealthAntarctic : PlayerHealth, ILowPassValueProvider
         }
     }
 
+    public override void Init(Player player, PlayerPrefabBase prefab, bool isLocal) => Init(NativeMethodInfoPtr_Init_Public_Virtual_Void_Player_PlayerPrefabBase_Boolean_0, player, prefab, isLocal);
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802219, XrefRangeEnd = 802225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStopAuthority()

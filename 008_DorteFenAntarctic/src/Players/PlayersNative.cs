@@ -22,18 +22,34 @@
 // - PlayerNoiseMeter: the noises added to it (AddEntry) each last their lifetime, counted down each
 //   frame, and are then removed; its value (GetValue) is the loudest noise it holds, none while it
 //   is muted (until muteEndTime).
+// - Health (PlayerHealth): on the server a downed player not being revived bleeds out, dying once
+//   its bleedoutTime reaches bleedoutDuration (Update); a monster's kill (ServerKillPlayer) runs the
+//   death sequence (InDeathSequence while the monster's kill animation plays, the player's
+//   animation handler told of the kill and its end), then downs a player that was up
+//   (ServerStartBleedout) and kills a downed one. The level's health (PlayerHealthAntarctic) joins
+//   the local player's low-pass mix as HP_Master in its Init; its low-pass goes over the bleedout
+//   from bleedoutLowPassValue's min to its max, none while not bleeding out.
+// - PlayerFreezeController: the local player's freeze (FreezeValue) rises to 1 over
+//   defaultTimeToFreezeInSeconds while it is not dead, else falls to 0 over timeToUnfreezeInSeconds,
+//   each fixed step; it joins the local player's low-pass mix as Freezing in its Init.
+// - PlayerController.IsCrawling: the level's player crawls as its crawling detector decides;
+//   another controller answers the crawl it stored.
+// - HidingSpotLowPassTransitionConfigs: a locker's low-pass and delays are the values it holds.
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.Audio;
+using DorteFen.Antarctic.Audio.LowPass;
 using DorteFen.Antarctic.Audio.NoiseMeter;
 using DorteFen.Antarctic.Inventory;
 using DorteFen.Antarctic.Objectives.Vehicles;
 using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
+using DorteFen.Core.Players.Animation;
 using FMOD.Studio;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Mirror;
 
 namespace DorteFen.Antarctic.Players;
 
@@ -143,6 +159,114 @@ internal static unsafe class PlayersNative
 		}));
 		IL2CPP.SetMethodBody(m, "NativeMethodInfoPtr_OnMonsterChaseEnded_Public_Void_Monster_Player_0", (self, a) => Void(() =>
 			Music(self).monstersChasingPlayers.Remove(Il2CppObjectPool.Get<Monster>((IntPtr)a[0]))));
+
+		LoadHealthFreezeAndCrawl();
+	}
+
+	private static void LoadHealthFreezeAndCrawl()
+	{
+		var h = typeof(PlayerHealth);
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => BleedOut(Il2CppObjectPool.Get<PlayerHealth>(self))));
+		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_ServerKillPlayer_Public_Void_Monster_0", (self, a) => Void(() =>
+		{
+			var health = Il2CppObjectPool.Get<PlayerHealth>(self);
+			if (NetworkServer.active && health.playerState != EPlayerState.Dead && !health._InDeathSequence_k__BackingField)
+				health.StartCoroutine(DeathSequence(health, (IntPtr)a[0] == IntPtr.Zero ? null : Il2CppObjectPool.Get<Monster>((IntPtr)a[0])));
+		}));
+		var ha = typeof(PlayerHealthAntarctic);
+		IL2CPP.SetMethodBody(ha, "NativeMethodInfoPtr_Init_Public_Virtual_Void_Player_PlayerPrefabBase_Boolean_0", (self, a) => Void(() =>
+			JoinLowPass(*(bool*)a[2], ELowPassType.HP_Master, Il2CppObjectPool.Get<PlayerHealthAntarctic>(self))));
+		IL2CPP.SetMethodBody(ha, "NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0", (self, a) =>
+		{
+			var health = Il2CppObjectPool.Get<PlayerHealthAntarctic>(self);
+			var range = health.bleedoutLowPassValue;
+			return Box(health.playerState != EPlayerState.Bleedout || range == null ? 0f
+				: Mathf.Lerp(range.min, range.max, health.bleedoutDuration > 0f ? health.bleedoutTime / health.bleedoutDuration : 1f));
+		});
+
+		var f = typeof(PlayerFreezeController);
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Player_PlayerPrefabBase_Boolean_0", (self, a) => Void(() =>
+			JoinLowPass(*(bool*)a[2], ELowPassType.Freezing, Freeze(self))));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_get_FreezeValue_Public_get_Single_0", (self, a) => Box(Freeze(self)._FreezeValue_k__BackingField));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0", (self, a) => Box(Freeze(self).FreezeValue));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_FixedUpdate_Private_Void_0", (self, a) => Void(() =>
+		{
+			if (Freeze(self).GetComponentInParent<PlayerAntarctic>() is { isLocalPlayer: true })
+				Freeze(self).UpdateFreezeValue();
+		}));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_IsPlayerFreezing_Private_Boolean_0", (self, a) =>
+			Box(PlayerServerController.GetPlayerState(Freeze(self).GetComponentInParent<PlayerAntarctic>()) != EPlayerState.Dead));
+		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_UpdateFreezeValue_Private_Void_0", (self, a) => Void(() =>
+		{
+			var freeze = Freeze(self);
+			var freezing = freeze.IsPlayerFreezing();
+			freeze._FreezeValue_k__BackingField = Mathf.MoveTowards(freeze._FreezeValue_k__BackingField, freezing ? 1f : 0f,
+				Time.fixedDeltaTime / (freezing ? freeze.defaultTimeToFreezeInSeconds : freeze.timeToUnfreezeInSeconds));
+		}));
+
+		IL2CPP.SetMethodBody(typeof(PlayerController), "NativeMethodInfoPtr_get_IsCrawling_Public_get_Boolean_0", (self, a) =>
+		{
+			var controller = Il2CppObjectPool.Get<PlayerController>(self);
+			var detector = controller.GetComponentInParent<PlayerAntarctic>()?.CrawlingDetector;
+			return Box(detector != null ? detector.IsCrawling : controller._IsCrawling_k__BackingField);
+		});
+
+		var c = typeof(HidingSpotLowPassTransitionConfigs);
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_get_LowPass_Public_get_Single_0", (self, a) => Box(Il2CppObjectPool.Get<HidingSpotLowPassTransitionConfigs>(self)._LowPass_k__BackingField));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_get_DelayPlayerEnter_Public_get_Single_0", (self, a) => Box(Il2CppObjectPool.Get<HidingSpotLowPassTransitionConfigs>(self)._DelayPlayerEnter_k__BackingField));
+		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_get_DelayPlayerExit_Public_get_Single_0", (self, a) => Box(Il2CppObjectPool.Get<HidingSpotLowPassTransitionConfigs>(self)._DelayPlayerExit_k__BackingField));
+	}
+
+	private static PlayerFreezeController Freeze(IntPtr self) => Il2CppObjectPool.Get<PlayerFreezeController>(self);
+
+	private static IntPtr Box(float value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&value));
+
+	/// <summary>The local player's health and freeze join the level's low-pass mix.</summary>
+	private static void JoinLowPass(bool isLocal, ELowPassType type, ILowPassValueProvider provider)
+	{
+		if (isLocal && LowPassFilterController.Instance != null)
+			LowPassFilterController.Instance.RegisterLowPassValueProvider(type, provider);
+	}
+
+	/// <summary>On the server, a downed player not being revived dies once its bleedout time is up.</summary>
+	private static void BleedOut(PlayerHealth health)
+	{
+		if (!NetworkServer.active || health.playerState != EPlayerState.Bleedout || health._RevivedBy_k__BackingField != null)
+			return;
+		health.bleedoutTime += Time.deltaTime;
+		if (health.bleedoutTime >= health.bleedoutDuration)
+			health.playerState = EPlayerState.Dead;
+	}
+
+	/// <summary>
+	/// The monster's kill: while its kill animation plays (its animation handler's config for the
+	/// kill, ended by the monster's handler) the player is in its death sequence and its own
+	/// animation handler is told of the kill and of its end; then a player still up is downed
+	/// (ServerStartBleedout) and a downed one dies.
+	/// </summary>
+	private static IEnumerator DeathSequence(PlayerHealth health, Monster monster)
+	{
+		var player = health.GetComponentInParent<Player>();
+		var handler = monster != null ? monster.GetComponentInChildren<MonsterAnimationHandler>() : null;
+		var type = handler != null ? handler.GetKillAnimationType(player) : EKillAnimationType.Default;
+		var config = handler == null ? null : handler.deathSequenceConfigs?.FirstOrDefault(c => c.killAnimationType == type) ?? handler.defaultKillAnimationConfig;
+		health._InDeathSequence_k__BackingField = true;
+		if (config != null)
+		{
+			player.AnimationHandler?.OnDeathSequenceKill(config);
+			handler.OnKillSequenceStarted(player, config, type);
+			while (health._InDeathSequence_k__BackingField)
+				yield return null;
+			player.AnimationHandler?.OnDeathSequenceFinished(config);
+		}
+		health._InDeathSequence_k__BackingField = false;
+		if (health.playerState == EPlayerState.Bleedout)
+			health.playerState = EPlayerState.Dead;
+		else
+		{
+			health.bleedoutTime = 0f;
+			health.playerState = EPlayerState.Bleedout;
+		}
 	}
 
 	private static IEnumerator PlayOnStart(PlayRandomSound sound)

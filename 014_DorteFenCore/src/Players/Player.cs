@@ -265,6 +265,9 @@ namespace DorteFen.Core.Players
                     case PlayerStunController component2:
                         component2.OnPlayerStunState += SetStunned;
                         break;
+                    case PlayerHealth health:
+                        health.Init(this, PlayerPrefab, isLocalPlayer);
+                        break;
                     case PlayerNoClip component3:
                         component3.OnEnterNoClip += OnEnterNoClip;
                         component3.OnExitNoClip += OnExitNoClip;

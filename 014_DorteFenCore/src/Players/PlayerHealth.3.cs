@@ -401,5 +401,37 @@ namespace DorteFen.Core.Players
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
+
+		/// <summary>
+		/// The player this health belongs to sets it up when it initialises its components.
+		/// </summary>
+		public virtual unsafe void Init(Player player, PlayerPrefabBase prefab, bool isLocal) => Init(NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Player_PlayerPrefabBase_Boolean_0, player, prefab, isLocal);
+
+		protected unsafe void Init(IntPtr method, Player player, PlayerPrefabBase prefab, bool isLocal)
+		{
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+			args[2] = (IntPtr)(&isLocal);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void Update()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		/// <summary>
+		/// On the server, the monster's attack: the player goes through its death sequence.
+		/// </summary>
+		public unsafe void ServerKillPlayer(DorteFen.Core.AI.Monster monster)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(monster);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerKillPlayer_Public_Void_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
     }
 }
