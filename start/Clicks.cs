@@ -1,11 +1,13 @@
 // The user's clicks that set the game's jobs going. The engine delivers a click on a button to the
 // button's onClick; here a word on the command line stands for the click and invokes that onClick,
-// so the game's own listener runs.
+// so the game's own listener runs. As with a pointer, a button that is not shown or not
+// interactable takes no click.
 using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.UI;
 using DorteFen.Core;
 using DorteFen.Core.Network;
 using DorteFen.Core.UI.MainMenu;
+using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
@@ -25,7 +27,8 @@ public static class Clicks
         switch (name)
         {
             case "host":
-                menu.hostButton.onClick.Invoke();
+                if (!Press(menu.hostButton))
+                    break;
                 // The host panel's Host button runs HostPanelUIController.HostButtonClickedListener,
                 // native code that is not here (it reads the lobby settings and starts hosting, and
                 // the host's server then loads the lobby): in its place the host session is started
@@ -34,16 +37,16 @@ public static class Clicks
                 Global.SceneLoader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
                 break;
             case "online":
-                menu.playOnlineButton.onClick.Invoke();
+                Press(menu.playOnlineButton);
                 break;
             case "settings":
-                menu.settingsButton.onClick.Invoke();
+                Press(menu.settingsButton);
                 break;
             case "discord":
-                menu.discordButton.onClick.Invoke();
+                Press(menu.discordButton);
                 break;
             case "quit":
-                menu.quitButton.onClick.Invoke();
+                Press(menu.quitButton);
                 break;
             case "intro":
                 Press("Continue");
@@ -79,5 +82,18 @@ public static class Clicks
 
     /// <summary>Clicks the button of the loaded scenes that has the name.</summary>
     private static void Press(string button) =>
-        Object.FindObjectsOfType<Button>().First(b => b.name == button).onClick.Invoke();
+        Press(Object.FindObjectsOfType<Button>().FirstOrDefault(b => b.name == button), button);
+
+    /// <summary>Clicks the button, as a pointer does: one that is not shown or not interactable
+    /// takes no click.</summary>
+    private static bool Press(Button button, string name = null)
+    {
+        if (button == null || !button.gameObject.activeInHierarchy || !button.interactable)
+        {
+            Debug.Log($"[start] '{name ?? button.name}' is not shown or not interactable: no click");
+            return false;
+        }
+        button.onClick.Invoke();
+        return true;
+    }
 }

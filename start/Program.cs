@@ -16,8 +16,9 @@ public static class Program
     {
         var frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 300;
         // Words that start with a dash are the game's own command-line arguments (such as
-        // -RECORD_PLAYTEST), which it reads itself.
-        var clicks = args.SkipWhile(a => int.TryParse(a, out _)).Where(a => !a.StartsWith('-')).ToList();
+        // -RECORD_PLAYTEST), which it reads itself; a number right after one is its value (-seed N).
+        var words = args.SkipWhile(a => int.TryParse(a, out _)).ToList();
+        var clicks = words.Where((a, i) => !a.StartsWith('-') && !(i > 0 && words[i - 1].StartsWith('-') && int.TryParse(a, out _))).ToList();
         if (clicks.Count == 0)
             clicks = new() { "host", "expert", "start" };
         Boot.Launch();

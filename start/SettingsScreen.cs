@@ -1,10 +1,13 @@
 // The settings screen the boot objects hold (its scene object is not in the repository): the
-// settings UI controller with the controls its fields name and the voice chat it adjusts. It wakes
-// with the boot objects, so the settings file is loaded and applied at boot, as the game does.
+// settings UI controller with the controls its fields name, the voice chat it adjusts and the camera
+// its graphics settings apply to. It wakes with the boot objects, so the settings file is loaded and
+// applied at boot, as the game does.
 using Dissonance;
+using DorteFen.Core.UI;
 using DorteFen.Core.UI.Settings;
 using TMPro;
 using UnityEngine;
+using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.UI;
 
 namespace Start;
@@ -25,6 +28,10 @@ public static class SettingsScreen
         settings.masterVolume = new SettingsUIController.AudioGroupSlider { busPath = "bus:/", volumeSlider = Control<Slider>(go, "Master Volume") };
         settings.musicVolume = new SettingsUIController.AudioGroupSlider { busPath = "bus:/Music", volumeSlider = Control<Slider>(go, "Music Volume") };
         settings.dissonanceComms = parent.GetComponent<DissonanceComms>() ?? parent.AddComponent<DissonanceComms>();
+        // The camera object the graphics settings apply to, which the scene names to the UI manager.
+        var camera = Control<Camera>(parent, "Camera").gameObject;
+        camera.AddComponent<HDAdditionalCameraData>();
+        UIManager.ActiveUIController.shoulderCameraObject = camera;
         // The language options, in ELanguage's order.
         settings.languageDropdown.AddOptions(Enum.GetNames(typeof(DorteFen.Core.Systems.Localisation.ELanguage)).ToList());
         go.SetActive(true);

@@ -17,8 +17,8 @@ namespace DorteFen.Core.UI
         /// <summary>The UI manager the screens answer to (the settings screen's UI controller).</summary>
         public static UIManager ActiveUIController => Instance;
 
-        /// <summary>The player's camera object while a player is in the scene; the graphics settings
-        /// reach its camera data through it.</summary>
+        /// <summary>The camera object the graphics settings apply to, set by the scene; they reach its
+        /// camera data through it.</summary>
         public GameObject shoulderCameraObject;
 
         public LocalisationManager Localisation { get; } = new LocalisationManager();
