@@ -92,12 +92,26 @@ public class CoreSystemsTests
             // The handlers store what the player changes; closing the screen saves it.
             settings.mouseSensitivitySlider.value = 2.5f;
             settings.musicVolume.volumeSlider.value = 0.5f;
+            settings.vsyncDropdown.value = 0;
             settings.SetActive(false);
             Assert.Equal(0.5f, BusVolume(settings.musicVolume.busPath));
+            Assert.Equal(0, QualitySettings.vSyncCount);
             var saved = File.ReadAllLines(file);
             Assert.Contains("mouseSensitivityLevel=2.5", saved);
+            Assert.Contains("vsync=0", saved);
             Assert.Contains("musicVolume=0.5", saved);
             Assert.Contains("language=FR", saved);
+        });
+    });
+
+    [Fact]
+    public void ALanguageNumberThatNamesNoLanguageKeepsTheDefaultAndTheSettingsAfterItApply() => WithDataFolder(folder =>
+    {
+        File.WriteAllLines(Path.Combine(folder, "settings.cfg"), new[] { "language=99", "mouseInverted=1" });
+        Booted(settings =>
+        {
+            Assert.True(Enum.IsDefined(LocalisationManager.Language));
+            Assert.True(settings.mouseInvertToggle.isOn);
         });
     });
 

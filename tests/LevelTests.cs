@@ -72,6 +72,9 @@ public class LevelTests
             var json = "{\"position\":{\"x\":1.5,\"y\":0.0,\"z\":-2.25},\"active\":true,\"name\":\"Flashlight\"}";
             var compressed = StringCompressor.CompressString(json);
             Assert.Equal(json, StringCompressor.DecompressString(compressed));
+            // Deflate makes an empty or short text longer; it still goes and comes back.
+            foreach (var text in new[] { "", "Zq8#Lm2!Rx5@Tv9&" })
+                Assert.Equal(text, StringCompressor.DecompressString(StringCompressor.CompressString(text)));
             var save = new PlaytestRecordingSave { scene = "Delta-7", samples = 3, version = Application.version };
             save.recordings.Add(new RecordingObject { assetId = 2, recordingJson = compressed });
             save.Save();
@@ -99,10 +102,13 @@ public class LevelTests
         try
         {
             Start.Clicks.Click("host");
+            Assert.True(MainMenuUIController.Instance.HostPanelUIController.gameObject.activeSelf);
             EngineLoop.Run(60);
             var controller = Object.FindObjectOfType<LobbyLevelSelectionUIController>();
             Assert.Equal(1, controller.selectedLevelIndex);
             Assert.Equal(Constants.SHIP_SCENE_NAME, Text("Selected Level").text);
+            // The difficulties show their names from the localisation table.
+            Assert.Equal("Expert", Object.FindObjectsOfType<LobbyDifficultySelectionUIObject>().First(d => d.name == "Expert").NameText.text);
 
             // Only an unlocked level can be picked.
             var first = Object.FindObjectsOfType<LobbyLevelSelectionUIObject>().First(o => LevelLibrary.IndexOfLevel(o.Level) == 0);
@@ -126,9 +132,14 @@ public class LevelTests
             Assert.Equal(controller.lobbyPassword, Text("Password Text").text);
             Assert.Equal(controller.lobbyPassword, GUIUtility.systemCopyBuffer);
 
+            // A second click while the level loads loads it no second time.
+            var loads = new List<string>();
+            Global.SceneLoader.SceneLoadingStarted += loads.Add;
+            Start.Clicks.Click("start");
             Start.Clicks.Click("start");
             EngineLoop.Run(30);
             Assert.Equal(Constants.SHIP_SCENE_NAME, SceneManager.GetActiveScene().name);
+            Assert.Equal(new[] { Constants.SHIP_SCENE_NAME }, loads);
         }
         finally
         {
@@ -339,13 +350,18 @@ public class LevelTests
         Start.Boot.Launch();
         try
         {
-            var intro = Object.FindObjectOfType<EarlyAccessIntroController>();
+            var intro = Object.FindObjectOfType<EarlyAccessIntroController>().gameObject;
+            var countdown = intro.GetComponent<EarlyAccessIntroController>();
             EngineLoop.Run(65);
-            Assert.Equal("00:03", intro.countdownText.text);
-            Assert.False(intro.countdownButton.interactable);
+            Assert.Equal("00:03", countdown.countdownText.text);
+            Assert.False(countdown.countdownButton.interactable);
+            // Its button takes no click before the countdown ends.
+            Start.Clicks.Click("intro");
+            EngineLoop.RunFrame();
+            Assert.True(intro != null);
             EngineLoop.Run(130);
-            Assert.Equal("00:01", intro.countdownText.text);
-            Assert.True(intro.countdownButton.interactable);
+            Assert.Equal("00:01", countdown.countdownText.text);
+            Assert.True(countdown.countdownButton.interactable);
             Start.Clicks.Click("intro");
             EngineLoop.RunFrame();
             Assert.True(intro == null);

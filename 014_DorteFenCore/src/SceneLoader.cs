@@ -270,6 +270,8 @@ namespace DorteFen.Core
 
             if (loggingEnabled) Log($"Starting async load of scene {sceneName}");
 
+            IsLoadingScene = true;
+
             SceneLoadingStarted?.Invoke(sceneName);
 
             var asyncLoad = SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Single);

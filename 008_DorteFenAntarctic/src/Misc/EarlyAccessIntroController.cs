@@ -34,8 +34,8 @@ namespace DorteFen.Antarctic.Misc
 
         private void ButtonClickedListener()
         {
-            // Destroys only this component; the GameObject and its UI stay in place.
-            Destroy(this);
+            // Closes the intro: its GameObject and its UI go.
+            Destroy(gameObject);
         }
     }
 }

@@ -23,7 +23,9 @@ public abstract partial class StringCompressor
 
         WriteIdentifier(uncompressedByteBuffer, textByteCount);
 
-        var compressedByteBuffer = ArrayPool<byte>.Shared.Rent(textByteCount);
+        // Deflate can make its input longer (a short text by its block's header and end, an
+        // incompressible one by up to an eighth), so the buffer holds that much more.
+        var compressedByteBuffer = ArrayPool<byte>.Shared.Rent(textByteCount + IDENTIFIER_MAX_LENGTH + textByteCount / 8 + 64);
 
         int compressedByteCount = CompressBufferTo(uncompressedByteBuffer, compressedByteBuffer, textByteCount + IDENTIFIER_MAX_LENGTH);
 

@@ -257,8 +257,12 @@ internal static unsafe class SaveNative
             var text = line[(separator + 1)..].Trim();
             try
             {
-                field.SetValue(file, field.PropertyType.IsEnum ? Enum.Parse(field.PropertyType, text)
-                    : Convert.ChangeType(text, field.PropertyType, CultureInfo.InvariantCulture));
+                var value = field.PropertyType.IsEnum ? Enum.Parse(field.PropertyType, text)
+                    : Convert.ChangeType(text, field.PropertyType, CultureInfo.InvariantCulture);
+                // A number that names no member of the enum is no value for it either.
+                if (field.PropertyType.IsEnum && !Enum.IsDefined(field.PropertyType, value))
+                    throw new ArgumentException(text);
+                field.SetValue(file, value);
             }
             catch (Exception e) when (e is FormatException or ArgumentException or OverflowException)
             {
