@@ -262,7 +262,7 @@ public unsafe class AntarcticPlayersTests
             // Standing still with nothing in hand, the steps shuffle.
             Assert.True(animation.GetFootstepShuffleAnyItemInHand());
 
-            // Not running nor holding anything, the detector has it crawl: the animator's crawl
+            // Crouching, not running nor holding anything, the detector has it crawl: the animator's crawl
             // flag is set each frame (its parameter store is native code, played here) and the
             // steps are the crouched ones.
             var crawl = new List<bool>();
@@ -278,6 +278,7 @@ public unsafe class AntarcticPlayersTests
             {
                 EngineLoop.Run(2);
                 player.PlayerController._IsRunning_k__BackingField = false;
+                player.PlayerController._IsCrouching_k__BackingField = true;
                 EngineLoop.Run(2);
                 Assert.Equal(EFmodMovementType.Crouch, animation.GetFootstepMovementType());
             }

@@ -33,8 +33,9 @@ namespace DorteFen.Antarctic.Players
                 return false;
             }
             bool num = IsPlayerAboutToEnterTunnels();
-            // Heading into the tunnels forces crawling regardless of running or a held item.
-            if (!num && (player.PlayerController.IsRunning || player.PlayerController.IsSprinting || player.Inventory.SelectedItem != null))
+            // Heading into the tunnels forces crawling regardless of standing, running or a held
+            // item; otherwise only a walking or crouching player crawls.
+            if (!num && ((!player.AnimationHandler.IsMoving && !player.PlayerController.IsCrouching) || player.PlayerController.IsRunning || player.PlayerController.IsSprinting || player.Inventory.SelectedItem != null))
             {
                 return false;
             }
