@@ -82,8 +82,11 @@ public static class Players
         collider.colliderConfigs = new[] { 1f, 0.5f, 1.8f, 0.5f }.Select(h => new PlayerCollider.ColliderConfig { height = h, radius = 0.4f }).ToArray();
         Child(go, "Stun").AddComponent<PlayerStunController>();
         Child(go, "Ground").AddComponent<PlayerGroundCheck>();
-        Child(go, "Health").AddComponent<PlayerHealthAntarctic>();
-        Child(go, "Freeze").AddComponent<PlayerFreezeController>();
+        // The prefab's times (an asset's numbers, not here: the start's own).
+        Child(go, "Health").AddComponent<PlayerHealthAntarctic>().bleedoutDuration = 30f;
+        var freeze = Child(go, "Freeze").AddComponent<PlayerFreezeController>();
+        freeze.defaultTimeToFreezeInSeconds = 180f;
+        freeze.timeToUnfreezeInSeconds = 20f;
         Child(go, "Trip").AddComponent<PlayerTripAnimationController>();
         Child(go, "Vehicle Seats").AddComponent<PlayerVehicleInteractions>();
         Child(go, "Audio Occlusion").AddComponent<PlayerAudioOcclusionController>().valneliaDissonancePlayer = go.AddComponent<ValneliaDissonancePlayer>();
