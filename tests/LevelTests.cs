@@ -182,6 +182,10 @@ public class LevelTests
             EngineLoop.Run(40);
             Assert.Equal("0ms", ping.pingText.text);
             Assert.Same(ping.pingIconsSet[5], ping.pingImage.sprite);
+            // Each interval it shows the round trip again.
+            NetworkClient.connection.rttStats.Value = 0.1;
+            EngineLoop.Run(40);
+            Assert.Equal("100ms", ping.pingText.text);
             Assert.DoesNotContain(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
             // The first monster comes 7 s after the level is ready, at a spawn point away from the player.
             EngineLoop.Run(400);

@@ -30,7 +30,7 @@ public class LocalPlayerPingUI : MonoBehaviour
 
         pingText.text = $"{GetLocalPing()}ms";
         UpdatePingSprite();
-        updateTimer.Reset();
+        updateTimer.Start(updateInterval);
     }
 
     private void UpdatePingSprite()
