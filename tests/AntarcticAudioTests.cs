@@ -137,15 +137,15 @@ public unsafe class AntarcticAudioTests
         try
         {
             Assert.Equal(0f, ambient.GetValueWeightAtPosition(near));
-            // Opened (its toggle on: native code, played here), the ambience fades in over its curve.
-            AntarcticPlayersTests.WithNative(typeof(DorteFen.Core.Interactions.InteractableObjectToggle), "NativeMethodInfoPtr_get_IsToggled_Public_get_Boolean_0", (_, _) => AntarcticPlayersTests.Boxed(true), () =>
-            {
-                door.toggled.Invoke(true);
-                EngineLoop.Run(40);
-                Assert.Equal(1f, ambient.FadeFactor, 1);
-                Assert.Equal(0.6f, ambient.GetValueWeightAtPosition(near), 3);
-            });
+            // Opened (its state set on and its toggle event raised, as its native SetState does),
+            // the ambience fades in over its curve.
+            door._isToggled = true;
+            door.toggled.Invoke(true);
+            EngineLoop.Run(40);
+            Assert.Equal(1f, ambient.FadeFactor, 1);
+            Assert.Equal(0.6f, ambient.GetValueWeightAtPosition(near), 3);
             // Closed, it fades out and is silent.
+            door._isToggled = false;
             door.toggled.Invoke(false);
             EngineLoop.Run(40);
             Assert.Equal(0f, ambient.FadeFactor, 1);
