@@ -466,4 +466,33 @@ public class AntarcticItemsTests
             Stop(manager);
         }
     }
+
+    [Fact]
+    public void AnItemsImpactSoundsThroughTheLevelsSettingsWhenItIsHardEnough()
+    {
+        var settings = new GameObject("Item Collision Sounds").AddComponent<DorteFen.Antarctic.Audio.ItemCollisionSoundsSettings>();
+        settings.forceRemapMax = 10f;
+        settings.minValueToPlayTheSound = 0.2f;
+        var floor = new GameObject("Floor").AddComponent<BoxCollider>();
+        var item = ItemObject("Can", 12);
+        var emitter = item.gameObject.AddComponent<AntarcticMapTests.CountingEmitter>();
+        var sounds = item.gameObject.AddComponent<ItemCollisionSounds>();
+        item.gameObject.SetActive(true);
+        try
+        {
+            // It meets the floor (the contact the engine's physics would hand it): at 5 units a
+            // second its impact sounds, at 1 it is too soft to sound.
+            foreach (var speed in new[] { 5f, 1f })
+            {
+                var contact = new Collision(Il2CppInterop.Runtime.IL2CPP.NewObject(IntPtr.Zero)) { collider = floor, relativeVelocity = Vector3.down * speed };
+                typeof(ItemCollisionSounds).GetMethod("OnCollisionEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sounds, new object[] { contact });
+            }
+            Assert.Equal(1, emitter.Plays);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { settings, floor, item })
+                Object.DestroyImmediate(o.gameObject);
+        }
+    }
 }
