@@ -343,6 +343,8 @@ public class AntarcticItemsTests
         {
             var player = Start.Players.SpawnLocal(Vector3.zero);
             player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            // The game's input config, where its canister's container finds its hint's action.
+            CoreInputAndUITests.GameAction("Game", "Refill", _ => { });
             var item = ItemObject("Fire Extinguisher", 9);
             var extinguisher = item.gameObject.AddComponent<ItemFireExtinguisher>();
             extinguisher.extinguisherParticle = item.gameObject.AddComponent<UnityEngine.VFX.VisualEffect>();
@@ -464,6 +466,77 @@ public class AntarcticItemsTests
         finally
         {
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void TheBatteryPackAndTheLighterFluidRefillTheFlashlightAndTheLighterTheyAreUsedOn()
+    {
+        var manager = StartHost();
+        var dropPosition = new GameObject("Drop");
+        dropPosition.transform.position = new Vector3(1f, 2f, 3f);
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            // The game's input config holds the refill action the containers' hints name.
+            CoreInputAndUITests.GameAction("Game", "Refill", _ => { });
+            ItemFuelObject FuelObject(string name, ulong id, float fuel)
+            {
+                var item = ItemObject(name, id);
+                Serialize(item, "<Item>k__BackingField", ScriptableObject.CreateInstance<InventoryItemSO>());
+                var fuelObject = item.gameObject.AddComponent<ItemFuelObject>();
+                Serialize(fuelObject, "<InventoryItem>k__BackingField", item);
+                Serialize(fuelObject, "<MaxFuel>k__BackingField", 1f);
+                Serialize(fuelObject, "<Fuel>k__BackingField", fuel);
+                Serialize(fuelObject, "<CanBeRefueled>k__BackingField", true);
+                return fuelObject;
+            }
+            var flashlight = FuelObject("Flashlight", 5, 0.25f);
+            var lighter = FuelObject("Lighter", 7, 0f);
+            var pack = ItemObject("Battery Pack", 13);
+            pack.gameObject.AddComponent<Rigidbody>();
+            var battery = pack.gameObject.AddComponent<ItemFlashlightFuelContainer>();
+            battery.batteryItemDropDelay = 1f;
+            battery.batteryItemDropPosition = dropPosition.transform;
+            battery.batteryItemDropVelocity = 2f;
+            var fluid = ItemObject("Lighter Fluid", 14).gameObject.AddComponent<ItemLighterFuelContainer>();
+            battery.refillAnimationDuration = fluid.refillAnimationDuration = 0.5f;
+            foreach (var (container, fuel) in new (ItemFuelContainer, ItemFuelObject)[] { (battery, flashlight), (fluid, lighter) })
+            {
+                container.inputHintKey = "Refill";
+                container.validFuelItems = new() { fuel.InventoryItem.Item };
+            }
+            foreach (var item in new[] { flashlight.InventoryItem, lighter.InventoryItem, pack, fluid.GetComponent<InventoryItem>() })
+            {
+                item.gameObject.SetActive(true);
+                item.PickUp(player);
+                player.Inventory.AddItem(item);
+            }
+            Assert.Same(fluid.GetComponent<InventoryItem>(), fluid.item);
+
+            // The battery pack in hand is used (the input device is not here): the flashlight's
+            // battery is changed, full once the refill is over; then the spent pack is dropped.
+            var use = typeof(ItemFuelContainer).GetMethod("SendRefuelMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+            player.Inventory.SetSelectedItemIndex(2);
+            use.Invoke(battery, null);
+            EngineLoop.Run(20);
+            Assert.Equal(0.25f, flashlight.Fuel);
+            EngineLoop.Run(20);
+            Assert.Equal(1f, flashlight.Fuel);
+            EngineLoop.Run(30);
+            Assert.DoesNotContain(pack, player.Inventory.AvailableItems);
+            Assert.Equal(dropPosition.transform.position, pack.transform.position);
+            Assert.Equal(new Vector3(0f, 0f, 2f), pack.Rigidbody.velocity);
+
+            // The lighter fluid in hand fills the lighter.
+            player.Inventory.SetSelectedItemIndex(3);
+            use.Invoke(fluid, null);
+            EngineLoop.Run(40);
+            Assert.Equal(1f, lighter.Fuel);
+        }
+        finally
+        {
+            Stop(manager, dropPosition);
         }
     }
 

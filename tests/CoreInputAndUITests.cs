@@ -81,7 +81,7 @@ public class CoreInputAndUITests
     }
 
     /// <summary>The game's input class holds the action the settings' rebind button points at.</summary>
-    private static InputAction GameAction(string map, string action, Action<InputAction> bind)
+    internal static InputAction GameAction(string map, string action, Action<InputAction> bind)
     {
         var config = new InputConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputConfig>.NativeClassPtr));
         config.m_Game = new InputActionMap(map);

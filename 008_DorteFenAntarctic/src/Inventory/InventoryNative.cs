@@ -23,6 +23,12 @@
 // - ItemBackpack: started with its item, it keeps where its model (backpackTransform) sits; picked
 //   up, the model goes on its owner's body (the body's prefab), placed by positionConfig's entry
 //   for the body kind (EPlayerBody); dropped, it goes back where it sat.
+// - The battery pack and the lighter fluid (ItemFlashlightFuelContainer, ItemLighterFuelContainer):
+//   a refuel of a fuel object (RefuelLogic) plays the refill (the battery change sound; the
+//   lighter's refill trigger and sound) and fills it once refillAnimationDuration is over (the
+//   container's own RefuelLogic); the spent battery pack leaves its owner's hand batteryItemDropDelay
+//   after the refuel started, from batteryItemDropPosition at batteryItemDropVelocity. The lighter
+//   fluid starts as a container does (Init).
 using System.Collections;
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.AI;
@@ -236,6 +242,25 @@ internal static unsafe class InventoryNative
 			backpack.backpackTransform.localPosition = backpack.defaultLocalPosition;
 			backpack.backpackTransform.localRotation = backpack.defaultLocalRotation;
 		}));
+		var fl = typeof(ItemFlashlightFuelContainer);
+		IL2CPP.SetMethodBody(fl, "NativeMethodInfoPtr_RefuelLogic_Protected_Virtual_Void_ItemFuelObject_0", (self, a) => Void(() =>
+		{
+			var pack = Il2CppObjectPool.Get<ItemFlashlightFuelContainer>(self);
+			pack.changeBatterySound?.Play();
+			pack.StartCoroutine(Refuel(pack, Il2CppObjectPool.Get<ItemFuelObject>((IntPtr)a[0]), pack.refillAnimationDuration));
+			pack.StartCoroutine(DropBatteryPack(pack));
+		}));
+		var lf = typeof(ItemLighterFuelContainer);
+		IL2CPP.SetMethodBody(lf, "NativeMethodInfoPtr_Init_Public_Virtual_Void_InventoryItem_0", (self, a) => Void(() =>
+			BaseInit(Il2CppObjectPool.Get<ItemLighterFuelContainer>(self), Il2CppObjectPool.Get<InventoryItem>((IntPtr)a[0]))));
+		IL2CPP.SetMethodBody(lf, "NativeMethodInfoPtr_RefuelLogic_Protected_Virtual_Void_ItemFuelObject_0", (self, a) => Void(() =>
+		{
+			var fluid = Il2CppObjectPool.Get<ItemLighterFuelContainer>(self);
+			if (fluid.itemAnimator != null)
+				fluid.itemAnimator.SetTrigger(fluid.animatorRefillTriggerParameterName);
+			fluid.refuelSound?.Play();
+			fluid.StartCoroutine(Refuel(fluid, Il2CppObjectPool.Get<ItemFuelObject>((IntPtr)a[0]), fluid.refillAnimationDuration));
+		}));
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_OnHitBody_Private_Void_0", (self, a) =>
 		{
 			var flare = Il2CppObjectPool.Get<FlaregunProjectile>(self);
@@ -361,5 +386,27 @@ internal static unsafe class InventoryNative
 		timer.lastTimerUIValue = timer.countdownSeconds;
 		if (timer.countdownText != null)
 			timer.countdownText.text = $"{timer.countdownSeconds / 60}:{timer.countdownSeconds % 60:00}";
+	}
+
+	/// <summary>The container's own Init and RefuelLogic, which its subclasses' native code calls as its base.</summary>
+	private static readonly delegate*<ItemFuelContainer, InventoryItem, void> BaseInit =
+		(delegate*<ItemFuelContainer, InventoryItem, void>)typeof(ItemFuelContainer).GetMethod(nameof(ItemFuelContainer.Init)).MethodHandle.GetFunctionPointer();
+
+	private static readonly delegate*<ItemFuelContainer, ItemFuelObject, void> BaseRefuelLogic =
+		(delegate*<ItemFuelContainer, ItemFuelObject, void>)typeof(ItemFuelContainer).GetMethod("RefuelLogic", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).MethodHandle.GetFunctionPointer();
+
+	private static IEnumerator Refuel(ItemFuelContainer container, ItemFuelObject fuelObject, float duration)
+	{
+		yield return new WaitForSeconds(duration);
+		unsafe { BaseRefuelLogic(container, fuelObject); }
+	}
+
+	private static IEnumerator DropBatteryPack(ItemFlashlightFuelContainer pack)
+	{
+		yield return new WaitForSeconds(pack.batteryItemDropDelay);
+		var item = pack.item;
+		item.Owner.Inventory.RemoveItem(item);
+		item.transform.position = pack.batteryItemDropPosition.position;
+		item.Rigidbody.velocity = pack.batteryItemDropPosition.forward * pack.batteryItemDropVelocity;
 	}
 }

@@ -1,3 +1,6 @@
+using DorteFen.Core.Inputs;
+using DorteFen.Core.Players;
+using Mirror;
 using UnityEngine;
 
 namespace DorteFen.Core.Inventory;
@@ -27,7 +30,11 @@ public static class MessageBase
     }
 }
 
-public partial class ItemFuelContainer
+/// <summary>
+/// A container is one of its item's behaviours: the item starts it and, in its owner's hand,
+/// updates it.
+/// </summary>
+public partial class ItemFuelContainer : IInventoryItemBehaviour
 {
     /// <summary>
     /// Whether the owner holds a fuel object of a valid kind that can take more fuel; its item's
@@ -48,6 +55,8 @@ public partial class ItemFuelContainer
                 validFuelItems.Contains(inventoryItem.Item))
             {
                 fuelObjectID = inventoryItem.InGameID;
+                // Kept by the ID the refuel message names.
+                cachedComponents.Components[(uint)fuelObjectID] = fuelObject;
                 return true;
             }
         }
@@ -65,5 +74,44 @@ public partial class ItemFuelContainer
             LockItemInputs = false;
             LockItemSwitching = false;
         }
+    }
+
+    /// <summary>
+    /// In the local player's hand, its use input refuels what it can refill.
+    /// </summary>
+    public virtual void OnUpdate(bool hasAuthority, bool isLocalPlayer)
+    {
+        if (isLocalPlayer && InputManager.canProcessGameplayInput && PlayerInputHandler.GameActions.ItemInteractionA.WasPerformedThisFrame())
+            SendRefuelMessage();
+    }
+
+    /// <summary>
+    /// Tells the server the fuel object it refills, laid out as the sync message is: the first byte
+    /// selects the handler, the fuel object's ID follows.
+    /// </summary>
+    protected void SendRefuelMessage()
+    {
+        if (!CanRefillFuelObject(out UInt128 fuelObjectID))
+            return;
+        NetworkWriterPooled writer = NetworkWriterPool.Get();
+        writer.WriteByte((byte)EMessageType.Refuel);
+        writer.WriteUInt((uint)fuelObjectID);
+        NetworkClient.Send(new MessageBase.Packed
+        {
+            array = writer.ToArraySegment()
+        });
+        NetworkWriterPool.Return(writer);
+    }
+
+    /// <summary>
+    /// On the server a refuel goes to the container in its sender's hand.
+    /// </summary>
+    private static void ServerPackedMessageReceived(NetworkConnectionToClient sender, MessageBase.Packed message)
+    {
+        NetworkReaderPooled reader = NetworkReaderPool.Get(message.array);
+        ItemFuelContainer container = sender.identity.GetComponent<Player>().Inventory.SelectedItem?.GetComponent<ItemFuelContainer>();
+        if ((EMessageType)reader.ReadByte() == EMessageType.Refuel && container != null)
+            container.OnRefuelMessageReceived(reader);
+        NetworkReaderPool.Return(reader);
     }
 }

@@ -21,7 +21,7 @@ public partial class ItemFuelContainer : MonoBehaviour
     public string inputHintKey;
 
     public InventoryItem item;
-    public CachedComponents<ItemFuelObject> cachedComponents;
+    public CachedComponents<ItemFuelObject> cachedComponents = new();
 
     public virtual bool LockItemInputs { get; protected set; }
 
@@ -35,6 +35,7 @@ public partial class ItemFuelContainer : MonoBehaviour
         InputHintData = new InputHintData(inputHintKey, PlayerInputHandler._input.m_Game.FindAction(inputHintKey),
             CanRefillFuelObjectUIHint);
         item.OnItemStateChanged += OnItemStateChanged;
+        NetworkServer.RegisterHandler<MessageBase.Packed>(ServerPackedMessageReceived);
     }
 
     public virtual void OnPickup()
