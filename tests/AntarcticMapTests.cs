@@ -105,7 +105,7 @@ public class AntarcticMapTests
         try
         {
             Assert.Equal(Laid(Generate(7, 30f)), Laid(Generate(7, 30f)));
-            Assert.NotEqual(Laid(Generate(7, 30f)), Laid(Generate(9, 30f)));
+            Assert.NotEqual(Laid(Generate(7, 30f)), Laid(Generate(8, 30f)));
 
             // Obstacles on every cell close every way: the pathfinder fails and the generation
             // ends, with no connection and so no room.

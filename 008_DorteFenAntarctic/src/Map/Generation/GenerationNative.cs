@@ -2,10 +2,10 @@
 // generation runs through get their managed bodies (IL2CPP.SetMethodBody) when the assembly loads.
 // The level's map generator wakes as the instance and takes the lobby's seed; the grid generator
 // wakes seeded by it (Il2CppSystem.Random) on a grid of its size: it scatters its start-to-end
-// obstacles (intialConnectionObstaclesPercent, in percent of the cells), the pathfinder (an A*
-// over the grid, four ways, on walkable and connection tiles) joins its start to its end around
-// them, and it clears them and lays the path as connection tiles (none where the pathfinder finds
-// no way); then each room object gets up to roomSpawnTries random cells and rotations to be placed
+// obstacles (intialConnectionObstaclesPercent, in percent of the cells) until the pathfinder (an
+// A* over the grid, four ways, on walkable and connection tiles) joins its start to its end around
+// them, clears them and lays the path as connection tiles (none where every cell is an obstacle,
+// which no draw changes); then each room object gets up to roomSpawnTries random cells and rotations to be placed
 // where its footprint is free and touches the connection, spawned there under the generator and
 // marked on the grid with its tile.
 using System.Runtime.CompilerServices;
@@ -67,12 +67,16 @@ internal static unsafe class GenerationNative
 			var random = Get<Il2CppSystem.Random>(a[0]);
 			var grid = generator.pathfindingGrid;
 			var ends = generator.startAndEndConnectionData;
-			grid.ResetTiles();
-			foreach (var cell in Cells(default, grid._Size_k__BackingField))
-				if (random.NextDouble() * 100 < generator.intialConnectionObstaclesPercent)
-					SetTile(grid, cell, EGridTile.Unwalkable);
-			// Where the obstacles close every way, the pathfinder fails and leaves the path empty.
-			FindPath(grid, ends.a.position, ends.b.position, Get<Path>(a[1]));
+			// The obstacles are drawn again while the pathfinder finds no way through them; where
+			// every cell is an obstacle no draw differs, so its failure leaves the path empty.
+			do
+			{
+				grid.ResetTiles();
+				foreach (var cell in Cells(default, grid._Size_k__BackingField))
+					if (random.NextDouble() * 100 < generator.intialConnectionObstaclesPercent)
+						SetTile(grid, cell, EGridTile.Unwalkable);
+			}
+			while (!FindPath(grid, ends.a.position, ends.b.position, Get<Path>(a[1])) && generator.intialConnectionObstaclesPercent < 100);
 			grid.ResetTiles();
 			foreach (var cell in Get<Path>(a[1]))
 				SetTile(grid, cell, EGridTile.Connection);
