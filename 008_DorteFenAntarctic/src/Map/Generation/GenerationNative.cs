@@ -3,10 +3,11 @@
 // The level's map generator wakes as the instance and takes the lobby's seed; the grid generator
 // wakes seeded by it (Il2CppSystem.Random) on a grid of its size: it scatters its start-to-end
 // obstacles (intialConnectionObstaclesPercent, in percent of the cells) until the pathfinder (an
-// A* over the grid, four ways, on walkable and connection tiles) joins its start to its end, clears
-// them and lays the path as connection tiles; then each room object gets up to roomSpawnTries
-// random cells and rotations to be placed where its footprint is free and touches the connection,
-// spawned there under the generator and marked on the grid with its tile.
+// A* over the grid, four ways, on walkable and connection tiles) joins its start to its end around
+// them, clears them and lays the path as connection tiles (none where every cell is an obstacle,
+// which no draw changes); then each room object gets up to roomSpawnTries random cells and rotations to be placed
+// where its footprint is free and touches the connection, spawned there under the generator and
+// marked on the grid with its tile.
 using System.Runtime.CompilerServices;
 using DorteFen.Antarctic.Map.Generation.GridPathfinding;
 using Il2CppInterop.Runtime;
@@ -66,6 +67,8 @@ internal static unsafe class GenerationNative
 			var random = Get<Il2CppSystem.Random>(a[0]);
 			var grid = generator.pathfindingGrid;
 			var ends = generator.startAndEndConnectionData;
+			// The obstacles are drawn again while the pathfinder finds no way through them; where
+			// every cell is an obstacle no draw differs, so its failure leaves the path empty.
 			do
 			{
 				grid.ResetTiles();
@@ -73,7 +76,7 @@ internal static unsafe class GenerationNative
 					if (random.NextDouble() * 100 < generator.intialConnectionObstaclesPercent)
 						SetTile(grid, cell, EGridTile.Unwalkable);
 			}
-			while (!FindPath(grid, ends.a.position, ends.b.position, Get<Path>(a[1])));
+			while (!FindPath(grid, ends.a.position, ends.b.position, Get<Path>(a[1])) && generator.intialConnectionObstaclesPercent < 100);
 			grid.ResetTiles();
 			foreach (var cell in Get<Path>(a[1]))
 				SetTile(grid, cell, EGridTile.Connection);
