@@ -19,7 +19,7 @@ internal static unsafe class PlayerPositionNative
 	internal static void Load()
 	{
 		var p = typeof(PlayerPositionData);
-		if (false) IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) =>
+		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) =>
 		{
 			var data = Data(self);
 			if (data.mapZonesManager == null && MapZonesManager.TryGetInstance(out var zones))

@@ -14,7 +14,7 @@ internal static unsafe class MapNative
 #pragma warning restore CA2255
 	internal static void Load()
 	{
-		if (false) IL2CPP.SetMethodBody(typeof(HidingSpotController), "NativeMethodInfoPtr_get_PlayerInside_Public_get_Player_0", (self, a) =>
+		IL2CPP.SetMethodBody(typeof(HidingSpotController), "NativeMethodInfoPtr_get_PlayerInside_Public_get_Player_0", (self, a) =>
 			IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<HidingSpotController>(self)._PlayerInside_k__BackingField));
 	}
 }
