@@ -79,5 +79,5 @@ public static class Clicks
 
     /// <summary>Clicks the button of the loaded scenes that has the name.</summary>
     private static void Press(string button) =>
-        Object.FindObjectsOfType<Button>().First(b => b.name == button).onClick.Invoke();
+        Object.FindObjectsOfType<Button>(true).First(b => b.name == button).onClick.Invoke();
 }

@@ -257,44 +257,54 @@ public class AntarcticMapTests
     [Fact]
     public void PrinterPrintsThroughItsJamsToCompletion()
     {
+        var manager = AntarcticPlayersTests.StartHost();
         static T Part<T>(string name) where T : Component => new GameObject(name).AddComponent<T>();
         var printer = Part<ObjectivePrinter>("Printer");
-        var laptop = printer.interactableLaptop = Part<InteractableLaptopPrinter>("Laptop");
-        var states = Enumerable.Range(0, 5).Select(i => new GameObject("Screen " + i)).ToArray();
-        var bar = laptop.gameObject.AddComponent<Image>();
-        foreach (var (field, value) in new (string, object)[] { ("uiStates", states), ("progressFillImage", bar), ("interactionSound", laptop.gameObject.AddComponent<StudioEventEmitter>()) })
-            typeof(InteractableLaptopPrinter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(laptop, value);
-        printer.interactableInk = Part<ObjectivePrinterFixInteractable>("Ink");
-        printer.interactableJam = Part<ObjectivePrinterFixInteractable>("Jam");
-        printer.interactableCollect = Part<InteractableObject>("Pages");
-        printer.interactableCollect.interacted = new UnityEventInteractionSender();
-        printer.interactableCollect.gameObject.SetActive(false);
-        printer.printPageToCopy = new GameObject("Page");
-        printer.printPagesParent = printer.transform;
-        printer.heatmapEntryPosition = printer.transform;
-        printer.sfxPrintStarted = printer.sfxPrinterInkError = printer.sfxPrinterJammed = printer.sfxPrintingCompleted = printer.sfxPrintPage = printer.gameObject.AddComponent<StudioEventEmitter>();
-        printer.numberOfJams = 1;
-        var states2 = new List<ObjectivePrinter.EPrintState>();
-        printer.StateChanged += (_, state) => states2.Add(state);
+        try
+        {
+            var laptop = printer.interactableLaptop = Part<InteractableLaptopPrinter>("Laptop");
+            var states = Enumerable.Range(0, 5).Select(i => new GameObject("Screen " + i)).ToArray();
+            var bar = laptop.gameObject.AddComponent<Image>();
+            foreach (var (field, value) in new (string, object)[] { ("uiStates", states), ("progressFillImage", bar), ("interactionSound", laptop.gameObject.AddComponent<StudioEventEmitter>()) })
+                typeof(InteractableLaptopPrinter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(laptop, value);
+            printer.interactableInk = Part<ObjectivePrinterFixInteractable>("Ink");
+            printer.interactableJam = Part<ObjectivePrinterFixInteractable>("Jam");
+            printer.interactableCollect = Part<InteractableObject>("Pages");
+            printer.interactableCollect.interacted = new UnityEventInteractionSender();
+            printer.interactableCollect.gameObject.SetActive(false);
+            printer.printPageToCopy = new GameObject("Page");
+            printer.printPagesParent = printer.transform;
+            printer.heatmapEntryPosition = printer.transform;
+            printer.sfxPrintStarted = printer.sfxPrinterInkError = printer.sfxPrinterJammed = printer.sfxPrintingCompleted = printer.sfxPrintPage = printer.gameObject.AddComponent<StudioEventEmitter>();
+            printer.numberOfJams = 1;
+            var states2 = new List<ObjectivePrinter.EPrintState>();
+            printer.StateChanged += (_, state) => states2.Add(state);
 
-        printer.Initialize();
-        laptop.Init(printer);
-        laptop.OnInteract(null, 0f, null);
-        RunFrames(60);
-        Assert.Equal(ObjectivePrinter.EPrintState.Printing, printer.State);
-        while (printer.State == ObjectivePrinter.EPrintState.Printing)
-            EngineLoop.RunFrame();
-        Assert.Equal(ObjectivePrinter.EPrintState.Jammed, printer.State);
-        Assert.True(printer.interactableJam.gameObject.activeSelf);
-        Assert.InRange(printer.ProgressNormalized, 0.35f, 0.65f);
+            printer.gameObject.AddComponent<NetworkIdentity>();
+            NetworkServer.Spawn(printer.gameObject);
+            printer.Initialize();
+            laptop.Init(printer);
+            laptop.OnInteract(null, 0f, null);
+            RunFrames(60);
+            Assert.Equal(ObjectivePrinter.EPrintState.Printing, printer.State);
+            while (printer.State == ObjectivePrinter.EPrintState.Printing)
+                EngineLoop.RunFrame();
+            Assert.Equal(ObjectivePrinter.EPrintState.Jammed, printer.State);
+            Assert.True(printer.interactableJam.gameObject.activeSelf);
+            Assert.InRange(printer.ProgressNormalized, 0.35f, 0.65f);
 
-        printer.OnPrinterFixInteraction(ObjectivePrinter.EPrintState.Printing);
-        RunFrames(60 * 16);
-        Assert.Equal(new[] { ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Jammed, ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Completed }, states2);
-        Assert.Equal(1f, printer.ProgressNormalized);
-        Assert.True(printer.interactableCollect.gameObject.activeSelf);
-        Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
-        Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
+            printer.OnPrinterFixInteraction(ObjectivePrinter.EPrintState.Printing);
+            RunFrames(60 * 16);
+            Assert.Equal(new[] { ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Jammed, ObjectivePrinter.EPrintState.Printing, ObjectivePrinter.EPrintState.Completed }, states2);
+            Assert.Equal(1f, printer.ProgressNormalized);
+            Assert.True(printer.interactableCollect.gameObject.activeSelf);
+            Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
+            Assert.Contains(DessertChaosPositionHeatmap.Entries, e => e.position == printer.transform.position && e.intensity == printer.heatmapIntensity_Jam);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, printer.gameObject);
+        }
     }
 
     /// <summary>The level's player, with its camera, spawned for the host (owned) or by the server.</summary>
@@ -624,6 +634,7 @@ public class AntarcticMapTests
             RunFrames(70);
             Assert.Equal(ObjectiveHDDReader.ECopyState.CopyCompleted, reader.State);
             reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.CopyCompleted);
+            EngineLoop.RunFrame();
             Assert.Equal(new[] { ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.Error, ObjectiveHDDReader.ECopyState.Copying, ObjectiveHDDReader.ECopyState.CopyCompleted, ObjectiveHDDReader.ECopyState.Completed }, states);
             Assert.Equal(1f, reader.ProgressNormalized);
             Assert.True(reader.interactableConfirmError.IsDisabled && reader.interactableCollect.IsDisabled);

@@ -205,6 +205,11 @@ public unsafe class CorePlayersTests
             Assert.True(inventory.selectedItemInGameIDSync == 6UL);
             EngineLoop.RunFrame();
             Assert.True(second.gameObject.activeSelf);
+            // The selection synced from the server (its hook) selects its item in hand.
+            inventory.selectedItemInGameIDSync = 5;
+            EngineLoop.RunFrame();
+            Assert.Equal(0, inventory.SelectedItemIndex);
+            Assert.True(first.gameObject.activeSelf);
 
             inventory.DropAllItems(new Vector3(0f, 0f, 3f));
             Assert.All(inventory.AvailableItems, Assert.Null);

@@ -424,7 +424,8 @@ public class CoreSystemsTests
             crate = Assert.Single(Crates());
             Assert.Equal(new Vector3(4, 0, 0), crate.transform.position);
 
-            // The host's editor player: its own objects shown, its input off until it is active.
+            // The host's editor player: its own objects shown, its input and cursor off until it is
+            // active, then on.
             var player = new GameObject("Editor Player");
             player.AddComponent<Mirror.NetworkIdentity>();
             var input = player.AddComponent<MapEditorPlayerInput>();
@@ -432,12 +433,16 @@ public class CoreSystemsTests
             var own = new GameObject("Own Gizmo");
             own.SetActive(false);
             editorPlayer.localOnlyObjects = new[] { own };
+            var cursor = new GameObject("Cursor");
+            editorPlayer.LocalObjectsEnabledOnlyWhenActive = new[] { cursor };
             Mirror.NetworkServer.AddPlayerForConnection(Mirror.NetworkServer.localConnection, player);
             Assert.Same(editorPlayer, MapEditorPlayer.Local);
-            Assert.Equal((false, true), (input.enabled, own.activeSelf));
+            Assert.Equal((false, false, true), (input.enabled, cursor.activeSelf, own.activeSelf));
             editorPlayer.SetActive(true);
-            Assert.True(editorPlayer.IsActive);
+            EngineLoop.RunFrame();
+            Assert.Equal((true, true), (input.enabled, cursor.activeSelf));
             UnityEngine.Object.DestroyImmediate(own);
+            UnityEngine.Object.DestroyImmediate(cursor);
 
             // A save outside the saves folder is not deleted; the map's own is.
             Assert.False(saves.ServerDeleteSave("../settings"));

@@ -92,8 +92,11 @@ public class LevelTests
     [Fact]
     public void HostPicksLevelAndDifficultyShowsAndCopiesThePasswordAndStartsTheLevel()
     {
-        // The host's last choice: the second level.
+        // The host's last choice: the second level at the easy difficulty; its save has unlocked
+        // the second level.
         PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, Constants.SHIP_SCENE_NAME);
+        PlayerPrefs.SetInt(LobbyLevelSelectionUIController.PREFS_SELECTED_DIFFICULTY, 0);
+        SetUnlockedLevel(1);
         Start.Boot.Launch();
         EngineLoop.Run(2);
         try
@@ -104,8 +107,10 @@ public class LevelTests
             Assert.Equal(1, controller.selectedLevelIndex);
             Assert.Equal(Constants.SHIP_SCENE_NAME, Text("Selected Level").text);
 
-            // Only an unlocked level can be picked.
+            // The levels up to the unlocked one are unlocked, not yet seen; only a seen one can be
+            // picked.
             var first = Object.FindObjectsOfType<LobbyLevelSelectionUIObject>().First(o => LevelLibrary.IndexOfLevel(o.Level) == 0);
+            Assert.Equal(LobbyLevelSelectionUIState.Unseen, first.State);
             controller.OnLevelSelectionClicked(first);
             EngineLoop.RunFrame();
             Assert.Equal(1, controller.selectedLevelIndex);
@@ -115,9 +120,13 @@ public class LevelTests
             Assert.Equal(0, controller.selectedLevelIndex);
             controller.selectedLevelIndex = 1;
 
+            // The pick is shown on the whiteboard after the level and saved.
             Start.Clicks.Click("expert");
             EngineLoop.RunFrame();
             Assert.Equal(2, controller.selectedDifficulty);
+            Assert.StartsWith(Constants.SHIP_SCENE_NAME + " | ", Text("Selected Difficulty").text);
+            Assert.Equal(LobbyDifficultySelectionUIState.Selected, Object.FindObjectsOfType<LobbyDifficultySelectionUIObject>().Single(d => d.Index == 2).State);
+            Assert.Equal(2, PlayerPrefs.GetInt(LobbyLevelSelectionUIController.PREFS_SELECTED_DIFFICULTY));
 
             Assert.Equal("********", Text("Password Text").text);
             Start.Clicks.Click("password");
@@ -133,9 +142,14 @@ public class LevelTests
         finally
         {
             PlayerPrefs.SetString(LobbyLevelSelectionUIController.PREFS_SELECTED_LEVEL, "");
+            SetUnlockedLevel(0);
             EndLevel();
         }
     }
+
+    /// <summary>The level the player's save has unlocked (loaded by native code).</summary>
+    private static unsafe void SetUnlockedLevel(int level) =>
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSave>.NativeClassPtr, "UnlockedLevel"), &level);
 
     /// <summary>Ends the boot and unloads the level, so that no later test finds its objects.</summary>
     private static void EndLevel()
@@ -183,6 +197,8 @@ public class LevelTests
             Assert.Equal("0ms", ping.pingText.text);
             Assert.Same(ping.pingIconsSet[5], ping.pingImage.sprite);
             Assert.DoesNotContain(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
+            // With no monster about (the monster prefabs are inactive), the music is the base.
+            Assert.Equal(DorteFen.Antarctic.Audio.EFmodMusicType.PolarBase, Object.FindObjectOfType<DorteFen.Antarctic.Audio.MusicController>().activeMusicType);
             // The first monster comes 7 s after the level is ready, at a spawn point away from the player.
             EngineLoop.Run(400);
             var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);

@@ -1,6 +1,6 @@
 // Stand-in for Mirror's attributes the parts use that 019 does not hold. They mark members for the
-// library's code generator, which is not run here: a [SyncVar] is a plain field, a [Command] or
-// [ClientRpc] a plain method.
+// library's code generator, which is not run here: a [SyncVar] is a plain field (NetworkBehaviour
+// runs its hook), a [Command] or [ClientRpc] a plain method.
 namespace Mirror;
 
 [AttributeUsage(AttributeTargets.Field)]

@@ -2,14 +2,24 @@
 // client, owner, local player, id, its client's connection) is its NetworkIdentity's; the identity
 // calls its start and stop callbacks. Plain subclasses (parameterless constructor) and wrapped native ones
 // (pointer constructor) both sit on it. Without the library's code generator, a [Command] or
-// [ClientRpc] method is a plain call: it runs where a host runs it, in this process.
+// [ClientRpc] method is a plain call: it runs where a host runs it, in this process; and a
+// [SyncVar] with a hook is a plain field, whose hook the stand-in runs in the generator's place:
+// once a frame, the client side of the session compares each hooked SyncVar of a spawned object
+// with the value it last saw (its value at spawn first) and runs the hook with the old and the new
+// value when it changed, in the order the fields are declared, as a client applies a sync.
+using System.Collections.Concurrent;
+using System.Reflection;
 using UnityEngine;
 
 namespace Mirror;
 
 public class NetworkBehaviour : MonoBehaviour
 {
+    private static readonly ConcurrentDictionary<Type, (FieldInfo Field, MethodInfo Hook)[]> HookedSyncVars = new();
+
     private NetworkIdentity identity;
+
+    private object[] syncVarValues;
 
     public NetworkBehaviour() : base()
     {
@@ -70,5 +80,36 @@ public class NetworkBehaviour : MonoBehaviour
 
     public virtual void OnStopAuthority()
     {
+    }
+
+    /// <summary>The class's [SyncVar] fields that name a hook, each with its hook (old and new
+    /// value), base classes' first.</summary>
+    private (FieldInfo Field, MethodInfo Hook)[] Hooked => HookedSyncVars.GetOrAdd(GetType(), type =>
+    {
+        var hooked = new List<(FieldInfo, MethodInfo)>();
+        for (var t = type; t != typeof(NetworkBehaviour); t = t.BaseType)
+            hooked.InsertRange(0, t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => f.GetCustomAttribute<SyncVarAttribute>()?.hook != null)
+                .Select(f => (f, t.GetMethod(f.GetCustomAttribute<SyncVarAttribute>().hook, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { f.FieldType, f.FieldType }, null)
+                    ?? throw new MissingMethodException(t.FullName, f.GetCustomAttribute<SyncVarAttribute>().hook))));
+        return hooked.ToArray();
+    });
+
+    /// <summary>Takes the hooked SyncVars' values as they are, when the object is spawned.</summary>
+    internal void KeepSyncVars() => syncVarValues = Hooked.Select(h => h.Field.GetValue(this)).ToArray();
+
+    /// <summary>Runs the hook of each hooked SyncVar whose value changed since it was last seen.</summary>
+    internal void RunSyncVarHooks()
+    {
+        var hooked = Hooked;
+        for (var i = 0; i < hooked.Length && syncVarValues != null; i++)
+        {
+            var value = hooked[i].Field.GetValue(this);
+            if (Equals(value, syncVarValues[i]))
+                continue;
+            var old = syncVarValues[i];
+            syncVarValues[i] = value;
+            hooked[i].Hook.Invoke(this, new[] { old, value });
+        }
     }
 }

@@ -1,7 +1,9 @@
 // Stand-in for Mirror's NetworkClient: the client side of a session in this process. A host's
 // client connects to the server here without the transport; connecting to a remote server asks
 // the transport, which has no remote peers. Messages arrive as bytes and go to the handler
-// registered for their type.
+// registered for their type. Once a frame (NetworkLateUpdate, from the network manager's
+// LateUpdate) the client side sees the changed hooked SyncVars of its objects.
+using System.Reflection;
 using UnityEngine;
 
 namespace Mirror;
@@ -146,5 +148,26 @@ public static class NetworkClient
         identity._isClient_k__BackingField = false;
         identity._isOwned_k__BackingField = false;
         identity._isLocalPlayer_k__BackingField = false;
+    }
+
+    /// <summary>The hooks of the spawned objects' changed SyncVars run; an exception is logged,
+    /// and the others still run.</summary>
+    internal static void NetworkLateUpdate()
+    {
+        foreach (var identity in spawned.Values.ToList())
+        {
+            foreach (var behaviour in identity._NetworkBehaviours_k__BackingField?.ToArray() ?? Array.Empty<NetworkBehaviour>())
+            {
+                try
+                {
+                    if (behaviour)
+                        behaviour.RunSyncVarHooks();
+                }
+                catch (TargetInvocationException e)
+                {
+                    Debug.LogException(e.InnerException);
+                }
+            }
+        }
     }
 }

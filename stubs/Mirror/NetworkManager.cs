@@ -66,6 +66,10 @@ public class NetworkManager : MonoBehaviour
     {
     }
 
+    /// <summary>The library's late network update runs with it: the client side sees its objects'
+    /// changed SyncVars.</summary>
+    public virtual void LateUpdate() => NetworkClient.NetworkLateUpdate();
+
     public virtual void OnDestroy()
     {
         if (singleton == this)

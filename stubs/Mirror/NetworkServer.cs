@@ -1,8 +1,8 @@
 // Stand-in for Mirror's NetworkServer: the server side of a session in this process. Listen makes
 // it active (the transport is asked to listen, but no remote client ever connects); a host's local
 // client is its one connection. Messages arrive as bytes and go to the handler registered for
-// their type; Spawn gives an object its network id and runs its start callbacks, on the host's
-// client side too.
+// their type; Spawn gives an object its network id, takes its hooked SyncVars' values and runs
+// its start callbacks, on the host's client side too.
 using UnityEngine;
 
 namespace Mirror;
@@ -107,6 +107,8 @@ public static class NetworkServer
         identity._netId_k__BackingField = NetworkIdentity.GetNextNetworkId();
         identity._isServer_k__BackingField = true;
         identity.hasSpawned = true;
+        foreach (var behaviour in identity._NetworkBehaviours_k__BackingField)
+            behaviour.KeepSyncVars();
         if (ownerConnection is NetworkConnectionToClient owner)
             identity.SetClientOwner(owner);
         spawned[identity.netId] = identity;
@@ -161,7 +163,7 @@ public static class NetworkServer
     {
         if (!active)
             return false;
-        foreach (var identity in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>().Where(i => !i.hasSpawned))
+        foreach (var identity in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>(true).Where(i => !i.hasSpawned))
             Spawn(identity.gameObject);
         return true;
     }

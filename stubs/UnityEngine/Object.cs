@@ -71,8 +71,7 @@ public class Object : Il2CppSystem.Object
 
     public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
 
-    public static T[] FindObjectsOfType<T>() where T : Object =>
-        SceneManagement.SceneManager.LoadedObjects().OfType<T>().ToArray();
+    public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);
 
     internal virtual void DestroyNow() => IsDestroyed = true;
 
@@ -92,5 +91,5 @@ public class Object : Il2CppSystem.Object
 
     /// <summary>The loaded objects of a type, those on inactive objects only when asked.</summary>
     public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
-        FindObjectsOfType<T>().Where(o => includeInactive || (o as Component)?.gameObject.activeInHierarchy != false).ToArray();
+        SceneManagement.SceneManager.LoadedObjects().OfType<T>().Where(o => includeInactive || ((o as Component)?.gameObject ?? o as GameObject)?.activeInHierarchy != false).ToArray();
 }

@@ -117,16 +117,10 @@ public partial class PlayerAntarctic
     }
 
     /// <summary>
-    /// Sets the synced state on the server; a change runs the hook, as the SyncVar's setter does on
-    /// a host.
+    /// Sets the synced state on the server; a change runs the hook.
     /// </summary>
     protected void UserCode_CmdSetBodyLightActive__Boolean(bool isActive)
     {
-        bool oldValue = isBodyLightActive;
         isBodyLightActive = isActive;
-        if (oldValue != isActive)
-        {
-            OnBodyLightStateChanged(oldValue, isActive);
-        }
     }
 }

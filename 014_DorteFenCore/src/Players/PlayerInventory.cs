@@ -149,12 +149,13 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     public float pickupRange = 2f;
 
     /// <summary>
-    /// The items that can be picked up within pickupRange of the player go into its free slots.
+    /// The items that can be picked up (on the ground, inactive) within pickupRange of the player go
+    /// into its free slots.
     /// </summary>
     [Command]
     public void CmdPickupAllItemsInRange()
     {
-        foreach (var item in FindObjectsOfType<InventoryItem>())
+        foreach (var item in FindObjectsOfType<InventoryItem>(true))
         {
             if (!item.CanPickup || !HasAnyEmptyInventorySlot() || Vector3.Distance(item.transform.position, Player.transform.position) > pickupRange)
                 continue;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Linq;
-using Mirror;
 using UnityEngine;
 
 namespace DorteFen.Antarctic.Objectives.HDDReader;
@@ -32,23 +31,8 @@ public partial class ObjectiveHDDReader
 				continue;
 			copyTime += Time.deltaTime;
 			var nextStop = serverErrorProgressValues.Where(value => value > progressNormalized).DefaultIfEmpty(1f).Min();
-			ServerSetProgress(Mathf.Min(Mathf.Min(copyTime / CopyDuration, nextStop), 1f));
+			progressNormalized = Mathf.Min(Mathf.Min(copyTime / CopyDuration, nextStop), 1f);
 		}
 		ServerSetState(ECopyState.CopyCompleted);
-	}
-
-	/// <summary>
-	/// Server only; clients see the new value through the SyncVar progressNormalized.
-	/// </summary>
-	[Server]
-	private void ServerSetProgress(float value)
-	{
-		var oldProgress = progressNormalized;
-		progressNormalized = value;
-		// As the SyncVar's setter does on a host, a change runs the hook.
-		if (oldProgress != value)
-		{
-			ProgressNormalizedSynced(oldProgress, value);
-		}
 	}
 }

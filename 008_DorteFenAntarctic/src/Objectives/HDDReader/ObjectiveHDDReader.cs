@@ -155,13 +155,7 @@ public partial class ObjectiveHDDReader : NetworkBehaviour
 	[Server]
 	private void ServerSetState(ECopyState value)
 	{
-		var oldState = printState;
 		printState = value;
-		// As the SyncVar's setter does on a host, a change runs the hook.
-		if (oldState != value)
-		{
-			CopyStateSynced(oldState, value);
-		}
 	}
 
 	private void CopyStateSynced(ECopyState oldState, ECopyState newState)

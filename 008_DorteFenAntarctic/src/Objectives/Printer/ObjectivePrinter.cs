@@ -180,7 +180,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
                 {
                     // Writing the SyncVar here pushes progress to every client, and the
                     // ProgressChanged hook fires on each one.
-                    ServerSetProgress(printTime / PrintDuration);
+                    progressNormalized = printTime / PrintDuration;
 
                     // Jam thresholds are checked in array order, and only the next unused one is
                     // tested. Each threshold can therefore trigger at most one jam, in ascending
@@ -215,7 +215,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
 
                 // Forces progress to exactly 1, because the loop leaves once progress reaches 1
                 // without writing that final value.
-                ServerSetProgress(1f);
+                progressNormalized = 1f;
             }
 
             ServerSetState(EPrintState.Completed);
@@ -252,20 +252,7 @@ namespace DorteFen.Antarctic.Objectives.Printer
         [Server]
         private void ServerSetState(EPrintState newState)
         {
-            var oldState = printState;
             printState = newState;
-            // As the SyncVar's setter does on a host, a change runs the hook.
-            if (oldState != newState)
-                PrintStateChangedListener(oldState, newState);
-        }
-
-        [Server]
-        private void ServerSetProgress(float progress)
-        {
-            var oldProgress = progressNormalized;
-            progressNormalized = progress;
-            if (oldProgress != progress)
-                ProgressNormalizedChangedListener(oldProgress, progress);
         }
 
         private void ProgressNormalizedChangedListener(float oldValue, float newValue)
