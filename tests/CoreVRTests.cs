@@ -121,28 +121,46 @@ public class CoreVRTests
         local.serializedSyncComponentsLocal = new[] { SyncTransform("Local Sync", localHead, localHand).gameObject };
         local.Init(null, null, isLocalPlayer: true);
 
-        var remoteHead = new GameObject("Remote Head").transform;
-        var remoteHand = new GameObject("Remote Hand").transform;
-        var prefab = new GameObject("Remote Body").AddComponent<VRPlayerPrefab>();
-        prefab.serializedSyncComponentsRemote = new[] { SyncTransform("Remote Sync", remoteHead, remoteHand).gameObject };
-        var remote = new GameObject("Remote").AddComponent<VRPlayerSync>();
-        var remotePlayer = new GameObject("Remote Player").AddComponent<LobbyPlayer>();
-        // The body changes twice: the second body's modules replace the first's (S12).
-        remote.OnBodyChanged(remotePlayer, EPlayerBody.Head, prefab);
-        remote.OnBodyChanged(remotePlayer, EPlayerBody.Head, prefab);
-        Assert.Single(remote.syncComponentsRemote);
+        // Another player's VR body prefab (an asset, under an inactive holder), whose sync module
+        // moves the body's head and hand; the player loads a copy of it when its client starts.
+        var manager = AntarcticPlayersTests.StartHost();
+        var prefabs = new GameObject("Body Prefabs");
+        prefabs.SetActive(false);
+        var prefab = AntarcticPlayersTests.Child<VRPlayerPrefab>(prefabs, "Remote Body");
+        var sync = AntarcticPlayersTests.Child<VRPlayerSyncTransform>(prefab.gameObject, "Remote Sync");
+        sync.syncTransforms = new[] { Child(prefab.transform, "Head"), Child(prefab.transform, "Hand") };
+        sync.isSyncActive = true;
+        prefab.serializedSyncComponentsRemote = new[] { sync.gameObject };
+        var remotePlayer = AntarcticPlayersTests.PlayerPrefab<Player>();
+        var bodies = new PlayerBodyContainer.BodySet { normal = prefab, headless = prefab };
+        remotePlayer.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        var remote = AntarcticPlayersTests.Child<VRPlayerSync>(remotePlayer.gameObject, "VR Sync");
+        try
+        {
+            remotePlayer.gameObject.SetActive(true);
+            NetworkServer.Spawn(remotePlayer.gameObject);
+            var body = remotePlayer.GetComponentInChildren<VRPlayerPrefab>();
+            // The body changes again: its modules replace the ones it had (S12).
+            remote.OnBodyChanged(remotePlayer, remotePlayer.CurrentBody, body);
+            Assert.Same(body.GetComponentInChildren<VRPlayerSyncTransform>(), Assert.Single(remote.syncComponentsRemote));
 
-        localHead.localPosition = new Vector3(0.1f, 1.6f, 0.2f);
-        localHead.localRotation = Quaternion.Euler(0f, 30f, 0f);
-        localHand.localPosition = new Vector3(0.4f, 1.1f, 0.3f);
-        var writer = NetworkWriterPool.Get();
-        local.WriteSyncData(writer);
-        remote.ReadSyncData(NetworkReaderPool.Get(writer.ToArraySegment().ToArray()));
-        remote.ApplyClientDataLate(0f);
+            localHead.localPosition = new Vector3(0.1f, 1.6f, 0.2f);
+            localHead.localRotation = Quaternion.Euler(0f, 30f, 0f);
+            localHand.localPosition = new Vector3(0.4f, 1.1f, 0.3f);
+            var writer = NetworkWriterPool.Get();
+            local.WriteSyncData(writer);
+            remote.ReadSyncData(NetworkReaderPool.Get(writer.ToArraySegment().ToArray()));
+            remote.ApplyClientDataLate(0f);
 
-        Assert.Equal(localHead.localPosition, remoteHead.localPosition);
-        Assert.Equal(localHead.localRotation, remoteHead.localRotation);
-        Assert.Equal(localHand.localPosition, remoteHand.localPosition);
+            var (remoteHead, remoteHand) = (body.transform.Find("Head"), body.transform.Find("Hand"));
+            Assert.Equal(localHead.localPosition, remoteHead.localPosition);
+            Assert.Equal(localHead.localRotation, remoteHead.localRotation);
+            Assert.Equal(localHand.localPosition, remoteHand.localPosition);
+        }
+        finally
+        {
+            AntarcticPlayersTests.Stop(manager, prefabs);
+        }
     }
 
     [Fact]

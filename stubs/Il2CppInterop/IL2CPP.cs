@@ -282,8 +282,8 @@ public static unsafe class IL2CPP
     }
 
     /// <summary>Copies an object's field slots into another object (the engine's Instantiate),
-    /// pointing copied object references through the map where they name a copied object.</summary>
-    internal static void CopyObject(IntPtr from, IntPtr to, IReadOnlyDictionary<IntPtr, IntPtr> pointers)
+    /// passing each copied word through the map (the copy's reference for an object reference).</summary>
+    internal static void CopyObject(IntPtr from, IntPtr to, Func<IntPtr, IntPtr> map)
     {
         int used;
         lock (Gate) used = HeaderSize + nextSlot * SlotSize;
@@ -295,12 +295,12 @@ public static unsafe class IL2CPP
             if (!source.ContainsAnyExcept((byte)0))
                 continue;
             source.CopyTo(new Span<byte>((void*)(to + offset), length));
-            if (pointers == null)
+            if (map == null)
                 continue;
             var words = new Span<IntPtr>((void*)(to + offset), length / IntPtr.Size);
             for (var i = 0; i < words.Length; i++)
-                if (pointers.TryGetValue(words[i], out var mapped))
-                    words[i] = mapped;
+                if (words[i] != IntPtr.Zero)
+                    words[i] = map(words[i]);
         }
     }
 
