@@ -86,12 +86,16 @@ public class NetworkBehaviour : MonoBehaviour
     /// value), base classes' first.</summary>
     private (FieldInfo Field, MethodInfo Hook)[] Hooked => HookedSyncVars.GetOrAdd(GetType(), type =>
     {
+        const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         var hooked = new List<(FieldInfo, MethodInfo)>();
         for (var t = type; t != typeof(NetworkBehaviour); t = t.BaseType)
-            hooked.InsertRange(0, t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .Where(f => f.GetCustomAttribute<SyncVarAttribute>()?.hook != null)
-                .Select(f => (f, t.GetMethod(f.GetCustomAttribute<SyncVarAttribute>().hook, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { f.FieldType, f.FieldType }, null)
-                    ?? throw new MissingMethodException(t.FullName, f.GetCustomAttribute<SyncVarAttribute>().hook))));
+        {
+            var declared = new List<(FieldInfo, MethodInfo)>();
+            foreach (var f in t.GetFields(flags | BindingFlags.DeclaredOnly))
+                if (f.GetCustomAttribute<SyncVarAttribute>()?.hook is { } hook)
+                    declared.Add((f, t.GetMethod(hook, flags, null, new[] { f.FieldType, f.FieldType }, null) ?? throw new MissingMethodException(t.FullName, hook)));
+            hooked.InsertRange(0, declared);
+        }
         return hooked.ToArray();
     });
 
