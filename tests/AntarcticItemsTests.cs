@@ -68,6 +68,68 @@ public class AntarcticItemsTests
     }
 
     [Fact]
+    public void ADroppedLighterGoesOutAndStopsDraining()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var item = ItemObject("Lighter", 12);
+            var lighter = item.gameObject.AddComponent<ItemLighter>();
+            lighter.lightSource = item.gameObject.AddComponent<Light>();
+            var fluid = item.gameObject.AddComponent<ItemFuelObject>();
+            Serialize(fluid, "<MaxFuel>k__BackingField", 1f);
+            Serialize(fluid, "<Fuel>k__BackingField", 1f);
+            lighter.fuelContainer = fluid;
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+            typeof(ItemFlashlight).GetMethod("SetLightSourceActive", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lighter, new object[] { true, false });
+            EngineLoop.Run(6);
+
+            item.Drop();
+            var left = fluid.Fuel;
+            EngineLoop.Run(6);
+            Assert.False(lighter.IsLightSourceActive);
+            Assert.False(lighter.lightSource.enabled);
+            Assert.True(left < 1f);
+            Assert.Equal(left, fluid.Fuel);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void AFlareGunWithUsesLeftKeepsTheRestAfterAShot()
+    {
+        var manager = StartHost();
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            var item = ItemObject("Flare Gun", 13);
+            var gun = item.gameObject.AddComponent<ItemFlaregun>();
+            gun.useFlaregunSound = item.gameObject.AddComponent<FMODUnity.StudioEventEmitter>();
+            gun.itemAnimator = item.gameObject.AddComponent<Animator>();
+            gun.numberOfUsesUI = item.gameObject.AddComponent<ItemUISlotNumberOfUses>();
+            gun.numberOfUsesUI._RemainingUses_k__BackingField = 3;
+            item.gameObject.SetActive(true);
+            item.PickUp(player);
+            player.Inventory.AddItem(item);
+
+            typeof(ItemFlaregun).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gun, null);
+            EngineLoop.Run(30);
+            Assert.Equal(2, gun.numberOfUsesUI.RemainingUses);
+            Assert.Same(item, player.Inventory.AvailableItems[0]);
+        }
+        finally
+        {
+            Stop(manager);
+        }
+    }
+
+    [Fact]
     public void TheFlareGunFiresAFlareThatStunsTheMonsterItHits()
     {
         var manager = StartHost();
@@ -208,6 +270,7 @@ public class AntarcticItemsTests
 
             // Only a downed player is revived.
             Assert.False(medkit.IsPlayerValidTarget(target));
+            target.PlayerHealth.bleedoutDuration = 10f;
             target.PlayerHealth.playerState = DorteFen.Core.Players.EPlayerState.Bleedout;
             EngineLoop.Run(2);
             Assert.True(medkit.IsPlayerValidTarget(target));
@@ -343,6 +406,8 @@ public class AntarcticItemsTests
         {
             var player = Start.Players.SpawnLocal(Vector3.zero);
             player.GetComponentInChildren<DorteFen.Core.Players.PlayerPrefab>(true).gameObject.SetActive(true);
+            // The game's input config, where its canister's container finds its hint's action.
+            CoreInputAndUITests.GameAction("Game", "Refill", _ => { });
             var item = ItemObject("Fire Extinguisher", 9);
             var extinguisher = item.gameObject.AddComponent<ItemFireExtinguisher>();
             extinguisher.extinguisherParticle = item.gameObject.AddComponent<UnityEngine.VFX.VisualEffect>();
@@ -464,6 +529,109 @@ public class AntarcticItemsTests
         finally
         {
             Stop(manager);
+        }
+    }
+
+    [Fact]
+    public void TheBatteryPackAndTheLighterFluidRefillTheFlashlightAndTheLighterTheyAreUsedOn()
+    {
+        var manager = StartHost();
+        var dropPosition = new GameObject("Drop");
+        dropPosition.transform.position = new Vector3(1f, 2f, 3f);
+        try
+        {
+            var player = Start.Players.SpawnLocal(Vector3.zero);
+            // The game's input config holds the refill action the containers' hints name.
+            CoreInputAndUITests.GameAction("Game", "Refill", _ => { });
+            ItemFuelObject FuelObject(string name, ulong id, float fuel)
+            {
+                var item = ItemObject(name, id);
+                Serialize(item, "<Item>k__BackingField", ScriptableObject.CreateInstance<InventoryItemSO>());
+                var fuelObject = item.gameObject.AddComponent<ItemFuelObject>();
+                Serialize(fuelObject, "<InventoryItem>k__BackingField", item);
+                Serialize(fuelObject, "<MaxFuel>k__BackingField", 1f);
+                Serialize(fuelObject, "<Fuel>k__BackingField", fuel);
+                Serialize(fuelObject, "<CanBeRefueled>k__BackingField", true);
+                return fuelObject;
+            }
+            var flashlight = FuelObject("Flashlight", 5, 0.25f);
+            var lighter = FuelObject("Lighter", 7, 0f);
+            var pack = ItemObject("Battery Pack", 13);
+            pack.gameObject.AddComponent<Rigidbody>();
+            var battery = pack.gameObject.AddComponent<ItemFlashlightFuelContainer>();
+            battery.batteryItemDropDelay = 1f;
+            battery.batteryItemDropPosition = dropPosition.transform;
+            battery.batteryItemDropVelocity = 2f;
+            var fluid = ItemObject("Lighter Fluid", 14).gameObject.AddComponent<ItemLighterFuelContainer>();
+            battery.refillAnimationDuration = fluid.refillAnimationDuration = 0.5f;
+            foreach (var (container, fuel) in new (ItemFuelContainer, ItemFuelObject)[] { (battery, flashlight), (fluid, lighter) })
+            {
+                container.inputHintKey = "Refill";
+                container.validFuelItems = new() { fuel.InventoryItem.Item };
+            }
+            foreach (var item in new[] { flashlight.InventoryItem, lighter.InventoryItem, pack, fluid.GetComponent<InventoryItem>() })
+            {
+                item.gameObject.SetActive(true);
+                item.PickUp(player);
+                player.Inventory.AddItem(item);
+            }
+            Assert.Same(fluid.GetComponent<InventoryItem>(), fluid.item);
+
+            // The battery pack, once taken in hand (its switch takes a frame), is used (the input
+            // device is not here): the flashlight's battery is changed, full once the refill is
+            // over; then the spent pack is dropped.
+            var use = typeof(ItemFuelContainer).GetMethod("SendRefuelMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+            player.Inventory.SetSelectedItemIndex(2);
+            EngineLoop.RunFrame();
+            use.Invoke(battery, null);
+            EngineLoop.Run(20);
+            Assert.Equal(0.25f, flashlight.Fuel);
+            EngineLoop.Run(20);
+            Assert.Equal(1f, flashlight.Fuel);
+            EngineLoop.Run(30);
+            Assert.DoesNotContain(pack, player.Inventory.AvailableItems);
+            Assert.Equal(dropPosition.transform.position, pack.transform.position);
+            Assert.Equal(new Vector3(0f, 0f, 2f), pack.Rigidbody.velocity);
+
+            // The lighter fluid in hand fills the lighter.
+            player.Inventory.SetSelectedItemIndex(3);
+            EngineLoop.RunFrame();
+            use.Invoke(fluid, null);
+            EngineLoop.Run(40);
+            Assert.Equal(1f, lighter.Fuel);
+        }
+        finally
+        {
+            Stop(manager, dropPosition);
+        }
+    }
+
+    [Fact]
+    public void AnItemsImpactSoundsThroughTheLevelsSettingsWhenItIsHardEnough()
+    {
+        var settings = new GameObject("Item Collision Sounds").AddComponent<DorteFen.Antarctic.Audio.ItemCollisionSoundsSettings>();
+        settings.forceRemapMax = 10f;
+        settings.minValueToPlayTheSound = 0.2f;
+        var floor = new GameObject("Floor").AddComponent<BoxCollider>();
+        var item = ItemObject("Can", 12);
+        var emitter = item.gameObject.AddComponent<AntarcticMapTests.CountingEmitter>();
+        var sounds = item.gameObject.AddComponent<ItemCollisionSounds>();
+        item.gameObject.SetActive(true);
+        try
+        {
+            // It meets the floor (the contact the engine's physics would hand it): at 5 units a
+            // second its impact sounds, at 1 it is too soft to sound.
+            foreach (var speed in new[] { 5f, 1f })
+            {
+                var contact = new Collision(Il2CppInterop.Runtime.IL2CPP.NewObject(IntPtr.Zero)) { collider = floor, relativeVelocity = Vector3.down * speed };
+                typeof(ItemCollisionSounds).GetMethod("OnCollisionEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sounds, new object[] { contact });
+            }
+            Assert.Equal(1, emitter.Plays);
+        }
+        finally
+        {
+            foreach (var o in new Component[] { settings, floor, item })
+                Object.DestroyImmediate(o.gameObject);
         }
     }
 }

@@ -72,6 +72,9 @@ public class LevelTests
             var json = "{\"position\":{\"x\":1.5,\"y\":0.0,\"z\":-2.25},\"active\":true,\"name\":\"Flashlight\"}";
             var compressed = StringCompressor.CompressString(json);
             Assert.Equal(json, StringCompressor.DecompressString(compressed));
+            // Deflate makes an empty or short text longer; it still goes and comes back.
+            foreach (var text in new[] { "", "Zq8#Lm2!Rx5@Tv9&" })
+                Assert.Equal(text, StringCompressor.DecompressString(StringCompressor.CompressString(text)));
             var save = new PlaytestRecordingSave { scene = "Delta-7", samples = 3, version = Application.version };
             save.recordings.Add(new RecordingObject { assetId = 2, recordingJson = compressed });
             save.Save();
@@ -102,10 +105,13 @@ public class LevelTests
         try
         {
             Start.Clicks.Click("host");
+            Assert.True(MainMenuUIController.Instance.HostPanelUIController.gameObject.activeSelf);
             EngineLoop.Run(60);
             var controller = Object.FindObjectOfType<LobbyLevelSelectionUIController>();
             Assert.Equal(1, controller.selectedLevelIndex);
             Assert.Equal(Constants.SHIP_SCENE_NAME, Text("Selected Level").text);
+            // The difficulties show their names from the localisation table.
+            Assert.Equal("Expert", Object.FindObjectsOfType<LobbyDifficultySelectionUIObject>().First(d => d.name == "Expert").NameText.text);
 
             // The levels up to the unlocked one are unlocked, not yet seen; only a seen one can be
             // picked.
@@ -135,9 +141,14 @@ public class LevelTests
             Assert.Equal(controller.lobbyPassword, Text("Password Text").text);
             Assert.Equal(controller.lobbyPassword, GUIUtility.systemCopyBuffer);
 
+            // A second click while the level loads loads it no second time.
+            var loads = new List<string>();
+            Global.SceneLoader.SceneLoadingStarted += loads.Add;
+            Start.Clicks.Click("start");
             Start.Clicks.Click("start");
             EngineLoop.Run(30);
             Assert.Equal(Constants.SHIP_SCENE_NAME, SceneManager.GetActiveScene().name);
+            Assert.Equal(new[] { Constants.SHIP_SCENE_NAME }, loads);
         }
         finally
         {
@@ -196,6 +207,10 @@ public class LevelTests
             EngineLoop.Run(40);
             Assert.Equal("0ms", ping.pingText.text);
             Assert.Same(ping.pingIconsSet[5], ping.pingImage.sprite);
+            // Each interval it shows the round trip again.
+            NetworkClient.connection.rttStats.Value = 0.1;
+            EngineLoop.Run(40);
+            Assert.Equal("100ms", ping.pingText.text);
             Assert.DoesNotContain(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
             // With no monster about (the monster prefabs are inactive), the music is the base.
             Assert.Equal(DorteFen.Antarctic.Audio.EFmodMusicType.PolarBase, Object.FindObjectOfType<DorteFen.Antarctic.Audio.MusicController>().activeMusicType);
@@ -355,13 +370,18 @@ public class LevelTests
         Start.Boot.Launch();
         try
         {
-            var intro = Object.FindObjectOfType<EarlyAccessIntroController>();
+            var intro = Object.FindObjectOfType<EarlyAccessIntroController>().gameObject;
+            var countdown = intro.GetComponent<EarlyAccessIntroController>();
             EngineLoop.Run(65);
-            Assert.Equal("00:03", intro.countdownText.text);
-            Assert.False(intro.countdownButton.interactable);
+            Assert.Equal("00:03", countdown.countdownText.text);
+            Assert.False(countdown.countdownButton.interactable);
+            // Its button takes no click before the countdown ends.
+            Start.Clicks.Click("intro");
+            EngineLoop.RunFrame();
+            Assert.True(intro != null);
             EngineLoop.Run(130);
-            Assert.Equal("00:01", intro.countdownText.text);
-            Assert.True(intro.countdownButton.interactable);
+            Assert.Equal("00:01", countdown.countdownText.text);
+            Assert.True(countdown.countdownButton.interactable);
             Start.Clicks.Click("intro");
             EngineLoop.RunFrame();
             Assert.True(intro == null);

@@ -265,6 +265,9 @@ namespace DorteFen.Core.Players
                     case PlayerStunController component2:
                         component2.OnPlayerStunState += SetStunned;
                         break;
+                    case PlayerHealth health:
+                        health.Init(this, PlayerPrefab, isLocalPlayer);
+                        break;
                     case PlayerNoClip component3:
                         component3.OnEnterNoClip += OnEnterNoClip;
                         component3.OnExitNoClip += OnExitNoClip;
@@ -272,6 +275,13 @@ namespace DorteFen.Core.Players
                     // For interactions and customization. Body proportions = arm length etc.
                     case IKHandler handler:
                         handler.OnInitialized += OnPlayerIKInitialized;
+                        break;
+                    // The VR rig and its sync run for the local player and its remote copies.
+                    case VRPlayer vrPlayer:
+                        vrPlayer.Init(this, prefab, isLocalPlayer);
+                        break;
+                    case VRPlayerSync vrPlayerSync:
+                        vrPlayerSync.Init(this, prefab, isLocalPlayer);
                         break;
                 }
             }
