@@ -576,10 +576,12 @@ public class AntarcticItemsTests
             }
             Assert.Same(fluid.GetComponent<InventoryItem>(), fluid.item);
 
-            // The battery pack in hand is used (the input device is not here): the flashlight's
-            // battery is changed, full once the refill is over; then the spent pack is dropped.
+            // The battery pack, once taken in hand (its switch takes a frame), is used (the input
+            // device is not here): the flashlight's battery is changed, full once the refill is
+            // over; then the spent pack is dropped.
             var use = typeof(ItemFuelContainer).GetMethod("SendRefuelMessage", BindingFlags.Instance | BindingFlags.NonPublic);
             player.Inventory.SetSelectedItemIndex(2);
+            EngineLoop.RunFrame();
             use.Invoke(battery, null);
             EngineLoop.Run(20);
             Assert.Equal(0.25f, flashlight.Fuel);
@@ -592,6 +594,7 @@ public class AntarcticItemsTests
 
             // The lighter fluid in hand fills the lighter.
             player.Inventory.SetSelectedItemIndex(3);
+            EngineLoop.RunFrame();
             use.Invoke(fluid, null);
             EngineLoop.Run(40);
             Assert.Equal(1f, lighter.Fuel);
