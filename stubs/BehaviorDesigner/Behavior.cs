@@ -1,8 +1,7 @@
 // Stand-in for the behaviour-tree library's tree component (Behavior, BehaviorTree). The tree
-// assets are not in the repository, so a tree holds the variables and runs the tasks it is
-// given, in order: each task is woken once when the tree starts, then started, updated each frame
-// while it reports Running, and ended; a Failure stops the tree, and when the tree stops every
-// task hears OnBehaviorComplete.
+// assets are not in the repository, so a tree runs the tasks it is given, in order: each task is
+// woken once when the tree starts, then started, updated each frame while it reports Running, and
+// ended; a Failure stops the tree, and when the tree stops every task hears OnBehaviorComplete.
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 
@@ -10,22 +9,11 @@ namespace BehaviorDesigner.Runtime
 {
     public abstract class Behavior : MonoBehaviour
     {
-        private readonly Dictionary<string, SharedVariable> variables = new();
         private readonly List<Task> tasks = new();
         private int current;
         private bool taskStarted;
 
         public TaskStatus ExecutionStatus { get; private set; }
-
-        public SharedVariable GetVariable(string name) => variables.GetValueOrDefault(name);
-
-        public void SetVariable(string name, SharedVariable item)
-        {
-            item.Name = name;
-            variables[name] = item;
-        }
-
-        public void SetVariableValue(string name, object value) => variables[name].SetValue(value);
 
         /// <summary>Gives the tree a task to run after those it already has.</summary>
         public void AddTask(Task task)

@@ -1,5 +1,5 @@
 // Stand-in for the behaviour-tree library's typed shared variables: each holds one value of its
-// type and is made from such a value by implicit conversion.
+// type; the float, string and Vector3 ones are made from such a value by implicit conversion.
 using UnityEngine;
 
 namespace BehaviorDesigner.Runtime
@@ -13,8 +13,6 @@ namespace BehaviorDesigner.Runtime
         public SharedBool(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedBool(bool value) => new() { Value = value };
     }
 
     public class SharedFloat : SharedVariable<float>
@@ -39,8 +37,6 @@ namespace BehaviorDesigner.Runtime
         public SharedInt(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedInt(int value) => new() { Value = value };
     }
 
     public class SharedString : SharedVariable<string>
@@ -65,8 +61,6 @@ namespace BehaviorDesigner.Runtime
         public SharedGameObject(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedGameObject(GameObject value) => new() { Value = value };
     }
 
     public class SharedGameObjectList : SharedVariable<Il2CppSystem.Collections.Generic.List<GameObject>>
@@ -78,8 +72,6 @@ namespace BehaviorDesigner.Runtime
         public SharedGameObjectList(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedGameObjectList(Il2CppSystem.Collections.Generic.List<GameObject> value) => new() { Value = value };
     }
 
     public class SharedTransform : SharedVariable<Transform>
@@ -91,8 +83,6 @@ namespace BehaviorDesigner.Runtime
         public SharedTransform(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedTransform(Transform value) => new() { Value = value };
     }
 
     public class SharedTransformList : SharedVariable<Il2CppSystem.Collections.Generic.List<Transform>>
@@ -104,8 +94,6 @@ namespace BehaviorDesigner.Runtime
         public SharedTransformList(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedTransformList(Il2CppSystem.Collections.Generic.List<Transform> value) => new() { Value = value };
     }
 
     public class SharedVector2 : SharedVariable<Vector2>
@@ -117,8 +105,6 @@ namespace BehaviorDesigner.Runtime
         public SharedVector2(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedVector2(Vector2 value) => new() { Value = value };
     }
 
     public class SharedVector3 : SharedVariable<Vector3>
@@ -143,8 +129,6 @@ namespace BehaviorDesigner.Runtime
         public SharedQuaternion(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedQuaternion(Quaternion value) => new() { Value = value };
     }
 
     public class SharedColor : SharedVariable<Color>
@@ -156,8 +140,6 @@ namespace BehaviorDesigner.Runtime
         public SharedColor(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedColor(Color value) => new() { Value = value };
     }
 
     public class SharedRect : SharedVariable<Rect>
@@ -169,8 +151,6 @@ namespace BehaviorDesigner.Runtime
         public SharedRect(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedRect(Rect value) => new() { Value = value };
     }
 
     public class SharedMaterial : SharedVariable<Material>
@@ -182,8 +162,6 @@ namespace BehaviorDesigner.Runtime
         public SharedMaterial(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedMaterial(Material value) => new() { Value = value };
     }
 
     public class SharedCollider : SharedVariable<Collider>
@@ -195,8 +173,6 @@ namespace BehaviorDesigner.Runtime
         public SharedCollider(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedCollider(Collider value) => new() { Value = value };
     }
 
     public class SharedBehaviour : SharedVariable<Behaviour>
@@ -208,8 +184,6 @@ namespace BehaviorDesigner.Runtime
         public SharedBehaviour(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedBehaviour(Behaviour value) => new() { Value = value };
     }
 
     public class SharedLayerMask : SharedVariable<LayerMask>
@@ -221,8 +195,6 @@ namespace BehaviorDesigner.Runtime
         public SharedLayerMask(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedLayerMask(LayerMask value) => new() { Value = value };
     }
 
     public class SharedGenericVariable : SharedVariable<object>

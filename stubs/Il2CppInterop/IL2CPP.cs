@@ -87,8 +87,6 @@ public static unsafe class IL2CPP
     /// <summary>The class an object was created with, or zero.</summary>
     public static IntPtr ClassOf(IntPtr obj) => ObjectClasses.TryGetValue(obj, out var klass) ? klass : IntPtr.Zero;
 
-    internal static void SetClass(IntPtr obj, IntPtr klass) => ObjectClasses[obj] = klass;
-
     public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) =>
         Handle("class " + assemblyName + "|" + namespaze + "." + className);
 

@@ -79,9 +79,5 @@ public class Il2CppStringArray : Il2CppArrayBase<string>
 {
     public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
-    public Il2CppStringArray(long size) : base(new string[size]) { }
-
     public Il2CppStringArray(string[] elements) : base(elements) { }
-
-    public static implicit operator Il2CppStringArray(string[] elements) => elements == null ? null : new Il2CppStringArray(elements);
 }

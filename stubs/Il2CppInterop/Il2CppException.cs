@@ -3,11 +3,8 @@ namespace Il2CppInterop.Runtime;
 
 public class Il2CppException : Exception
 {
-    public IntPtr Il2CppExceptionPointer { get; }
-
     public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionMessage(exception))
     {
-        Il2CppExceptionPointer = exception;
     }
 
     public static void RaiseExceptionIfNecessary(IntPtr returnedException)

@@ -1,5 +1,5 @@
 // Stand-in for Mirror's NetworkBehaviour: a component of a networked object. Its state (server,
-// client, owner, local player, id, its client's connection) is its NetworkIdentity's; the identity
+// owner, local player, id, its client's connection) is its NetworkIdentity's; the identity
 // calls its start and stop callbacks. Plain subclasses (parameterless constructor) and wrapped native ones
 // (pointer constructor) both sit on it. Without the library's code generator, a [Command] or
 // [ClientRpc] method is a plain call: it runs where a host runs it, in this process; and a
@@ -37,8 +37,6 @@ public class NetworkBehaviour : MonoBehaviour
     }
 
     public bool isServer => netIdentity?.isServer ?? false;
-
-    public bool isClient => netIdentity?.isClient ?? false;
 
     public bool isLocalPlayer => netIdentity?.isLocalPlayer ?? false;
 

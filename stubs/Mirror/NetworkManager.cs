@@ -1,8 +1,7 @@
 // Stand-in for Mirror's NetworkManager: the component that starts and stops a session and calls
 // its overridable callbacks. A host (StartHost) runs the server and its local client in this
-// process: the client connects, readies and asks for its player through real messages. A server
-// listens on the transport and a client connects through it, but the transport has no remote
-// peers.
+// process: the client connects, readies and asks for its player through real messages. A client
+// alone connects through the transport, which has no remote peers.
 using UnityEngine;
 
 namespace Mirror;
@@ -87,17 +86,6 @@ public class NetworkManager : MonoBehaviour
         return startPositions.Count == 0 ? null : startPositions[startPositionIndex++ % startPositions.Count];
     }
 
-    public void StartServer()
-    {
-        if (NetworkServer.active)
-        {
-            Debug.LogWarning("Server already started.");
-            return;
-        }
-        mode = NetworkManagerMode.ServerOnly;
-        SetupServer();
-    }
-
     public void StartClient()
     {
         if (NetworkClient.active)
@@ -119,7 +107,6 @@ public class NetworkManager : MonoBehaviour
         }
         mode = NetworkManagerMode.Host;
         SetupServer();
-        OnStartHost();
         SetupClient();
         NetworkClient.ConnectHost();
     }
@@ -150,7 +137,6 @@ public class NetworkManager : MonoBehaviour
 
     public void StopHost()
     {
-        OnStopHost();
         StopClient();
         StopServer();
     }
@@ -158,10 +144,7 @@ public class NetworkManager : MonoBehaviour
     public void StopServer()
     {
         if (NetworkServer.active)
-        {
-            OnStopServer();
             NetworkServer.Shutdown();
-        }
         mode = NetworkClient.active ? NetworkManagerMode.ClientOnly : NetworkManagerMode.Offline;
     }
 
@@ -169,7 +152,6 @@ public class NetworkManager : MonoBehaviour
     {
         if (NetworkClient.active)
         {
-            OnStopClient();
             NetworkClient.OnDisconnectedEvent = null;
             NetworkClient.Disconnect();
         }
@@ -194,23 +176,7 @@ public class NetworkManager : MonoBehaviour
     {
     }
 
-    public virtual void OnStopServer()
-    {
-    }
-
     public virtual void OnStartClient()
-    {
-    }
-
-    public virtual void OnStopClient()
-    {
-    }
-
-    public virtual void OnStartHost()
-    {
-    }
-
-    public virtual void OnStopHost()
     {
     }
 

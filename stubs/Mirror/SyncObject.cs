@@ -1,8 +1,7 @@
 // Stand-in for Mirror's synced collections: SyncObject, their base (a wrapped native class, as
 // 019's SyncIDictionary sits on it), SyncList<T> and SyncDictionary<TKey, TValue> (on 019's
-// SyncIDictionary). A change is applied, recorded until ClearChanges and reported to Callback;
-// the serialize methods write all items or the recorded changes, and the deserialize methods apply
-// them to another copy.
+// SyncIDictionary). SyncList's serialize methods write all its items (nothing here changes a
+// list, so a delta holds no change), and its deserialize methods apply items or changes to it.
 namespace Mirror;
 
 public abstract class SyncObject : Il2CppSystem.Object
@@ -40,30 +39,12 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
     }
 
     private readonly List<T> objects = new();
-    private readonly List<(Operation Op, int Index, T Item)> changes = new();
-
-    /// <summary>Called with each change: the operation, the index and the item.</summary>
-    public event Action<Operation, int, T> Callback;
-
-    public int Count => objects.Count;
-
-    public T this[int index]
-    {
-        get => objects[index];
-        set => Apply(Operation.OP_SET, index, value, true);
-    }
-
-    public void Add(T item) => Apply(Operation.OP_ADD, objects.Count, item, true);
-
-    public void RemoveAt(int index) => Apply(Operation.OP_REMOVEAT, index, objects[index], true);
-
-    public void Clear() => Apply(Operation.OP_CLEAR, 0, default, true);
 
     public IEnumerator<T> GetEnumerator() => objects.GetEnumerator();
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-    private void Apply(Operation op, int index, T item, bool record)
+    private void Apply(Operation op, int index, T item)
     {
         switch (op)
         {
@@ -72,18 +53,14 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
             case Operation.OP_REMOVEAT: objects.RemoveAt(index); break;
             case Operation.OP_SET: objects[index] = item; break;
         }
-        if (record)
-            changes.Add((op, index, item));
-        Callback?.Invoke(op, index, item);
     }
 
-    public override void ClearChanges() => changes.Clear();
-
-    public override void Reset()
+    /// <summary>No change is made on this side (nothing here adds to a list), so none is recorded.</summary>
+    public override void ClearChanges()
     {
-        changes.Clear();
-        objects.Clear();
     }
+
+    public override void Reset() => objects.Clear();
 
     public override void OnSerializeAll(NetworkWriter writer)
     {
@@ -92,16 +69,7 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
             writer.Write(item);
     }
 
-    public override void OnSerializeDelta(NetworkWriter writer)
-    {
-        writer.WriteUInt((uint)changes.Count);
-        foreach (var (op, index, item) in changes)
-        {
-            writer.WriteByte((byte)op);
-            writer.WriteUInt((uint)index);
-            writer.Write(item);
-        }
-    }
+    public override void OnSerializeDelta(NetworkWriter writer) => writer.WriteUInt(0);
 
     public override void OnDeserializeAll(NetworkReader reader)
     {
@@ -113,7 +81,7 @@ public class SyncList<T> : SyncObject, IEnumerable<T>
     public override void OnDeserializeDelta(NetworkReader reader)
     {
         for (var count = reader.ReadUInt(); count > 0; count--)
-            Apply((Operation)reader.ReadByte(), (int)reader.ReadUInt(), reader.Read<T>(), false);
+            Apply((Operation)reader.ReadByte(), (int)reader.ReadUInt(), reader.Read<T>());
     }
 }
 

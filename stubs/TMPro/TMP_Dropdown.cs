@@ -15,7 +15,7 @@ public class TMP_Dropdown : Selectable
 
     private int current;
 
-    public List<OptionData> options { get; set; } = new();
+    public List<OptionData> options { get; } = new();
 
     /// <summary>A new choice raises onValueChanged, as picking an option does.</summary>
     public int value
@@ -30,7 +30,7 @@ public class TMP_Dropdown : Selectable
         }
     }
 
-    public DropdownEvent onValueChanged { get; set; } = new();
+    public DropdownEvent onValueChanged { get; } = new();
 
     public void AddOptions(List<string> texts) => options.AddRange(texts.Select(t => new OptionData { text = t }));
 

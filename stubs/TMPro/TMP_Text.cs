@@ -1,5 +1,5 @@
-// Stand-in for TextMesh Pro's TMP_Text: a UI text element holding its text and its font material
-// (whose keywords it keeps). Nothing is drawn.
+// Stand-in for TextMesh Pro's TMP_Text: a UI text element holding its text and its font material.
+// Nothing is drawn.
 using UnityEngine.UI;
 
 namespace TMPro;
@@ -18,5 +18,5 @@ public class TMP_Text : MaskableGraphic
 
     public void SetText(string sourceText) => text = sourceText;
 
-    public Material fontMaterial { get; set; } = new(IL2CPP.NewObject(IntPtr.Zero));
+    public Material fontMaterial { get; } = new(IL2CPP.NewObject(IntPtr.Zero));
 }

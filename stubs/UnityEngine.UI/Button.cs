@@ -14,7 +14,7 @@ public class Button : Selectable
     {
     }
 
-    public ButtonClickedEvent onClick { get; set; } = new();
+    public ButtonClickedEvent onClick { get; } = new();
 
     public class ButtonClickedEvent : UnityEvent
     {

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.UI.Selectable: a UI element that can be selected; selecting it makes
-// it the event system's selected object.
+// Stand-in for UnityEngine.UI.Selectable: a UI element that can be selected; selecting it hands
+// it to the event system (where no input reaches it).
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI;

@@ -26,7 +26,7 @@ public class Slider : Selectable
         }
     }
 
-    public SliderEvent onValueChanged { get; set; } = new();
+    public SliderEvent onValueChanged { get; } = new();
 
     public class SliderEvent : Events.UnityEvent<float>
     {

@@ -26,7 +26,7 @@ public class Toggle : Selectable
         }
     }
 
-    public ToggleEvent onValueChanged { get; set; } = new();
+    public ToggleEvent onValueChanged { get; } = new();
 
     public class ToggleEvent : Events.UnityEvent<bool>
     {

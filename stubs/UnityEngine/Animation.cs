@@ -22,7 +22,7 @@ public class AnimatorControllerParameter : Il2CppSystem.Object
     {
     }
 
-    public string name { get; set; }
+    public string name { get; }
 }
 
 /// <summary>The legacy Animation component. Animation playback is not here: playing the default
@@ -55,7 +55,7 @@ public class Animation : Behaviour
 
     public bool Play(string animation) => false;
 
-    public AnimationClip clip { get; set; } = new AnimationClip();
+    public AnimationClip clip { get; } = new AnimationClip();
 
     public void Blend(string animation)
     {
@@ -85,7 +85,7 @@ public class AnimationClip : Object
     {
     }
 
-    public AnimationEvent[] events { get; set; } = Array.Empty<AnimationEvent>();
+    public AnimationEvent[] events { get; } = Array.Empty<AnimationEvent>();
 
     public void SampleAnimation(GameObject go, float time)
     {

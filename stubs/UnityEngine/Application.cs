@@ -10,10 +10,6 @@ public static class Application
 
     public static bool isPlaying => true;
 
-    public static bool isEditor => false;
-
-    public static bool isBatchMode => false;
-
     public static string version => "1.0";
 
     public static string persistentDataPath

@@ -13,9 +13,8 @@ public struct Bounds
         m_Extents = size * 0.5f;
     }
 
-    public Vector3 center { get => m_Center; set => m_Center = value; }
-    public Vector3 extents { get => m_Extents; set => m_Extents = value; }
-    public Vector3 size { get => m_Extents * 2f; set => m_Extents = value * 0.5f; }
+    public Vector3 center => m_Center;
+    public Vector3 size => m_Extents * 2f;
     public Vector3 min => m_Center - m_Extents;
     public Vector3 max => m_Center + m_Extents;
 
@@ -30,12 +29,4 @@ public struct Rect
     public float y;
     public float width;
     public float height;
-
-    public Rect(float x, float y, float width, float height)
-    {
-        this.x = x;
-        this.y = y;
-        this.width = width;
-        this.height = height;
-    }
 }

@@ -15,8 +15,6 @@ public class CharacterController : Collider
     public float height { get; set; } = 2f;
 
     public float radius { get; set; } = 0.5f;
-
-    public Vector3 center { get; set; }
 }
 
 /// <summary>Stand-in for the engine's report of a character controller hitting a collider.</summary>

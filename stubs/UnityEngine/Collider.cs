@@ -14,11 +14,11 @@ public class Collider : Component
 
     public bool enabled { get; set; } = true;
 
-    public PhysicsMaterial sharedMaterial { get; set; }
+    public PhysicsMaterial sharedMaterial { get; }
 
-    public Bounds bounds { get; set; }
+    public Bounds bounds { get; }
 
-    public bool isTrigger { get; set; }
+    public bool isTrigger { get; }
     /// <summary>A ray cast at this collider alone (no physics here: it hits nothing).</summary>
     public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
     {

@@ -24,9 +24,6 @@ public struct Color : IEquatable<Color>
     public static Color white => new(1f, 1f, 1f, 1f);
     public static Color yellow => new(1f, 0.921568632f, 0.0156862754f, 1f);
 
-    public static bool operator ==(Color a, Color b) => a.Equals(b);
-    public static bool operator !=(Color a, Color b) => !a.Equals(b);
-
     public static Color operator *(Color a, float b) => new(a.r * b, a.g * b, a.b * b, a.a * b);
 
     public bool Equals(Color other) => r == other.r && g == other.g && b == other.b && a == other.a;
@@ -42,12 +39,4 @@ public struct Color32
     public byte g;
     public byte b;
     public byte a;
-
-    public Color32(byte r, byte g, byte b, byte a)
-    {
-        this.r = r;
-        this.g = g;
-        this.b = b;
-        this.a = a;
-    }
 }

@@ -52,8 +52,6 @@ public class Component : Object
 
     public T GetComponentInParent<T>() => owner.GetComponentInParent<T>();
 
-    public T[] GetComponentsInParent<T>(bool includeInactive = false) => owner.GetComponentsInParent<T>(includeInactive);
-
     internal override void DestroyNow()
     {
         if (IsDestroyed)

@@ -16,15 +16,12 @@ public class YieldInstruction : Il2CppSystem.Object
 
 public sealed class Coroutine : YieldInstruction
 {
-    internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+    internal Coroutine(MonoBehaviour owner)
     {
         Owner = owner;
-        Routine = routine;
     }
 
     internal MonoBehaviour Owner { get; }
-
-    internal IEnumerator Routine { get; }
 
     internal Stack<IEnumerator> Stack { get; } = new();
 

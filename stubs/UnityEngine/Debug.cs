@@ -10,17 +10,11 @@ public static class Debug
 
     public static void LogWarning(object message) => Write(LogType.Warning, message);
 
-    public static void LogWarning(object message, Object context) => Write(LogType.Warning, message);
-
     public static void LogError(object message) => Write(LogType.Error, message);
-
-    public static void LogError(object message, Object context) => Write(LogType.Error, message);
 
     public static void LogAssertion(object message) => Write(LogType.Assert, message);
 
     public static void LogException(Exception exception) => Write(LogType.Exception, exception);
-
-    public static void LogException(Exception exception, Object context) => Write(LogType.Exception, exception);
 
     public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0f)
     {

@@ -165,7 +165,7 @@ public static class EngineLoop
 
     internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
     {
-        var coroutine = new Coroutine(owner, routine);
+        var coroutine = new Coroutine(owner);
         coroutine.Stack.Push(routine);
         // The engine runs a coroutine up to its first yield at once.
         Advance(coroutine, endOfFrame: false);
@@ -181,9 +181,6 @@ public static class EngineLoop
         coroutine.Done = true;
         Coroutines.Remove(coroutine);
     }
-
-    internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine) =>
-        StopCoroutine(Coroutines.FirstOrDefault(c => c.Owner == owner && c.Routine == routine));
 
     internal static void StopCoroutines(MonoBehaviour owner)
     {

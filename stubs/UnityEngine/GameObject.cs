@@ -121,9 +121,6 @@ public sealed class GameObject : Object
         return found.ToArray();
     }
 
-    public static GameObject Find(string name) =>
-        SceneManager.LoadedObjects().OfType<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
-
     internal void MoveToScene(Scene target)
     {
         SceneManager.RemoveRoot(this);

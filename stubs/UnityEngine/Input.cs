@@ -4,8 +4,6 @@ namespace UnityEngine;
 
 public static class Input
 {
-    public static bool GetKey(KeyCode key) => false;
-
     public static bool GetKeyDown(KeyCode key) => false;
 
     public static bool GetButtonDown(string buttonName) => false;

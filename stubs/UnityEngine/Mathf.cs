@@ -8,7 +8,6 @@ public static class Mathf
     public const float Rad2Deg = 180f / MathF.PI;
 
     public static float Abs(float f) => Math.Abs(f);
-    public static int Abs(int value) => Math.Abs(value);
     public static float Acos(float f) => MathF.Acos(f);
     public static float Sqrt(float f) => MathF.Sqrt(f);
     public static float Pow(float f, float p) => MathF.Pow(f, p);

@@ -1,6 +1,6 @@
 // Stand-in for the engine's mesh, line and sprite renderers, the 3D text mesh and MaterialPropertyBlock (per-renderer
-// material values). Rendering is not here: they draw nothing; a mesh renderer keeps the property
-// block set on it, which keeps its textures and numbers.
+// material values). Rendering is not here: they draw nothing; a property block keeps its textures
+// and numbers.
 namespace UnityEngine;
 
 public class MeshRenderer : Renderer
@@ -9,9 +9,9 @@ public class MeshRenderer : Renderer
     {
     }
 
-    public MaterialPropertyBlock PropertyBlock { get; private set; }
-
-    public void SetPropertyBlock(MaterialPropertyBlock properties) => PropertyBlock = properties;
+    public void SetPropertyBlock(MaterialPropertyBlock properties)
+    {
+    }
 }
 
 public class LineRenderer : Renderer

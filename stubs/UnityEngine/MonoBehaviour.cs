@@ -20,8 +20,6 @@ public class MonoBehaviour : Behaviour
 
     public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutine(routine);
 
-    public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, routine);
-
     public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
 
     /// <summary>Calls the component's method of that name after the time, as the engine does.</summary>

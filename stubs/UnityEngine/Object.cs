@@ -61,14 +61,6 @@ public class Object : Il2CppSystem.Object
         return clone;
     }
 
-    public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-    {
-        var clone = (T)Cloner.Clone(original, parent);
-        var transform = (clone as GameObject)?.transform ?? (clone as Component)?.transform;
-        transform?.SetPositionAndRotation(position, rotation);
-        return clone;
-    }
-
     public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
 
     public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);

@@ -47,7 +47,7 @@ public static class Physics
         return false;
     }
 
-    public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
+    public static Vector3 gravity { get; } = new Vector3(0f, -9.81f, 0f);
 
     public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) => false;
 

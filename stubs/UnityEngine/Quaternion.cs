@@ -51,7 +51,6 @@ public struct Quaternion : IEquatable<Quaternion>
             }
             return new Vector3(Wrap(ex), Wrap(ey), Wrap(ez));
         }
-        set => this = Euler(value);
     }
 
     public static Quaternion Inverse(Quaternion q)

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Renderer (a wrapped engine component) and Material (a wrapped engine
-// asset, which keeps the shader keywords set on it). Rendering is not here.
+// asset). Rendering is not here: a shader keyword set on a material changes nothing.
 namespace UnityEngine;
 
 public class Renderer : Component
@@ -21,11 +21,11 @@ public class Material : Object
     {
     }
 
-    private readonly HashSet<string> keywords = new();
+    public void EnableKeyword(string keyword)
+    {
+    }
 
-    public void EnableKeyword(string keyword) => keywords.Add(keyword);
-
-    public void DisableKeyword(string keyword) => keywords.Remove(keyword);
-
-    public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
+    public void DisableKeyword(string keyword)
+    {
+    }
 }

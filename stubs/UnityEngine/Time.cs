@@ -14,7 +14,7 @@ public static class Time
 
     public static float realtimeSinceStartup { get; internal set; }
 
-    public static float fixedDeltaTime { get; set; } = 0.02f;
+    public static float fixedDeltaTime { get; } = 0.02f;
 
     public static float timeScale { get; set; } = 1f;
 

@@ -18,11 +18,7 @@ public class Transform : Component, IEnumerable
     {
     }
 
-    public Transform parent
-    {
-        get => parentTransform;
-        set => SetParent(value);
-    }
+    public Transform parent => parentTransform;
 
     public Transform root => parentTransform == null ? this : parentTransform.root;
 

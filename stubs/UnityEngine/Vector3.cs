@@ -39,8 +39,6 @@ public struct Vector3 : IEquatable<Vector3>
         }
     }
 
-    public void Normalize() => this = normalized;
-
     public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 
     public static Vector3 Cross(Vector3 a, Vector3 b) =>

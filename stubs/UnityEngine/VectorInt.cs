@@ -14,7 +14,6 @@ public struct Vector2Int : IEquatable<Vector2Int>
     }
 
     public static Vector2Int operator +(Vector2Int a, Vector2Int b) => new(a.x + b.x, a.y + b.y);
-    public static Vector2Int operator -(Vector2Int a, Vector2Int b) => new(a.x - b.x, a.y - b.y);
     public static bool operator ==(Vector2Int a, Vector2Int b) => a.x == b.x && a.y == b.y;
     public static bool operator !=(Vector2Int a, Vector2Int b) => !(a == b);
 
@@ -33,19 +32,8 @@ public struct Vector3Int : IEquatable<Vector3Int>
     public int y;
     public int z;
 
-    public Vector3Int(int x, int y, int z)
-    {
-        this.x = x;
-        this.y = y;
-        this.z = z;
-    }
-
-    public static Vector3Int operator +(Vector3Int a, Vector3Int b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
-    public static Vector3Int operator -(Vector3Int a, Vector3Int b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
     public static bool operator ==(Vector3Int a, Vector3Int b) => a.x == b.x && a.y == b.y && a.z == b.z;
     public static bool operator !=(Vector3Int a, Vector3Int b) => !(a == b);
-
-    public static implicit operator Vector3(Vector3Int v) => new(v.x, v.y, v.z);
 
     public bool Equals(Vector3Int other) => this == other;
     public override bool Equals(object other) => other is Vector3Int v && Equals(v);

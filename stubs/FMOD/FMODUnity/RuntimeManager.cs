@@ -15,10 +15,6 @@ public static class RuntimeManager
     {
     }
 
-    public static void PauseAllEvents(bool paused)
-    {
-    }
-
     public static PARAMETER_ID PathToParameterID(string path) => default;
 
     public static EventDescription GetEventDescription(EventReference eventReference) => default;

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.EventSystems.EventSystem: the scene's UI event system, which keeps the
-// selected object. The enabled one is `current`. Pointer and navigation input do not arrive.
+// Stand-in for UnityEngine.EventSystems.EventSystem: the scene's UI event system. The enabled one
+// is `current`. Pointer and navigation input do not arrive, so a selection leads nowhere.
 namespace UnityEngine.EventSystems;
 
 public class EventSystem : UIBehaviour
@@ -14,9 +14,9 @@ public class EventSystem : UIBehaviour
 
     public static EventSystem current { get; set; }
 
-    public GameObject currentSelectedGameObject { get; private set; }
-
-    public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+    public void SetSelectedGameObject(GameObject selected)
+    {
+    }
 
     protected void OnEnable() => current ??= this;
 

@@ -1,5 +1,7 @@
 // Stand-in for Unity's Animation Rigging package (UnityEngine.Animations.Rigging): the rig builder,
-// its layers and rigs and the multi-aim constraint, as wrapped objects the IK wrapper and the transform modifiers hold. Animation is not evaluated here; a builder lists its layers, a layer its rig.
+// its layers and rigs and the multi-aim constraint, as wrapped objects the IK wrapper and the
+// transform modifiers hold. Animation is not evaluated here; a builder lists its layers (the rig
+// setup is scene data, so none is here), a layer names its rig.
 namespace UnityEngine.Animations.Rigging;
 
 public class RigBuilder : MonoBehaviour
@@ -24,7 +26,7 @@ public class RigLayer : Il2CppSystem.Object
     {
     }
 
-    public Rig rig { get; set; }
+    public Rig rig { get; }
 }
 
 public class MultiAimConstraint : MonoBehaviour

@@ -57,8 +57,6 @@ public class UnityEvent<T0, T1> : UnityEventBase
 
     public void AddListener(UnityAction<T0, T1> call) => AddCall(call);
 
-    public void RemoveListener(UnityAction<T0, T1> call) => RemoveCall(call);
-
     public void Invoke(T0 arg0, T1 arg1)
     {
         foreach (UnityAction<T0, T1> call in Calls())
@@ -77,8 +75,6 @@ public class UnityEvent<T0, T1, T2, T3> : UnityEventBase
     }
 
     public void AddListener(UnityAction<T0, T1, T2, T3> call) => AddCall(call);
-
-    public void RemoveListener(UnityAction<T0, T1, T2, T3> call) => RemoveCall(call);
 
     public void Invoke(T0 arg0, T1 arg1, T2 arg2, T3 arg3)
     {

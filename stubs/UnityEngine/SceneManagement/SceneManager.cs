@@ -16,8 +16,6 @@ public static class SceneManager
     private static int nextHandle = 1;
     private static Scene active;
 
-    public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
-
     public static event UnityAction<Scene> sceneUnloaded;
 
     public static event UnityAction<Scene, Scene> activeSceneChanged;
@@ -55,12 +53,9 @@ public static class SceneManager
         if (mode == LoadSceneMode.Single || !active.IsValid())
             active = scene;
         Builders[sceneName]();
-        sceneLoaded?.Invoke(scene, mode);
         if (previous != active)
             activeSceneChanged?.Invoke(previous, active);
     }
-
-    public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
 
     public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
     {

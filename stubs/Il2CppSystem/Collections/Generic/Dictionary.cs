@@ -24,8 +24,6 @@ public class Dictionary<TKey, TValue> : IDictionary<TKey, TValue>
 
     public System.Collections.Generic.ICollection<TKey> Keys => items.Keys;
 
-    public System.Collections.Generic.ICollection<TValue> Values => items.Values;
-
     public override void Add(TKey key, TValue value) => items.Add(key, value);
 
     public override bool Remove(TKey key) => items.Remove(key);

@@ -1,6 +1,6 @@
 // Stand-in for Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>, the wrapped native
 // pair. As the native struct, its boxed data holds the key and then the value (each in a slot of
-// its own), so code handed the unboxed data reads the same pair.
+// its own), where the sync dictionary's native bodies read a pair handed to them.
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
@@ -18,15 +18,4 @@ public class KeyValuePair<TKey, TValue> : ValueType
     public KeyValuePair(IntPtr pointer) : base(pointer)
     {
     }
-
-    public KeyValuePair(TKey key, TValue value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr))
-    {
-        var data = IL2CPP.il2cpp_object_unbox(Pointer);
-        IL2CPP.StoreValueGeneric(data, key);
-        IL2CPP.StoreValueGeneric(data + ValueOffset, value);
-    }
-
-    public TKey Key => IL2CPP.PointerToValueGeneric<TKey>(IL2CPP.il2cpp_object_unbox(Pointer), true, false);
-
-    public TValue Value => IL2CPP.PointerToValueGeneric<TValue>(IL2CPP.il2cpp_object_unbox(Pointer) + ValueOffset, true, false);
 }

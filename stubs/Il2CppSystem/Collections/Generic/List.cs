@@ -34,8 +34,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     public bool Contains(T item) => items.Contains(item);
 
-    public int IndexOf(T item) => items.IndexOf(item);
-
     public T[] ToArray() => items.ToArray();
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();

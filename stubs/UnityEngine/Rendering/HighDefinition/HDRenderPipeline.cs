@@ -29,7 +29,6 @@ public class HDAdditionalCameraData : MonoBehaviour
 
 public class HDShadowSettings : VolumeComponent
 {
-    public FloatParameter maxShadowDistance = new();
 }
 
 public class ColorAdjustments : VolumeComponent
