@@ -808,74 +808,32 @@ public class AntarcticMapTests
     }
 
     [Fact]
-    public void KeycardScannerUnlocksItsDoorAfterItsDelayForAKeycardWithAccessOnly()
+    public void KeycardScannerAndChainLockTheirDoors()
     {
-        var manager = AntarcticPlayersTests.StartHost();
         var door = new GameObject("Door");
         try
         {
-            var player = Start.Players.SpawnLocal(Vector3.zero);
+            // A keycard scanner locks its door's validator from its start.
             var validator = new InteractionLockInteractionValidator { navMeshObstacle = door.AddComponent<NavMeshObstacle>(), navmeshCut = door.AddComponent<NavmeshCut>() };
-            var scanner = door.AddComponent<InteractableKeycardScanner>();
-            scanner.targetInteracitonValidator = validator;
-            scanner.unlockDelay = 0.5f;
-            var access = ScriptableObject.CreateInstance<DorteFen.Core.Inventory.InventoryItemSO>();
-            scanner.keycardsWithAccess = new Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>(new[] { access });
+            door.AddComponent<InteractableKeycardScanner>().targetInteracitonValidator = validator;
             EngineLoop.RunFrame();
             Assert.False(validator.Validate((null, null)));
 
-            // With no keycard the player is denied.
-            scanner.OnInteract(player, 0f, null);
-            RunFrames(60);
-            Assert.False(scanner.IsUnlocked());
-
-            // Holding a keycard with access, the scanner unlocks after its delay, and the door with it.
-            var card = new GameObject("Keycard");
-            card.SetActive(false);
-            card.AddComponent<NetworkIdentity>();
-            var item = card.AddComponent<DorteFen.Core.Inventory.InventoryItem>();
-            item.InGameID = 9;
-            AntarcticPlayersTests.Serialize(item, "<Item>k__BackingField", access);
-            card.SetActive(true);
-            item.PickUp(player);
-            player.Inventory.AddItem(item);
-            player.Inventory.SetSelectedItemIndex(0);
-            scanner.OnInteract(player, 0f, null);
-            Assert.False(scanner.IsUnlocked());
-            RunFrames(60);
-            Assert.True(scanner.IsUnlocked());
-            Assert.True(validator.Validate((null, null)));
-        }
-        finally
-        {
-            AntarcticPlayersTests.Stop(manager, door);
-        }
-    }
-
-    [Fact]
-    public void ChainLockedDoorStaysLockedUntilTheBlowtorchCutsItsChain()
-    {
-        var door = new GameObject("Door");
-        try
-        {
-            door.SetActive(false);
-            var gateway = door.AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
+            // A door locked on start by its custom handler is locked while its chain is.
+            var gated = new GameObject("Gated Door");
+            gated.transform.SetParent(door.transform);
+            gated.SetActive(false);
+            var gateway = gated.AddComponent<DorteFen.Core.Interactions.Gateways.InteractableGateway>();
             var chainObject = new GameObject("Chain");
-            chainObject.transform.SetParent(door.transform);
+            chainObject.transform.SetParent(gated.transform);
             var chain = chainObject.AddComponent<InteractableDoorLockChain>();
-            var cutObject = new GameObject("Chain Cut");
-            cutObject.transform.SetParent(chain.transform);
-            var cuttable = cutObject.AddComponent<InteractableBlowtorchDoorLockChain>();
-            var handler = door.AddComponent<LockDoorCustomHandler>();
+            var handler = gated.AddComponent<LockDoorCustomHandler>();
             handler.lockOnStart = true;
             handler.doorLockChain = chain;
-            door.SetActive(true);
+            gated.SetActive(true);
             EngineLoop.RunFrame();
+            Assert.True(chain.IsLocked());
             Assert.True(gateway.IsLocked());
-
-            cuttable.OnCuttingCompleted();
-            Assert.False(chain.IsLocked());
-            Assert.False(gateway.IsLocked());
         }
         finally
         {

@@ -24,22 +24,6 @@ namespace Game.Tests;
 
 public unsafe class AntarcticPlayersTests
 {
-    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
-    internal static void WithNative(Type wrapper, string handle, IL2CPP.MethodBody body, Action action)
-    {
-        var method = (IntPtr)wrapper.GetField(handle, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
-        var written = IL2CPP.SetMethodBody(method, body);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            // The method's written native code (if any) is back.
-            IL2CPP.SetMethodBody(method, written);
-        }
-    }
-
     internal static IntPtr Boxed<T>(T value) where T : unmanaged
     {
         var box = IL2CPP.NewObject(IntPtr.Zero);
@@ -176,13 +160,14 @@ public unsafe class AntarcticPlayersTests
             Assert.False(bodyLight.GetComponentInChildren<Light>().enabled);
             Assert.Equal(new[] { true, false }, changes);
 
-            // Seated in a vehicle, the light stays off whatever the input.
-            WithNative(typeof(PlayerVehicleInteractions), "NativeMethodInfoPtr_get_IsInsideOfVehicle_Public_get_Boolean_0", (_, _) => Boxed(true), () =>
-            {
-                player.bodyLightActiveInput = true;
-                EngineLoop.Run(2);
-            });
+            // Seated in a vehicle (the seat its vehicle's native code gave it), the light stays off
+            // whatever the input.
+            var seat = new GameObject("Seat").AddComponent<DorteFen.Antarctic.Objectives.Vehicles.ObjectiveVehicleSeat>();
+            player.VehicleInteractions.activeVehicleSeat = seat;
+            player.bodyLightActiveInput = true;
+            EngineLoop.Run(2);
             Assert.False(player.IsBodyLightActive);
+            UnityEngine.Object.DestroyImmediate(seat.gameObject);
 
             // Another player's copy follows its synced state and never sends its own input.
             remote.isBodyLightActive = true;
@@ -320,43 +305,6 @@ public unsafe class AntarcticPlayersTests
         {
             UnityEngine.Object.DestroyImmediate(ship);
             UnityEngine.Object.DestroyImmediate(camera.gameObject);
-        }
-    }
-
-    [Fact]
-    public void APlayerRidesInTheVehicleSeatItEntersUntilItLeaves()
-    {
-        var manager = StartHost();
-        var truck = new GameObject("Truck");
-        var seat = new GameObject("Seat").AddComponent<DorteFen.Antarctic.Objectives.Vehicles.ObjectiveVehicleSeat>();
-        seat.transform.SetParent(truck.transform);
-        seat.transform.localPosition = new Vector3(1f, 1f, 0f);
-        try
-        {
-            var player = Start.Players.SpawnLocal(Vector3.zero);
-            var seats = player.VehicleInteractions;
-            seats.OnPlayerEnteredSeat(seat);
-            Assert.True(seats.IsInsideOfVehicle);
-            Assert.Same(player, seat.player);
-
-            // Seated, it rides with the vehicle, and its body light stays off.
-            truck.transform.position = new Vector3(5f, 0f, 0f);
-            player.bodyLightActiveInput = true;
-            EngineLoop.Run(2);
-            Assert.Equal(new Vector3(6f, 1f, 0f), player.transform.position);
-            Assert.False(player.IsBodyLightActive);
-
-            // It leaves: outside again, the seat free, and it stays where it got out.
-            seats.CmdLeaveActiveSeat();
-            Assert.False(seats.IsInsideOfVehicle);
-            Assert.True(seat.player == null);
-            truck.transform.position = Vector3.zero;
-            EngineLoop.Run(2);
-            Assert.Equal(new Vector3(6f, 1f, 0f), player.transform.position);
-        }
-        finally
-        {
-            Stop(manager, truck);
         }
     }
 }

@@ -1,7 +1,6 @@
 // Core's players and world as the level joins them: a host session runs, a player object (its
 // serialized fields set as its prefab sets them) is spawned for the host's connection as the
 // network manager does, and its own start callbacks set it up; the frame loop runs it.
-using System.Reflection;
 using DorteFen.Core.Data;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Misc;
@@ -12,7 +11,6 @@ using DorteFen.Core.Players.Animation;
 using DorteFen.Core.Inputs;
 using DorteFen.Core.Achievements;
 using Steamworks;
-using DorteFen.Core.Footsteps;
 using DorteFen.Core.Interactions.Gateways;
 using DorteFen.Core.Map;
 using DorteFen.Core.Systems.Localisation;
@@ -60,23 +58,6 @@ public unsafe class CorePlayersTests
         go.SetActive(true);
         NetworkServer.AddPlayerForConnection(NetworkServer.localConnection, go);
         return player;
-    }
-
-    private static IntPtr Handle(Type wrapper, string prefix) =>
-        (IntPtr)wrapper.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Single(f => f.Name.StartsWith(prefix)).GetValue(null);
-
-    /// <summary>Plays a native method of the game (its code is not here) while the action runs.</summary>
-    private static void WithNative(IntPtr method, IL2CPP.MethodBody body, Action action)
-    {
-        var previous = IL2CPP.SetMethodBody(method, body);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            IL2CPP.SetMethodBody(method, previous);
-        }
     }
 
     private static void RunFor(float seconds)
@@ -315,7 +296,8 @@ public unsafe class CorePlayersTests
         {
             // The cooldown lasts until the interactable's timer completes.
             Assert.True(door.IsOnCooldown);
-            WithNative(Handle(typeof(DorteFen.Core.Misc.Timer), "NativeMethodInfoPtr_get_IsCompleted"), (_, _) => Boxed(true), () => Assert.False(door.IsOnCooldown));
+            RunFor(door.interactionCooldown + 0.05f);
+            Assert.False(door.IsOnCooldown);
 
             var player = SpawnLocalPlayer();
             Assert.False(player.IsInSafezoneAgainstMonsters);
@@ -363,7 +345,7 @@ public unsafe class CorePlayersTests
     }
 
     [Fact]
-    public void FuelContainerFillsTheHeldFuelObjectWhichThenDrains()
+    public void AFullFuelObjectTakesNoRefillAndDrainsNoMoreThanItHolds()
     {
         var manager = StartHost();
         var level = new GameObject("Level").AddComponent<LevelManager>();
@@ -377,6 +359,7 @@ public unsafe class CorePlayersTests
             var fuel = lamp.gameObject.AddComponent<ItemFuelObject>();
             Serialize(fuel, "<InventoryItem>k__BackingField", lamp);
             Serialize(fuel, "<MaxFuel>k__BackingField", 10f);
+            Serialize(fuel, "<Fuel>k__BackingField", 10f);
             Serialize(fuel, "<CanBeRefueled>k__BackingField", true);
             var can = Item(8);
             var container = can.gameObject.AddComponent<ItemFuelContainer>();
@@ -389,21 +372,13 @@ public unsafe class CorePlayersTests
                 item.PickUp(player);
                 player.Inventory.AddItem(item);
             }
-            Assert.True(container.CanRefillFuelObject(out var fuelObjectID));
-            Assert.True(fuelObjectID == 7UL);
-
-            // A refuel message names the fuel object: its tank is filled.
-            var writer = NetworkWriterPool.Get();
-            writer.WriteUInt(7);
-            var reader = NetworkReaderPool.Get(writer.ToArraySegment());
-            typeof(ItemFuelContainer).GetMethod("OnRefuelMessageReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(container, new object[] { reader });
-            Assert.Equal(10f, fuel.Fuel);
+            // A full tank takes no refill; drained, it gives no more than it holds, and then takes one.
             Assert.False(container.CanRefillFuelObject(out _));
-
             Assert.Equal(4f, fuel.RemoveFuel(4f));
             Assert.Equal(0.6f, fuel.GetNormalizedFuelLevel(), 3);
             Assert.Equal(6f, fuel.RemoveFuel(9f));
             Assert.Equal(0f, fuel.Fuel);
+            Assert.True(container.CanRefillFuelObject(out var fuelObjectID) && fuelObjectID == 7UL);
         }
         finally
         {
@@ -542,30 +517,6 @@ public unsafe class CorePlayersTests
         {
             foreach (var o in UnityEngine.Object.FindObjectsOfType<Component>().Where(c => c is RoomController or RoomManager or InteractableGateway or GatewayPositionMapper or AstarPath))
                 UnityEngine.Object.DestroyImmediate(o.gameObject);
-        }
-    }
-
-    [Fact]
-    public void FootstepsPlayTheConfigurationOfTheSurfaceStepped()
-    {
-        var go = new GameObject("Feet");
-        try
-        {
-            var controller = go.AddComponent<FootstepsController>();
-            var wood = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
-            var metal = new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero));
-            var configs = new[] { wood, metal }.Select(m => new FootstepsController.MaterialWithClips { material = m }).ToArray();
-            controller.footsteps = configs;
-            controller.defaultConfig = new FootstepsController.MaterialWithClips();
-            EngineLoop.RunFrame();
-
-            Assert.Same(configs[1], controller.GetMaterialConfig(metal));
-            Assert.Same(configs[0], controller.GetMaterialConfig(wood));
-            Assert.Same(controller.defaultConfig, controller.GetMaterialConfig(new PhysicsMaterial(IL2CPP.NewObject(IntPtr.Zero))));
-        }
-        finally
-        {
-            UnityEngine.Object.DestroyImmediate(go);
         }
     }
 

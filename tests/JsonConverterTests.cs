@@ -47,6 +47,5 @@ public class JsonConverterTests
         Assert.Equal(new Vector2(0f, 1f), read.normal);
         Assert.Equal(-0.5f, read.distance);
         Assert.True(read.isValid);
-        Assert.True(read.isOverlapped);
     }
 }

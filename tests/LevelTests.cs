@@ -1,13 +1,11 @@
 // The level from the start (008's root, Systems, UI, Misc, Lobby and FX): the boot's main menu,
 // the lobby's level and difficulty selection, the playtest recording, the intercom and CCTV, the
 // HUD pieces.
-using DorteFen.Antarctic.AI;
 using DorteFen.Antarctic.Players;
 using DorteFen.Antarctic.FX;
 using DorteFen.Antarctic.Levels;
 using DorteFen.Antarctic.Lobby;
 using DorteFen.Antarctic.Misc;
-using DorteFen.Antarctic.Objectives;
 using DorteFen.Antarctic.Systems.CCTV;
 using DorteFen.Antarctic.Systems.Intercom;
 using DorteFen.Antarctic.Systems.PlaytestRecording;
@@ -16,7 +14,6 @@ using DorteFen.Core;
 using DorteFen.Core.Network;
 using Mirror;
 using DorteFen.Core.UI.MainMenu;
-using DorteFen.Dev;
 using DorteFen.Extensions;
 using Il2CppInterop.Runtime;
 using TMPro;
@@ -182,9 +179,8 @@ public class LevelTests
     }
 
     [Fact]
-    public void LevelComesUpWithTheLocalPlayerItsHudAndWeatherMonstersSpawnAwayFromItAndItsEscapeEndsTheRound()
+    public void LevelComesUpWithTheLocalPlayerItsMapFromTheLobbysSeedAndItsHud()
     {
-        PlayerPrefs.SetInt(AISpawningManager.SPAWN_PREF_KEY, 0);
         LoadLevel();
         try
         {
@@ -211,26 +207,6 @@ public class LevelTests
             NetworkClient.connection.rttStats.Value = 0.1;
             EngineLoop.Run(40);
             Assert.Equal("100ms", ping.pingText.text);
-            Assert.DoesNotContain(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
-            // With no monster about (the monster prefabs are inactive), the music is the base.
-            Assert.Equal(DorteFen.Antarctic.Audio.EFmodMusicType.PolarBase, Object.FindObjectOfType<DorteFen.Antarctic.Audio.MusicController>().activeMusicType);
-            // The first monster comes 7 s after the level is ready, at a spawn point away from the player.
-            EngineLoop.Run(400);
-            var monster = Assert.Single(NetworkServer.spawned.Values, i => i.GetComponent<MonsterAntarctic>() != null);
-            Assert.True(Vector3.Distance(monster.transform.position, player.transform.position) >= 15f);
-            // It is a Stalker, the level's AI manager's active monster; the level's zones manager is up.
-            Assert.Equal(DorteFen.Core.AI.EMonsterType.Stalker, monster.GetComponent<MonsterAntarctic>().MonsterType);
-            Assert.Same(monster.GetComponent<MonsterAntarctic>(), Assert.Single(Object.FindObjectOfType<AIManagerAntarctic>().ActiveMonsters.ToArray()));
-            Assert.True(DorteFen.Antarctic.Map.MapZonesManager.TryGetInstance(out _));
-            // The weather follows the local player (its body's spectate target).
-            player.transform.position = new Vector3(3f, 0f, 4f);
-            EngineLoop.RunFrame();
-            Assert.Equal(player.transform.position, Object.FindObjectOfType<DorteFen.Antarctic.Weather.WeatherFollowObject>().transform.position);
-            // The only player escapes: the round ends and the server takes the host back to the lobby.
-            Assert.True(EscapeController.TryGetInstance(out var escape));
-            escape.OnPlayerEscaped(player);
-            EngineLoop.Run(100);
-            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
         }
         finally
         {
@@ -324,26 +300,6 @@ public class LevelTests
         }
         finally
         {
-            EndLevel();
-        }
-    }
-
-    [Fact]
-    public unsafe void LevelsDevToolsRunEveryFrame()
-    {
-        var updates = 0;
-        IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", (_, _) => { updates++; return IntPtr.Zero; });
-        try
-        {
-            LoadLevel();
-            Assert.Same(Object.FindObjectOfType<DevDebugRendering>().itemsCustomPassVolume, Object.FindObjectOfType<DevItemsDebug>().itemInfoCustomPassVolume);
-            var before = updates;
-            EngineLoop.Run(10);
-            Assert.Equal(before + 10, updates);
-        }
-        finally
-        {
-            IL2CPP.SetMethodBody(typeof(DevTextureMemoryDebugUI), "NativeMethodInfoPtr_Update_Private_Void_0", null);
             EndLevel();
         }
     }

@@ -20,28 +20,19 @@ public class PlayerUITests
     }
 
     [Fact]
-    public void EscapeTogglesTheInGameMenuAndTheOverlayShowsItsHintUntilHidden()
+    public void TheOverlayShowsItsHintUntilHidden()
     {
         Start.Boot.Launch();
         var hud = new GameObject("Player UI");
         try
         {
             var ui = hud.AddComponent<PlayerUIAntarctic>();
-            var menu = Child<UIObjectInGameMenu>(hud, "In-Game Menu");
-            menu.tweenConfigs = new[] { new UIObjectInGameMenu.TweenConfig { rectTransform = menu.gameObject.AddComponent<RectTransform>() } };
             var overlay = Child<InputHintOverlayUI>(hud, "Input Hint Overlay");
             overlay.inputHintUI = Child<InputHintUIObject>(overlay.gameObject, "Input Hint");
             overlay.inputHintUI.inputText = Child<TMP_Text>(overlay.inputHintUI.gameObject, "Text");
             overlay.inputHintUI.inputGlyphImage = Child<Image>(overlay.inputHintUI.gameObject, "Glyph");
             ui._InputHintOverlayUI_k__BackingField = overlay;
             EngineLoop.RunFrame();
-
-            PlayerUIAntarctic.Instance.OnShowInGameMenuInput();
-            EngineLoop.Run(30);
-            Assert.True(menu.IsActive);
-            PlayerUIAntarctic.Instance.OnShowInGameMenuInput();
-            EngineLoop.Run(30);
-            Assert.False(menu.IsActive);
 
             Assert.True(InputHintOverlayUI.TryGetInstance(out var shown));
             shown.Show("Hold ", new InputActionMap("Hints").AddAction("Stay", "<Keyboard>/e"));

@@ -438,20 +438,6 @@ namespace DorteFen.Antarctic.Interatables
             IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockCustom_Public_Void_Vector3_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
-        /// <summary>
-        /// The lock is destroyed by the sender, with the force given (the handle its static
-        /// constructor held).
-        /// </summary>
-        public virtual unsafe void OnLockDestroyed(IInteractionSender sender, float force, Boolean isOnServer)
-        {
-            IntPtr val;
-            IntPtr* ptr = stackalloc IntPtr[3];
-            *ptr = IL2CPPUtils.Il2CppObjectBaseToPtr((Il2CppObjectBase)sender);
-            *(ptr + 1) = (IntPtr)(&force);
-            *(ptr + 2) = (IntPtr)(&isOnServer);
-            IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockDestroyed_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
-        }
         [CachedScanResults(RefRangeStart = 819947, RefRangeEnd = 819948, XrefRangeStart = 819923, XrefRangeEnd = 819947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(1)]
         public unsafe void UpdateLockDirectionParameter(StudioEventEmitter eventEmitter)

@@ -292,20 +292,6 @@ public class InteractableKeycardScanner : DorteFen.Core.Interactions.Interactabl
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	/// <summary>
-	/// A player's interaction with the scanner (the handle its static constructor held).
-	/// </summary>
-	public override unsafe void OnInteract(DorteFen.Core.Interactions.IInteractionSender interactionSender, float cooldown, Mirror.NetworkReader reader)
-	{
-		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)interactionSender);
-		*(ptr + 1) = (IntPtr)(&cooldown);
-		*(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		IL2CPP.il2cpp_runtime_invoke(InteractableKeycardScanner.NativeMethodInfoPtr_OnInteract_Public_Virtual_Void_IInteractionSender_Single_NetworkReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 820383, RefRangeEnd = 820385, XrefRangeStart = 820383, XrefRangeEnd = 820383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe bool IsUnlocked()

@@ -9,15 +9,12 @@
 //   fireSoundMaxIntensityValue.
 // - InteractableDeicerObjectsController: all its interactions are completed once each of its
 //   de-icer objects is de-iced.
-// - InteractableKeycardScanner: from its Start it locks its target's validator; a player who
-//   interacts with the locked scanner holding a keycard with access is granted access and the scanner
-//   unlocks after its unlock delay (unlocked is raised), else access is denied; once every scanner of
-//   its group (or the scanner alone) is unlocked, its target's validator unlocks.
+// - InteractableKeycardScanner: from its Start it locks its target's validator (a player's use of
+//   it, through the player's interactions, stays native).
 // - Chain locks: a LockDoorCustomHandler set to lock on start locks its door's chain (facing its
 //   lock direction) and its latch; a chain takes the gateway above it, and locked it is the
-//   gateway's lock object, so the gateway is locked while the chain is; a blowtorch cut of the chain
-//   (the lock object of the chain above it) destroys the lock with its force, and the gateway is
-//   free.
+//   gateway's lock object, so the gateway is locked while the chain is (the blowtorch's cut stays
+//   native).
 // - InteractableKeypad: from its Awake it draws a password of passwordLength digits, locks its
 //   target's validator and takes the keypad buttons under it; its password text shows the password.
 //   Its buttons are interactable from the player's interaction animation's start until the
@@ -33,7 +30,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DorteFen.Antarctic.Players.Tablet;
-using DorteFen.Core.Players;
 using DorteFen.Core.Interactions.Gateways;
 using DorteFen.Antarctic.Players.Tablet.Notes;
 
@@ -71,48 +67,8 @@ internal static unsafe class InteratablesNative
 		IL2CPP.SetMethodBody(f, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() => UpdateFire(Fire(self))));
 		IL2CPP.SetMethodBody(typeof(InteractableDeicerObjectsController), "NativeMethodInfoPtr_AreAllInteractionsCompleted_Private_Boolean_0", (self, a) =>
 			Box(Il2CppObjectPool.Get<InteractableDeicerObjectsController>(self).deicerObjects.All(deicerObject => deicerObject.IsDeicingCompleted)));
-		var k = typeof(InteractableKeycardScanner);
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() => Scanner(self).targetInteracitonValidator?.AddLock(new IInteractionLock(self))));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInteract_Public_Virtual_Void_IInteractionSender_Single_NetworkReader_0", (self, a) => Void(() =>
-		{
-			var scanner = Scanner(self);
-			var player = Il2CppObjectPool.Get<Player>((IntPtr)a[0]);
-			if (scanner.LockState != InteractableKeycardScanner.ELockState.Locked)
-				return;
-			if (scanner.IsItemValidToInteract(player?.Inventory.SelectedItem, scanner.keycardsWithAccess))
-				scanner.OnValidInteraction();
-			else
-				scanner.OnInvalidInteraction();
-		}));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsItemValidToInteract_Protected_Boolean_InventoryItem_Il2CppReferenceArray_1_InventoryItemSO_0", (self, a) =>
-		{
-			var item = Il2CppObjectPool.Get<DorteFen.Core.Inventory.InventoryItem>((IntPtr)a[0]);
-			var validItems = Il2CppObjectPool.Get<Il2CppReferenceArray<DorteFen.Core.Inventory.InventoryItemSO>>((IntPtr)a[1]);
-			return Box(item != null && validItems != null && validItems.Any(valid => valid == item.Item));
-		});
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnValidInteraction_Private_Void_0", (self, a) => Void(() =>
-		{
-			var scanner = Scanner(self);
-			scanner.accessGrantedEventEmitter?.Play();
-			scanner.StartCoroutine(UnlockAfterDelay(scanner));
-		}));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnInvalidInteraction_Private_Void_0", (self, a) => Void(() => Scanner(self).accessDeniedEventEmitter?.Play()));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_Unlock_Public_Void_0", (self, a) => Void(() =>
-		{
-			var scanner = Scanner(self);
-			scanner._LockState_k__BackingField = InteractableKeycardScanner.ELockState.Unlocked;
-			scanner.unlocked?.Invoke();
-			scanner.OnUnlocked();
-		}));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_get_LockState_Public_get_ELockState_0", (self, a) => Box(Scanner(self)._LockState_k__BackingField));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_IsUnlocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Scanner(self).LockState == InteractableKeycardScanner.ELockState.Unlocked));
-		IL2CPP.SetMethodBody(k, "NativeMethodInfoPtr_OnUnlocked_Public_Virtual_Final_New_Void_0", (self, a) => Void(() =>
-		{
-			var scanner = Scanner(self);
-			var group = scanner.scannerGroup?._Scanners_k__BackingField;
-			if (group == null || group.All(other => other.IsUnlocked()))
-				scanner.targetInteracitonValidator?.Unlock();
-		}));
+		IL2CPP.SetMethodBody(typeof(InteractableKeycardScanner), "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) =>
+			Void(() => Il2CppObjectPool.Get<InteractableKeycardScanner>(self).targetInteracitonValidator?.AddLock(new IInteractionLock(self))));
 		var h = typeof(LockDoorCustomHandler);
 		IL2CPP.SetMethodBody(h, "NativeMethodInfoPtr_Start_Private_Void_0", (self, a) => Void(() =>
 		{
@@ -140,19 +96,7 @@ internal static unsafe class InteratablesNative
 			Chain(self).Gateway?.SetLockObject(new IGatewayLockObject(self));
 		}));
 		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_IsLocked_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Chain(self).isLocked));
-		IL2CPP.SetMethodBody(c, "NativeMethodInfoPtr_OnLockDestroyed_Public_Virtual_Final_New_Void_IInteractionSender_Single_Boolean_0", (self, a) => Void(() => Chain(self).isLocked = false));
 		IL2CPP.SetMethodBody(typeof(IGatewayLockObject), "NativeMethodInfoPtr_IsLocked_Public_Abstract_Virtual_New_Boolean_0", (self, a) => Box(Chain(self).IsLocked()));
-		var b = typeof(InteractableBlowtorchDoorLockChain);
-		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_Awake_Private_Void_0", (self, a) => Void(() =>
-		{
-			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
-			cuttable.lockObject = new IGatewayLockObject(IL2CPP.Il2CppObjectBaseToPtr(cuttable.GetComponentInParent<InteractableDoorLockChain>()));
-		}));
-		IL2CPP.SetMethodBody(b, "NativeMethodInfoPtr_OnCuttingCompleted_Protected_Virtual_Void_0", (self, a) => Void(() =>
-		{
-			var cuttable = Il2CppObjectPool.Get<InteractableBlowtorchDoorLockChain>(self);
-			Chain(cuttable.lockObject.Pointer).OnLockDestroyed(null, cuttable.destroyLockForce, true);
-		}));
 		var p = typeof(InteractableKeypad);
 		IL2CPP.SetMethodBody(p, "NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0", (self, a) => Void(() =>
 		{
@@ -224,14 +168,6 @@ internal static unsafe class InteratablesNative
 	}
 
 	private static InteractableDoorLockChain Chain(IntPtr self) => Il2CppObjectPool.Get<InteractableDoorLockChain>(self);
-
-	private static InteractableKeycardScanner Scanner(IntPtr self) => Il2CppObjectPool.Get<InteractableKeycardScanner>(self);
-
-	private static System.Collections.IEnumerator UnlockAfterDelay(InteractableKeycardScanner scanner)
-	{
-		yield return new WaitForSeconds(scanner.unlockDelay);
-		scanner.Unlock();
-	}
 
 	private static void AddNote(NotesTabUINotesList list, NotesTabNoteObject note)
 	{

@@ -5,10 +5,8 @@
 //   is in another revive: each knows the other (ReviveTarget, RevivedBy), the medkit or
 //   defibrillator in the reviver's hand is told the revive's animation started, and after the
 //   revive's time the player is alive again.
-// - PlayerVehicleInteractions: a player that enters a vehicle seat (OnPlayerEnteredSeat) is its
-//   seat's player and inside the vehicle, and rides with the seat each frame (its position and
-//   facing); it leaves the seat (OnPlayerLeftSeat, or its command to leave the active seat) and is
-//   outside again. Seated, it does not switch items. Its low-pass is the value it was set to.
+// - PlayerVehicleInteractions: a player is inside a vehicle while it has a seat (the vehicle's
+//   native code seats it); seated, it does not switch items. Its low-pass is the value it holds.
 // - MusicController: the level's music (Instance from its Awake). From its Start, after
 //   musicStartDelay, its emitter plays with a random base music (randomBaseMusicParameterName, up
 //   to its max value). A monster's chase of a player (OnMonsterChaseStarted, until
@@ -41,7 +39,6 @@ using DorteFen.Antarctic.Audio;
 using DorteFen.Antarctic.Audio.LowPass;
 using DorteFen.Antarctic.Audio.NoiseMeter;
 using DorteFen.Antarctic.Inventory;
-using DorteFen.Antarctic.Objectives.Vehicles;
 using DorteFen.Core.AI;
 using DorteFen.Core.Misc;
 using DorteFen.Core.Players;
@@ -67,26 +64,6 @@ internal static unsafe class PlayersNative
 		var v = typeof(PlayerVehicleInteractions);
 		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_get_IsInsideOfVehicle_Public_get_Boolean_0", (self, a) => Box(Seats(self).activeVehicleSeat != null));
 		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_ShouldBlockItemSwitching_Public_Virtual_Final_New_Boolean_0", (self, a) => Box(Seats(self).activeVehicleSeat != null));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_OnPlayerEnteredSeat_Public_Void_ObjectiveVehicleSeat_0", (self, a) => Void(() =>
-		{
-			var seats = Seats(self);
-			var seat = Il2CppObjectPool.Get<ObjectiveVehicleSeat>((IntPtr)a[0]);
-			LeaveSeat(seats, seats.activeVehicleSeat);
-			seats.activeVehicleSeat = seat;
-			seat.player = seats.GetComponentInParent<PlayerAntarctic>();
-		}));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_OnPlayerLeftSeat_Public_Void_ObjectiveVehicleSeat_0", (self, a) => Void(() => LeaveSeat(Seats(self), Il2CppObjectPool.Get<ObjectiveVehicleSeat>((IntPtr)a[0]))));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_CmdLeaveActiveSeat_Private_Void_0", (self, a) => Void(() => Seats(self).UserCode_CmdLeaveActiveSeat()));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_UserCode_CmdLeaveActiveSeat_Protected_Void_0", (self, a) => Void(() => LeaveSeat(Seats(self), Seats(self).activeVehicleSeat)));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_Update_Private_Void_0", (self, a) => Void(() =>
-		{
-			var seats = Seats(self);
-			var seat = seats.activeVehicleSeat;
-			var player = seats.GetComponentInParent<PlayerAntarctic>();
-			if (seat != null && player != null)
-				player.transform.SetPositionAndRotation(seat.transform.position, seat.transform.rotation);
-		}));
-		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_SetLowPassValue_Public_Void_Single_0", (self, a) => Void(() => Seats(self).lowPassValue = *(float*)a[0]));
 		IL2CPP.SetMethodBody(v, "NativeMethodInfoPtr_DorteFen_Antarctic_Audio_LowPass_ILowPassValueProvider_get_LowPassValue01_Private_Virtual_Final_New_get_Single_0", (self, a) =>
 		{
 			float value = Seats(self).lowPassValue;
@@ -346,15 +323,6 @@ internal static unsafe class PlayersNative
 	{
 		body();
 		return IntPtr.Zero;
-	}
-
-	private static void LeaveSeat(PlayerVehicleInteractions seats, ObjectiveVehicleSeat seat)
-	{
-		if (seat == null || seats.activeVehicleSeat != seat)
-			return;
-		seats.activeVehicleSeat = null;
-		if (seat.player == seats.GetComponentInParent<PlayerAntarctic>())
-			seat.player = null;
 	}
 
 	private static IntPtr StartReviving(IntPtr self, void** a, EPlayerState state)
