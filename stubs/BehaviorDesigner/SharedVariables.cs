@@ -1,5 +1,5 @@
 // Stand-in for the behaviour-tree library's typed shared variables: each holds one value of its
-// type; the float, string and Vector3 ones are made from such a value by implicit conversion.
+// type; the float and Vector3 ones are made from such a value by implicit conversion.
 using UnityEngine;
 
 namespace BehaviorDesigner.Runtime
@@ -48,8 +48,6 @@ namespace BehaviorDesigner.Runtime
         public SharedString(IntPtr pointer) : base(pointer)
         {
         }
-
-        public static implicit operator SharedString(string value) => new() { Value = value };
     }
 
     public class SharedGameObject : SharedVariable<GameObject>
