@@ -57,7 +57,7 @@ public static class Players
         player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
         Set(player, "localObjectsParent", Hud(Child(go, "Local")));
         Set(player, "remoteObjectsParent", Child(go, "Remote"));
-        Set(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, fixedFramesPerSample = 1, targetTransform = go.transform });
+        Set(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, velocityMultiplier = 1f, fixedFramesPerSample = 1, targetTransform = go.transform });
         go.AddComponent<CharacterController>();
         Child(go, "Inventory").AddComponent<PlayerInventory>();
         var controller = Child(go, "Controller").AddComponent<PlayerControllerAntarctic>();

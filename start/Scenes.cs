@@ -27,6 +27,7 @@ using DorteFen.Core.UI;
 using DorteFen.Core.UI.InGame;
 using DorteFen.Core.UI.Lobby;
 using DorteFen.Core.UI.MainMenu;
+using DorteFen.Core.Systems.Heatmaps;
 using DorteFen.Core.Systems.Localisation;
 using DorteFen.Dev;
 using FMODUnity;
@@ -312,7 +313,31 @@ public static class Scenes
         level._EscapeController_k__BackingField = Child(root, "Escape").AddComponent<DorteFen.Antarctic.Objectives.EscapeController>();
         level._IntercomController_k__BackingField = Intercom(root);
         Child(root, "Light Interactions").AddComponent<LightInteractionObjectsRegistry>();
+        Heatmaps(root);
         root.SetActive(true);
+    }
+
+    /// <summary>The level's heatmaps: the manager (hotspots 5 units apart) and one controller over
+    /// the generated map's area, 100 units square from the player's spawn at the origin, with a
+    /// layer of each kind (a pixel a unit), each with its preview renderer.</summary>
+    private static void Heatmaps(GameObject root)
+    {
+        var heatmaps = Child(root, "Heatmaps");
+        heatmaps.AddComponent<HeatmapManager>()._HotspotSpacing_k__BackingField = 5f;
+        var area = Child(heatmaps, "Map Area");
+        area.transform.position = new Vector3(50f, 0f, 50f);
+        var controller = area.AddComponent<HeatmapController>();
+        controller._LayerMask_k__BackingField = EHeatmapLayerMask.Everything;
+        controller.boundsCollider = area.AddComponent<BoxCollider>();
+        controller.boundsCollider.size = new Vector3(100f, 20f, 100f);
+        controller.heatmapLayers = new Il2CppSystem.Collections.Generic.List<HeatmapLayer>();
+        foreach (var kind in Enum.GetValues<EHeatmapLayer>())
+        {
+            var layer = new HeatmapLayer(IL2CPP.NewObject(IntPtr.Zero)) { pixelsPerUnit = 1f, textureWidth = 100, textureHeight = 100 };
+            Set(layer, "<Layer>k__BackingField", kind);
+            layer.heatmapRenderer = Child(area, kind + " Preview").AddComponent<MeshRenderer>();
+            controller.heatmapLayers.Add(layer);
+        }
     }
 
     /// <summary>The intercom: its voice handler with one playback speaker, the controller with its

@@ -598,9 +598,9 @@ public class AntarcticMapTests
     [Fact]
     public void HddReaderCopiesTheInsertedDriveThroughItsErrorToCollection()
     {
-        var manager = AntarcticPlayersTests.StartHost();
+        // In the start's level, whose heatmaps take the reader's heat.
+        LevelTests.LoadLevel();
         var go = new GameObject("HDD Reader");
-        HeatmapController heat = null;
         try
         {
             go.SetActive(false);
@@ -612,7 +612,6 @@ public class AntarcticMapTests
             reader.sfxCopyStarted = reader.sfxError = reader.sfxCopyingLoop = reader.sfxCopyCompleted = go.AddComponent<StudioEventEmitter>();
             reader.heatmapEntryPosition = go.transform;
             go.transform.position = new Vector3(3, 0, 4);
-            heat = CoreSystemsTests.Heatmaps(EHeatmapLayer.Heat);
             reader.heatmapIntensity_Error = 3f;
             reader.numberOfErrors = 1;
             typeof(ObjectiveHDDReader).GetField("<CopyDuration>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(reader, 2f);
@@ -626,7 +625,7 @@ public class AntarcticMapTests
             RunFrames(120);
             Assert.Equal(ObjectiveHDDReader.ECopyState.Error, reader.State);
             Assert.Equal(0.5f, reader.ProgressNormalized);
-            Assert.Equal(3f, heat.heatmapLayers[0].MaxIntensity);
+            Assert.Equal(3f, HeatmapManager.Instance.heatmapControllers[0].heatmapLayers[(int)EHeatmapLayer.Heat].MaxIntensity);
 
             // Confirmed, it copies on to the end; the copied drive is collected.
             reader.OnHDDFixInteraction(ObjectiveHDDReader.ECopyState.Error);
@@ -640,7 +639,8 @@ public class AntarcticMapTests
         }
         finally
         {
-            AntarcticPlayersTests.Stop(manager, go, heat.transform.parent.gameObject);
+            UnityEngine.Object.DestroyImmediate(go);
+            LevelTests.EndLevel();
         }
     }
 

@@ -160,7 +160,7 @@ public class LevelTests
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSave>.NativeClassPtr, "UnlockedLevel"), &level);
 
     /// <summary>Ends the boot and unloads the level, so that no later test finds its objects.</summary>
-    private static void EndLevel()
+    internal static void EndLevel()
     {
         CoreStartTests.EndBoot();
         SceneManager.RegisterScene("Empty", () => { });
@@ -168,7 +168,7 @@ public class LevelTests
     }
 
     /// <summary>Boots, hosts and starts the host's level, as the start's default run does.</summary>
-    private static void LoadLevel()
+    internal static void LoadLevel()
     {
         Start.Boot.Launch();
         EngineLoop.Run(2);
@@ -207,6 +207,30 @@ public class LevelTests
             NetworkClient.connection.rttStats.Value = 0.1;
             EngineLoop.Run(40);
             Assert.Equal("100ms", ping.pingText.text);
+        }
+        finally
+        {
+            EndLevel();
+        }
+    }
+
+    [Fact]
+    public void TheLevelsPlayerWalkingReadsItsVelocityAndCrawls()
+    {
+        LoadLevel();
+        try
+        {
+            // A step a frame: the prefab's estimator gives the velocity, so the player moves, and a
+            // walking player crawls.
+            var player = PlayerAntarctic.Local;
+            for (var i = 0; i < 30; i++)
+            {
+                player.transform.position += new Vector3(0.05f, 0f, 0f);
+                EngineLoop.RunFrame();
+            }
+            Assert.True(player.Velocity.magnitude > 0.5f);
+            Assert.True(player.AnimationHandler.IsMoving);
+            Assert.True(player.GetComponentInChildren<PlayerCrawlingDetector>().IsCrawling);
         }
         finally
         {
