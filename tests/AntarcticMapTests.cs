@@ -269,7 +269,7 @@ public class AntarcticMapTests
     [Fact]
     public void PrinterPrintsThroughItsJamsToCompletion()
     {
-        var manager = AntarcticPlayersTests.StartHost();
+        LevelTests.LoadLevel();
         static T Part<T>(string name) where T : Component => new GameObject(name).AddComponent<T>();
         var printer = Part<ObjectivePrinter>("Printer");
         try
@@ -288,7 +288,6 @@ public class AntarcticMapTests
             printer.printPagesParent = printer.transform;
             printer.heatmapEntryPosition = printer.transform;
             printer.transform.position = new Vector3(3, 0, 4);
-            var heat = CoreSystemsTests.Heatmaps(EHeatmapLayer.Heat);
             printer.sfxPrintStarted = printer.sfxPrinterInkError = printer.sfxPrinterJammed = printer.sfxPrintingCompleted = printer.sfxPrintPage = printer.gameObject.AddComponent<StudioEventEmitter>();
             printer.numberOfJams = 1;
             var states2 = new List<ObjectivePrinter.EPrintState>();
@@ -314,12 +313,12 @@ public class AntarcticMapTests
             Assert.True(printer.interactableCollect.gameObject.activeSelf);
             Assert.True(states[(int)ObjectivePrinter.EPrintState.Completed].activeSelf);
             // Its jam heated the level's heat layer where it stands.
-            Assert.Equal(printer.heatmapIntensity_Jam, heat.heatmapLayers[0].MaxIntensity);
-            UnityEngine.Object.DestroyImmediate(heat.transform.parent.gameObject);
+            Assert.Equal(printer.heatmapIntensity_Jam, HeatmapManager.Instance.heatmapControllers[0].heatmapLayers[(int)EHeatmapLayer.Heat].MaxIntensity);
         }
         finally
         {
-            AntarcticPlayersTests.Stop(manager, printer.gameObject);
+            UnityEngine.Object.DestroyImmediate(printer.gameObject);
+            LevelTests.EndLevel();
         }
     }
 
