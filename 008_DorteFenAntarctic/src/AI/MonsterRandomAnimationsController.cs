@@ -69,6 +69,7 @@ namespace DorteFen.Antarctic.AI
 
                 SetParameterValue(value);
                 StartCoroutine(ResetParameterValueCoroutine());
+                config.animationPlayed?.Invoke();
                 return;
             }
         }
