@@ -88,9 +88,15 @@ public class AmbientAudioController : MonoBehaviour
             {
                 // The offset is added after easing, so a change to it takes effect at once.
                 eventEmitter.EventInstance.setParameterByID(ambientParameterID, AmbientParameterValue + AmbientParameterValueOffset);
-                // Weather writes 5 and every other layer writes 1, and only the current layer's
-                // parameter is set. A previously chosen layer keeps whatever value it last
-                // received.
+                // Weather writes 5 and every other layer writes 1 for the current layer's
+                // parameter. The parameters of all other layers are set to 0.
+                for (int i = 0; i < ambientTypeParameterIDs.Length; i++)
+                {
+                    if (i != (int)AmbientTypeParameterValue)
+                    {
+                        eventEmitter.EventInstance.setParameterByID(ambientTypeParameterIDs[i], 0.0f);
+                    }
+                }
                 FMOD.RESULT typeValueResult = eventEmitter.EventInstance.setParameterByID(ambientTypeParameterIDs[(int)AmbientTypeParameterValue], AmbientTypeParameterValue == EFmodAmbientType.ambient_weather ? 5.0f : 1);
             }
         }
