@@ -13,11 +13,14 @@ namespace DorteFen.Antarctic.Audio
     {
         static public ValueTuple<string, float>[] parametersToReset;
 
+        static FmodGlobalParametersResetHandler subscribedInstance;
+
         void Start()
         {
-            // The array is static, so only the first instance to start subscribes; later instances
-            // return here and add no duplicate listener.
-            if (parametersToReset != null) return;
+            // Only one instance at a time subscribes; later instances return here while it lives
+            // and add no duplicate listener.
+            if (subscribedInstance != null) return;
+            subscribedInstance = this;
 
             parametersToReset = new ValueTuple<string, float>[]
             {
@@ -32,6 +35,7 @@ namespace DorteFen.Antarctic.Audio
         void OnDestroy()
         {
             UnityEngine.SceneManagement.SceneManager.activeSceneChanged -= ActiveSceneChangedListener;
+            if (ReferenceEquals(subscribedInstance, this)) subscribedInstance = null;
         }
 
         void ActiveSceneChangedListener(Scene previousScene, Scene newScene)
