@@ -66,12 +66,17 @@ public class InteractionAnimationStartPosition : Il2CppSystem.Object
 		// This throws early if the wrapper no longer has a native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val3;
+		IntPtr overridePositionPtr = IL2CPP.Il2CppObjectBaseToPtr(overridePosition);
+		if (overridePositionPtr == IntPtr.Zero)
+		{
+			overridePositionPtr = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<global::UnityEngine.Vector3>>.NativeClassPtr);
+		}
 		// The native invoke takes an array of argument pointers. The Transform goes in as an
 		// object pointer, and the nullable Vector3 goes in as a pointer to its unboxed data.
 		IntPtr* span = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(interactionSender),
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overridePosition))
+			IL2CPP.il2cpp_object_unbox(overridePositionPtr)
 		};
 		// Native exceptions come back through the out pointer rather than being thrown. They must
 		// be raised before the result is used.
