@@ -169,8 +169,8 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
 
         void UpdateCurrentValueMesh()
         {
-            propertyBlock.SetFloat(rendererFrequencyParameterID, currentValueFrequency);
-            propertyBlock.SetFloat(rendererAmplitudeParameterID, currentValueAmplitude);
+            propertyBlock.SetFloat(rendererFrequencyParameterID, interpolationValueFrequency);
+            propertyBlock.SetFloat(rendererAmplitudeParameterID, interpolationValueAmplitude);
             propertyBlock.SetFloat(rendererNoiseOffsetParameterID, noiseOffsetValue);
 
             currentWaveRenderer.SetPropertyBlock(propertyBlock);
