@@ -12,7 +12,7 @@ namespace DorteFen.Antarctic.Map.Animations;
 /// Inspector-configured staging for the intro: helicopter arrival, players roping down one after
 /// another, then departure. Only field declarations are shown here.
 /// </summary>
-public class IntroHelicopterController : MonoBehaviour
+public partial class IntroHelicopterController : MonoBehaviour
 {
     public const int ANIM_STATE_DEFAULT = 0;
     public const int ANIM_STATE_START = 2;
