@@ -113,9 +113,9 @@ public partial class MapItemsSpawningController : UnityEngine.MonoBehaviour
             var numberOfSpawnedInElevator = item.RequiredSpawnCount > 0
                 ? item.GetNumberOfSpawned(EMapZoneTypeFlag.Default)
                 : 0;
-            // One row per network connection, and row j reads zone bit 1 << j and zoneConfigs[j].
-            // That needs at least as many zone configs as connections.
-            for (var j = 0; j < NetworkServer.connections.Count; j++)
+            // One row per zone config, and row j reads zone bit 1 << j and zoneConfigs[j].
+            // The row count follows zoneConfigs, so every index stays within it.
+            for (var j = 0; j < item.zoneConfigs.Length; j++)
             {
                 // j = 0 gives the first zone type's flag, j = 2 the third's.
                 var zonesFlag = new EMapZoneTypeFlag((EMapZoneType) j);
