@@ -66,6 +66,10 @@ public static class Mathf
         return output;
     }
 
+    /// <summary>SmoothDamp towards the target taken the short way round the circle.</summary>
+    public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime) =>
+        SmoothDamp(current, current + DeltaAngle(current, target), ref currentVelocity, smoothTime);
+
     public static float Repeat(float t, float length) => Clamp(t - MathF.Floor(t / length) * length, 0f, length);
 
     public static int RoundToInt(float f) => (int)MathF.Round(f, MidpointRounding.ToEven);

@@ -51,13 +51,13 @@ namespace DorteFen.Antarctic.Players.Misc
 
         private void Update()
         {
-            // SmoothDamp on Euler components can take the long way around when an angle wraps, for
-            // example 350 to 10 goes back through 180 instead of stepping 20.
-            this.lightSource.transform.localEulerAngles = Vector3.SmoothDamp(
-                this.lightSource.transform.localEulerAngles,
-                this.defaultLightLocalEuler,
-                ref dampingVelocity,
-                0.15f);
+            // SmoothDampAngle on each Euler component takes the short way around when an angle
+            // wraps, for example 350 to 10 steps 20 instead of going back through 180.
+            var currentEuler = this.lightSource.transform.localEulerAngles;
+            this.lightSource.transform.localEulerAngles = new Vector3(
+                Mathf.SmoothDampAngle(currentEuler.x, this.defaultLightLocalEuler.x, ref dampingVelocity.x, 0.15f),
+                Mathf.SmoothDampAngle(currentEuler.y, this.defaultLightLocalEuler.y, ref dampingVelocity.y, 0.15f),
+                Mathf.SmoothDampAngle(currentEuler.z, this.defaultLightLocalEuler.z, ref dampingVelocity.z, 0.15f));
         }
 
         private void OnDestroy()
