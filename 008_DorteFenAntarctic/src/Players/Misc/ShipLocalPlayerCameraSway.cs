@@ -34,7 +34,7 @@ namespace DorteFen.Antarctic.Players.Misc
             // Smoothing weight for the lerp; at 60 fps with swaySpeed 6, timeD is 0.9, keeping 90%
             // of the old tilt.
             float timeD = 1 - (Time.deltaTime * swaySpeed);
-            float targetTilt = roll * tiltAmount;
+            float targetTilt = Mathf.DeltaAngle(0f, roll) * tiltAmount;
 
             Vector3 conversionScale = (Vector3.one - worldSwayAxis).normalized;
             float convertedTilt = (Quaternion.Euler(transform.eulerAngles - Vector3.forward * targetTilt) * conversionScale).z;
