@@ -128,11 +128,11 @@ public partial class PlayerAntarctic : Player
         if (ShouldIgnoreBodyFlahlightInput())
             return;
 
-        if (bodyLightActiveInput != IsBodyLightActive)
+        if (!ShouldForceBodyFlahlightOff() && bodyLightActiveInput != IsBodyLightActive)
             CmdSetBodyLightActive(bodyLightActiveInput);
 
-        // This runs after the input check, so a forced-off condition overrides input that just
-        // asked for the light on. Each frame it sets the light off if input turned it back on.
+        // A forced-off condition skips the input check above and turns the light off while it
+        // is still on.
         if (ShouldForceBodyFlahlightOff() && IsBodyLightActive)
             CmdSetBodyLightActive(!IsBodyLightActive);
     }
