@@ -105,9 +105,8 @@ namespace DorteFen.Antarctic.Players
         /// <returns>The coroutine movement</returns>
         public IEnumerator MovePlayerToGroundPositionCoroutine(Player player)
         {
-            // Target is the local origin horizontally, but the Y is this component's world height
-            // used as a local value.
-            Vector3 destination = new(0f, transform.position.y, 0f);
+            // Target is the local origin, which is the player's ground position.
+            Vector3 destination = new(0f, 0f, 0f);
             // Ends only when the local position equals the destination exactly; the snap below
             // guarantees that happens instead of the lerp approaching it forever.
             while (player.transform.localPosition != destination)
