@@ -294,6 +294,13 @@ public class LevelTests
             EngineLoop.Run(30);
             Assert.False(menu.IsActive);
             Assert.Equal(menu.tweenConfigs[0].hideUIPosX, panel.anchoredPosition.x, 3);
+            // Closed while it still slides in, it slides out.
+            Start.Clicks.Click("menu");
+            EngineLoop.Run(2);
+            Start.Clicks.Click("menu");
+            EngineLoop.Run(30);
+            Assert.False(menu.IsActive);
+            Assert.Equal(menu.tweenConfigs[0].hideUIPosX, panel.anchoredPosition.x, 3);
             Assert.NotNull(VignetteController.instance.vignette);
         }
         finally

@@ -118,9 +118,9 @@ public class UIObjectInGameMenu : UIObject {
     protected override void SetActiveLogic(bool isActive) {
         this.isActive = isActive;
 
-        // Looks up the sequence running in the opposite direction. While it is still active and
+        // Looks up the sequence running in the same direction. While it is still active and
         // playing, no new sequence is started.
-        Sequence? activePlayingSequence = isActive ? hideAnimationSequence : showAnimationSequence;
+        Sequence? activePlayingSequence = isActive ? showAnimationSequence : hideAnimationSequence;
 
         // Runs before the early return so the audio effect always follows the new state, even when
         // the animation is skipped.
@@ -165,7 +165,7 @@ public class UIObjectInGameMenu : UIObject {
     }
 
     private Sequence CreateSequence(bool active) {
-        Sequence sequence = DOTween.Sequence();
+        Sequence sequence = DOTween.Sequence().SetUpdate(true);
 
         foreach (TweenConfig tweenConfig in tweenConfigs) {
             // clamp the duration, preventing Infinity-loop
