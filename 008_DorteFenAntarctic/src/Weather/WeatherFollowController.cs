@@ -216,16 +216,23 @@ public class WeatherFollowController : NetworkBehaviour
 			return;
 		}
 
-		ApplyFollowTarget(
-			localPlayer,
-			playerFollowTargets[localPlayer].target.GetComponent<ISyncable>());
+		var storedTarget = playerFollowTargets[localPlayer].target;
+		var storedSyncable = storedTarget.GetComponent<ISyncable>();
+		if (storedSyncable != null)
+		{
+			ApplyFollowTarget(localPlayer, storedSyncable);
+		}
+		else
+		{
+			ApplyFollowTarget(localPlayer, storedTarget.GetComponent<NetworkBehaviour>());
+		}
     }
 
-    [Command]
-	private void CmdSetPlayerFollowTarget(Player player, NetworkBehaviour followTarget, UInt128 syncableId) 
+    [Command(requiresAuthority = false)]
+	private void CmdSetPlayerFollowTarget(Player player, NetworkBehaviour followTarget, UInt128 syncableId, NetworkConnectionToClient? sender = null) 
     {
 		//The follow target always belongs to the player of the sending connection
-		var senderIdentity = connectionToClient != null ? connectionToClient.identity : null;
+		var senderIdentity = sender != null ? sender.identity : null;
 		var senderPlayer = senderIdentity != null ? senderIdentity.GetComponent<Player>() : null;
 		if (senderPlayer == null) 
         {
