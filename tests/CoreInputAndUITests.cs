@@ -124,7 +124,9 @@ public class CoreInputAndUITests
 
         // The next session builds its actions afresh; the rebind button loads the saved override.
         var nextJump = GameAction("Game", "Jump", a => a.AddBinding("<Keyboard>/space"));
-        RebindButton(nextJump, new List<string>());
+        var nextShown = new List<string>();
+        RebindButton(nextJump, nextShown);
+        Assert.Equal("Enter", nextShown.Last());
         Assert.Equal("/Keyboard/enter", nextJump.bindings[0].effectivePath);
         Assert.Equal("<Keyboard>/space", nextJump.bindings[0].path);
     }

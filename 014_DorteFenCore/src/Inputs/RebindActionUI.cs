@@ -129,7 +129,7 @@ namespace DorteFen.Core.Inputs
 		// (expanded from Rebinding UI code sample)
 		private void SaveRebind()
 		{
-			if (inputAction != null)
+			if (inputAction != null && m_Action != null)
 			{
 				// Saves overrides for the whole action map, not only this action, keyed by the
 				// action reference's name.
@@ -164,19 +164,19 @@ namespace DorteFen.Core.Inputs
 
 			if(Application.isPlaying)
 			{
-				// This method is also called on disabling gameObjects
-				// during rebinds; ignore those
-				if (OngoingRebind == null)
-					UpdateBindingDisplay();
-
 	            // Re-apply any saved overrides for all bindings on given action map.
-	            if (inputAction != null && PlayerPrefs.HasKey(m_Action.name))
+	            if (inputAction != null && m_Action != null && PlayerPrefs.HasKey(m_Action.name))
 	            {
 		            // Overrides are stored under the action reference's name and hold the whole
 		            // action map, so loading replaces overrides for every action in that map.
 		            var rebinds = PlayerPrefs.GetString(m_Action.name);
 		            inputAction.actionMap.LoadBindingOverridesFromJson(rebinds);
 	            }
+
+				// This method is also called on disabling gameObjects
+				// during rebinds; ignore those
+				if (OngoingRebind == null)
+					UpdateBindingDisplay();
 
 				// Only subscribed while playing, so the display refreshes whenever settings apply
 				// overrides; removal in OnDisable is harmless if never added.
@@ -225,7 +225,7 @@ namespace DorteFen.Core.Inputs
                     else if (!bindings.Value[i].isPartOfComposite)
                     {
 						// If no alt binding is found, use primary binding (index > 0).
-						return bindings.Value[i + 1].id.ToString();
+						return bindings.Value[Math.Min(i + 1, bindings.Value.Count - 1)].id.ToString();
 					}
 				}
 			}
