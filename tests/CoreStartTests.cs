@@ -237,6 +237,17 @@ public class CoreStartTests
             // Under another type, or unknown, nothing is found.
             Assert.False(SyncableManager.TryGetObject(ids[1], out Camera _));
             Assert.False(SyncableManager.TryGetObject(default(global::UInt128), out Syncable _));
+
+            // A door at the level's eleventh place and one at door A's second place have their
+            // own IDs, though their places and their parents' places read alike end to end.
+            for (var place = 2; place < 10; place++)
+                new GameObject("Crate").transform.SetParent(level.transform);
+            var farDoor = new GameObject("Far Door");
+            farDoor.transform.SetParent(level.transform);
+            new GameObject("Hinge").transform.SetParent(doors[0].transform);
+            var innerDoor = new GameObject("Inner Door");
+            innerDoor.transform.SetParent(doors[0].transform);
+            Assert.NotEqual(SyncableManager.GetSyncableID(farDoor.AddComponent<Syncable>()), SyncableManager.GetSyncableID(innerDoor.AddComponent<Syncable>()));
         }
         finally
         {

@@ -56,7 +56,7 @@ namespace DorteFen.Core.Network
             (syncable as UnityEngine.Component).gameObject.GetComponentsInParent(false, componentsBuffer);
             // componentsBuffer[0] is the syncable's own component, since GetComponentsInParent
             // starts at the object itself.
-            string hierarchyIndexString = GetHierarchyIndex(componentsBuffer[0].transform).ToString();
+            string hierarchyIndexString = GetHierarchyPath(componentsBuffer[0].transform);
             Type type = componentsBuffer[0].GetType();
             for (int index = 1; index < componentsBuffer.Count; index++)
             {
@@ -64,39 +64,25 @@ namespace DorteFen.Core.Network
                 // one type shapes the ID.
                 if (type.IsAssignableFrom(componentsBuffer[index].GetType()))
                 {
-                    // Indices are joined with no separator, so 1 then 23 and 12 then 3 both give
-                    // "123".
-                    hierarchyIndexString += GetHierarchyIndex(componentsBuffer[index].transform).ToString();
+                    // Paths are joined with a separator, so each sequence gives a distinct string.
+                    hierarchyIndexString += "|" + GetHierarchyPath(componentsBuffer[index].transform);
                 }
             }
 
             // Send full syncableID
             return GenerateUInt128FromID(hierarchyIndexString);
         }
-        /// <summary>
-        /// Sums sibling indices of the transform and all parents; e.g. index 2 under parents at 1
-        /// and 0 gives 3, so different paths can share a value.
-        /// </summary>
-        private static int GetHierarchyIndex(Transform transform)
+        /// <summary> Builds the sibling index path from the root down to the transform. </summary>
+        private static string GetHierarchyPath(Transform transform)
         {
-            // Clear buffer
             parentsBuffer.Clear();
-
-            // Get parents
             transform.GetParents(parentsBuffer);
-
-            // Get child index
-            int hierarchyIndex = transform.GetSiblingIndex();
-
-            // Go through parents list backwards
+            string path = string.Empty;
             for (int index = parentsBuffer.Count - 1; index >= 0; index--)
             {
-                // Add parent's sibling index to hierarchy index
-                hierarchyIndex += parentsBuffer[index].GetSiblingIndex();
+                path += parentsBuffer[index].GetSiblingIndex().ToString() + "/";
             }
-
-            // Return hierarchy index
-            return hierarchyIndex;
+            return path + transform.GetSiblingIndex().ToString();
         }
     }
 }
