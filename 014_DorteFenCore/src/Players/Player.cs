@@ -320,14 +320,16 @@ namespace DorteFen.Core.Players
             LoadLocalPlayerData();
 
             syncTimer += Time.fixedDeltaTime;
+            interpolationTimer += Time.fixedDeltaTime;
             pauseInterpolationTimer += Time.fixedDeltaTime;
 
             if (!isLocalPlayer) return;
-            if (syncTimer < playerSyncInterval) return;
 
             // Assign sync values (even the server doesn't get interpolated!!!),
             // so that we stay in sync with visual values.
             Velocity = velocityEstimator.GetVelocityEstimate();
+
+            if (syncTimer < playerSyncInterval) return;
 
             // If the server exists, send it to him. If not, just accept the sync yourself.
             if (NetworkClient.active)
