@@ -39,7 +39,7 @@ namespace DorteFen.Core.Players
         /// ReviveTarget is set.
         /// </summary>
         public bool IsRevivingPlayer => OngoingReviveProcess != null;
-        public bool IsBeingRevived => ReviveTarget != null;
+        public bool IsBeingRevived => RevivedBy != null;
         public bool IsBleedingOut { get; private set; } = false;
 
         public virtual IPlayerComponent.EComponentType ComponentType => IPlayerComponent.EComponentType.Health;
