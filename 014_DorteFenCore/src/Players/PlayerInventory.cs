@@ -231,7 +231,10 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
         return false;
     }
 
-    public void SetHandItem(InventoryItem item) => SetItemAtIndex(SelectedItemIndex, item);
+    public void SetHandItem(InventoryItem item)
+    {
+        if (IsItemIndexValid(SelectedItemIndex)) SetItemAtIndex(SelectedItemIndex, item);
+    }
 
     private void SetItemAtIndex(int index, InventoryItem item, Vector3? dropPositionOverride = null)
     {
