@@ -62,9 +62,8 @@ public class MapEditorPlayer : NetworkBehaviour
 
     public override void OnStartClient()
     {
-        if (!isLocalPlayer) return; //Make sure only this client gets his own instance
-
-        Local = this; //Set our local instance
+        if (isLocalPlayer) //Make sure only this client gets his own instance
+            Local = this; //Set our local instance
         // The hook does not fire for the value received at spawn, so the initial state is applied
         // here by hand.
         SetActiveLogic(isActive); //Update logic
