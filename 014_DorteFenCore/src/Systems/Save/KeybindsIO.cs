@@ -37,7 +37,7 @@ namespace DorteFen.Core.Systems.Save
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Filename, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Filename), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 // A native exception comes back through the out pointer, not as a throw, and is
                 // rethrown here as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
