@@ -230,7 +230,8 @@ public class CoreInputAndUITests
         Assert.InRange(ui.Alpha, 0.01f, 0.99f);
         EngineLoop.Run(40);
         Assert.Equal(1f, ui.Alpha);
-        Assert.False(ui.fadeImage.gameObject.activeSelf);
+        // Faded out, the image stays up and covers the screen.
+        Assert.True(ui.fadeImage.gameObject.activeSelf);
     }
 
     [Fact]

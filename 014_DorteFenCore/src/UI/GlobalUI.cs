@@ -31,7 +31,7 @@ namespace DorteFen.Core.UI
 		}
 
 		public Tween Fade(float a, float b, float duration) {
-			// A finished fade leaves the image inactive, so it must be re-enabled before any new
+			// A finished fade to transparent leaves the image inactive, so it must be re-enabled before any new
 			// fade can show.
 			fadeImage.gameObject.SetActive(true);
 
@@ -44,7 +44,7 @@ namespace DorteFen.Core.UI
 			fadeImageTween = fadeImage.DOFade(b, duration)
 				.SetEase(fadeEase)
 				.OnComplete(() => {
-					fadeImage.gameObject.SetActive(false);
+					if (b <= 0f) fadeImage.gameObject.SetActive(false);
 				});
 
 			return fadeImageTween;
