@@ -44,6 +44,9 @@ namespace DorteFen.Core.UI.InGame
         /// <param name="clipLength">Length of the spoken audio clip in seconds.</param>
         public void Show(IEnumerable<Subtitle> subtitles, float clipLength)
         {
+            if (this.subtitleCoroutine != null)
+                this.StopCoroutine(this.subtitleCoroutine);
+            this.gameObject.SetActive(true);
             this.subtitleCoroutine = this.StartCoroutine(SubtitleCoroutine(subtitles, clipLength));
         }
 
