@@ -73,6 +73,8 @@ public class InputHintUIObject : MonoBehaviour
             }
             
             inputGlyphImage.sprite = null;
+            inputText.enabled = true;
+            inputGlyphImage.enabled = false;
             inputGlyphImage.color = new Color(0, 0, 0, 0);
             return;
         }
