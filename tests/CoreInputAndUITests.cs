@@ -68,6 +68,9 @@ public class CoreInputAndUITests
             Assert.True(menu.HostPanelUIController.gameObject.activeSelf);
             // The host panel and the server list share a group: showing one hides the other.
             Assert.False(menu.ServerListUIController.gameObject.activeSelf);
+            menu.playOnlineButton.onClick.Invoke();
+            Assert.True(menu.ServerListUIController.gameObject.activeSelf);
+            Assert.False(menu.HostPanelUIController.gameObject.activeSelf);
             menu.discordButton.onClick.Invoke();
             Assert.Contains("OpenURL: " + menu.discordUrl, logged);
             menu.quitButton.onClick.Invoke();

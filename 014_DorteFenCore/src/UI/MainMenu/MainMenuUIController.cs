@@ -90,6 +90,7 @@ namespace DorteFen.Core.UI.MainMenu {
         {
             SetMainButtonsVisible(false);
             mainButtonsHideAnimationHandler.OnHover(playOnlineButton);
+            ServerListUIController.Show();
         }
 
         private void HostButtonClickedListener()
