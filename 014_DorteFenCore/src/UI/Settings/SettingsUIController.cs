@@ -137,17 +137,18 @@ public partial class SettingsUIController : UIObject
             .Select(r => r.width + " x " + r.height + " " + Mathf.Round((float)r.refreshRateRatio.value) + "Hz")
             .ToList());
 
-        var currentResolutionIndex = 0;
+        var currentResolutionIndex = -1;
 
-        // The last exact match on width, height and refresh rate wins. If nothing matches, index 0
-        // (the first entry of Screen.resolutions) is applied.
+        // The last exact match on width, height and refresh rate wins. If nothing matches, the
+        // current screen size is left as it is.
         for (var i = 0; i < screenResolutions.Count; i++)
             if (screenResolutions[i].width == cachedResolution.width &&
                 screenResolutions[i].height == cachedResolution.height &&
                 screenResolutions[i].refreshRateRatio.value == cachedResolution.refreshRateRatio.value)
                 currentResolutionIndex = i;
 
-        SetResolution(currentResolutionIndex);
+        if (currentResolutionIndex >= 0)
+            SetResolution(currentResolutionIndex);
 
         // One frame is yielded after the resolution is applied.
         yield return null;
