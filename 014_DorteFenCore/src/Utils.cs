@@ -221,7 +221,7 @@ namespace DorteFen.Core
             Vector3 d = startPosition;
             Vector3 y = targetPosition;
             Vector3 v_0 = (((y - d) * t) + s*tau*Vector3.up) / (1 - Mathf.Pow(Mathf.Exp(1), -tau * t));
-            groundedDistance = (-1 / linearDragCoefficient) * (v_0.x * (Mathf.Pow(Mathf.Exp(1), -tau * linearDragCoefficient) - 1) + d.x);
+            groundedDistance = d.x + (-1 / linearDragCoefficient) * (v_0.x * (Mathf.Pow(Mathf.Exp(1), -tau * linearDragCoefficient) - 1));
 
             return v_0;
         }
@@ -246,6 +246,11 @@ namespace DorteFen.Core
             Vector3 v0 = initialVelocity;
             float t = time;
             Vector3 d = startPosition;
+
+            if (k == 0)
+            {
+                return d + v0 * t;
+            }
 
             return d + (-1 / k) * (v0 * (Mathf.Pow(Mathf.Exp(1), -t * k) - 1));
         }
