@@ -65,15 +65,12 @@ namespace DorteFen.Core.VR.Interactions.Drag {
                 return base.ShouldCancelInteraction();
             }
             
-            // GetDragDelta updates lastHandPosition as a side effect, so calling it here consumes
-            // this frame's hand motion; a zero delta means the hand did not move since the last
-            // call.
-            bool stillHovering = GetDragDelta().magnitude > 0;
+            // GetDragDelta updates lastHandPosition as a side effect, so it is not called here;
+            // the hand motion is left for the drag itself.
             var pressedDrag = dragHandle.holdUse.action.IsPressed();
 
-            // In VR the drag ends when the grip is released, the hand stops moving, or no
-            // draggable is held.
-            return !pressedDrag || !stillHovering || currentDraggable == null;
+            // In VR the drag ends when the grip is released or no draggable is held.
+            return !pressedDrag || currentDraggable == null;
         }
         
         public bool ShouldDetachFromHand(VRPlayerDraggable draggable) {
