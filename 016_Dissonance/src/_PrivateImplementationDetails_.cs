@@ -41,7 +41,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Stands for the native nested type of 24 bytes. No managed fields are declared, so its
     /// contents are only reachable as raw memory.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 24)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -56,7 +56,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Stands for the native nested type of 9523 bytes, with no managed fields declared.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 9523)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=9523")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -69,7 +69,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Stands for the native nested type of 13237 bytes, with no managed fields declared.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 13237)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=13237")]
     public struct ValueTypeNPrivateSealed2
     {
