@@ -182,30 +182,30 @@ namespace Newtonsoft.Json.UnityConverters
         /// <summary>
         /// GetAsTypeOrDefault is generic, so each closed TInner needs its own instantiated method
         /// handle. The handle is resolved once, when this nested class's static initializer runs.
-        /// It binds the method's type argument to TInner.
+        /// It binds the method's type argument to T.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_GetAsTypeOrDefault_Public_T_Int32_0
+        private sealed class MethodInfoStoreGeneric_GetAsTypeOrDefault_Public_T_Int32_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(
                     IL2CPP.il2cpp_method_get_object(ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_0, Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr))
                 .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                 {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInner>.NativeClassPtr))
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                 }))));
         }
 
         /// <summary>
         /// Same as above for the overload that also takes a T argument.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_GetAsTypeOrDefault_Public_T_Int32_T_0
+        private sealed class MethodInfoStoreGeneric_GetAsTypeOrDefault_Public_T_Int32_T_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(
                     IL2CPP.il2cpp_method_get_object(ValuesArray<TInner>.NativeMethodInfoPtr_GetAsTypeOrDefault_Public_T_Int32_T_0, Il2CppClassPointerStore<ValuesArray<TInner>>.NativeClassPtr))
                 .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                 {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInner>.NativeClassPtr))
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                 }))));
         }
     }
