@@ -51,10 +51,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// These structs carry no managed fields; they exist only so the native nested type with the
-	/// matching size name can be resolved.
+	/// These structs carry no managed fields; they reserve the size named by the native nested type
+	/// and let that type be resolved.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 73)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=73")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -64,7 +64,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 150)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=150")]
 	public struct ValueTypeNPrivateSealed1
 	{
