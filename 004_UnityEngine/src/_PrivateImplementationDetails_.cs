@@ -13,7 +13,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque fixed-size blob types backing static data tables; they declare no managed fields, so
     /// their contents are never read here.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 241)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=241")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -25,7 +25,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 297)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=297")]
     public struct ValueTypeNPrivateSealed1
     {

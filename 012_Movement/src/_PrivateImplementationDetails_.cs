@@ -18,7 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// runtime.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1281")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1281)]
 	public struct ValueTypeNPrivateSealed0
 	{
 		static ValueTypeNPrivateSealed0()
@@ -30,7 +30,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2514")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 2514)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

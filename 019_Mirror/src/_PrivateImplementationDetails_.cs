@@ -64,7 +64,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// These structs have no managed fields and only stand for the native type and its byte size;
     /// the size appears in the native name.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2776)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2776")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -76,7 +76,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 4762)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=4762")]
     public struct ValueTypeNPrivateSealed1
     {
