@@ -38,6 +38,8 @@ public static class Mathf
         return delta > 180f ? delta - 360f : delta;
     }
 
+    public static float LerpAngle(float a, float b, float t) => a + DeltaAngle(a, b) * Clamp01(t);
+
     public static bool Approximately(float a, float b) =>
         Math.Abs(b - a) < Max(1E-06f * Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8f);
 

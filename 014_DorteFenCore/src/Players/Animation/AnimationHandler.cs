@@ -339,11 +339,13 @@ public partial class AnimationHandler : MonoBehaviour, IBodyChangeListener
         // input-driven angles.
         if (!player.isLocalPlayer)
         {
-            // Lerping Euler angles component-wise does not wrap at 360, so a jump from 359 to 1
-            // sweeps the long way around.
-            player.eulerAngles = Vector3.Lerp(player.eulerAngles, SyncData.EulerAngles,
-                Time.deltaTime * interpolationSpeed);
-            currentBodyEulerY = Mathf.Lerp(currentBodyEulerY, SyncData.YDirection,
+            // Each Euler angle is lerped the short way around, so a jump from 359 to 1 steps 2
+            // degrees.
+            player.eulerAngles = new Vector3(
+                Mathf.LerpAngle(player.eulerAngles.x, SyncData.EulerAngles.x, Time.deltaTime * interpolationSpeed),
+                Mathf.LerpAngle(player.eulerAngles.y, SyncData.EulerAngles.y, Time.deltaTime * interpolationSpeed),
+                Mathf.LerpAngle(player.eulerAngles.z, SyncData.EulerAngles.z, Time.deltaTime * interpolationSpeed));
+            currentBodyEulerY = Mathf.LerpAngle(currentBodyEulerY, SyncData.YDirection,
                 Time.deltaTime * interpolationSpeed);
         }
     }
