@@ -366,7 +366,7 @@ public class CoreAITests
             EngineLoop.Run(50);
             Assert.False(obstacle.IsOpened);
             // Once in place for the interaction's time, the monster plays its animation and the
-            // obstacle opens; the interaction lasts until the animation has played (P7).
+            // obstacle opens; the interaction lasts until the animation has played.
             EngineLoop.Run(15);
             Assert.InRange(Vector3.Distance(controller.transform.position, pose.position), 0f, 0.01f);
             Assert.True(obstacle.IsOpened);

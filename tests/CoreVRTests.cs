@@ -165,7 +165,7 @@ public class CoreVRTests
             remotePlayer.gameObject.SetActive(true);
             NetworkServer.Spawn(remotePlayer.gameObject);
             var body = remotePlayer.GetComponentInChildren<VRPlayerPrefab>();
-            // The body changes again: its modules replace the ones it had (S12).
+            // The body changes again: its modules replace the ones it had.
             remote.OnBodyChanged(remotePlayer, remotePlayer.CurrentBody, body);
             Assert.Same(body.GetComponentInChildren<VRPlayerSyncTransform>(), Assert.Single(remote.syncComponentsRemote));
 
