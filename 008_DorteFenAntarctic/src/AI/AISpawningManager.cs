@@ -25,25 +25,25 @@ public class AISpawningManager : NetworkBehaviour
     public override void OnStartServer()
     {
         base.OnStartServer();
-        List<MonsterConfigWithWeight> list = new List<MonsterConfigWithWeight>(monsters);
-        List<MonsterConfigWithWeight> list2 = list.Where((MonsterConfigWithWeight x) => x.Value.monsterPrefab.spawningPropertyType == AntarcticLevelMonsterSpawningPropertyType.GivenInitially).ToList();
+        List<MonsterConfigWithWeight> monsterPool = new List<MonsterConfigWithWeight>(monsters);
+        List<MonsterConfigWithWeight> givenInitiallyMonsters = monsterPool.Where((MonsterConfigWithWeight x) => x.Value.monsterPrefab.spawningPropertyType == AntarcticLevelMonsterSpawningPropertyType.GivenInitially).ToList();
         // PlayerPrefs.GetInt returns 0 for a missing key, so this branch runs until the key has
         // been saved on this machine.
         if (PlayerPrefs.GetInt(SPAWN_PREF_KEY) == 0)
         {
-            if (list2.Count > 0)
+            if (givenInitiallyMonsters.Count > 0)
             {
-                foreach (MonsterConfigWithWeight item in list2)
+                foreach (MonsterConfigWithWeight givenInitiallyMonster in givenInitiallyMonsters)
                 {
                     // The first-game pool leaves out GivenInitially monsters, so they are only
                     // picked in later games.
-                    list.Remove(item);
+                    monsterPool.Remove(givenInitiallyMonster);
                 }
             }
             // Five picks are made from the same pool, each with its own staggered spawn delay.
             for (int i = 0; i < 5; i++)
             {
-                MonsterConfig monsterConfig = HandleInitialUniqueMonstersSpawning(list);
+                MonsterConfig monsterConfig = HandleInitialUniqueMonstersSpawning(monsterPool);
                 // With i = 0 the delay is always 7 s. With i = 4 it falls between 7 + 4*5.5 = 29 s
                 // and 7 + 4*10 = 47 s.
                 StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig, 7f + (float)i * UnityEngine.Random.Range(5.5f, 10f)));
@@ -55,18 +55,17 @@ public class AISpawningManager : NetworkBehaviour
         }
         // In later games only one GivenInitially monster is spawned. If none is configured,
         // nothing is spawned.
-        if (list2.Count() > 0)
+        if (givenInitiallyMonsters.Count() > 0)
         {
-            MonsterConfig monsterConfig2 = HandleInitialUniqueMonstersSpawning(list2);
-            StartCoroutine(ServerSpawnMonsterCoroutine(monsterConfig2, 7f));
+            MonsterConfig initialMonsterConfig = HandleInitialUniqueMonstersSpawning(givenInitiallyMonsters);
+            StartCoroutine(ServerSpawnMonsterCoroutine(initialMonsterConfig, 7f));
         }
     }
 
     [ServerCallback]
     private MonsterConfig HandleInitialUniqueMonstersSpawning(List<MonsterConfigWithWeight> monsterConfigs)
     {
-        MonsterConfigWithWeight monsterConfigWithWeight = new WeightedRandom(new System.Random()).PickRandom(monsterConfigs);
-        return monsterConfigWithWeight.Value;
+        return new WeightedRandom(new System.Random()).PickRandom(monsterConfigs).Value;
     }
 
     [ServerCallback]
@@ -86,37 +85,37 @@ public class AISpawningManager : NetworkBehaviour
     [ServerCallback]
     private Transform GetSpawnpoint()
     {
-        List<Transform> list = new List<Transform>(spawnpoints);
-        List<Transform> list2 = new List<Transform>();
-        foreach (Transform val in list)
+        List<Transform> candidates = new List<Transform>(spawnpoints);
+        List<Transform> spawnpointsNearPlayers = new List<Transform>();
+        foreach (Transform spawnpoint in candidates)
         {
-            bool flag = false;
-            ICollection<Player> values = Player.AllPlayers;
-            if (values is not null)
+            bool isNearPlayer = false;
+            ICollection<Player> players = Player.AllPlayers;
+            if (players is not null)
             {
-                foreach (Player item in values)
+                foreach (Player player in players)
                 {
                     // A spawnpoint within 15 units of any player is excluded.
-                    if (item is not null && Vector3.Distance(val.position, item.transform.position) < 15f)
+                    if (player is not null && Vector3.Distance(spawnpoint.position, player.transform.position) < 15f)
                     {
-                        flag = true;
+                        isNearPlayer = true;
                     }
                 }
             }
-            if (flag)
+            if (isNearPlayer)
             {
-                list2.Add(val);
+                spawnpointsNearPlayers.Add(spawnpoint);
             }
         }
-        foreach (Transform item2 in list2)
+        foreach (Transform spawnpointNearPlayer in spawnpointsNearPlayers)
         {
-            list.Remove(item2);
+            candidates.Remove(spawnpointNearPlayer);
         }
         // The int overload of Random.Range excludes the maximum, so any remaining index can be
         // picked. At least one spawnpoint must be 15 units or more from every player, or the list
         // is empty here.
-        int index = UnityEngine.Random.Range(0, list.Count);
-        return list[index];
+        int index = UnityEngine.Random.Range(0, candidates.Count);
+        return candidates[index];
     }
 
     [ServerCallback]
