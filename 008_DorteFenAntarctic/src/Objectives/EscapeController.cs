@@ -124,8 +124,8 @@ public partial class EscapeController : MonoBehaviour
         // Returns true only when the player is no longer in PlayerAntarctic.Players.
         if (!PlayerAntarctic.Players.Contains(player))
         {
-            EscapeCameraAnimation item;
-            bool flag = TryGetEscapeCameraAnimation(EEscapeType.Fail, out item);
+            EscapeCameraAnimation failAnimation;
+            bool hasFailAnimation = TryGetEscapeCameraAnimation(EEscapeType.Fail, out failAnimation);
             return true;
         }
         return false;
@@ -156,16 +156,16 @@ public partial class EscapeController : MonoBehaviour
 
     private void ServerTryToCompleteTheLevel()
     {
-        bool flag = DidAllPlayerEscape(out var remainingPlayers, out var neverLoadedPlayers);
+        bool allPlayersEscaped = DidAllPlayerEscape(out var remainingPlayers, out var neverLoadedPlayers);
         // True only when the escaped, never-loaded and remaining sets share no player and no
         // current player falls outside all three. For example, 2 escaped, 1 never loaded and 1
         // remaining give 4 distinct players against a sum of 4; a player listed twice makes the
         // distinct count smaller than the sum.
-        bool flag2 = new List<PlayerAntarctic>(playerEscapeStates.Keys).Union(new List<PlayerAntarctic>(neverLoadedPlayers)).Union(new List<PlayerAntarctic>(remainingPlayers))
+        bool playerSetsAreDisjoint = new List<PlayerAntarctic>(playerEscapeStates.Keys).Union(new List<PlayerAntarctic>(neverLoadedPlayers)).Union(new List<PlayerAntarctic>(remainingPlayers))
             .Union(new List<PlayerAntarctic>(PlayerAntarctic.Players))
             .Distinct()
             .Count() == playerEscapeStates.Count + neverLoadedPlayers.Count + remainingPlayers.Count;
-        if (flag)
+        if (allPlayersEscaped)
         {
             Log("All players have escaped or never loaded. Ending the round...");
             NetworkRoundController.FinishRound();
@@ -174,12 +174,12 @@ public partial class EscapeController : MonoBehaviour
         {
             // Past this point not every player has escaped, so the round ends early only if the
             // three sets do not overlap.
-            if (!(!flag && flag2))
+            if (!(!allPlayersEscaped && playerSetsAreDisjoint))
             {
                 return;
             }
-            bool flag3 = false;
-            if (!flag3)
+            bool anyEscapedPlayerFollowedByAnimals = false;
+            if (!anyEscapedPlayerFollowedByAnimals)
             {
                 if (IsAnyRemainingPlayerAlive())
                 {
@@ -212,7 +212,7 @@ public partial class EscapeController : MonoBehaviour
 
     private bool DidAllPlayerEscape(out List<PlayerAntarctic> remainingPlayers, out List<PlayerAntarctic> neverLoadedPlayers, bool log = true)
     {
-        bool flag = true;
+        bool allEscaped = true;
         // With no stored players yet, this reports false so that no round end is triggered during
         // loading.
         if (NetworkRoundController.StoredPlayers.Count == 0)
@@ -237,29 +237,29 @@ public partial class EscapeController : MonoBehaviour
         // object for the same identity still matches.
         foreach (PlayerAntarctic storedPlayer in NetworkRoundController.StoredPlayers)
         {
-            bool flag2 = false;
-            foreach (PlayerAntarctic key in playerEscapeStates.Keys)
+            bool isAccountedFor = false;
+            foreach (PlayerAntarctic escapedPlayer in playerEscapeStates.Keys)
             {
-                if (key.netId == storedPlayer.netId)
+                if (escapedPlayer.netId == storedPlayer.netId)
                 {
-                    flag2 = true;
+                    isAccountedFor = true;
                     break;
                 }
             }
-            if (!flag2)
+            if (!isAccountedFor)
             {
-                foreach (PlayerAntarctic item in neverLoadedPlayers)
+                foreach (PlayerAntarctic neverLoadedPlayer in neverLoadedPlayers)
                 {
-                    if (item.netId == storedPlayer.netId)
+                    if (neverLoadedPlayer.netId == storedPlayer.netId)
                     {
-                        flag2 = true;
+                        isAccountedFor = true;
                         break;
                     }
                 }
             }
-            if (!flag2)
+            if (!isAccountedFor)
             {
-                flag = false;
+                allEscaped = false;
                 remainingPlayers.Add(storedPlayer);
                 if (log)
                 {
@@ -267,7 +267,7 @@ public partial class EscapeController : MonoBehaviour
                 }
             }
         }
-        return flag;
+        return allEscaped;
     }
 
     private bool TryGetEscapeCameraAnimation(EEscapeType escapeType, out EscapeCameraAnimation escapeCameraAnimation)
@@ -275,12 +275,11 @@ public partial class EscapeController : MonoBehaviour
         // Returns the first animation whose type matches, or null with false when none does.
         bool result = false;
         escapeCameraAnimation = null;
-        EscapeCameraAnimation[] array = escapeCameraAnimations;
-        foreach (EscapeCameraAnimation escapeCameraAnimation2 in array)
+        foreach (EscapeCameraAnimation candidate in escapeCameraAnimations)
         {
-            if (escapeCameraAnimation2.EscapeType == escapeType)
+            if (candidate.EscapeType == escapeType)
             {
-                escapeCameraAnimation = escapeCameraAnimation2;
+                escapeCameraAnimation = candidate;
                 return true;
             }
         }
@@ -302,13 +301,13 @@ public partial class EscapeController : MonoBehaviour
         bool result = false;
         // Null entries are removed so that random selection never picks a missing prefab. The
         // method always returns false.
-        List<EscapeCameraAnimation> list = new List<EscapeCameraAnimation>(escapeCameraAnimations);
-        list.RemoveAll((EscapeCameraAnimation x) => x == null);
-        if (list.Count < escapeCameraAnimations.Length)
+        List<EscapeCameraAnimation> nonNullAnimations = new List<EscapeCameraAnimation>(escapeCameraAnimations);
+        nonNullAnimations.RemoveAll((EscapeCameraAnimation x) => x == null);
+        if (nonNullAnimations.Count < escapeCameraAnimations.Length)
         {
-            Debug.LogWarning($"{escapeCameraAnimations.Length - list.Count} escape camera animation prefabs were null, perhaps they are missing from the Resources/ Folder, and may need to be dragged in from the Resources preset prefab folder? Existing escape camera animation prefabs will be used.");
+            Debug.LogWarning($"{escapeCameraAnimations.Length - nonNullAnimations.Count} escape camera animation prefabs were null, perhaps they are missing from the Resources/ Folder, and may need to be dragged in from the Resources preset prefab folder? Existing escape camera animation prefabs will be used.");
         }
-        escapeCameraAnimations = list.ToArray();
+        escapeCameraAnimations = nonNullAnimations.ToArray();
         return result;
     }
 
