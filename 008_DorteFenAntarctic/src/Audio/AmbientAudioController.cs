@@ -97,7 +97,7 @@ public class AmbientAudioController : MonoBehaviour
                         eventEmitter.EventInstance.setParameterByID(ambientTypeParameterIDs[i], 0.0f);
                     }
                 }
-                FMOD.RESULT typeValueResult = eventEmitter.EventInstance.setParameterByID(ambientTypeParameterIDs[(int)AmbientTypeParameterValue], AmbientTypeParameterValue == EFmodAmbientType.ambient_weather ? 5.0f : 1);
+                eventEmitter.EventInstance.setParameterByID(ambientTypeParameterIDs[(int)AmbientTypeParameterValue], AmbientTypeParameterValue == EFmodAmbientType.ambient_weather ? 5.0f : 1);
             }
         }
     }

@@ -63,7 +63,7 @@ namespace DorteFen.Antarctic.Audio
             ToggledListener(true);
         }
 
-        private void ToggledListener(bool obj)
+        private void ToggledListener(bool state)
         {
             if (!activateWhenOpened)
                 return;
@@ -82,8 +82,7 @@ namespace DorteFen.Antarctic.Audio
             float fadeDuration = curve.keys[curve.keys.Length - 1].time;
             while (timer <= fadeDuration)
             {
-                float factor = curve.Evaluate(timer);
-                FadeFactor = factor;
+                FadeFactor = curve.Evaluate(timer);
 
                 timer += Time.deltaTime;
                 // Waiting one frame's deltaTime in real seconds means timer can advance more
