@@ -1,4 +1,4 @@
-using FMON = FMODUnity;
+using FMODUnity;
 using UnityEngine;
 using FMOD;
 
@@ -6,7 +6,7 @@ namespace DorteFen.Antarctic.Audio;
 
 public class FmodParameterSetter : MonoBehaviour
 {
-    public FMON.StudioEventEmitter eventEmitter;
+    public StudioEventEmitter eventEmitter;
     public string parameterName;
 
     public FMOD.Studio.PARAMETER_ID parameterID;
