@@ -82,12 +82,12 @@ public class LowPassFilterController : MonoBehaviour
 
             foreach (var provider in item.Value)
             {
-                float f = provider.LowPassValue01;
+                float providerValue = provider.LowPassValue01;
                 // Strongest provider wins; values at or below 0 never raise the result above the 0
                 // floor.
-                if (f > lowPassValuesUpdateBuffer[index])
+                if (providerValue > lowPassValuesUpdateBuffer[index])
                 {
-                    lowPassValuesUpdateBuffer[index] = f;
+                    lowPassValuesUpdateBuffer[index] = providerValue;
                 }
             }
         }
