@@ -120,10 +120,10 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Frequency
             // The larger of the two knob errors drives both loop parameters, so the loop only
             // settles when both knobs are close. For example, errors of 0.1 and 0.4 set both
             // parameters to 0.4.
-            float errorTime = Mathf.Max(knobFrequency.ErrorAbsolute, knobAmplitude.ErrorAbsolute);
+            float largestError = Mathf.Max(knobFrequency.ErrorAbsolute, knobAmplitude.ErrorAbsolute);
 
-            loopSound.SetParameter(loopFrequencyParameterID, errorTime);
-            loopSound.SetParameter(loopAmplitudeParameterID, errorTime);
+            loopSound.SetParameter(loopFrequencyParameterID, largestError);
+            loopSound.SetParameter(loopAmplitudeParameterID, largestError);
 
             // The IsCompleted check keeps OnCompleted from running twice within one frame's flow,
             // so the completion events and sound fire once.

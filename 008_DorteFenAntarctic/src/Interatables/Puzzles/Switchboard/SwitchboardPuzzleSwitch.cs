@@ -32,10 +32,10 @@ namespace DorteFen.Antarctic.Interatables.Puzzles.Switchboard
         /// Adds a click listener on every call, so calling Init twice on the same switch makes one
         /// click toggle it twice and leave it unchanged. Init should run once per switch.
         /// </summary>
-        public void Init(SwitchboardPuzzle switchboardPuzzle, byte iD, float volts, float ampers, bool isOn)
+        public void Init(SwitchboardPuzzle switchboardPuzzle, byte id, float volts, float ampers, bool isOn)
         {
             this.switchboardPuzzle = switchboardPuzzle;
-            ID = iD;
+            ID = id;
             Volts = volts;
             Ampers = ampers;
             button.onClick.AddListener(ButtonClickedListener);
