@@ -74,22 +74,20 @@ namespace DorteFen.Antarctic.Inventory
             // Set before the delay so further clicks during shootDelay cannot start a second shot.
             wasItemUsed = true;
             yield return new WaitForSeconds(shootDelay);
-            ItemFlaregun itemFlaregun = this;
-            InventoryItem inventoryItem = itemFlaregun.item;
             // Read before the UI update, so the count used is the one from before this shot; 1 or
             // less means this shot used the last charge.
-            bool flag = itemFlaregun.numberOfUsesUI.RemainingUses <= 1;
+            bool isLastCharge = numberOfUsesUI.RemainingUses <= 1;
             
             // The uses the item's slot keeps go down by one: with 3 uses the slot shows 2.
-            itemFlaregun.numberOfUsesUI.SetRemainingUses(itemFlaregun.numberOfUsesUI.RemainingUses - 1);
-            if (flag)
+            numberOfUsesUI.SetRemainingUses(numberOfUsesUI.RemainingUses - 1);
+            if (isLastCharge)
             {
-                itemFlaregun.LockItemInputs = true;
-                itemFlaregun.numberOfUsesUI.RefreshInventorySlotUI();
+                LockItemInputs = true;
+                numberOfUsesUI.RefreshInventorySlotUI();
                 // Short pause after the visuals update before the server is told the item is used
                 // up.
                 yield return new WaitForSeconds(0.1f);
-                itemFlaregun.UseItemServerMessage();
+                UseItemServerMessage();
             }
         }
 
