@@ -82,7 +82,7 @@ namespace DorteFen.Antarctic.Inventory
         /// belongs to the local player. Turning off never checks the battery, while turning on
         /// requires charge.
         /// </summary>
-        public virtual void OnUpdate(bool fromFalseToTrue, bool fromTrueToFalse)
+        public virtual void OnUpdate(bool hasAuthority, bool isLocalPlayer)
         {
             if (!InputManager.canProcessGameplayInput)
                 return;
