@@ -40,8 +40,7 @@ namespace DorteFen.Antarctic.Inventory
 					vialDropVelocity = vialDropVelocity * dropVelocityMultiplier;
 					GameObject vialDropClone =
 						UnityEngine.Object.Instantiate(vialDropObject, vials[i].transform.position, vials[i].transform.rotation);
-					Rigidbody vialDropCloneRb = vialDropClone.GetComponent<Rigidbody>();
-					vialDropCloneRb.velocity = vialDropVelocity;
+					vialDropClone.GetComponent<Rigidbody>().velocity = vialDropVelocity;
 					// Each clone is removed vialDestroyTime seconds after it spawns.
 					UnityEngine.Object.Destroy(vialDropClone, vialDestroyTime);
 				}
@@ -50,9 +49,9 @@ namespace DorteFen.Antarctic.Inventory
 
 		public void SetNumberOfVials(int numberOfVials)
 		{
-			foreach (GameObject gameObject in vials)
+			foreach (GameObject vial in vials)
 			{
-				gameObject.SetActive(true);
+				vial.SetActive(true);
 			}
 
 			// Vials at index numberOfVials and above are hidden, so zero or a negative count hides
