@@ -45,15 +45,15 @@ namespace DorteFen.Antarctic.Objectives.Printer
 			objectivePrinter.StateChanged += PrintStateChangedListener;
 		}
 
-		private void PrintStateChangedListener(EPrintState arg0, EPrintState arg1)
+		private void PrintStateChangedListener(EPrintState oldState, EPrintState newState)
 		{
-			SetUIState(arg1);
+			SetUIState(newState);
 		}
 		
-		private void PrintProgressChangedListener(float arg0, float arg1)
+		private void PrintProgressChangedListener(float oldProgress, float newProgress)
 		{
 			if(objectivePrinter.State == EPrintState.Printing)
-				progressFillImage.fillAmount = Mathf.Clamp01(arg1);
+				progressFillImage.fillAmount = Mathf.Clamp01(newProgress);
 		}
 		
 		/// <summary>
