@@ -65,7 +65,7 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
         var moveTransform = source.GetChild(0).GetChild(0);
         // Rest pose is read before Play, so later values are measured against it.
         var positionOffset = moveTransform.localPosition;
-        var rotationOFfset = moveTransform.localRotation;
+        var rotationOffset = moveTransform.localRotation;
 
         while (timer < length)
         {
@@ -88,8 +88,8 @@ public class SnowTruckDepartureAnimationHandler : MonoBehaviour
             source.localPosition = animationProgress + positionOffset;
 
             var animationProgressRotation = moveTransform.localRotation *
-                                            Quaternion.Inverse(rotationOFfset);
-            source.localRotation = animationProgressRotation * rotationOFfset;
+                                            Quaternion.Inverse(rotationOffset);
+            source.localRotation = animationProgressRotation * rotationOffset;
 
             if (!soundPlayed && timer > soundStartDelay)
             {
