@@ -22,16 +22,16 @@ public class PlayerTriggerZone : MonoBehaviour
         // Only one occupant is tracked; later entries are ignored until the flag clears.
         if (isPlayerInside)
             return;
-        if (!other.TryGetComponent(out Player playerManager))
+        if (!other.TryGetComponent(out Player player))
         {
-            if (localPlayerOnly || !other.TryGetComponent(out playerManager))
+            if (localPlayerOnly || !other.TryGetComponent(out player))
                 return;
         }
-        else if (!playerManager.isLocalPlayer && localPlayerOnly)
+        else if (!player.isLocalPlayer && localPlayerOnly)
             return;
         isPlayerInside = true;
         m_Rigidbody = other.GetComponent<Rigidbody>();
-        OnPlayerEntered(playerManager.PlayerCollider.capsuleCollider);
+        OnPlayerEntered(player.PlayerCollider.capsuleCollider);
     }
 
     private void FixedUpdate()
@@ -49,11 +49,11 @@ public class PlayerTriggerZone : MonoBehaviour
         // zones, and only for trigger colliders.
         if (!IsActive || isPlayerInside || localPlayerOnly ||
             !other.isTrigger ||
-            !other.TryGetComponent(out Player component))
+            !other.TryGetComponent(out Player player))
             return;
         isPlayerInside = true;
         m_Rigidbody = other.GetComponent<Rigidbody>();
-        OnPlayerEntered(component.PlayerCollider.capsuleCollider);
+        OnPlayerEntered(player.PlayerCollider.capsuleCollider);
     }
 
     protected virtual void OnPlayerEntered(Collider playerCollider)

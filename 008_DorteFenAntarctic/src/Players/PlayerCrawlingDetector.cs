@@ -32,16 +32,16 @@ namespace DorteFen.Antarctic.Players
             {
                 return false;
             }
-            bool num = IsPlayerAboutToEnterTunnels();
+            bool isAboutToEnterTunnels = IsPlayerAboutToEnterTunnels();
             // Heading into the tunnels forces crawling regardless of standing, running or a held
             // item; otherwise only a walking or crouching player crawls.
-            if (!num && ((!player.AnimationHandler.IsMoving && !player.PlayerController.IsCrouching) || player.PlayerController.IsRunning || player.PlayerController.IsSprinting || player.Inventory.SelectedItem != null))
+            if (!isAboutToEnterTunnels && ((!player.AnimationHandler.IsMoving && !player.PlayerController.IsCrouching) || player.PlayerController.IsRunning || player.PlayerController.IsSprinting || player.Inventory.SelectedItem != null))
             {
                 return false;
             }
             // Only updated when crawling is chosen, so it keeps its last value after a false
             // result.
-            wasWalkingTowardsEntrance = num;
+            wasWalkingTowardsEntrance = isAboutToEnterTunnels;
             return true;
         }
 
@@ -49,16 +49,16 @@ namespace DorteFen.Antarctic.Players
         {
             // Counts the mapped entrances within entranceMaxDistance that the player faces at least
             // entranceMinDotValue toward; a missing mapper counts as none.
-            int num = 0;
+            int entrancesAhead = 0;
             if (entrancePositionMapper != null)
             {
                 foreach (var entrance in entrancePositionMapper.Map.Values)
                 {
                     Vector3 toEntrance = entrance.EntrancePoint.position - player.transform.position;
-                    num += (toEntrance.magnitude <= entranceMaxDistance && Vector3.Dot(player.transform.forward, toEntrance.normalized) >= entranceMinDotValue ? 1 : 0);
+                    entrancesAhead += (toEntrance.magnitude <= entranceMaxDistance && Vector3.Dot(player.transform.forward, toEntrance.normalized) >= entranceMinDotValue ? 1 : 0);
                 }
             }
-            return num > 0;
+            return entrancesAhead > 0;
         }
     }
 }

@@ -48,11 +48,11 @@ namespace DorteFen.Antarctic.Players.Misc
 			}
 			VoicePlayerState? commsPlayer = null;
             // The scan stops at the first player flagged as local.
-            foreach (VoicePlayerState allPlayer in comms.FindPlayersByPartialName(""))
+            foreach (VoicePlayerState voicePlayer in comms.FindPlayersByPartialName(""))
 			{
-				if (allPlayer.IsLocalPlayer)
+				if (voicePlayer.IsLocalPlayer)
 				{
-					commsPlayer = allPlayer;
+					commsPlayer = voicePlayer;
 					break;
 				}
 			}
@@ -70,11 +70,11 @@ namespace DorteFen.Antarctic.Players.Misc
 			if (this.eventEmitters != null) {
 				// Example: 3 existing and 2 new emitters give an array of 5, with the new ones at
 				// indices 3 and 4.
-				StudioEventEmitter[] array = new StudioEventEmitter[this.eventEmitters.Length + emitters.Length];
-				this.eventEmitters.CopyTo(array, 0);
-				emitters.CopyTo(array, this.eventEmitters.Length);
+				StudioEventEmitter[] combinedEmitters = new StudioEventEmitter[this.eventEmitters.Length + emitters.Length];
+				this.eventEmitters.CopyTo(combinedEmitters, 0);
+				emitters.CopyTo(combinedEmitters, this.eventEmitters.Length);
 
-				this.eventEmitters = array;
+				this.eventEmitters = combinedEmitters;
 			} else {
 				// With no current array, the passed array reference is kept as it is, not copied.
 				this.eventEmitters = emitters;
