@@ -94,15 +94,15 @@ public class UIObjectInGameMenu : UIObject {
 
         // On failure highPassParameterID keeps its serialized value, and SetHighPassActive later
         // uses that ID unchanged.
-        FMOD.RESULT desc = RuntimeManager.StudioSystem.getParameterDescriptionByName(highPassGlobalParameterName, out PARAMETER_DESCRIPTION param);
-        if (desc == FMOD.RESULT.OK) {
+        FMOD.RESULT result = RuntimeManager.StudioSystem.getParameterDescriptionByName(highPassGlobalParameterName, out PARAMETER_DESCRIPTION description);
+        if (result == FMOD.RESULT.OK) {
             Debug.Log("EventInstance found");
-            UnityEngine.Debug.Log(desc);
-            highPassParameterID = param.id;
-            Debug.Log(param.name + param.id.data1);
+            UnityEngine.Debug.Log(result);
+            highPassParameterID = description.id;
+            Debug.Log(description.name + description.id.data1);
         } else
         {
-            UnityEngine.Debug.Log(desc);
+            UnityEngine.Debug.Log(result);
         }
     }
 
