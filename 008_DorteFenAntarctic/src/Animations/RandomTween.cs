@@ -75,8 +75,7 @@ namespace DorteFen.Antarctic.Animations
             this.m_Rigidbody.isKinematic = true;
 
             // The integer overload excludes the upper bound, so the layer is one of 16 to 31.
-            int randomLayer = UnityEngine.Random.Range(16, 32);
-            base.gameObject.layer = randomLayer;
+            base.gameObject.layer = UnityEngine.Random.Range(16, 32);
             
             // Position targets are offsets from the current local position on each enabled axis,
             // so an offset of 0.5 from x = 2 ends at x = 2.5. Rotation targets, by contrast, are
