@@ -52,7 +52,7 @@ namespace DorteFen.Antarctic.Interatables
 
             foreach (NotesTabNoteObject note in notesToUnlock)
             {
-                // Notes with codedValue below 1 are ignored, so a pickup holding only such notes
+                // Notes with an ID below 1 are ignored, so a pickup holding only such notes
                 // counts as fully unlocked and starts disabled.
                 if (note.ID < 1) continue;
 
