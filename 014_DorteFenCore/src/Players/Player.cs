@@ -259,18 +259,18 @@ namespace DorteFen.Core.Players
 
                 switch (component)
                 {
-                    case ExamineModeListeningModule component1:
-                        component1.OnValueChanged += ExamineController.ExaminationModeActive.OnSetTrigger;
+                    case ExamineModeListeningModule examineModeListeningModule:
+                        examineModeListeningModule.OnValueChanged += ExamineController.ExaminationModeActive.OnSetTrigger;
                         break;
-                    case PlayerStunController component2:
-                        component2.OnPlayerStunState += SetStunned;
+                    case PlayerStunController stunController:
+                        stunController.OnPlayerStunState += SetStunned;
                         break;
                     case PlayerHealth health:
                         health.Init(this, PlayerPrefab, isLocalPlayer);
                         break;
-                    case PlayerNoClip component3:
-                        component3.OnEnterNoClip += OnEnterNoClip;
-                        component3.OnExitNoClip += OnExitNoClip;
+                    case PlayerNoClip noClip:
+                        noClip.OnEnterNoClip += OnEnterNoClip;
+                        noClip.OnExitNoClip += OnExitNoClip;
                         break;
                     // For interactions and customization. Body proportions = arm length etc.
                     case IKHandler handler:
