@@ -80,17 +80,17 @@ namespace DorteFen.Core.Inputs
 			var controlPath = default(string);
 
 			// Get display string from action.
-			ResolveActionAndBinding(out var action1, out var bindingIndex);
+			ResolveActionAndBinding(out var action, out var bindingIndex);
 
 
-			if (action1 != null)
+			if (action != null)
 			{
 				// Some composites like Vector2 and Dpad are interactive.
 				// In that case, display the name of the current part
-				if (action1.bindings[bindingIndex].isPartOfComposite)
-					displayString = action1.GetBindingDisplayString(bindingIndex, out deviceLayoutName, out controlPath, DisplayStringOptions);
+				if (action.bindings[bindingIndex].isPartOfComposite)
+					displayString = action.GetBindingDisplayString(bindingIndex, out deviceLayoutName, out controlPath, DisplayStringOptions);
 				else
-					displayString = action1.GetBindingDisplayString(bindingIndex, out deviceLayoutName, out controlPath, DisplayStringOptions);
+					displayString = action.GetBindingDisplayString(bindingIndex, out deviceLayoutName, out controlPath, DisplayStringOptions);
 			}
 
 			// Give listeners a chance to configure UI in response.
