@@ -86,12 +86,12 @@ public class RoomController : MonoBehaviour
 
                 myRoomEntrance = closestDoorsInfo.value?.DoorBehaviour.transform;
 
-                var closestDoorsInfo2 = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
+                var mainRoomClosestDoorsInfo = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
                 ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _, mainRoom.transform.position,
                     false, out _,
-                    closestDoorsInfo2);
+                    mainRoomClosestDoorsInfo);
 
-                mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
+                mainRoomEntrance = mainRoomClosestDoorsInfo.value?.DoorBehaviour.transform;
 
                 // The wait only happens while the manager's scene is still loaded, so an unloading
                 // scene does not keep this coroutine polling.
@@ -120,9 +120,9 @@ public class RoomController : MonoBehaviour
                         ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _,
                             mainRoom.transform.position,
                             false, out _,
-                            closestDoorsInfo2);
+                            mainRoomClosestDoorsInfo);
 
-                        mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
+                        mainRoomEntrance = mainRoomClosestDoorsInfo.value?.DoorBehaviour.transform;
                     }
 
                     // Only a timed-out wait marks the neighbour unreachable here. If the loop ends
