@@ -71,14 +71,14 @@ namespace DorteFen.Core.AI.Tasks
             {
                 if (!(this.monster.settings == null) && this.ValidateTarget(performer))
                 {
-                    Vector3 position = this.monster.transform.position;
-                    Vector3 position2 = performer.transform.position;
-                    float sqrMagnitude = (position - position2).sqrMagnitude;
-                    float num = this.viewDistance.Value;
+                    Vector3 monsterPosition = this.monster.transform.position;
+                    Vector3 playerPosition = performer.transform.position;
+                    float sqrMagnitude = (monsterPosition - playerPosition).sqrMagnitude;
+                    float maxSqrDistance = this.viewDistance.Value;
                     // Distances are compared squared to skip a square root; a viewDistance of 10
                     // gives a limit of 100.
-                    num *= num;
-                    if (sqrMagnitude <= num)
+                    maxSqrDistance *= maxSqrDistance;
+                    if (sqrMagnitude <= maxSqrDistance)
                     {
                         GameObject gameObject = ObjectPoolingManager.Singleton.PullPooledObject("SeenDuration_Raycast_SV");
                         if (gameObject != null)
@@ -90,7 +90,7 @@ namespace DorteFen.Core.AI.Tasks
                         }
                         if (Application.isEditor)
                         {
-                            Debug.DrawLine(position, position2, Color.yellow, 0.5f);
+                            Debug.DrawLine(monsterPosition, playerPosition, Color.yellow, 0.5f);
                         }
                         if (HitboxManager.GetIsHitboxWithinLineOfSight(this.monster.hitboxTracker, performer.hitboxTracker, this.visionLayerMask.Value, this.visionOffset.Value))
                         {
