@@ -240,17 +240,17 @@ namespace DorteFen.Core.Inventory
         /// </summary>
         public NetworkWriterPooled GetNetworkWriter(IInventoryItemInputModule inputModule)
         {
-            byte num;
+            byte moduleIndex;
             // The return value is ignored, so when the module is not found the index written below
-            // is whatever the out call left in num.
-            this.TryToFindInputModuleIndex(inputModule, out num);
+            // is whatever the out call left in moduleIndex.
+            this.TryToFindInputModuleIndex(inputModule, out moduleIndex);
             // The module must serialize before its data segment and size are read below.
             inputModule.OnSerializeDataOnClient();
             NetworkWriterPooled networkWriterPooled = NetworkWriterPool.Get();
             // Wire layout: item type as UInt16, module index as Int32, NetworkSyncDataSize raw
             // bytes, then one marker byte 177.
             networkWriterPooled.WriteUInt16(this.ItemTypeID);
-            networkWriterPooled.WriteInt32(num);
+            networkWriterPooled.WriteInt32(moduleIndex);
             // The checked cast throws OverflowException if NetworkSyncDataSize does not fit in an
             // int.
             networkWriterPooled.WriteBytes(inputModule.GetNetworkSerializedData().Array, inputModule.GetNetworkSerializedData().Offset, checked((int)inputModule.NetworkSyncDataSize));
