@@ -85,10 +85,10 @@ public partial class ItemFuelContainer : MonoBehaviour
     {
         // Reads a 32-bit uint, while the sync message writes the ID with WriteUInt128, so the
         // refuel and sync messages do not share one ID layout.
-        uint num = reader.ReadUInt();
-        if (!cachedComponents.Components.TryGetValue(num, out ItemFuelObject itemFuelObject))
+        uint fuelObjectID = reader.ReadUInt();
+        if (!cachedComponents.Components.TryGetValue(fuelObjectID, out ItemFuelObject itemFuelObject))
         {
-            Debug.LogWarning(num + " is not on CachedComponents list.");
+            Debug.LogWarning(fuelObjectID + " is not on CachedComponents list.");
 
             return;
         }
