@@ -39,8 +39,7 @@ public class AIRandomWander : AINavMeshMovement
         if (path == null || lookingForDestination)
         {
             HandleLookingForNextDestination();
-            TaskStatus result = TaskStatus.Running;
-            return result;
+            return TaskStatus.Running;
         }
 
         return HasArrived() ? TaskStatus.Success : TaskStatus.Running;

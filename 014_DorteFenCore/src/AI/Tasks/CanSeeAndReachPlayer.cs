@@ -53,8 +53,7 @@ namespace DorteFen.Core.AI.Tasks
         /// </summary>
         public virtual VisionCheckSettings GetVisionSettings(Player player)
         {
-            VisionCheckSettings returnedVisionCheckData = visionCheckData.Value;
-            return returnedVisionCheckData;
+            return visionCheckData.Value;
         }
 
         public bool CanSeePlayer(Player player)
