@@ -55,7 +55,7 @@ public class AIRandomWander : AINavMeshMovement
         path = AIUtils.OnStartMoving(navMeshAgent, transform, pointDistanceMin.Value, pointDistanceMax.Value);
         
         // Held in a field so the delegate stays referenced while the pathfinder holds it.
-        pathReadyCallback = (OnPathDelegate)PathReadyCallback;
+        pathReadyCallback = PathReadyCallback;
         path.callback = pathReadyCallback;
     }
 
@@ -87,7 +87,7 @@ public class AIRandomWander : AINavMeshMovement
                     var newPath = AIUtils.OnStartMoving(navMeshAgent, transform, pointDistanceMin.Value, pointDistanceMax.Value);               
 
                     newPath.CalculatePathRaw(((ABPath)p).endPoint);
-                    pathReadyCallback = (OnPathDelegate)PathReadyCallback;
+                    pathReadyCallback = PathReadyCallback;
                     newPath.callback = pathReadyCallback;
                     
                     break;
