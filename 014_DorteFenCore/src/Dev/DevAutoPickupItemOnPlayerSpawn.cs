@@ -13,9 +13,9 @@ namespace DorteFen.Core.Dev
         {
             // Waits until Mirror has spawned the local player; before that localPlayer is null and
             // the lines below would throw.
-            yield return new WaitUntil((Func<bool>) (() => (UnityEngine.Object) NetworkClient.localPlayer != (UnityEngine.Object) null));
+            yield return new WaitUntil(() => NetworkClient.localPlayer != null);
             // The inventory may sit on a child added after spawn, so wait for it too.
-            yield return new WaitUntil((Func<bool>) (() => NetworkClient.localPlayer.gameObject.GetComponentInChildren<PlayerInventory>() != null));
+            yield return new WaitUntil(() => NetworkClient.localPlayer.gameObject.GetComponentInChildren<PlayerInventory>() != null);
             // Sends a command to the server; it runs once only, since Start does not repeat.
             NetworkClient.localPlayer.gameObject.GetComponentInChildren<PlayerInventory>().CmdPickupAllItemsInRange();
         }
