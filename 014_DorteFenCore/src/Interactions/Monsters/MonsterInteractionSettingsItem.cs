@@ -40,9 +40,9 @@ namespace DorteFen.Core.Interactions.Monsters
                 if (id == interactionConfig.ID)
                 {
                     foundInteractionSettings = interactionConfig;
-                    // This casts the entry's whole mask, so an entry covering several monster
+                    // This takes the entry's whole mask, so an entry covering several monster
                     // types yields a combined value rather than a single type.
-                    MonsterType = (EMonsterType)interactionConfig.monsters;
+                    MonsterType = interactionConfig.monsters;
                     return true;
                 }
             }
