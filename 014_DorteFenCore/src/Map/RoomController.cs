@@ -237,7 +237,7 @@ public class RoomController : MonoBehaviour
         var boundsCenter = Vector3.zero;
 
         foreach (var bounds in _bounds)
-            boundsCenter += (Vector3)bounds.Center;
+            boundsCenter += bounds.Center;
 
         // With no colliders the room falls back to its own transform position as its centre.
         BoundsCenter = _bounds.Count > 0 ? boundsCenter / _bounds.Count : transform.position;
@@ -258,7 +258,7 @@ public class RoomController : MonoBehaviour
                 // 0.21 is a squared distance, so points up to about 0.46 units outside a box still
                 // count as inside. The loop does not stop at the first match; any box may set the
                 // result.
-                if (((Vector3)closestPoint - position).sqrMagnitude <= 0.21f)
+                if ((closestPoint - position).sqrMagnitude <= 0.21f)
                     containsPosition = true;
             }
 
@@ -295,7 +295,7 @@ public class RoomController : MonoBehaviour
                     var closestPoint = DorteFenMathUtility.ClosestPointOnOBB(p, box.Center,
                         box.Extents, box.Rotation);
 
-                    if (((Vector3)closestPoint - p).sqrMagnitude <= 0.21f)
+                    if ((closestPoint - p).sqrMagnitude <= 0.21f)
                         return true;
                 }
 
