@@ -83,7 +83,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
             }
 
             // load save file, starts with no data, then grab data
-            MapEditorMapSave mapSaveToSave = FileManager.Load(path) as MapEditorMapSave;
+            MapEditorMapSave mapSaveToSave = FileManager.Load(path);
 
             //save data to be shared with all clients
             saveDataBuffer = mapEditorController.PopulateMapSaveBuffer();
@@ -108,7 +108,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
                 return;
             }
 
-            MapEditorMapSave mapSave = FileManager.Load(newSavePath) as MapEditorMapSave;
+            MapEditorMapSave mapSave = FileManager.Load(newSavePath);
 
             if (mapSave == null)
             {
@@ -203,7 +203,7 @@ namespace DorteFen.Core.Systems.MapEditor.Saves
 
         private MapEditorMapSave LoadFile(string name)
         {
-            return FileManager.Load(name) as MapEditorMapSave;
+            return FileManager.Load(name);
         }
 
         private bool DeleteFile(string name)
