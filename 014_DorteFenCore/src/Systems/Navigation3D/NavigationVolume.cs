@@ -135,9 +135,9 @@ namespace DorteFen.Core.Systems.Navigation3D
         public Vector3 TileToWorldPosition(int3 tilePositoin)
         {
             Vector3 worldPos = new Vector3();
-            worldPos.x = (float)tilePositoin.x * tileSize.x;
-            worldPos.y = (float)tilePositoin.y * tileSize.y;
-            worldPos.z = (float)tilePositoin.z * tileSize.z;
+            worldPos.x = tilePositoin.x * tileSize.x;
+            worldPos.y = tilePositoin.y * tileSize.y;
+            worldPos.z = tilePositoin.z * tileSize.z;
 
             return worldPos;
         }
