@@ -706,10 +706,10 @@ namespace DorteFen.Core.AI
         }
 
         public static bool CanAnyPlayerSeeThis(
-            GameObject gameObject, List<Player>? players, out Player? dp, float fieldOfView,
+            GameObject gameObject, List<Player>? players, out Player? seeingPlayer, float fieldOfView,
             LayerMask layerMask, Vector3 lookDirection = default, float detectionRange = 30, bool ignoreFov = false, float checkRadius = 0f)
         {
-            dp = null;
+            seeingPlayer = null;
 
             if (players is null) return false;
 
@@ -719,7 +719,7 @@ namespace DorteFen.Core.AI
                 if (!CanPlayerSeeThis(gameObject, player, layerMask, lookDirection, detectionRange, ignoreFov,
                         checkRadius)) continue;
 
-                dp = player;
+                seeingPlayer = player;
 
                 return true;
             }
