@@ -612,20 +612,16 @@ namespace DorteFen.Core.AI
         public static Vector3 GetPositionOnGround(Transform transform, float maxHeight, int layerMask)
         {
             // from the transform position, find the position on the ground within y units below
-            Vector3 position = Physics.Raycast(transform.position, -transform.up, out RaycastHit hit, maxHeight, layerMask)
+            return Physics.Raycast(transform.position, -transform.up, out RaycastHit hit, maxHeight, layerMask)
                 ? hit.point
                 : transform.position;
-
-            return position;
         }
 
         public static Vector3 GetPositionOnGround(Vector3 position, float maxHeight, int layerMask)
         {
-            Vector3 finalPosition = Physics.Raycast(position, Vector3.down, out RaycastHit hit, maxHeight, layerMask)
+            return Physics.Raycast(position, Vector3.down, out RaycastHit hit, maxHeight, layerMask)
                 ? hit.point
                 : position;
-
-            return finalPosition;
         }
 
         public static bool TryGetPlayerComponent(
