@@ -214,13 +214,13 @@ namespace DorteFen.Core
             // F = -k*v(t)
             // dv/dt = -c * velocity(t) + gravity
             // v(0) = v_0
-            float t = linearDragCoefficient;
-            float s = Physics.gravity.magnitude;
+            float k = linearDragCoefficient;
+            float g = Physics.gravity.magnitude;
             float tau = traveTime;
 
             Vector3 d = startPosition;
             Vector3 y = targetPosition;
-            Vector3 v_0 = (((y - d) * t) + s*tau*Vector3.up) / (1 - Mathf.Pow(Mathf.Exp(1), -tau * t));
+            Vector3 v_0 = (((y - d) * k) + g*tau*Vector3.up) / (1 - Mathf.Pow(Mathf.Exp(1), -tau * k));
             groundedDistance = d.x + (-1 / linearDragCoefficient) * (v_0.x * (Mathf.Pow(Mathf.Exp(1), -tau * linearDragCoefficient) - 1));
 
             return v_0;
