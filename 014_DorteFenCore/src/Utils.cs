@@ -308,7 +308,7 @@ namespace DorteFen.Core
         // Newer version of Enum.TryParse that allows for checking if the enum is defined as true or false instead of null (not present)
         public static T EnumFromString<T>(string str) where T : System.Enum
         {
-            return System.Enum.TryParse(typeof(T), str, true, out object customProperty) ? (T)customProperty : default;
+            return System.Enum.TryParse(typeof(T), str, true, out object value) ? (T)value : default;
         }
 
         // Source: https://answers.unity.com/questions/930645/easing-motion-overtime-using-transformpositiontowar.html
