@@ -73,7 +73,7 @@ namespace DorteFen.Core.Players.Customization {
 		}
 		private bool AttachObject(CustomizationItemRef itemRef) {
 			var bodyPart = itemRef.Item.BodyPart;
-			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
+			var bodyVisuals = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
 
 			bool bodyPartFound = false;
 			// за частями тела
@@ -83,22 +83,22 @@ namespace DorteFen.Core.Players.Customization {
 				}
 				// Every body part of the prefab is checked, not only the item's own part, so each
 				// slot without an item gets its default object back.
-				CustomizationItemRef f = GetItemByBodyPart(transform.bodyPart);
-				if (f == null) {
+				CustomizationItemRef currentItem = GetItemByBodyPart(transform.bodyPart);
+				if (currentItem == null) {
 					// его нету - заменить на дефолтный
-					var r = pv.GetParent(transform.bodyPart);
+					var partVisuals = bodyVisuals.GetParent(transform.bodyPart);
 					// A default is used only when the visuals entry belongs to the player's
 					// current body type; otherwise the slot is logged and left unchanged.
-					if (r != null && r.body == playerPrefab.player.CurrentBody) {
-						foreach (var j in r.bodyParts) {
+					if (partVisuals != null && partVisuals.body == playerPrefab.player.CurrentBody) {
+						foreach (var j in partVisuals.bodyParts) {
 							// Preset children are matched by object name against the enum name, so
 							// the names must spell the EBodyPart values exactly.
 							if (j.name == transform.bodyPart.ToString()) {
 								if (j.gameObject.name == "HEAD") {
-									playerPrefab.Visuals.isHeadless = r.isHeadless;
+									playerPrefab.Visuals.isHeadless = partVisuals.isHeadless;
 								}
 
-								bool enabled = r.IsEnabled;
+								bool enabled = partVisuals.IsEnabled;
 
 								// active new preset body part object and treat it as item
 								j.gameObject.SetActive(true);
@@ -114,14 +114,14 @@ namespace DorteFen.Core.Players.Customization {
 
 								// append boilerplate data based on the selected body part
 								itemData.BodyPart = bodyPart;
-								itemData.infoName = r.Transform.gameObject.name;
+								itemData.infoName = partVisuals.Transform.gameObject.name;
 								itemData.loadingTimeoutDelaySeconds = 0;
 
 								// then create the item reference
-								var itemRef2 = new CustomizationItemRef(itemData, default);
+								var defaultItemRef = new CustomizationItemRef(itemData, default);
 
 								// and register an item change
-								currentItems.Add(itemRef2);
+								currentItems.Add(defaultItemRef);
 							}
 						}
 					} else {
@@ -139,7 +139,7 @@ namespace DorteFen.Core.Players.Customization {
 		/// </summary>
 		public void RemoveItem(CustomizationItem item, ItemsUpdateDelegate onComplete = null) => StartCoroutine(RemoveItemCoroutine(currentItems.Find(i => i.Item == item), onComplete));
 		private IEnumerator RemoveItemCoroutine(CustomizationItemRef itemRef, ItemsUpdateDelegate onComplete = null) {
-			var pv = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
+			var bodyVisuals = CustomizationManager.singleton.playerVisuals[(int)playerPrefab.Visuals.body];
 
 			itemLoadingTries = 5;
 			for (int i = 0; i < itemLoadingTries; i++) {
@@ -162,8 +162,8 @@ namespace DorteFen.Core.Players.Customization {
 			foreach (Transform t in itemRef.childs) {
 				if (t != null) {
 					// замена на дефолтный
-					var r = pv.GetParent((EBodyPart)Enum.Parse(typeof(EBodyPart), t.gameObject.name));
-					if (r == null) {
+					var partVisuals = bodyVisuals.GetParent((EBodyPart)Enum.Parse(typeof(EBodyPart), t.gameObject.name));
+					if (partVisuals == null) {
 						LogError("Object on " + itemRef.Item.BodyPart + " bone NULL, skipping...", itemRef.Item);
 						continue;
 					}
@@ -171,26 +171,26 @@ namespace DorteFen.Core.Players.Customization {
 					// update the enabled state
 					var data = itemRef.Item.CreateInstance();
 
-					data.isActive = r.IsEnabled;
+					data.isActive = partVisuals.IsEnabled;
 
-					bool isHeadPart = r.Transform.gameObject.name == "HEAD";
+					bool isHeadPart = partVisuals.Transform.gameObject.name == "HEAD";
 
 					// boilerplate data
-					data.infoName = r.Transform.gameObject.name;
-					data.reference = r.Transform.gameObject;
+					data.infoName = partVisuals.Transform.gameObject.name;
+					data.reference = partVisuals.Transform.gameObject;
 
 					// create a new item reference based on the known active value
-					var itemRef2 = new CustomizationItemRef(data, default);
+					var defaultItemRef = new CustomizationItemRef(data, default);
 
 					if (isHeadPart) {
-						playerPrefab.Visuals.isHeadless = r.isHeadless;
+						playerPrefab.Visuals.isHeadless = partVisuals.isHeadless;
 					}
 
 					// and only after the new item has been generated, delete the old one
 					Destroy(itemRef.GameObject);
 
 					// update item list
-					currentItems.Add(itemRef2);
+					currentItems.Add(defaultItemRef);
 				}
 			}
 
