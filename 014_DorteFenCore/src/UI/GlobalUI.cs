@@ -30,7 +30,7 @@ namespace DorteFen.Core.UI
 			Fade(0,1 , duration);
 		}
 
-		public Tween Fade(float a, float b, float duration) {
+		public Tween Fade(float fromAlpha, float toAlpha, float duration) {
 			// A finished fade to transparent leaves the image inactive, so it must be re-enabled before any new
 			// fade can show.
 			fadeImage.gameObject.SetActive(true);
@@ -40,18 +40,18 @@ namespace DorteFen.Core.UI
             if (fadeImageTween != null && fadeImageTween.IsActive()) fadeImageTween.Kill();
 
 			// DOFade starts from the current alpha, so the start value is set first.
-			SetFadeImageAlpha(a);
-			fadeImageTween = fadeImage.DOFade(b, duration)
+			SetFadeImageAlpha(fromAlpha);
+			fadeImageTween = fadeImage.DOFade(toAlpha, duration)
 				.SetEase(fadeEase)
 				.OnComplete(() => {
-					if (b <= 0f) fadeImage.gameObject.SetActive(false);
+					if (toAlpha <= 0f) fadeImage.gameObject.SetActive(false);
 				});
 
 			return fadeImageTween;
 		}
 
-		public void SetFadeImageAlpha(float a) {
-			fadeImage.color = fadeImage.color.With(a: a);
+		public void SetFadeImageAlpha(float alpha) {
+			fadeImage.color = fadeImage.color.With(a: alpha);
 		}
     }
 }
