@@ -29,7 +29,7 @@ namespace DorteFen.Core.Inventory
             this.item = item;
         }
 
-        public virtual void OnUpdate(bool initialized, bool obj)
+        public virtual void OnUpdate(bool hasAuthority, bool isLocalPlayer)
         {
         }
 
