@@ -152,12 +152,12 @@ namespace DorteFen.Core.UI.MainMenu {
                 mainButtonsHideAnimationHandler.SetVisible(false);
         }
 
-        private void HideUIObject(UIObject obj)
+        private void HideUIObject(UIObject uiObject)
         {
-            if (obj.gameObject.activeSelf)
-                obj.Hide();
+            if (uiObject.gameObject.activeSelf)
+                uiObject.Hide();
             else
-                obj.gameObject.SetActive(false);
+                uiObject.gameObject.SetActive(false);
         }
 
         /// <summary>
