@@ -131,9 +131,9 @@ namespace DorteFen.Core.Systems.Transforms
         {
             // invertedDampingVelocity must persist between frames for SmoothDamp to stay
             // continuous. invertedDamping.value is its smooth time. The argument from is not used.
-            Vector3 velocity = Vector3.SmoothDamp(invertedOffset, to, ref invertedDampingVelocity, invertedDamping.value);
+            Vector3 smoothedOffset = Vector3.SmoothDamp(invertedOffset, to, ref invertedDampingVelocity, invertedDamping.value);
 
-            invertedOffset = velocity;
+            invertedOffset = smoothedOffset;
 
             return invertedOffset;
         }
