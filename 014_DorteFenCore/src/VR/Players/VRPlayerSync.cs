@@ -33,8 +33,7 @@ namespace DorteFen.Core.VR.Players {
 
         }
         public void OnBodyChanged(PlayerBase player, EPlayerBody body, PlayerPrefabBase prefab) {
-            var vrPlayer = player;
-            var isLocal = vrPlayer.isLocalPlayer;
+            var isLocal = player.isLocalPlayer;
             // The local player never receives its own sync data, so only remote avatars collect
             // receive modules.
             if (isLocal) return;
