@@ -79,16 +79,16 @@ public partial class PlayerInventory : NetworkBehaviour, IPlayerComponent, IBody
     private void LateUpdate()
     {
         if (!isLocalPlayer) return;
-        var op = Player.GetComponents<ProximityLabelPlacerInteractable>();
-        foreach (var item in op)
+        var labelPlacers = Player.GetComponents<ProximityLabelPlacerInteractable>();
+        foreach (var labelPlacer in labelPlacers)
         {
-            if (SelectedItem == item.item || SelectedItem == null)
+            if (SelectedItem == labelPlacer.item || SelectedItem == null)
             {
-                item.isLocked = false;
+                labelPlacer.isLocked = false;
             }
             else
             {
-                item.isLocked = true;
+                labelPlacer.isLocked = true;
             }
         }
     }
