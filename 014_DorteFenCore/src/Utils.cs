@@ -214,13 +214,13 @@ namespace DorteFen.Core
             // F = -k*v(t)
             // dv/dt = -c * velocity(t) + gravity
             // v(0) = v_0
-            float t = linearDragCoefficient;
-            float s = Physics.gravity.magnitude;
+            float k = linearDragCoefficient;
+            float g = Physics.gravity.magnitude;
             float tau = traveTime;
 
             Vector3 d = startPosition;
             Vector3 y = targetPosition;
-            Vector3 v_0 = (((y - d) * t) + s*tau*Vector3.up) / (1 - Mathf.Pow(Mathf.Exp(1), -tau * t));
+            Vector3 v_0 = (((y - d) * k) + g*tau*Vector3.up) / (1 - Mathf.Pow(Mathf.Exp(1), -tau * k));
             groundedDistance = d.x + (-1 / linearDragCoefficient) * (v_0.x * (Mathf.Pow(Mathf.Exp(1), -tau * linearDragCoefficient) - 1));
 
             return v_0;
@@ -308,7 +308,7 @@ namespace DorteFen.Core
         // Newer version of Enum.TryParse that allows for checking if the enum is defined as true or false instead of null (not present)
         public static T EnumFromString<T>(string str) where T : System.Enum
         {
-            return System.Enum.TryParse(typeof(T), str, true, out object customProperty) ? (T)customProperty : default;
+            return System.Enum.TryParse(typeof(T), str, true, out object value) ? (T)value : default;
         }
 
         // Source: https://answers.unity.com/questions/930645/easing-motion-overtime-using-transformpositiontowar.html

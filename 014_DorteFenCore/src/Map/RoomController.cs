@@ -86,12 +86,12 @@ public class RoomController : MonoBehaviour
 
                 myRoomEntrance = closestDoorsInfo.value?.DoorBehaviour.transform;
 
-                var closestDoorsInfo2 = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
+                var mainRoomClosestDoorsInfo = new ValueContainer<DoorsGroup.ClosestDoorInNavMeshAreaInfo?>();
                 ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _, mainRoom.transform.position,
                     false, out _,
-                    closestDoorsInfo2);
+                    mainRoomClosestDoorsInfo);
 
-                mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
+                mainRoomEntrance = mainRoomClosestDoorsInfo.value?.DoorBehaviour.transform;
 
                 // The wait only happens while the manager's scene is still loaded, so an unloading
                 // scene does not keep this coroutine polling.
@@ -120,9 +120,9 @@ public class RoomController : MonoBehaviour
                         ExtraDoorBehavours.TryGetClosestDoorInNavMeshArea(out InteractableGateway _,
                             mainRoom.transform.position,
                             false, out _,
-                            closestDoorsInfo2);
+                            mainRoomClosestDoorsInfo);
 
-                        mainRoomEntrance = closestDoorsInfo2.value?.DoorBehaviour.transform;
+                        mainRoomEntrance = mainRoomClosestDoorsInfo.value?.DoorBehaviour.transform;
                     }
 
                     // Only a timed-out wait marks the neighbour unreachable here. If the loop ends
@@ -237,7 +237,7 @@ public class RoomController : MonoBehaviour
         var boundsCenter = Vector3.zero;
 
         foreach (var bounds in _bounds)
-            boundsCenter += (Vector3)bounds.Center;
+            boundsCenter += bounds.Center;
 
         // With no colliders the room falls back to its own transform position as its centre.
         BoundsCenter = _bounds.Count > 0 ? boundsCenter / _bounds.Count : transform.position;
@@ -258,7 +258,7 @@ public class RoomController : MonoBehaviour
                 // 0.21 is a squared distance, so points up to about 0.46 units outside a box still
                 // count as inside. The loop does not stop at the first match; any box may set the
                 // result.
-                if (((Vector3)closestPoint - position).sqrMagnitude <= 0.21f)
+                if ((closestPoint - position).sqrMagnitude <= 0.21f)
                     containsPosition = true;
             }
 
@@ -295,7 +295,7 @@ public class RoomController : MonoBehaviour
                     var closestPoint = DorteFenMathUtility.ClosestPointOnOBB(p, box.Center,
                         box.Extents, box.Rotation);
 
-                    if (((Vector3)closestPoint - p).sqrMagnitude <= 0.21f)
+                    if ((closestPoint - p).sqrMagnitude <= 0.21f)
                         return true;
                 }
 
