@@ -93,6 +93,7 @@ namespace DorteFen.Core.AI
 
             ActiveInteractionReceiver = interactionData.InteractionReceiver;
             ActiveInteractionReceiver.OnOpenedByMonster(monster, interactionData);
+            interactionData.InteractionSettings.interacted?.Invoke(monster);
         }
 
         protected virtual void StartInteraction(MonsterInteractionData interactionData)
