@@ -413,7 +413,7 @@ namespace DorteFen.Core.Players
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			args[2] = (IntPtr)(&isLocal);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
