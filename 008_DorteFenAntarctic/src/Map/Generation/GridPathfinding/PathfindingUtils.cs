@@ -19,7 +19,7 @@ public static class PathfindingUtils
     /// </summary>
     private static class MethodInfoStoreGeneric_Clone2DArray_Public_Static_Il2CppObjectBase_Il2CppObjectBase_0<T>
     {
-        public static nint Pointer;
+        public static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Clone2DArray_Public_Static_Il2CppObjectBase_Il2CppObjectBase_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     [CallerCount(2)]
@@ -40,7 +40,7 @@ public static class PathfindingUtils
 
     private static class MethodInfoStoreGeneric_Copy2DArrayTo_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0<T>
     {
-        public static nint Pointer;
+        public static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Copy2DArrayTo_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     [CallerCount(2)]
@@ -59,7 +59,7 @@ public static class PathfindingUtils
 
     private static class MethodInfoStoreGeneric_Copy2DArrayFrom_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0<T>
     {
-        public static nint Pointer;
+        public static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Copy2DArrayFrom_Public_Static_Void_Il2CppObjectBase_Il2CppObjectBase_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     [CallerCount(2)]
