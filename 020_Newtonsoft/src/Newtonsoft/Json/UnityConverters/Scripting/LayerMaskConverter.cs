@@ -29,8 +29,7 @@ namespace Newtonsoft.Json.UnityConverters.Scripting
         {
             if (value is LayerMask)
             {
-                var mask =((LayerMask)value);
-                return mask.value;
+                return ((LayerMask)value).value;
             }
             return default;
         }
