@@ -13,7 +13,7 @@ namespace Newtonsoft.Json.UnityConverters.Scripting
         {
             var token = JToken.Load(reader);
             // Accepts either an object carrying a "value" key or a bare integer token.
-            var valueToken = token is JObject obj ? obj["value"] : token;
+            var valueToken = token is JObject jsonObject ? jsonObject["value"] : token;
             // A missing or non-integer value keeps the mask from existingValue, or 0 when there is
             // none.
             return new LayerMask
