@@ -53,8 +53,8 @@ public static class Players
         go.AddComponent<NetworkIdentity>();
         var player = go.AddComponent<PlayerAntarctic>();
         player.ClientData = go.AddComponent<ClientData>();
-        var bodies = new PlayerBodyContainer.BodySet { normal = body, headless = body };
-        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodies, bodies } };
+        var bodySet = new PlayerBodyContainer.BodySet { normal = body, headless = body };
+        player.playerBodyContainer = new PlayerBodyContainer { bodies = new[] { bodySet, bodySet } };
         Set(player, "localObjectsParent", Hud(Child(go, "Local")));
         Set(player, "remoteObjectsParent", Child(go, "Remote"));
         Set(player, "velocityEstimator", new VelocityEstimator { velocitySamples = 2, velocityMultiplier = 1f, fixedFramesPerSample = 1, targetTransform = go.transform });
