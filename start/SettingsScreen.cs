@@ -29,9 +29,9 @@ public static class SettingsScreen
         settings.musicVolume = new SettingsUIController.AudioGroupSlider { busPath = "bus:/Music", volumeSlider = Control<Slider>(go, "Music Volume") };
         settings.dissonanceComms = parent.GetComponent<DissonanceComms>() ?? parent.AddComponent<DissonanceComms>();
         // The camera object the graphics settings apply to, which the scene names to the UI manager.
-        var camera = Control<Camera>(parent, "Camera").gameObject;
-        camera.AddComponent<HDAdditionalCameraData>();
-        UIManager.ActiveUIController.shoulderCameraObject = camera;
+        var cameraObject = Control<Camera>(parent, "Camera").gameObject;
+        cameraObject.AddComponent<HDAdditionalCameraData>();
+        UIManager.ActiveUIController.shoulderCameraObject = cameraObject;
         // The language options, in ELanguage's order.
         settings.languageDropdown.AddOptions(Enum.GetNames(typeof(DorteFen.Core.Systems.Localisation.ELanguage)).ToList());
         go.SetActive(true);
