@@ -113,7 +113,7 @@ namespace DorteFen.Core.Players.Customization {
 								itemData.isActive = enabled;
 
 								// append boilerplate data based on the selected body part
-								itemData.BodyPart = bodyPart;
+								itemData.BodyPart = transform.bodyPart;
 								itemData.infoName = partVisuals.Transform.gameObject.name;
 								itemData.loadingTimeoutDelaySeconds = 0;
 
