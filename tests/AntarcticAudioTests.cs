@@ -73,6 +73,33 @@ public unsafe class AntarcticAudioTests
     }
 
     [Fact]
+    public void GlobalAudioFadesOutWhenAConfiguredSceneStartsLoading()
+    {
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var fade = Global.Instance.GetComponent<AudioFadeController>();
+        try
+        {
+            Global.SceneLoader.LoadScene(Constants.LOBBY_SCENE_NAME);
+            EngineLoop.Run(105);
+            Assert.Equal(1f, fade.parameterValue);
+            // The next load of a configured scene starts: the sound goes down over the default
+            // fade out time (1.5 s), a third of the way at 0.5 s, and is silent at the end.
+            fade.SceneLoadingStartedListener(Constants.LOBBY_SCENE_NAME);
+            EngineLoop.Run(30);
+            Assert.True(fade.isFadeCoroutineActive);
+            Assert.Equal(2f / 3f, fade.parameterValue, 1);
+            EngineLoop.Run(75);
+            Assert.False(fade.isFadeCoroutineActive);
+            Assert.Equal(0f, fade.parameterValue);
+        }
+        finally
+        {
+            CoreStartTests.EndBoot();
+        }
+    }
+
+    [Fact]
     public void HidingInALockerLowPassesTheMixAfterTheSpotsDelay()
     {
         var level = LevelObject("Low Pass");

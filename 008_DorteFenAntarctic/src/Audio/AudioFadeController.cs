@@ -54,14 +54,14 @@ public partial class AudioFadeController: MonoBehaviour
     }
 
     /// <summary>
-    /// Both listeners fade in, never out; a scene without a matching config leaves the volume
-    /// unchanged.
+    /// A load that starts fades out over DEFAULT_FADE_OUT_TIME, a loaded scene fades in; a scene
+    /// without a matching config leaves the volume unchanged.
     /// </summary>
     public void SceneLoadingStartedListener(string sceneName)
     {
         if (TryGetSceneConfig(sceneName, out SceneConfig sceneConfig))
         {
-            FadeIn(sceneConfig.fadeInTime);
+            FadeOut(DEFAULT_FADE_OUT_TIME);
         }
     }
 
@@ -110,6 +110,32 @@ public partial class AudioFadeController: MonoBehaviour
             if (parameterValue >= 1f) break;
             yield return null;
             parameterValue = Mathf.MoveTowards(parameterValue, 1f, Mathf.Min(Time.unscaledDeltaTime, fadeMaxDeltaTime) / fadeTime);
+        }
+        isFadeCoroutineActive = false;
+    }
+
+    /// <summary>
+    /// Fades the parameter from its current value down to silence over fadeTime, a frame's step
+    /// bounded by fadeMaxDeltaTime as in FadeIn.
+    /// </summary>
+    void FadeOut(float fadeTime)
+    {
+        if (isFadeCoroutineActive)
+        {
+            StopCoroutine(fadeCoroutine);
+        }
+        fadeCoroutine = StartCoroutine(FadeOutCoroutine(fadeTime));
+    }
+
+    System.Collections.IEnumerator FadeOutCoroutine(float fadeTime)
+    {
+        isFadeCoroutineActive = true;
+        while (true)
+        {
+            studioSystem.setParameterByID(parameterID, parameterValue);
+            if (parameterValue <= 0f) break;
+            yield return null;
+            parameterValue = Mathf.MoveTowards(parameterValue, 0f, Mathf.Min(Time.unscaledDeltaTime, fadeMaxDeltaTime) / fadeTime);
         }
         isFadeCoroutineActive = false;
     }
