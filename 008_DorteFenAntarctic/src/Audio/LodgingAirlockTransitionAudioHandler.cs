@@ -19,6 +19,8 @@ namespace DorteFen.Antarctic.Audio
 
         private bool isObjectActive;
 
+        private FmodReverbController subscribedReverbController;
+
         private void Start()
         {
             PARAMETER_DESCRIPTION description;
@@ -36,12 +38,15 @@ namespace DorteFen.Antarctic.Audio
         public IEnumerator InitPlayerReverbObjectChangeListenerCoroutine()
         {
             // Polls once per frame until the local player's reverb object exists and the door is
-            // open. It then subscribes once and ends.
+            // open. It then subscribes, unless already subscribed to that controller by an earlier
+            // opening, and ends.
             while (true)
             {
                 if (PlayerAntarctic.Local != null && PlayerAntarctic.Local.FmodReverbController != null && isObjectActive)
                 {
-                    PlayerAntarctic.Local.FmodReverbController.add_ReverbObjectChanged(new Action<FmodReverbObject, FmodReverbObject>(ReverbObjectChangedListener));
+                    if (subscribedReverbController != PlayerAntarctic.Local.FmodReverbController)
+                        PlayerAntarctic.Local.FmodReverbController.add_ReverbObjectChanged(new Action<FmodReverbObject, FmodReverbObject>(ReverbObjectChangedListener));
+                    subscribedReverbController = PlayerAntarctic.Local.FmodReverbController;
                     yield break;
                 }
                 yield return null;
