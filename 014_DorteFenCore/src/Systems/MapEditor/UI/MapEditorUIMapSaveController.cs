@@ -87,12 +87,12 @@ public class MapEditorUIMapSaveController : MonoBehaviour
 
         }
 
-        var currentlySelectedGameObject = EventSystem.current.currentSelectedGameObject;
+        var currentlySelectedGameObject = selectedSlot.gameObject;
 
         if (currentlySelectedGameObject != null)
         {
-            // This assumes the selected UI object carries a MapEditorUIMapSaveSlot. Any other
-            // selected object makes GetComponent return null and the frame access throw.
+            // The chosen slot's frame is highlighted, not that of the event system's selection,
+            // which after a create or delete dialog is the dialog's button.
             var frame = currentlySelectedGameObject.GetComponent<MapEditorUIMapSaveSlot>().frame;
             frame.color = selectedSlot.colorBlockFrameSelected;
         }
