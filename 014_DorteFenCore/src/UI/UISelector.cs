@@ -28,6 +28,7 @@ namespace DorteFen.Core.UI
         private void OnEnable()
         {
             Global.PlayerInputHandler.add_DeviceChanged(deviceChangedListener ??= (System.Action<DeviceChangeData>)DeviceChangedListener);
+            controllerConnected = PlayerInputHandler.IsControllerConnected;
             if (controllerConnected)
                 StartCoroutine(DeselectAndSelect());
         }
@@ -65,8 +66,8 @@ namespace DorteFen.Core.UI
         private void OnDisable()
         {
             Global.PlayerInputHandler.remove_DeviceChanged(deviceChangedListener);
-            // Reset on disable, so OnEnable starts the coroutine only if controllerConnected was
-            // set true again while the object was inactive.
+            // Reset on disable; OnEnable reads it again from the input handler, so a controller
+            // still connected gets the control selected when the object is enabled again.
             controllerConnected = false;
         }
     }
