@@ -52,8 +52,7 @@ public class RecordingObject
     {
         // The recording type is chosen from assetId, so assetId must be set before this runs.
         recording = PlaytestRecordingPacking.GetFromAssetId(assetId, recordingJson);
-        // The compressed text is dropped once rebuilt, and the time is reset to zero.
+        // The compressed text is dropped once rebuilt.
         recordingJson = null;
-        initializationTime = 0f;
     }
 }
