@@ -184,6 +184,67 @@ public class CoreStartTests
         }
     }
 
+    /// <summary>A second client's connection on the server: it counts what the server sends it,
+    /// and its own messages reach the server through <see cref="ToServer"/>.</summary>
+    private sealed class RemoteClient : NetworkConnectionToClient
+    {
+        public int Received;
+
+        public RemoteClient() : base(7)
+        {
+        }
+
+        public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable) => Received++;
+
+        public sealed class ToServer : NetworkConnection
+        {
+            private readonly RemoteClient client;
+
+            public ToServer(RemoteClient client) => this.client = client;
+
+            public override void Send(ArraySegment<byte> segment, int channelId = Channels.Reliable) =>
+                NetworkServer.OnTransportData(client, segment, channelId);
+        }
+    }
+
+    [Fact]
+    public void EveryClientIsToldAllAreReadyOnlyOnceTheLastHasLoaded()
+    {
+        BootedManager().StartHost();
+        var loader = Global.SceneLoader;
+        var remote = new RemoteClient();
+        NetworkServer.AddConnection(remote);
+        try
+        {
+            loader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
+            Assert.Equal(1, remote.Received);
+            // The host's client has loaded, the other is still loading: both wait.
+            EngineLoop.Run(5);
+            Assert.Equal(1, loader.serverClientsReadyToActivate);
+            Assert.False(loader.areAllPlayersReady);
+            Assert.Equal(Start.Scenes.First, SceneManager.GetActiveScene().name);
+            Assert.Equal(1, remote.Received);
+
+            new RemoteClient.ToServer(remote).Send(new SceneLoader.SceneReadyMessage());
+            EngineLoop.Run(2);
+            Assert.Equal(2, loader.serverClientsReadyToActivate);
+            Assert.True(loader.areAllPlayersReady);
+            Assert.Equal(2, remote.Received);
+            Assert.Equal(Constants.LOBBY_SCENE_NAME, SceneManager.GetActiveScene().name);
+
+            // The next load counts its own reports.
+            loader.ServerLoadScene(Constants.LOBBY_SCENE_NAME);
+            EngineLoop.Run(5);
+            Assert.Equal(1, loader.serverClientsReadyToActivate);
+            Assert.False(loader.areAllPlayersReady);
+        }
+        finally
+        {
+            NetworkServer.RemoveConnection(remote.connectionId);
+            EndBoot();
+        }
+    }
+
     [Fact]
     public void LocalLoadActivatesWithoutTheServer()
     {

@@ -197,10 +197,10 @@ namespace DorteFen.Core
         
         void ServerSceneReadyReceived(NetworkConnection conn, SceneReadyMessage msg)
         {
-            // Each message adds one, so a client sending twice is counted twice. The reply goes
-            // only to the sender, not to all clients.
+            // Each message adds one; once every connected client has reported, all are told.
             serverClientsReadyToActivate++;
-            conn.Send(new AllClientsReadyMessage() { sceneReady = true });
+            if (serverClientsReadyToActivate == NetworkServer.connections.Count)
+                NetworkServer.SendToAll(new AllClientsReadyMessage() { sceneReady = true });
         }
 
         
@@ -225,7 +225,8 @@ namespace DorteFen.Core
         public void ServerLoadScene(string sceneName)
         {
             // Every ready client gets this, including the host's own client, which handles it in
-            // ClientLoadSceneReceived.
+            // ClientLoadSceneReceived; their ready reports are counted afresh.
+            serverClientsReadyToActivate = 0;
             NetworkServer.SendToAll(new LoadSceneMessage() { sceneName = sceneName });
         }
 
