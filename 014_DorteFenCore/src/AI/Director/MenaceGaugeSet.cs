@@ -84,7 +84,7 @@ public class MenaceGaugeSet : Il2CppSystem.Object
     /// <summary>
     /// <b>Returns a gauge whom is assigned with the assigner.</b>
     /// </summary>
-    /// <remarks>If there's no gauge whom is assigned as the <paramref name="gaugeAssigner"/>, the program will overwrite the gauge whom has the least value. If the <paramref name="normalized"/> is set to <see langword="true"/>, it will divide the value by the <see cref="MaxValue"/>.</remarks>
+    /// <remarks>If there's no gauge whom is assigned as the <paramref name="gaugeAssigner"/>, the program will overwrite the gauge whom has the least value. If the <paramref name="normalized"/> is set to <see langword="true"/>, it will divide the value by the <see cref="MaxValue"/>, and give zero while every gauge is zero.</remarks>
     public float GetValue(UnityEngine.Object gaugeAssigner, bool normalized = false)
     {
         var assignedGauge = Gauges.Where(x => x.Object == gaugeAssigner).FirstOrDefault();
@@ -93,7 +93,7 @@ public class MenaceGaugeSet : Il2CppSystem.Object
         {
             if (normalized)
             {
-                return assignedGauge.Value / MaxValue;
+                return MaxValue > 0f ? assignedGauge.Value / MaxValue : 0f;
             }
             else
             {
@@ -112,7 +112,7 @@ public class MenaceGaugeSet : Il2CppSystem.Object
 
             if (normalized)
             {
-                return leastGauge.Value / MaxValue;
+                return MaxValue > 0f ? leastGauge.Value / MaxValue : 0f;
             }
             else
             {
