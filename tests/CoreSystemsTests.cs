@@ -3,6 +3,7 @@
 // the localisation it reloads, and the other systems' components on GameObjects stepped by the
 // engine loop.
 using DorteFen.Core;
+using DorteFen.Core.Audio;
 using DorteFen.Core.Network;
 using DorteFen.Core.Systems.Analytics;
 using DorteFen.Core.Systems.Checkpoints;
@@ -18,6 +19,7 @@ using DorteFen.Core.Systems.Transforms;
 using DorteFen.Core.UI.Settings;
 using FMODUnity;
 using Il2CppInterop.Runtime;
+using Mirror;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -334,6 +336,50 @@ public class CoreSystemsTests
             CoreStartTests.EndBoot();
         }
         Assert.Null(ObjectiveManager.Instance);
+    }
+
+    private sealed class AudioEvents : MonoBehaviour, IAudioEventsListener
+    {
+        public readonly List<string> Heard = new();
+
+        public void OnAudioPlay(AudioSource audioSource) => Heard.Add("play");
+
+        public void OnAudioStop(AudioSource audioSource) => Heard.Add("stop");
+
+        public void OnAudioPlayOneShot(AudioSource audioSource, AudioClip clip, float volumeScale) => Heard.Add("one shot");
+    }
+
+    [Fact]
+    public void SyncedAudioPlaysAndStopsOnceOnTheHost()
+    {
+        if (ValneliaNetworkManager.Instance != null)
+            CoreStartTests.EndBoot();
+        Start.Boot.Launch();
+        EngineLoop.RunFrame();
+        var managerObject = new GameObject("Audio manager");
+        managerObject.AddComponent<NetworkIdentity>();
+        managerObject.AddComponent<AudioManager>();
+        var door = new GameObject("Door");
+        door.AddComponent<NetworkIdentity>();
+        var audio = door.AddComponent<SyncableAudio>();
+        audio.audioSource = door.AddComponent<AudioSource>();
+        var events = door.AddComponent<AudioEvents>();
+        try
+        {
+            ValneliaNetworkManager.Instance.StartHost();
+            NetworkServer.Spawn(managerObject);
+            NetworkServer.Spawn(door);
+            // The host's server plays it and tells the clients; its own client has it playing already.
+            Assert.True(AudioManager.Play(audio));
+            Assert.True(AudioManager.Stop(audio));
+            Assert.Equal(new[] { "play", "stop" }, events.Heard);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(door);
+            UnityEngine.Object.DestroyImmediate(managerObject);
+            CoreStartTests.EndBoot();
+        }
     }
 
     [Fact]

@@ -48,8 +48,8 @@ namespace DorteFen.Core.Audio
             }
 
             // A client plays locally first so the sound starts without waiting for the round trip,
-            // then asks the server to relay it; the server applies it again and broadcasts to all
-            // clients, including this one.
+            // then asks the server to relay it; the server applies it and broadcasts to all
+            // clients, and this one, having applied it already, leaves it as it is.
             if (!Instance.isServer)
             {
                 if (isPlaying)
@@ -130,6 +130,10 @@ namespace DorteFen.Core.Audio
             {
                 return;
             }
+
+            // The client that asked, and a host's own client, whose server played it, have it so.
+            if (audio.audioSource.isPlaying == isPlaying)
+                return;
 
             if (isPlaying)
                 audio.audioSource.CustomPlay();
