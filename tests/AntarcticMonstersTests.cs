@@ -399,6 +399,12 @@ public class AntarcticMonstersTests
             Assert.Same(later, Assert.Single(ai.ActiveMonsters.ToArray()));
             EngineLoop.Run(1200);
             Assert.Single(Spawned());
+
+            // With every spawnpoint near a player, the monster still spawns, at one of them.
+            NetworkServer.Destroy(later.gameObject);
+            SpawningManager(new[] { near }, feral, given);
+            EngineLoop.Run(430);
+            Assert.Equal(near.position, Assert.Single(Spawned()).transform.position);
         }
         finally
         {

@@ -111,9 +111,13 @@ public class AISpawningManager : NetworkBehaviour
         {
             candidates.Remove(spawnpointNearPlayer);
         }
+        // With every spawnpoint within 15 units of a player, any spawnpoint is picked.
+        if (candidates.Count == 0)
+        {
+            candidates.AddRange(spawnpoints);
+        }
         // The int overload of Random.Range excludes the maximum, so any remaining index can be
-        // picked. At least one spawnpoint must be 15 units or more from every player, or the list
-        // is empty here.
+        // picked.
         int index = UnityEngine.Random.Range(0, candidates.Count);
         return candidates[index];
     }
