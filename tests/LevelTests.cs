@@ -239,7 +239,7 @@ public class LevelTests
     }
 
     [Fact]
-    public unsafe void IntercomSpeakerIsSetByItsInteractionAnimatesAndIsResetWhenAnotherTakesIt()
+    public unsafe void IntercomSpeakerIsSetByItsInteractionAnimatesAndPassesToAnotherWhoTakesIt()
     {
         var bools = new List<string>();
         var setBool = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.String", "System.Boolean");
@@ -262,13 +262,13 @@ public class LevelTests
             Assert.False(intercom.isPlayingAnimation);
             Assert.Same(player, intercom.VoiceHandler.SpeakingPlayer);
 
-            // Another player takes the intercom: the local client resets the speaker.
+            // Another player takes the intercom: the local client leaves the speaker to them.
             other.SetActive(false);
             var remote = other.AddComponent<PlayerAntarctic>();
             interactable.OnInteract(remote, 0f, null);
             Assert.Same(remote, intercom.VoiceHandler.SpeakingPlayer);
             EngineLoop.RunFrame();
-            Assert.Null(intercom.VoiceHandler.SpeakingPlayer);
+            Assert.Same(remote, intercom.VoiceHandler.SpeakingPlayer);
         }
         finally
         {

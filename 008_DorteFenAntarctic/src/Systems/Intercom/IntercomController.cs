@@ -78,8 +78,7 @@ namespace DorteFen.Antarctic.Systems.Intercom
 
         bool GetStopInteractionInput()
         {
-            if ((UnityEngine.InputSystem.Keyboard.current.enterKey.wasPressedThisFrame && VoiceHandler.SpeakingPlayer == PlayerAntarctic.Local)
-                || VoiceHandler.SpeakingPlayer != PlayerAntarctic.Local)
+            if (UnityEngine.InputSystem.Keyboard.current.enterKey.wasPressedThisFrame && VoiceHandler.SpeakingPlayer == PlayerAntarctic.Local)
                 return true;
 
             return false;
