@@ -270,7 +270,7 @@ namespace DorteFen.Antarctic.Map.Animations
 		[Server]
 		private void OnPlayerEscaped(PlayerAntarctic player)
 		{
-			if (player.PlayerState != PlayerAntarctic.EPlayerState.Escaped)
+			if (player.PlayerState == PlayerAntarctic.EPlayerState.Escaped)
 			{
 				this.SetPanelsState(SecurityDoorInteractionsController.EScreenState.MonsterRampage);
 				this.SetPanelsState(SecurityDoorInteractionsController.EScreenState.MonsterRampageEscaped);
