@@ -447,6 +447,55 @@ public class AntarcticMapTests
         }
     }
 
+    [Fact]
+    public void SecurityDoorClosedAtItsPanelDuringTheEscapeCountdownClosesOnce()
+    {
+        var manager = AntarcticPlayersTests.StartHost();
+        var door = new GameObject("Security Door");
+        var laptop = new GameObject("Security Laptop").AddComponent<InteractableLaptop>();
+        var messages = new List<string>();
+        Application.LogCallback log = (message, _, _) => messages.Add(message);
+        Application.logMessageReceived += log;
+        try
+        {
+            door.SetActive(false);
+            door.AddComponent<Animation>().clip.length = 2f;
+            var controller = door.AddComponent<SecurityDoorInteractionsController>();
+            controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
+            laptop.rebootCompleted = new UnityEvent();
+            controller.securityOverrideLaptop = laptop;
+            var panel = new InteractableSecurityDoorPanel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteractableSecurityDoorPanel>.NativeClassPtr));
+            controller.doorPanels = new[] { panel };
+            controller.timeToEscape = 30;
+            controller.escapeTimeNotificaitonInterval = 10;
+            controller.escapeTimeNotificationFormat = "The door closes in {0}";
+            controller.escapeDoorClosingNotification = "The door is closing";
+            controller.escapeDoorClosedManuallyNotification = "The door was closed";
+            controller.doorAnimationDelay = 1f;
+            controller.doorAnimationDuration = 2f;
+            controller.doorClosed = new UnityEvent();
+            var closed = 0;
+            controller.doorClosed.AddListener(() => closed++);
+            door.SetActive(true);
+            RunFrames(150);
+
+            // The first panel opens the door; pressed during the countdown, it closes the door,
+            // and the countdown tells no more.
+            controller.OnInteract(panel);
+            Assert.Equal(SecurityDoorInteractionsController.EInteractionState.WaitingForCloseLockdown, controller.InteractionState);
+            RunFrames(15 * 60);
+            controller.OnInteract(panel);
+            RunFrames(40 * 60);
+            Assert.Equal(1, closed);
+            Assert.Equal(new[] { "The door closes in 0:30", "The door closes in 0:20", "The door was closed" }.Select(m => "[Status] " + m), messages.Where(m => m.StartsWith("[Status]")));
+        }
+        finally
+        {
+            Application.logMessageReceived -= log;
+            AntarcticPlayersTests.Stop(manager, door, laptop.gameObject);
+        }
+    }
+
     internal sealed class CountingEmitter : StudioEventEmitter
     {
         public int Plays;

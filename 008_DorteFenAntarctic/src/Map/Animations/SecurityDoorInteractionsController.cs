@@ -100,8 +100,9 @@ namespace DorteFen.Antarctic.Map.Animations
 					return;
 				}
 				// The manual-close notice goes out before the close sequence starts, so players
-				// see it before the panels change.
+				// see it before the panels change. The escape countdown stops with it.
 				this.ServerSendNotificationMessage(this.escapeDoorClosedManuallyNotification);
+				base.StopAllCoroutines();
 				this.CloseDoor();
 				return;
 			default:
