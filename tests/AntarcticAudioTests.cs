@@ -50,7 +50,7 @@ public unsafe class AntarcticAudioTests
     }
 
     [Fact]
-    public void GlobalAudioFadesInOverTheLoadedScenesFadeTime()
+    public void GlobalAudioFadesInOverTheLoadedScenesFadeTimeAndOutAsALoadStarts()
     {
         Start.Boot.Launch();
         EngineLoop.RunFrame();
@@ -64,24 +64,6 @@ public unsafe class AntarcticAudioTests
             Assert.Equal(0.5f, fade.parameterValue, 1);
             EngineLoop.Run(60);
             Assert.False(fade.isFadeCoroutineActive);
-            Assert.Equal(1f, fade.parameterValue);
-        }
-        finally
-        {
-            CoreStartTests.EndBoot();
-        }
-    }
-
-    [Fact]
-    public void GlobalAudioFadesOutWhenAConfiguredSceneStartsLoading()
-    {
-        Start.Boot.Launch();
-        EngineLoop.RunFrame();
-        var fade = Global.Instance.GetComponent<AudioFadeController>();
-        try
-        {
-            Global.SceneLoader.LoadScene(Constants.LOBBY_SCENE_NAME);
-            EngineLoop.Run(105);
             Assert.Equal(1f, fade.parameterValue);
             // The next load of a configured scene starts: the sound goes down over the default
             // fade out time (1.5 s), a third of the way at 0.5 s, and is silent at the end.

@@ -392,6 +392,26 @@ public class AntarcticMapTests
         }
     }
 
+    /// <summary>A security door on an inactive object, watching the laptop, with a 30 s escape
+    /// countdown told every 10 s and a 2 s door animation after 1 s.</summary>
+    private static SecurityDoorInteractionsController InactiveSecurityDoor(GameObject door, InteractableLaptop laptop)
+    {
+        door.SetActive(false);
+        door.AddComponent<Animation>().clip.length = 2f;
+        var controller = door.AddComponent<SecurityDoorInteractionsController>();
+        controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
+        laptop.rebootCompleted = new UnityEvent();
+        controller.securityOverrideLaptop = laptop;
+        controller.timeToEscape = 30;
+        controller.escapeTimeNotificaitonInterval = 10;
+        controller.escapeTimeNotificationFormat = "The door closes in {0}";
+        controller.escapeDoorClosingNotification = "The door is closing";
+        controller.doorAnimationDelay = 1f;
+        controller.doorAnimationDuration = 2f;
+        controller.doorClosed = new UnityEvent();
+        return controller;
+    }
+
     [Fact]
     public void SecurityDoorOpensAfterTheRebootAndClosesWhenTheEscapeCountdownRunsOut()
     {
@@ -403,19 +423,7 @@ public class AntarcticMapTests
         Application.logMessageReceived += log;
         try
         {
-            door.SetActive(false);
-            door.AddComponent<Animation>().clip.length = 2f;
-            var controller = door.AddComponent<SecurityDoorInteractionsController>();
-            controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
-            laptop.rebootCompleted = new UnityEvent();
-            controller.securityOverrideLaptop = laptop;
-            controller.timeToEscape = 30;
-            controller.escapeTimeNotificaitonInterval = 10;
-            controller.escapeTimeNotificationFormat = "The door closes in {0}";
-            controller.escapeDoorClosingNotification = "The door is closing";
-            controller.doorAnimationDelay = 1f;
-            controller.doorAnimationDuration = 2f;
-            controller.doorClosed = new UnityEvent();
+            var controller = InactiveSecurityDoor(door, laptop);
             var closed = 0;
             controller.doorClosed.AddListener(() => closed++);
             door.SetActive(true);
@@ -458,22 +466,10 @@ public class AntarcticMapTests
         Application.logMessageReceived += log;
         try
         {
-            door.SetActive(false);
-            door.AddComponent<Animation>().clip.length = 2f;
-            var controller = door.AddComponent<SecurityDoorInteractionsController>();
-            controller.firstDoorAnimation = door.AddComponent<PlayAnimation>();
-            laptop.rebootCompleted = new UnityEvent();
-            controller.securityOverrideLaptop = laptop;
+            var controller = InactiveSecurityDoor(door, laptop);
             var panel = new InteractableSecurityDoorPanel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteractableSecurityDoorPanel>.NativeClassPtr));
             controller.doorPanels = new[] { panel };
-            controller.timeToEscape = 30;
-            controller.escapeTimeNotificaitonInterval = 10;
-            controller.escapeTimeNotificationFormat = "The door closes in {0}";
-            controller.escapeDoorClosingNotification = "The door is closing";
             controller.escapeDoorClosedManuallyNotification = "The door was closed";
-            controller.doorAnimationDelay = 1f;
-            controller.doorAnimationDuration = 2f;
-            controller.doorClosed = new UnityEvent();
             var closed = 0;
             controller.doorClosed.AddListener(() => closed++);
             door.SetActive(true);

@@ -50,7 +50,8 @@ public class CoreAITests
         var chased = new GameObject("Chased");
         var other = new GameObject("Other");
         var gauges = new MenaceGaugeSet(2, menaceDecreaseSpeed: 1f, menaceDecreaseDelay: 2f);
-        // With no menace yet every normalised value is zero.
+        // With no menace yet every normalised value is zero: read unassigned (the least gauge is
+        // taken for it), then assigned.
         Assert.Equal(0f, gauges.GetValue(chased, normalized: true));
         Assert.Equal(0f, gauges.GetValue(chased, normalized: true));
         gauges.IncreaseValue(chased, 4f);
