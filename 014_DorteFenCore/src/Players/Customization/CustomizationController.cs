@@ -194,6 +194,9 @@ namespace DorteFen.Core.Players.Customization {
 				}
 			}
 
+			// the item is off the body, so its loaded asset is let go
+			Addressables.Release(itemRef.Handle);
+
 			onComplete?.Invoke(true, itemRef.Item);
 		}
 		public void RemoveAllItems() {
