@@ -572,6 +572,12 @@ public class CoreSystemsTests
             EngineLoop.RunFrame();
             Assert.Equal(new Vector3(3, 0, 5), best.value.Value.position);
             Assert.Equal(5f, best.value.Value.intensity, 4);
+
+            // A layer disposed while its job runs completes it and frees the job's max-intensity arrays.
+            manager.AddEntry(new HeatmapEntry(EHeatmapLayerMask.Noise, new Vector3(3, 0, 4), 2, 10, -1));
+            EngineLoop.RunFrame();
+            layer.Dispose();
+            Assert.Equal((false, false), (layer.maxIntensityNative.IsCreated, layer.maxIntensityIndexNative.IsCreated));
         }
         finally
         {

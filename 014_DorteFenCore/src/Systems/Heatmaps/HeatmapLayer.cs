@@ -339,11 +339,19 @@ public class HeatmapLayer : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Only the lists are freed here. An unfinished job is not completed first, and the
-    /// max-intensity arrays and texture buffers are not freed by this method.
+    /// Frees the lists. An unfinished job is completed first and its max-intensity arrays are
+    /// freed; the texture buffers are not freed by this method.
     /// </summary>
     public virtual void Dispose()
     {
+        // A running job still uses the lists and the TempJob max-intensity arrays.
+        if (textureUpdateState == HeatmapController.ETextureUpdateState.CalculatingNewTexture)
+        {
+            heatmapUpdateHandle.Complete();
+            maxIntensityNative.Dispose();
+            maxIntensityIndexNative.Dispose();
+        }
+
         entriesToApplyNative.Clear();
         heatmapHotspotsNative.Clear();
         heatmapHotspotsTempNative.Clear();
