@@ -854,8 +854,8 @@ namespace DorteFen.Core.AI
 
                     rayDirection = Quaternion.Euler(euler) * rayDirection;
 
-                    // if i % GetNumberOfRays(quality) = 0, and quality is not SingleRay, rotate the rayDirection in the y axis by 180 degrees
-                    if (i % GetNumberOfRays(quality) == 0 && quality != EVisionCheckQuality.SingleRay)
+                    // after each full sweep of GetNumberOfRays(quality) rays, and quality is not SingleRay, rotate the rayDirection in the y axis by 180 degrees
+                    if ((i + 1) % GetNumberOfRays(quality) == 0 && quality != EVisionCheckQuality.SingleRay)
                     {
                         Profiler.BeginSample("Flip");
                         rayDirection = Quaternion.Euler(0, 180, 0) * rayDirection;
