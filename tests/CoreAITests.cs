@@ -10,6 +10,7 @@ using DorteFen.Core.AI.Pathfinding;
 using DorteFen.Core.AI.Tasks;
 using DorteFen.Core.AI.Variables;
 using DorteFen.Core.AI.Vents;
+using DorteFen.Core.Interactions.Light;
 using DorteFen.Core.Interactions.Monsters;
 using DorteFen.Core.Inventory;
 using DorteFen.Core.Players;
@@ -283,6 +284,11 @@ public class CoreAITests
         Assert.True(AIUtils.CanPlayerSeeThis(thing, away, 0, ignoreFov: true));
         Assert.Equal(10f, AIUtils.GetDistanceToClosestPlayer(thing.transform.position, out var closest, new[] { far, facing }));
         Assert.Same(facing, closest);
+        // A single-ray check with a field of view casts one ray; a miss answers false.
+        var eyes = new PlayerLightSource.VisionCheckSettings { transform = far.transform };
+        foreach (var (field, value) in new[] { ("FieldOfView", 60f), ("MaxDistance", 30f) })
+            typeof(PlayerLightSource.VisionCheckSettings).GetField($"<{field}>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(eyes, value);
+        Assert.False(AIUtils.CanSeeObject(eyes, thing.transform, AIUtils.EVisionCheckQuality.SingleRay, QueryTriggerInteraction.Ignore, (_, _, _) => true, new LayerMask()));
 
         var monster = new GameObject("Monster").AddComponent<Monster>();
         Assert.True(facing.IsValidTarget(monster));

@@ -855,7 +855,7 @@ namespace DorteFen.Core.AI
                     rayDirection = Quaternion.Euler(euler) * rayDirection;
 
                     // after each full sweep of GetNumberOfRays(quality) rays, and quality is not SingleRay, rotate the rayDirection in the y axis by 180 degrees
-                    if ((i + 1) % GetNumberOfRays(quality) == 0 && quality != EVisionCheckQuality.SingleRay)
+                    if (quality != EVisionCheckQuality.SingleRay && (i + 1) % GetNumberOfRays(quality) == 0)
                     {
                         Profiler.BeginSample("Flip");
                         rayDirection = Quaternion.Euler(0, 180, 0) * rayDirection;
